@@ -1,0 +1,54 @@
+/*
+ * Search criteria in ordinal order 0 to 21, as the index comments mark; inserting a member would
+ * shift every later value and break stored ordinals.
+ */
+namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
+{
+	public enum Suchkriterien
+	{
+		//0
+		WKZ,
+		//1
+        UmsatzSollHabenKz,
+		//2
+		Umsatz,
+		//3
+        SollHabenKz,
+		//4
+		BuFeld,
+		//5
+		Gegenkonto,
+		//6
+		GegenkontoOderKonto,
+		//7
+		GegenkontoMitBu,
+		//8
+		KontoMitBu,
+		//9
+		Belegfeld1,
+		//10
+		Belegfeld2,
+		//11
+		Datum,
+		//12
+		Konto,
+		//13
+		Stueck,
+		//14
+		Gewicht,
+		//15
+		Kost1,
+		//16
+		Kost2,
+		//17
+        KostMenge,
+		//18
+        Skonto,
+		//19
+        Buchungstext,
+		//20
+		FremdwaehrungsKurs,
+		//21
+		HerkunftsKennzeichen
+	}
+}

@@ -1,0 +1,54 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+    using System;
+    using System.Collections.Generic;
+    using Torderel.Irw.Kernel;
+	using System.CodeDom.Compiler;
+	
+	/// <summary>
+	/// The interface properties of an Anlag_Auswert_Temp_bsart table object
+	/// </summary>
+	[GeneratedCode("Cockpit","")]
+	public interface IAnlAUSW_BsArt_TempList : IExtendedMappedDataObjectList< IAnlAUSW_BsArt_Temp>
+    {
+
+        /// <summary>
+        /// Creates a new IAnlAUSW_BsArt_Temp Object
+        /// For the Connectionid, use ConnectionId from the List
+        /// </summary>
+        /// <returns>An IAnlAUSW_BsArt_Temp object</returns>
+        IAnlAUSW_BsArt_Temp NewAnlAUSW_BsArt_Temp ();
+
+        #region Clone/Copy/Equals
+        /// <summary>
+        /// Creates a clone of this instance
+        /// Iterates through all elements and calls Clone() for them
+        /// Gets the ConnectionId of the Source 
+        /// </summary>
+        /// <returns>The cloned object</returns>
+        new IAnlAUSW_BsArt_TempList Clone ();
+        
+        /// <summary>
+        /// Creates a copy of this instance
+        /// Iterates through all elements and calls Copy() for them 
+        /// Does NOT get the ConnectionId of the Source, i.e. the Copy has no ConnectionId
+        /// !!!BEWARE!!! This method might cause major problems - not only for non-Anlag-engineers!!!
+        /// !!!Try not to use it!!!
+        /// !!!BEWARE!!! This method might cause major problems - not only for non-Anlag-engineers!!!
+        /// </summary>
+        /// <returns>The copied object</returns>
+        new IAnlAUSW_BsArt_TempList Copy ();
+ 
+        /// <summary>
+        /// Compares another IAnlAUSW_BsArt_TempList with this instance
+        /// Does not compare the ConnectionId - because of its special meaning
+        /// Iterates through all elements and calls Equals for them 
+        /// </summary>
+        /// <param name="obj">The other object to compare with</param>
+        /// <returns>True if equal</returns>
+        bool Equals( IAnlAUSW_BsArt_TempList obj );
+        #endregion
+		#region Custom
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+    using Torderel.Irw.Kernel;
+    using System.CodeDom.Compiler;
+
+    #region Interface Definition
+    /// <summary>
+    /// <para>AnlBuchungssaetze: Typisierte Liste generiert nach Vorlage KernelObjectList.vm.</para>
+    /// </summary>
+    [GeneratedCode("Cockpit", "")]
+    public interface IAnlBuchungssaetzeList :
+        IExtendedMappedDataObjectList<IAnlBuchungssaetze>
+    {
+        /// <summary>
+        /// Erzeugt ein neues Objekt von Typ "IAnlBuchungssaetze".
+        /// </summary>
+        /// <returns>Das neue Objekt.</returns>
+        IAnlBuchungssaetze NewAnlBuchungssaetze();
+
+        /// <summary>
+        /// Die Liste mit Clone() klonen. 
+        /// </summary>
+        /// <returns>Die geklonte Liste</returns>
+        IAnlBuchungssaetzeList Clone();
+
+        /// <summary>
+        /// Erstellt eine tiefe Kopie des aktuellen Objekts.
+        /// </summary>
+        /// <returns>Ein neues Objekt, dabei handelt es sich um eine exakte Kopie des ursprünglichen Objekts.</returns>
+        IAnlBuchungssaetzeList Copy();
+
+        /// <summary>
+        /// Vergleicht 2 Listen.
+        /// </summary>
+        /// <param name="obj">Referenz auf die Vergleichsliste.</param>
+        /// <returns>true wenn beide Listen id-gleich sind.</returns>
+        bool Equals(IAnlBuchungssaetzeList obj);
+    }
+    #endregion
+}

@@ -1,0 +1,40 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+    using Torderel.Irw.Kernel;
+    using System.CodeDom.Compiler;
+
+    #region Interface Definition
+    /// <summary>
+    /// <para>AnlFoerdInv: Typisierte Liste generiert nach Vorlage KernelObjectList.vm.</para>
+    /// </summary>
+    [GeneratedCode("Cockpit", "")]
+    public interface IAnlFoerdInvList :
+        IExtendedMappedDataObjectList<IAnlFoerdInv>
+    {
+        /// <summary>
+        /// Erzeugt ein neues Objekt von Typ "IAnlFoerdInv".
+        /// </summary>
+        /// <returns>Das neue Objekt.</returns>
+        IAnlFoerdInv NewAnlFoerdInv();
+
+        /// <summary>
+        /// Die Liste mit Clone() klonen. 
+        /// </summary>
+        /// <returns>Die geklonte Liste</returns>
+        IAnlFoerdInvList Clone();
+
+        /// <summary>
+        /// Erstellt eine tiefe Kopie des aktuellen Objekts.
+        /// </summary>
+        /// <returns>Ein neues Objekt, dabei handelt es sich um eine exakte Kopie des ursprünglichen Objekts.</returns>
+        IAnlFoerdInvList Copy();
+
+        /// <summary>
+        /// Vergleicht 2 Listen.
+        /// </summary>
+        /// <param name="obj">Referenz auf die Vergleichsliste.</param>
+        /// <returns>true wenn beide Listen id-gleich sind.</returns>
+        bool Equals(IAnlFoerdInvList obj);
+    }
+    #endregion
+}

@@ -1,0 +1,40 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+    using Torderel.Irw.Kernel;
+    using System.CodeDom.Compiler;
+
+    #region Interface Definition
+    /// <summary>
+    /// <para>AnlInfoLoeschDb: Typisierte Liste generiert nach Vorlage KernelObjectList.vm.</para>
+    /// </summary>
+    [GeneratedCode("Cockpit", "")]
+    public interface IAnlInfoLoeschDbList :
+        IExtendedMappedDataObjectList<IAnlInfoLoeschDb>
+    {
+        /// <summary>
+        /// Erzeugt ein neues Objekt von Typ "IAnlInfoLoeschDb".
+        /// </summary>
+        /// <returns>Das neue Objekt.</returns>
+        IAnlInfoLoeschDb NewAnlInfoLoeschDb();
+
+        /// <summary>
+        /// Die Liste mit Clone() klonen. 
+        /// </summary>
+        /// <returns>Die geklonte Liste</returns>
+        IAnlInfoLoeschDbList Clone();
+
+        /// <summary>
+        /// Erstellt eine tiefe Kopie des aktuellen Objekts.
+        /// </summary>
+        /// <returns>Ein neues Objekt, dabei handelt es sich um eine exakte Kopie des ursprünglichen Objekts.</returns>
+        IAnlInfoLoeschDbList Copy();
+
+        /// <summary>
+        /// Vergleicht 2 Listen.
+        /// </summary>
+        /// <param name="obj">Referenz auf die Vergleichsliste.</param>
+        /// <returns>true wenn beide Listen id-gleich sind.</returns>
+        bool Equals(IAnlInfoLoeschDbList obj);
+    }
+    #endregion
+}

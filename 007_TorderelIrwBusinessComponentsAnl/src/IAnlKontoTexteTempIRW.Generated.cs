@@ -1,0 +1,121 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+	using System;
+	
+	
+	/// <summary>
+	/// There are no comments for Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlKontoTexteTempIRW in the schema.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Cockpit", "")]
+	public interface IAnlKontoTexteTempIRW : Torderel.Irw.Kernel.IBaseObject
+	{
+		/// <summary>
+		/// Gets or sets the 'MandantenId' value.
+		/// </summary>
+		int MdtId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'WirtschaftsjahrId' value.
+		/// </summary>
+		short WjId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KontoNr' value.
+		/// </summary>
+		int KontoNr
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KontoBez1' value.
+		/// </summary>
+		string KontoBez1
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KontoBez2' value.
+		/// </summary>
+		string KontoBez2
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'Bindestrich' value.
+		/// </summary>
+		Nullable<char> Bindestrich
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KontoBezEinzeilig' value.
+		/// </summary>
+		string KontoBezEinzeilig
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'Sprache' value.
+		/// </summary>
+		string Sprache
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'ConnectionId' value.
+		/// </summary>
+		int ConnectionId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'InstanzId' value.
+		/// </summary>
+		int InstanzId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Creates a clone of this object.
+		/// </summary>
+		/// <returns>The cloned object.</returns>
+		new IAnlKontoTexteTempIRW Clone();
+
+		/// <summary>
+		/// Creates a copy of this object.
+		/// </summary>
+		/// <returns>The copied object.</returns>
+		new IAnlKontoTexteTempIRW Copy();
+
+		/// <summary>
+		/// Compares this object with another object.
+		/// </summary>
+		/// <param name="obj">The other object.</param>
+		/// <returns>true if the two objects are identic.</returns>
+		bool Equals(IAnlKontoTexteTempIRW obj);
+	}
+}

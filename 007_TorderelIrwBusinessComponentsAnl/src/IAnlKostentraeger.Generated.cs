@@ -1,0 +1,82 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+	/// <summary>
+	/// There are no comments for Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlKostentraeger in the schema.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Cockpit", "")]
+	public interface IAnlKostentraeger : Torderel.Irw.Kernel.IBaseObject
+	{
+		/// <summary>
+		/// Gets or sets the 'MandantenId' value.
+		/// </summary>
+		int MdtId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'WirtschaftsjahrId' value.
+		/// </summary>
+		short WjId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KtrNr' value.
+		/// </summary>
+		string KtrNr
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KtrBezK' value.
+		/// </summary>
+		string KtrBezK
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'KtrBezL' value.
+		/// </summary>
+		string KtrBezL
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Gets or sets the 'Bezug' value.
+		/// </summary>
+		string Bezug
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Creates a clone of this object.
+		/// </summary>
+		/// <returns>The cloned object.</returns>
+		new IAnlKostentraeger Clone();
+
+		/// <summary>
+		/// Creates a copy of this object.
+		/// </summary>
+		/// <returns>The copied object.</returns>
+		new IAnlKostentraeger Copy();
+
+		/// <summary>
+		/// Compares this object with another object.
+		/// </summary>
+		/// <param name="obj">The other object.</param>
+		/// <returns>true if the two objects are identic.</returns>
+		bool Equals(IAnlKostentraeger obj);
+	}
+}

@@ -1,0 +1,37 @@
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+using System.CodeDom.Compiler;
+using Torderel.Irw.Kernel;
+using System.Collections.Generic;
+
+	/// <summary>
+	/// Defines interface for List of IAnlKtoVorbelegungStandard
+	/// </summary>
+	[GeneratedCode("Cockpit", "")]
+    public interface IAnlKtoVorbelegungStandardList : IExtendedMappedDataObjectList<IAnlKtoVorbelegungStandard>
+	{
+	
+    #region Factory
+		IAnlKtoVorbelegungStandard NewAnlKtoVorbelegungStandard();
+
+		/// <summary>
+		/// Create a clone of object
+		/// </summary>
+		/// <returns> the like typed copy</returns>
+		IAnlKtoVorbelegungStandardList Clone();
+
+		/// <summary>
+		/// Do a deep copy of object
+		/// </summary>
+		/// <returns>the like typed copy of object</returns>
+		IAnlKtoVorbelegungStandardList Copy();
+
+		/// <summary>
+		/// check, if the given object has identical content
+		/// </summary>
+		/// <param name="obj">to compare with</param>
+		/// <returns>true, if equal</returns>
+		bool Equals (IAnlKtoVorbelegungStandardList obj);
+    #endregion
+	}
+}

@@ -1,0 +1,37 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using Torderel.Framework;
+using Torderel.Framework.MVC;
+using Torderel.Framework.MVC.Metadata;
+using Torderel.Framework.Data.DataContracts;
+using System.Windows.Forms;
+using System.Runtime.Serialization.Formatters;
+using Cockpit = Torderel.IrwBasis.Kernel;
+using Torderel.Irw.Kernel;
+using Torderel.Framework.Data.Daly.DataObjects.Interface;
+using Torderel.Framework.Data.DataObjectFactory;
+using Torderel.Framework.ObjectFactory;
+using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
+using System.CodeDom;
+using System.CodeDom.Compiler;
+
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+    #region Interface - public
+
+    /// <summary>
+    /// Interface for Liste of AnlTempSelektInventar.
+    /// </summary>
+    [GeneratedCode( "Cockpit", "" ), GuiModel(WindowModality.Modal, false)]
+    public partial interface IAnlTempSelektInventarList :
+        IList<IAnlTempSelektInventar>,
+        IExtendedMappedDataObjectList<IAnlTempSelektInventar>
+    {
+        IAnlTempSelektInventar NewAnlTempSelektInventar();
+        new IAnlTempSelektInventarList Clone();
+        new IAnlTempSelektInventarList Copy();
+        bool Equals( IAnlTempSelektInventarList obj );
+    }
+    #endregion
+}

@@ -1,0 +1,14 @@
+using DBInfoAttribute = Torderel.Framework.Data.Daly.DataObjects.DBInfoAttribute;
+using Torderel.Framework.Data.Daly.Enums;
+
+namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
+{
+
+	/// <summary>
+	/// Lade alle Datensätze der AnlWertekontrolle innerhalb eines Geschäftsjahres bzw. eines Mandanten
+	/// </summary>
+	[DBInfo(Alias="AnlWertekontrolleView")]
+	public partial interface IAnlWertekontrolleView : IAnlWertekontrolleViewConstants
+	{
+	}
+}
