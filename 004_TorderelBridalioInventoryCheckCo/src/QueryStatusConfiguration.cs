@@ -9,7 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace Torderel.Bridalio.InventoryCheck.ConfigSpt
+namespace Torderel.Irw.InventoryCheck.ConfigSpt
 {
     /// <summary>
     /// Besides XmlSerializer, the Serializable mark also allows runtime serialization;

@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds everything and runs the xunit tests under Mono (headless through xvfb-run).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build Torderel.slnx -nologo -v q -clp:ErrorsOnly
+export MONO_IOMAP=all
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+status=0
+(cd out && xvfb-run -a mono "$runner" Torderel.Tests.dll -noshadow -xml test-results.xml) || status=$?
+# The plain closing line: counts from the runner's XML report.
+python3 - out/test-results.xml <<'PY' || true
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+print('tests: %s passed, %s failed, %s skipped' % (int(a.get('passed')), int(a.get('failed')) + int(a.get('errors', 0)), a.get('skipped')))
+PY
+exit $status
