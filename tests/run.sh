@@ -11,6 +11,7 @@ status=0
 python3 - out/test-results.xml <<'PY' || true
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')
-print('tests: %s passed, %s failed, %s skipped' % (int(a.get('passed')), int(a.get('failed')) + int(a.get('errors', 0)), a.get('skipped')))
+n = lambda k: int(a.get(k) or 0)
+print('tests: %d passed, %d failed, %d skipped' % (n('passed'), n('failed') + n('errors'), n('skipped')))
 PY
 exit $status

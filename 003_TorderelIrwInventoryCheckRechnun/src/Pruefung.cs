@@ -63,7 +63,7 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
     {
       SqlHelper sql = new SqlHelper();
       string cmRanged = String.Format(sqlCmRanged, inventoryItem.MdtId, inventoryItem.Year);
-      DataSet resultSet = sql.GetResult(sqlCmd + cmRanged, CommandType.Text, dataPath);
+      DataSet resultSet = sql.GetResult(sqlCmd.Replace("order by", cmRanged + " order by"), CommandType.Text, dataPath);
       // The query exception is thrown only when no tables came back and SqlHelper reports an
       // error; an empty table leaves the item unchanged.
       if (resultSet != null && resultSet.Tables.Count > 0)

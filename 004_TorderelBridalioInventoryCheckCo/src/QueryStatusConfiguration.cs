@@ -18,6 +18,14 @@ namespace Torderel.Irw.InventoryCheck.ConfigSpt
     [Serializable]
     public class QueryStatusConfigurationItem
     {
+        /// <summary>
+        /// DisplayType values: 0 (also when the element is absent) puts the check in the list's
+        /// context menu only; DROPDOWN also in the main menu and the tree's context menu;
+        /// DROPDOWN_NO_CONTEXT in the main menu only, run without a path.
+        /// </summary>
+        public const int DISPLAY_TYPE_DROPDOWN = 1;
+        public const int DISPLAY_TYPE_DROPDOWN_NO_CONTEXT = 2;
+
         private string queryName;
         private string displayName;
         /// <summary>

@@ -15,10 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.Linq;
 	using System.Runtime.Serialization;
 
-	using Torderel.Framework.Conversion;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Filter;
-	using Torderel.Framework.Data.Daly.DataObjects.Filter.Grouping;
 	using Torderel.Irw.Kernel;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 

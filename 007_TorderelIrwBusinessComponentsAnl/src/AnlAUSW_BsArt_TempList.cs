@@ -14,7 +14,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 	using Torderel.Irw.Kernel;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Filter;
 
 	/// 
 	/// List which takes objects of type <code>AnlAUSW_BsArt_Temp</code>.

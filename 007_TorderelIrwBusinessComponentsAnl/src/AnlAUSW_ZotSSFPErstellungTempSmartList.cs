@@ -3,12 +3,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Collections.Generic;
     using System.Data;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Mapping;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data.Constants;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Module.KernelExtension;
 
     /// <summary>
     /// Smart (de)serializable DataObject for VPAnlAUSW_ZotSSFPErstellungTemp

@@ -5,7 +5,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.ComponentModel;
     using System.Data;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Irw.Kernel;
     

@@ -4,7 +4,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Collections;
     using System.Collections.Generic;
     using System.Data;
-    using System.Windows.Forms;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Irw.Kernel;
     

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Interface;
 using Torderel.Irw.Kernel;
 using System.CodeDom.Compiler;
 

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Interface;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

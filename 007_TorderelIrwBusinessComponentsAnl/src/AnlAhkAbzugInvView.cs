@@ -2,9 +2,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 	using System;
 	using System.ComponentModel;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Interface;
 	using Torderel.Irw.Kernel;
-	using Torderel.IrwBasis.Kernel;
 	using System.Collections.Specialized;
 	using System.Data;
 	using System.Runtime.Serialization;

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 
-using Torderel.Framework.Common.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Filtering;
-using TX = Torderel.IrwBasis.Kernel.IrwTx;
 
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Runtime.Serialization;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.MicroKernel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

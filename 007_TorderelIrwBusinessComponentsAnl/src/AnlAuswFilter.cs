@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Adapter;
 
 using Torderel.Irw.Kernel;
 

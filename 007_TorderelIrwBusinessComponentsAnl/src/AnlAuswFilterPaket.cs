@@ -10,20 +10,12 @@
  */
 using System;
 using System.Collections.Specialized;
-using Torderel.Framework.Core.Kernel;
 using Torderel.Framework.Data;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Sql;
-using Torderel.Framework.Data.Daly.Query;
-using Torderel.Framework.Data.Daly.Parameters;
-using Torderel.Framework.Interface;
-using Torderel.Framework.MicroKernel;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.DataObjects;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

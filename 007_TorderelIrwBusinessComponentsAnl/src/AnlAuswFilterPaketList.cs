@@ -15,20 +15,10 @@ using System.Data;
 using System.Linq;
 using System.Data.SqlClient;
 using System.IO;
-using Torderel.Framework.Core.Kernel;
 using Torderel.Framework.Data;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Query;
-using Torderel.Framework.Data.Daly.Parameters;
-using Torderel.Framework.Data.Daly.Sql;
-using Torderel.Framework.Interface;
-using Torderel.Framework.MicroKernel;
-using Torderel.IrwBasis.DatenstammDataDictionary;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ObjectPool;
-using Torderel.Irw.Kernel.DataObjects;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

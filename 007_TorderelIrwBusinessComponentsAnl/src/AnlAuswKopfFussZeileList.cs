@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.MicroKernel;
 
 // automatically generated type catalog file (do not edit!)
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {

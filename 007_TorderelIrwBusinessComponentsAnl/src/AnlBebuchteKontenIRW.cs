@@ -4,9 +4,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Data;
     using System.Runtime.Serialization;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Mapping;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data.Constants;
     using Torderel.Irw.Kernel;
 
     /// <summary>

@@ -3,11 +3,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Collections.Generic;
     using System.Data;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Mapping;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data;
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Data.Constants;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Module.KernelExtension;
 
     /// <summary>
     /// Liste für AnlBebuchteKontenIRW

@@ -5,10 +5,8 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
-using System.Windows.Forms;
 
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.ExceptionHandling;
 
 using Torderel.Irw.Kernel;
 

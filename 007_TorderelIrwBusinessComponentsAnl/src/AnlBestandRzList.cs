@@ -4,10 +4,8 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Windows.Forms;
 
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.ExceptionHandling;
 using Torderel.Irw.Kernel;
 
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;//for DataTypes

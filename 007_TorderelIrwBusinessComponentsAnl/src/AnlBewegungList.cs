@@ -1,7 +1,6 @@
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
   using Torderel.Framework.Data.Daly.DataObjects;
-  using Torderel.Framework.Kernel;
   using Torderel.Irw.Kernel;
   using System;
   using System.CodeDom.Compiler;

@@ -5,12 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using System.Runtime.Serialization;
-using Torderel.Framework.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Type;
-using Torderel.Framework.Data.Daly.ORMap;
-using Torderel.Framework.Data.Daly.QMO;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 

@@ -4,13 +4,7 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using System.Collections.Generic;
-using Torderel.Framework.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Type;
-using Torderel.Framework.Core;
-using Torderel.Framework.Data.Daly.QMO;
-using Torderel.Framework.Compatibility;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 
 

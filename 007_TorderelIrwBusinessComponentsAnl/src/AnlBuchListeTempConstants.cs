@@ -4,7 +4,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
 	using System;
     using System.CodeDom.Compiler;
-    using Torderel.Irw.BusinessComponents.Common.Common.Interface.BusinessObjectInterfaces;
 
 
 	#region View: AnlBuchListeTemp

@@ -12,7 +12,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using Torderel.Framework.Data;
 	using Torderel.Framework.Data.Daly.DataObjects;
 	using Torderel.Irw.Kernel;
-	using Torderel.Irw.Kernel.AuditTrail;
 
 	#endregion
 

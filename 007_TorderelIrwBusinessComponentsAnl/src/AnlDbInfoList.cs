@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Security.Permissions;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common;
-using Torderel.Framework.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Constants;
-using Torderel.Framework.Data.DalyExtension.Interface;
 using System.CodeDom.Compiler;
 
 /*

@@ -8,13 +8,9 @@ using System.Collections.Specialized;
 using System.Runtime.Serialization;
 
 using Torderel.Framework;
-using Torderel.Framework.Kernel;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Constraints;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Data.Helper;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents;
 

@@ -3,13 +3,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Data;
     using System.Collections;
     using System.Collections.Generic;
-    using System.Windows.Forms;
-    using Torderel.Framework.MicroKernel;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.Kernel;
     using Torderel.Framework.Data.Daly;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.Misc;
     
     
     /// <summary>

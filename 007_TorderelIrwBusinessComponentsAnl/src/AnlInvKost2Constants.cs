@@ -5,7 +5,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	/// The class provides functionality to retrieve string names and field numbers indexed at names and names indexed at the field numbers of the AnlInvKost2 class.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Cockpit", @"")]
-	public struct AnlInvKost2Constants
+	public partial struct AnlInvKost2Constants
 	{
 		/// <summary>
 		/// the name of the type described by this constants class

@@ -11,24 +11,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
-	using Torderel.Framework.Base.Diagnostics;
-	using Torderel.Framework.Base.Diagnostics.Interface;
-	using Torderel.Framework.Base.ExceptionHandling;
-	using Torderel.Framework.Base.ExceptionHandling.Interface;
-	using Torderel.Framework.Base.ExceptionHandling.Interface.Exceptions;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
-	using Torderel.Framework.Data.Daly.Common;
-	using Torderel.Framework.Data.Daly.Common.Interface;
-	using Torderel.Framework.Data.Daly.DataAccess;
-	using Torderel.Framework.Data.Daly.DataAccess.Interface;
-	using Torderel.Framework.Data.Daly.DataAccess.Interface.Exceptions;
-	using Torderel.Framework.Data.Daly.DataAccess.Interface.UnitOfWork;
-	using Torderel.Framework.Data.Daly.Mapping;
-	using Torderel.Framework.Data.Daly.Mapping.Interface;
-	using Torderel.Framework.MicroKernel;
-	using Torderel.Framework.MicroKernel.Interface;
-	using Torderel.Framework.MicroKernel.Interface.Exceptions;
 	using Torderel.Irw.Kernel;
 	
 	#endregion

@@ -2,14 +2,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System;
     using System.Data;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
     using System.Collections.Specialized;
     using BusinessComponents.Common.Common.Interface;
-    using Framework.MicroKernel;
     using Torderel.Irw.Kernel;
     using Torderel.Framework.Data.Daly;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.Misc;
     
     
     /// <summary>

@@ -5,10 +5,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
    using System.Collections;
    using System.Collections.Generic;
    using System.Diagnostics.CodeAnalysis;
-   using Torderel.Framework.Interface;
-   using Torderel.Framework.MicroKernel;
    using Torderel.Framework.Data.Daly.DataObjects;
-   using Torderel.Framework.Data.Daly.DataAccessLayer;
    using Torderel.Irw.Kernel;
    
    /// <summary>

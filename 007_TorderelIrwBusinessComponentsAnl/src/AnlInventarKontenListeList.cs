@@ -5,7 +5,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
    using System.Collections;
    using System.Collections.Generic;
    using Torderel.Framework.Data.Daly.DataObjects;
-   using Torderel.Framework.Data.Daly.DataAccessLayer;
    using Torderel.Irw.Kernel;
    
    /// <summary>

@@ -115,8 +115,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                 switch (index)
                 {
 
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KONTONR: return KontoNr;
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBEZ: return KBez;
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KontoNr: return KontoNr;
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBez: return KBez;
                     default: return null;
                 }
             }
@@ -125,8 +125,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                 switch (index)
                 {
 
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KONTONR: KontoNr = (Int32?)value; break;
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBEZ: KBez = (String)value; break;
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KontoNr: KontoNr = (Int32?)value; break;
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBez: KBez = (String)value; break;
                     default: throw new InvalidOperationException("Unknown ordinal " + index);
                 }
             }
@@ -149,8 +149,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             {
             switch (fieldArray[i])
             {
-                case (int)AnlInventarKontenListeConstants.PropertiesEnum.KONTONR: KontoNr = reader.IsDBNull(i) ? (Int32?)null : reader.GetInt32(i); break;
-                case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBEZ: KBez = reader.IsDBNull(i) ? default(String) : reader.GetString(i); break;
+                case (int)AnlInventarKontenListeConstants.PropertiesEnum.KontoNr: KontoNr = reader.IsDBNull(i) ? (Int32?)null : reader.GetInt32(i); break;
+                case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBez: KBez = reader.IsDBNull(i) ? default(String) : reader.GetString(i); break;
             }
             }
         }
@@ -205,11 +205,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                     switch (columnIndex[i])
                     {
                     
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KONTONR: 
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KontoNr: 
                         result = (!x.KontoNr.HasValue) ? (!y.KontoNr.HasValue ? 0 : -1) : (!y.KontoNr.HasValue ? 1 : x.KontoNr.Value.CompareTo(y.KontoNr.Value)); 
                         break;
                 
-                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBEZ: 
+                    case (int)AnlInventarKontenListeConstants.PropertiesEnum.KBez: 
                         result = (x.KBez != null) ? x.KBez.CompareTo(y.KBez) : (y.KBez != null ? -1 : 0); 
                         break;
                 

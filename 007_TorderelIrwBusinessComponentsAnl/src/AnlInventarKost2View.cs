@@ -18,6 +18,7 @@ using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
 
+using DataObjects = Torderel.Framework.Data.Daly.DataObjects;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
     #region AnlInventarKost2View

@@ -8,10 +8,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.CodeDom.Compiler;
     using System.Collections;
 
-    using Torderel.IrwBasis.Kernel;
 
     using Torderel.Framework;
-    using Torderel.Framework.MicroKernel;
 
     using Torderel.Irw.Kernel;
 

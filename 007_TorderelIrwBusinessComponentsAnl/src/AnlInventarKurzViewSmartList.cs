@@ -17,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	{
 		#region Constructors
         public AnlInventarKurzViewSmartList() : base(
-            AnlInventarKurzViewConstants.TABLENAME, System.Enum.GetNames(typeof(AnlInventarKurzViewConstants.PropertiesEnum)).Length)
+            AnlInventarKurzViewConstants.TypeName, System.Enum.GetNames(typeof(AnlInventarKurzViewConstants.PropertiesEnum)).Length)
 		{
 		}
 		#endregion

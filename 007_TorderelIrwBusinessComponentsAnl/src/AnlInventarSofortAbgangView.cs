@@ -44,7 +44,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 			if (createFromScratch)
 			{
                 DataObject data = (DataObject)CreateDataObject(
-                    (Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection)null, AnlInventarSofortAbgangViewConstants.TABLENAME, false);
+                    (Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection)null, AnlInventarSofortAbgangViewConstants.TypeName, false);
                 this.DataContainer = data.DataContainer;
                 this.TypeName = data.TypeName;
                 this.IsNew = data.IsNew;
@@ -52,7 +52,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 			}
 		}
 		public AnlInventarSofortAbgangView(DataRow data)
-			: base(data, AnlInventarSofortAbgangViewConstants.TABLENAME)
+			: base(data, AnlInventarSofortAbgangViewConstants.TypeName)
 		{
 		}
 		
@@ -151,11 +151,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			get
 			{
-				return (System.Decimal)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.ahkBetrageWjEnd));
+				return (System.Decimal)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.AhkBetragWjEnd));
 			}
 			set
 			{
-				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.ahkBetrageWjEnd, value);
+				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.AhkBetragWjEnd, value);
 			}
 		}
 
@@ -163,11 +163,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			get
 			{
-				return (System.DateTime)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.ahkDatum));
+				return (System.DateTime)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.AhkDatum));
 			}
 			set
 			{
-				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.ahkDatum, value);
+				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.AhkDatum, value);
 			}
 		}
 
@@ -175,11 +175,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			get
 			{
-				return (System.Int32?)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.gesnd));
+				return (System.Int32?)(GetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.GesNd));
 			}
 			set
 			{
-				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.gesnd, value);
+				SetPropertyValue((int)AnlInventarSofortAbgangViewConstants.PropertiesEnum.GesNd, value);
 			}
 		}
 

@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
     [GeneratedCode("Cockpit","")]
-	public struct AnlInventarSofortAbgangViewConstants
+	public partial struct AnlInventarSofortAbgangViewConstants
 	{
         public const string TypeName = "AnlInventarSofortAbgangView";
         public static string NameFromIndex(int propertyIndex)

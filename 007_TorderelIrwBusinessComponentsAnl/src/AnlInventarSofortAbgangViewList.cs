@@ -14,11 +14,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	sealed public class AnlInventarSofortAbgangViewList : ExtendedMappedDataObjectList<AnlInventarSofortAbgangView>, IAnlInventarSofortAbgangViewList
 	{
 		#region Constructors and Creator
-        public AnlInventarSofortAbgangViewList() : base(AnlInventarSofortAbgangViewConstants.TABLENAME, true)
+        public AnlInventarSofortAbgangViewList() : base(AnlInventarSofortAbgangViewConstants.TypeName, true)
 		{
 		}
         private AnlInventarSofortAbgangViewList(DataTable data) :
-            base(AnlInventarSofortAbgangViewConstants.TABLENAME, data)
+            base(AnlInventarSofortAbgangViewConstants.TypeName, data)
 		{ }
         #endregion
 

@@ -7,10 +7,7 @@ using System.Linq;
 using Torderel.Framework;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.MicroKernel;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.TemporalData;
 using Torderel.Irw.Kernel;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

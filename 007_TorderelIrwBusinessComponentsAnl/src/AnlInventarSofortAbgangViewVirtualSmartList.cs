@@ -6,8 +6,6 @@ using System.Linq;
 using Torderel.Framework;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.MicroKernel;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

@@ -5,10 +5,8 @@ using System.Data;
 // Generator: Cockpit
 
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.IrwBasis.Kernel;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.BusinessComponents.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

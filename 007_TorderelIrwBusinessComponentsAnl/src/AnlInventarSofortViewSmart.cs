@@ -12,17 +12,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.Data;
 	using System.Data.SqlTypes;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.DomainObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.DomainObjects.Interface;
-	using Torderel.Framework.Dataelements.Controls;
 	using Torderel.Framework.Dataelements;
 	using Torderel.Irw.Kernel;
-	using Torderel.Irw.Kernel.DataTypes;
-	using Torderel.Irw.Kernel.EntryDesign;
-	using Torderel.IrwBasis.Kernel.Platform;
-	using Torderel.IrwBasis.Common.Interface.Classes;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-	using Torderel.IrwBasis.Kernel;
 	using System.CodeDom.Compiler;
 	/// <summary>
 	/// Klasse für die Repräsentation der Datenbank-Abfrage von AnlInventarSofortView

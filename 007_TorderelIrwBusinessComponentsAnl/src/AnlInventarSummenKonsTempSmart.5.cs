@@ -13,7 +13,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.Data.Common;
 	
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
 
 	/// <summary>
 	/// Smart Data Object Description for AnlInventarSummenKonsTemp.

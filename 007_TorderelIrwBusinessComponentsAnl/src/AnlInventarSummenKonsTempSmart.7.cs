@@ -11,7 +11,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
   using System;
   using System.Data;
   using Torderel.Framework.Data.Daly.DataObjects;
-  using Torderel.Framework.Data.Daly.DataObjects.Interface;
   using Torderel.Irw.Kernel;
 
   public sealed partial class AnlInventarSummenKonsTempSmart : SmartDataObject, IAnlInventarSummenKonsTemp, IBaseObject {

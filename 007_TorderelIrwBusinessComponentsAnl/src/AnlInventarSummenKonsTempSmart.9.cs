@@ -6,10 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Metadata;
-    using Torderel.Irw.Kernel.Properties;
     [GeneratedCode("Cockpit", "")]
     [DBInfo(Alias = "AnlInventarSummenKonsTemp")]
     [DataContract]

@@ -9,11 +9,6 @@ using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
-    [TypeDescriptionProvider(typeof(AnlInventarSummenKonsTempSmart.AnlInventarSummenKonsTempSmartTypeDescriptionProvider))]
-    [DBInfo(Alias="AnlInventarSummenKonsTemp")]
-    [DataContract]
-    [GeneratedCode("Cockpit", "")]
-    [Serializable]
 	public sealed partial class AnlInventarSummenKonsTempSmart : SmartDataObject, IAnlInventarSummenKonsTemp, IBaseObject		{
 		#region Runtime data
 
@@ -262,5 +257,106 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 			}
 		}
         #endregion
+				// Copy and GetComparer merged from AnlInventarSummenKonsTempSmart.8.cs, the overlapping copy left out of the build.
+		#region static method Copy
+		public static void Copy(IAnlInventarSummenKonsTemp dest, IAnlInventarSummenKonsTemp src)
+		{
+			dest.ConnectionId = src.ConnectionId;
+			dest.InstanzId = src.InstanzId;
+			dest.MdtId = src.MdtId;
+			dest.KonsMdtId = src.KonsMdtId;
+			dest.Bereich = src.Bereich;
+			dest.WgId = src.WgId;
+			dest.GueltigAb = src.GueltigAb;
+			dest.InvSuTyp = src.InvSuTyp;
+			dest.GueltigBis = src.GueltigBis;
+			dest.WjId = src.WjId;
+			dest.Berater = src.Berater;
+			dest.Mandant = src.Mandant;
+			dest.Name = src.Name;
+			dest.FilialNr = src.FilialNr;
+			dest.KontoNr = src.KontoNr;
+			dest.KstNr = src.KstNr;
+			dest.KtrNr = src.KtrNr;
+			dest.GesRestNd = src.GesRestNd;
+			dest.AbgangAbschr = src.AbgangAbschr;
+			dest.StandWjBegAhk = src.StandWjBegAhk;
+			dest.AbgangAhk = src.AbgangAhk;
+			dest.ZugangAhk = src.ZugangAhk;
+			dest.UmbuchungPlusAhk = src.UmbuchungPlusAhk;
+			dest.UmbuchungMinusAhk = src.UmbuchungMinusAhk;
+			dest.StandWjEndAhk = src.StandWjEndAhk;
+			dest.StandWjBegAbschr = src.StandWjBegAbschr;
+			dest.ZugangAbschr = src.ZugangAbschr;
+			dest.ZugangAbschrTeilwert = src.ZugangAbschrTeilwert;
+			dest.ZugangSoPo = src.ZugangSoPo;
+			dest.ZugangAbschrAhkAbzug = src.ZugangAbschrAhkAbzug;
+			dest.ZugangAbschrSumme = src.ZugangAbschrSumme;
+			dest.UmbuchungPlusAbschr = src.UmbuchungPlusAbschr;
+			dest.UmbuchungMinusAbschr = src.UmbuchungMinusAbschr;
+			dest.ZuschreibungAbschr = src.ZuschreibungAbschr;
+			dest.StandWjEndAbschr = src.StandWjEndAbschr;
+			dest.StandWjBegBW = src.StandWjBegBW;
+			dest.ZugangBW = src.ZugangBW;
+			dest.AbgangBW = src.AbgangBW;
+			dest.UmbuchungPlusBW = src.UmbuchungPlusBW;
+			dest.UmbuchungMinusBW = src.UmbuchungMinusBW;
+			dest.AbschreibungBW = src.AbschreibungBW;
+			dest.AbschreibungBWTeilwert = src.AbschreibungBWTeilwert;
+			dest.AbschreibungBWSumme = src.AbschreibungBWSumme;
+			dest.ZuschreibungBW = src.ZuschreibungBW;
+			dest.StandWjBegSoPo = src.StandWjBegSoPo;
+			dest.ZugangAbschrSoAfa = src.ZugangAbschrSoAfa;
+			dest.AbgangSoPo = src.AbgangSoPo;
+			dest.UmbuchungPlusSoPo = src.UmbuchungPlusSoPo;
+			dest.UmbuchungMinusSoPo = src.UmbuchungMinusSoPo;
+			dest.AbschreibungSoPoAufl = src.AbschreibungSoPoAufl;
+			dest.ZuschreibungSoPo = src.ZuschreibungSoPo;
+			dest.StandWjEndSoPo = src.StandWjEndSoPo;
+			dest.StandWjEndBW = src.StandWjEndBW;
+			dest.AfaRestProz = src.AfaRestProz;
+			dest.AbschreibungBWSoAfa = src.AbschreibungBWSoAfa;
+			dest.ZugangSoPoSumme = src.ZugangSoPoSumme;
+			dest.UmbuchKontoPlusAhk = src.UmbuchKontoPlusAhk;
+			dest.UmbuchKontoPlusBw = src.UmbuchKontoPlusBw;
+			dest.UmbuchKontoMinusAhk = src.UmbuchKontoMinusAhk;
+			dest.UmbuchKontoMinusBw = src.UmbuchKontoMinusBw;
+			dest.DatumBisAnzeige = src.DatumBisAnzeige;
+			dest.SimAnzeige = src.SimAnzeige;
+			dest.ZuschreibungAhk = src.ZuschreibungAhk;
+			dest.ZuschreibungNAAbschr = src.ZuschreibungNAAbschr;
+			dest.ZuschreibungNAAhk = src.ZuschreibungNAAhk;
+			dest.ZuschreibungNABw = src.ZuschreibungNABw;
+			dest.ZuschreibungNASoPo = src.ZuschreibungNASoPo;
+			dest.ZugangAhkSumme = src.ZugangAhkSumme;
+			dest.KumulierteAbschr = src.KumulierteAbschr;
+			dest.ZuschrAhkSumme = src.ZuschrAhkSumme;
+			dest.ZuschrBwSumme = src.ZuschrBwSumme;
+			dest.ZuschrSopoSumme = src.ZuschrSopoSumme;
+			dest.ZuschrAbschrSumme = src.ZuschrAbschrSumme;
+			dest.ZugAbschrKum = src.ZugAbschrKum;
+			dest.ZugAbschrSumKum = src.ZugAbschrSumKum;
+			dest.KalkZinsBetrag = src.KalkZinsBetrag;
+			dest.KalkZins = src.KalkZins;
+			dest.KostXPlusAhk = src.KostXPlusAhk;
+			dest.KostXPlusAbschreibung = src.KostXPlusAbschreibung;
+			dest.KostXPlusBw = src.KostXPlusBw;
+			dest.KostXPlusSopo = src.KostXPlusSopo;
+			dest.KostXMinusAhk = src.KostXMinusAhk;
+			dest.KostXMinusAbschreibung = src.KostXMinusAbschreibung;
+			dest.KostXMinusBw = src.KostXMinusBw;
+			dest.KostXMinusSopo = src.KostXMinusSopo;
+			dest.KonsWjId = src.KonsWjId;
 		}
+
+		#endregion
+
+          #region GetComparer
+
+          public static IComparer<T> GetComparer<T>(SortField[] sortFields) where T : IAnlInventarSummenKonsTemp
+		{          
+			return new AnlInventarSummenKonsTempComparer<T>(sortFields);
+		}
+          #endregion
+}
 }

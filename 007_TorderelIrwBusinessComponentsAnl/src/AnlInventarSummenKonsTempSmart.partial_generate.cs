@@ -18,9 +18,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.ComponentModel;
 	using System.Linq;
 	using Torderel.Irw.Kernel;
-	using Torderel.Framework.MicroKernel;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
 
 	public sealed partial class AnlInventarSummenKonsTempSmart : SmartDataObject, IAnlInventarSummenKonsTemp
 	{

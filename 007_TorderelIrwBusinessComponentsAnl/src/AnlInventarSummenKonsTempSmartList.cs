@@ -11,12 +11,10 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using SIT.Cockpit.Irw;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Types;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.MessageProcessing;
 
+using DataObjects = Torderel.Framework.Data.Daly.DataObjects;
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
 	#region AnlInventarSummenKonsTempSmartList

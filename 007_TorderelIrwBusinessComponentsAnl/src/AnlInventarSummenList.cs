@@ -10,12 +10,8 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data;
-using SIT.Cockpit.Irw;
 using Torderel.Irw.Kernel;
-using DefaultValues = Torderel.Irw.DataTypes.DefaultValues;
-using Torderel.Framework.Types;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.MessageProcessing;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

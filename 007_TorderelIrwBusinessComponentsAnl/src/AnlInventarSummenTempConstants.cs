@@ -1,7 +1,6 @@
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-	using Torderel.Framework.Interface;
 	using System.CodeDom.Compiler;
 	using System;
 

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Data;
-using System.Windows.Forms;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.BusinessComponents.Common.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Data.Daly;
 

@@ -4,10 +4,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.CodeDom.Compiler;
 	using System.Data;
 	using Torderel.Irw.Kernel;
-	using Torderel.Framework.Interface;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
-	using Torderel.Framework.Interface.Logging;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 	using System.Collections.Generic;
 	

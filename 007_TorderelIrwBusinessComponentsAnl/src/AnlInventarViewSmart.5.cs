@@ -21,6 +21,122 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// </summary>
     public sealed partial class AnlInventarViewSmart : SmartDataObject, IAnlInventarView, IBaseObject
     {
+        // Init(IDataReader) merged from AnlInventarViewSmart.4.cs, the overlapping copy left out of the build.
+		override public void Init( System.Data.IDataReader reader )
+		{
+			MdtId = reader.GetInt32( 0 );
+			Bereich = reader.GetInt16( 1 );
+			WjId = reader.GetInt16( 2 );
+			WgId = reader.GetInt32( 3 );
+			Status = reader.IsDBNull( 4 ) ? null : ( Int16 ? ) reader.GetInt16( 4 );
+			KontoNr = reader.GetInt32( 5 );
+			InventarNr = reader.GetString( 6 );
+			InventarBez = reader.IsDBNull( 7 ) ? null : reader.GetString( 7 );
+			AhkDatum = reader.GetDateTime( 8 );
+			WKZ = reader.GetString( 9 );
+			AhkBetragWjEnd = reader.GetDecimal( 10 );
+			StWertWjEnd = reader.GetDecimal( 11 );
+			NAfaWjEnd = reader.GetDecimal( 12 );
+			SAfaWjEnd = reader.IsDBNull( 13 ) ? null : ( decimal ? ) reader.GetDecimal( 13 );
+			GesNd = reader.IsDBNull( 14 ) ? null : ( Int32 ? ) reader.GetInt32( 14 );
+			AfAArt = reader.IsDBNull( 15 ) ? null : reader.GetString( 15 );
+			AfaProz = reader.IsDBNull( 16 ) ? null : ( decimal ? ) reader.GetDecimal( 16 );
+			KstNr = reader.IsDBNull( 17 ) ? null : reader.GetString( 17 );
+			KtrNr = reader.IsDBNull( 18 ) ? null : reader.GetString( 18 );
+			FilialNr = reader.IsDBNull( 19 ) ? null : ( Int32 ? ) reader.GetInt32( 19 );
+			LieferantenNr = reader.IsDBNull( 20 ) ? null : ( Int32 ? ) reader.GetInt32( 20 );
+			LieferantenNrAlt = reader.IsDBNull( 21 ) ? null : ( Int32 ? ) reader.GetInt32( 21 );
+			AhkBetragWjBeg = reader.IsDBNull( 22 ) ? null : ( decimal ? ) reader.GetDecimal( 22 );
+			StWertWjBeg = reader.IsDBNull( 23 ) ? null : ( decimal ? ) reader.GetDecimal( 23 );
+			NAfaVj = reader.IsDBNull( 24 ) ? null : ( decimal ? ) reader.GetDecimal( 24 );
+			SAfaAufgeVj = reader.IsDBNull( 25 ) ? null : ( decimal ? ) reader.GetDecimal( 25 );
+			SAbschrArt = reader.IsDBNull( 26 ) ? null : reader.GetString( 26 );
+			SAfaGesProz = reader.IsDBNull( 27 ) ? null : ( decimal ? ) reader.GetDecimal( 27 );
+			Restbeguenst = reader.IsDBNull( 28 ) ? null : ( Int32 ? ) reader.GetInt32( 28 );
+			SAbschrVerteil = reader.IsDBNull( 29 ) ? null : ( char ? ) reader.GetChar( 29 );
+			VollabgangDat = reader.IsDBNull( 30 ) ? null : ( DateTime ? ) reader.GetDateTime( 30 );
+			VersArt = reader.IsDBNull( 31 ) ? null : ( Int16 ? ) reader.GetInt16( 31 );
+			IndTabNr = reader.IsDBNull( 32 ) ? null : reader.GetString( 32 );
+			LebAkte = reader.GetChar( 33 );
+			Bestelldatum = reader.IsDBNull( 34 ) ? null : ( DateTime ? ) reader.GetDateTime( 34 );
+			ErlAfaArt = reader.IsDBNull( 35 ) ? null : reader.GetString( 35 );
+			HerArt = reader.IsDBNull( 36 ) ? null : reader.GetString( 36 );
+			WertPap = reader.IsDBNull( 37 ) ? null : reader.GetString( 37 );
+			ImportKz = reader.IsDBNull( 38 ) ? null : ( Int16 ? ) reader.GetInt16( 38 );
+			AnmId = reader.IsDBNull( 39 ) ? null : ( Int32 ? ) reader.GetInt32( 39 );
+			AfaBeg = reader.IsDBNull( 40 ) ? null : ( DateTime ? ) reader.GetDateTime( 40 );
+			AfaBegNa = reader.IsDBNull( 41 ) ? null : reader.GetString( 41 );
+			Basiswert = reader.IsDBNull( 42 ) ? null : ( decimal ? ) reader.GetDecimal( 42 );
+			BasiswertAbgang = reader.IsDBNull( 43 ) ? null : ( decimal ? ) reader.GetDecimal( 43 );
+			BasiswertZugang = reader.IsDBNull( 44 ) ? null : ( decimal ? ) reader.GetDecimal( 44 );
+			Bmgl = reader.IsDBNull( 45 ) ? null : ( decimal ? ) reader.GetDecimal( 45 );
+			BmglDat = reader.IsDBNull( 46 ) ? null : ( DateTime ? ) reader.GetDateTime( 46 );
+			BmglNd = reader.IsDBNull( 47 ) ? null : ( Int32 ? ) reader.GetInt32( 47 );
+			BmglProz = reader.IsDBNull( 48 ) ? null : ( decimal ? ) reader.GetDecimal( 48 );
+			BuchungSoPo = reader.GetChar( 49 );
+			GesAbMenge = reader.IsDBNull( 50 ) ? null : ( Int32 ? ) reader.GetInt32( 50 );
+			JaAbMenge = reader.IsDBNull( 51 ) ? null : ( Int32 ? ) reader.GetInt32( 51 );
+			AfsBez = reader.IsDBNull( 52 ) ? null : reader.GetString( 52 );
+			ZusGlAfS = reader.IsDBNull( 53 ) ? null : ( decimal ? ) reader.GetDecimal( 53 );
+			LEinheitBez = reader.IsDBNull( 54 ) ? null : reader.GetString( 54 );
+			LEinheitBj = reader.IsDBNull( 55 ) ? null : ( decimal ? ) reader.GetDecimal( 55 );
+			LEinheitNd = reader.IsDBNull( 56 ) ? null : ( decimal ? ) reader.GetDecimal( 56 );
+			LEinheitPreis = reader.IsDBNull( 57 ) ? null : ( decimal ? ) reader.GetDecimal( 57 );
+			LEinheitVerbr = reader.IsDBNull( 58 ) ? null : ( decimal ? ) reader.GetDecimal( 58 );
+			Limit7b = reader.IsDBNull( 59 ) ? null : ( decimal ? ) reader.GetDecimal( 59 );
+			Restwert = reader.IsDBNull( 60 ) ? null : ( decimal ? ) reader.GetDecimal( 60 );
+			SAfaAufgeloeVj = reader.IsDBNull( 61 ) ? null : ( decimal ? ) reader.GetDecimal( 61 );
+			SAfaAufzuLj = reader.IsDBNull( 62 ) ? null : ( decimal ? ) reader.GetDecimal( 62 );
+			SAfaGes = reader.IsDBNull( 63 ) ? null : ( decimal ? ) reader.GetDecimal( 63 );
+			Schrottwert = reader.IsDBNull( 64 ) ? null : ( decimal ? ) reader.GetDecimal( 64 );
+			UebDegLin = reader.IsDBNull( 65 ) ? null : ( char ? ) reader.GetChar( 65 );
+			VersWert = reader.IsDBNull( 66 ) ? null : ( decimal ? ) reader.GetDecimal( 66 );
+			Zeitwert = reader.IsDBNull( 67 ) ? null : ( decimal ? ) reader.GetDecimal( 67 );
+			AbwAhkBetrag = reader.IsDBNull( 68 ) ? null : ( decimal ? ) reader.GetDecimal( 68 );
+			Basisjahr = reader.IsDBNull( 69 ) ? null : ( Int16 ? ) reader.GetInt16( 69 );
+			AnhalteProz = reader.IsDBNull( 70 ) ? null : ( decimal ? ) reader.GetDecimal( 70 );
+			Umsatzsteuer = reader.IsDBNull( 71 ) ? null : ( Int32 ? ) reader.GetInt32( 71 );
+			Trennmarke = reader.GetString( 72 );
+			AbgWj = reader.GetInt16( 73 );
+			AlteAfAArt = reader.IsDBNull( 74 ) ? null : reader.GetString( 74 );
+			AfAAusweis = reader.IsDBNull( 75 ) ? null : reader.GetString( 75 );
+			FreieAfaText = reader.IsDBNull( 76 ) ? null : reader.GetString( 76 );
+			Rundung = reader.IsDBNull( 77 ) ? null : ( char ? ) reader.GetChar( 77 );
+			AfABegRegel = reader.IsDBNull( 78 ) ? null : reader.GetString( 78 );
+			AhkPlus = reader.IsDBNull( 79 ) ? null : ( decimal ? ) reader.GetDecimal( 79 );
+			AhkMinus = reader.IsDBNull( 80 ) ? null : ( decimal ? ) reader.GetDecimal( 80 );
+			ErAfaAhkProzLj = reader.IsDBNull( 81 ) ? null : ( decimal ? ) reader.GetDecimal( 81 );
+			ErAfaLj = reader.IsDBNull( 82 ) ? null : ( decimal ? ) reader.GetDecimal( 82 );
+			Festwert = reader.IsDBNull( 83 ) ? null : ( decimal ? ) reader.GetDecimal( 83 );
+			GlAfaBetrag = reader.IsDBNull( 84 ) ? null : ( decimal ? ) reader.GetDecimal( 84 );
+			Nachholung = reader.IsDBNull( 85 ) ? null : ( decimal ? ) reader.GetDecimal( 85 );
+			WbwWjBeg = reader.IsDBNull( 86 ) ? null : ( decimal ? ) reader.GetDecimal( 86 );
+			WbwWjEnd = reader.IsDBNull( 87 ) ? null : ( decimal ? ) reader.GetDecimal( 87 );
+			ZugangMinus = reader.IsDBNull( 88 ) ? null : ( decimal ? ) reader.GetDecimal( 88 );
+			ZugangPlus = reader.IsDBNull( 89 ) ? null : ( decimal ? ) reader.GetDecimal( 89 );
+			WirkungAfABetrag = reader.IsDBNull( 90 ) ? null : reader.GetString( 90 );
+			FlagFehler = reader.IsDBNull( 91 ) ? null : ( char ? ) reader.GetChar( 91 );
+			FlagAfaRech = reader.GetChar( 92 );
+			InventurDatum = reader.IsDBNull( 93 ) ? null : ( DateTime ? ) reader.GetDateTime( 93 );
+			Menge = reader.IsDBNull( 94 ) ? null : ( decimal ? ) reader.GetDecimal( 94 );
+			Einheit = reader.IsDBNull( 95 ) ? null : reader.GetString( 95 );
+			SerienNr = reader.IsDBNull( 96 ) ? null : reader.GetString( 96 );
+			VertragsNr = reader.IsDBNull( 97 ) ? null : reader.GetString( 97 );
+			Standort = reader.IsDBNull( 98 ) ? null : reader.GetString( 98 );
+			NutzungsArt = reader.IsDBNull( 99 ) ? null : reader.GetString( 99 );
+			FlurNr = reader.IsDBNull( 100 ) ? null : reader.GetString( 100 );
+			Preis = reader.IsDBNull( 101 ) ? null : ( decimal ? ) reader.GetDecimal( 101 );
+			NeuGebraucht = reader.IsDBNull( 102 ) ? null : reader.GetString( 102 );
+			UstObjekt = reader.GetInt16( 103 );
+			RueckBez = reader.IsDBNull( 104 ) ? null : reader.GetString( 104 );
+			GeplAhkUeb = reader.IsDBNull( 105 ) ? null : ( decimal ? ) reader.GetDecimal( 105 );
+			RueckUeb = reader.IsDBNull( 106 ) ? null : ( decimal ? ) reader.GetDecimal( 106 );
+			KalkZins = reader.IsDBNull( 107 ) ? null : ( decimal ? ) reader.GetDecimal( 107 );
+			KalkZinsBetrag = reader.IsDBNull( 108 ) ? null : ( decimal ? ) reader.GetDecimal( 108 );
+			NotizImage = reader.GetInt16( 109 );
+			AendDat = reader.IsDBNull( 110 ) ? null : ( DateTime ? ) reader.GetDateTime( 110 );
+		}
+
         /// <summary>
         /// Initialize the fields of the SmartDataObject.
         /// </summary>

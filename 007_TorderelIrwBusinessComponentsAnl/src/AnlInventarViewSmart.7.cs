@@ -3,7 +3,6 @@
  * property name once, when the comparer is built.
  */
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -1,7 +1,7 @@
 /*
  * Orders inventory rows for a multi-column sort. A comparer nested in the row class walks the
  * chosen sort keys in priority order and returns the first non-zero comparison. Each key position
- * i pairs sortFields[i], which gives the direction, with AnlInventarViewSmart.columnIndex[i],
+ * i pairs sortFields[i], which gives the direction, with the comparer's own columnIndex[i],
  * which names the column by number, so the two arrays must stay aligned position by position.
  * Within one column, a missing value (no HasValue, or a null reference) ranks below a present one,
  * and two missing values tie. A descending key negates the column result, which also moves missing
@@ -17,13 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.Daly;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.DataObjects.Expressions;
-    using Torderel.Framework.Interface;
-    using Torderel.Framework.Logging;
-    using Torderel.Framework.MicroKernel;
-    using Torderel.Irw.Kernel.Diagnostics;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Util;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     
     public sealed partial class AnlInventarViewSmart : global::Torderel.Irw.Kernel.SmartDataObject, IAnlInventarView, global::Torderel.Irw.Kernel.IBaseObject
@@ -59,12 +53,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                 // after one pass and AhkDatum is never read.
                 for (int i = 0; i < numKeys && result == 0; i++)
                 {
-                    // Translates key position i into the column number the switch understands. The
-                    // array sits on the outer class and is reached through the type name, so it is
-                    // shared by every comparer instance, and changing it changes the order all of
-                    // them produce. The local reuses the field's name; the field is reachable only
-                    // through the class qualifier.
-                    int columnIndex = AnlInventarViewSmart.columnIndex[i];
+                    // Translates key position i into the column number the switch understands,
+                    // from the array the constructor (AnlInventarViewSmart.7.cs) filled for this
+                    // comparer.
+                    int columnIndex = this.columnIndex[i];
                     // Each case sets result for exactly one column. A number with no case,
                     // negative or above 110, leaves result at 0, so that key counts as a tie and
                     // the next key decides.

@@ -13,8 +13,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.Serialization;
-    using Torderel.Framework.MicroKernel;
-    using Torderel.Framework.MicroKernel.Interfaces;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Irw.Kernel;
 
@@ -382,6 +380,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// when nothing is stored.
         /// </summary>
         private DateTime? _AendDat;
+
+        /// <summary>The getter/setter table the static constructor builds, by property name.</summary>
+        private static Dictionary<string, Tuple<Func<AnlInventarViewSmart, object>, Action<AnlInventarViewSmart, object>>> GetterSetterFactories;
 
         /// <summary>
         /// The runtime runs this once, before the first instance is made or a static member is

@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Dataelements;
-using Torderel.Framework.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

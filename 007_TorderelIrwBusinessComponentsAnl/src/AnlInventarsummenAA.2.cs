@@ -12,9 +12,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
 	using System;
 	using System.Collections.ObjectModel;
-	using Torderel.Framework.MicroKernel;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
-	using Torderel.IrwBasis.Kernel.CodeAnalysisTargets;
 
 #pragma warning disable 0419
 

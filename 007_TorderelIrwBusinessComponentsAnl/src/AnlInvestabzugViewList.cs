@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Collections;
-using System.Windows.Forms;
 
 using Torderel.Framework.Data.Daly.DataObjects;
 

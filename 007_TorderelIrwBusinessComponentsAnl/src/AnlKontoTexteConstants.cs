@@ -1,9 +1,6 @@
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
 	using System;
-	using Torderel.Framework.MicroKernel.Interface;
-	using Torderel.Framework.Interface;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 	
 	[System.CodeDom.Compiler.GeneratedCode("Cockpit", "")]

@@ -4,8 +4,6 @@ using System.Data;
 using System.CodeDom.Compiler;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Queries;
-using Torderel.Framework.DVO;
 using System.Runtime.Serialization;
 
 #pragma warning disable 1591

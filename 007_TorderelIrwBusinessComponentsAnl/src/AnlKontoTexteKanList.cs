@@ -5,7 +5,6 @@ using System.Data;
 using System.CodeDom.Compiler;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Queries;
 
 #pragma warning disable 1591
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -2,12 +2,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
     using System;
     using Torderel.Framework;
-    using Torderel.Framework.BusinessComponents;
-    using Torderel.Framework.BusinessComponents.Common;
-    using Torderel.Framework.MicroKernel;
-    using Torderel.Framework.MicroKernel.Base;
-    using Torderel.Framework.MicroKernel.ExceptionHandling;
-    using Torderel.Framework.MicroKernel.Interface;
     
     
     /// <summary>

@@ -24,15 +24,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.Data;
 
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Extensions;
-    using Torderel.Irw.Kernel.Diagnostics;
-    using Torderel.Framework.Globalization;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.Daly;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Extensions;
-    using Torderel.Framework.Data.Extensions.Descriptors;
-    using Torderel.Framework.Common;
 
     #region class AnlMdtBsArten
 

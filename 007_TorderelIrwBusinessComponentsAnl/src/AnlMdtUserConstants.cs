@@ -3,10 +3,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 
-using Torderel.Framework.Interface.Common;
-using Torderel.Framework.Interface.Daly;
-using Torderel.Framework.Interface.Daly.DataObjects;
-using Torderel.Framework.Interface.Daly.Daws;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

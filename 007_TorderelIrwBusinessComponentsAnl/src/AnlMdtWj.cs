@@ -12,11 +12,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 	using System.Collections.Specialized ;
 	using System.Data ;
 
-	using global::Torderel.Framework.Interface.Diagnostics ;
 	using global::Torderel.Framework.Data.Daly.DataObjects ;
 	using global::Torderel.Irw.Kernel ;
 
-	using DBLabels = global::Torderel.Framework.Data.Daly.DBLabels ;
 	using IDataObjectCollection = global::Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection ;
 	using IDataObject = global::Torderel.Framework.Data.Daly.DataObjects.IDataObject ;
 	using System.Runtime.Serialization ;

@@ -3,10 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Collections.Specialized;
 
-using Torderel.Framework.Data.Daly.TableSchema;
-using Torderel.Framework.Data.Daly.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Query;
 
 using Torderel.Irw.Kernel;
 

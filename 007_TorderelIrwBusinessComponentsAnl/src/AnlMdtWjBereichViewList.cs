@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 
-using Torderel.Framework.Data.Daly.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.TableSchema;
-using Torderel.Framework.Data.Daly.Query;
 
 using Torderel.Irw.Kernel;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.BusinessComponents.Common.Interface;
 using Torderel.Irw.Kernel;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.BusinessComponents.Common.Interface;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
-using System.Windows.Forms;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
 

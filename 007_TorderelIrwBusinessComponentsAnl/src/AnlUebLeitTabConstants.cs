@@ -1,9 +1,6 @@
 using System;
 using Torderel.Framework;
 using System.CodeDom.Compiler;
-using Torderel.IrwBasis.Kernel;
-using Torderel.BusinessComponents;
-using Torderel.BusinessComponents.Implementation;
 using Torderel.Framework.Data;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -6,14 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.Collections.Generic;
     using System.Security.Permissions;
     using Torderel.Framework.Data.Daly;
-    using Torderel.Framework.Data.Daly.DataAccess;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Types;
-    using Torderel.Framework.Common;
     using Torderel.Irw.Kernel;
-    using Torderel.Framework.Common.Reflection;
     using System.Linq;
-    using Torderel.Framework.Common.Translation;
     
     [IrwTypeCatalogEntryAttribute(typeof(IAnlUebLeitTabList))]
     [System.CodeDom.Compiler.GeneratedCode("Cockpit", "")]

@@ -349,6 +349,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	}
 	#endregion
 
+#if ANL_UEBLEITZUORDNUNG_V1 // older copy (MdtId, BenId, UebId) that does not match IAnlUebLeitZuordnung and its constants; the class builds from AnlUebLeitZuordnung.Generated.cs
 	#region AnlUebLeitZuordnung class
 
 	/// <summary>
@@ -565,4 +566,5 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		#endregion
 	}
 	#endregion
+#endif
 }

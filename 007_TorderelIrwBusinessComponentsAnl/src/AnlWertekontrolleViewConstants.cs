@@ -9,7 +9,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	/// </summary>
 	/// <remarks>WARNING: Do not modify this code, since all changes will be lost.</remarks>
 	[GeneratedCode("Cockpit", "")]
-	public struct AnlWertekontrolleViewConstants
+	public partial struct AnlWertekontrolleViewConstants
 	{
 		/// <summary>Type name.</summary>
 		public const string TypeName = "AnlWertekontrolleView";

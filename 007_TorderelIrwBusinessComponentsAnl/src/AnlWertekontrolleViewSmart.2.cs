@@ -9,33 +9,13 @@
  * AnlWertekontrolleViewConstants.
  */
 using System;
-using Torderel.Framework.Log;
 using System.Runtime.Serialization;
 using Torderel.Framework.Dataelements;
-using Torderel.Framework.Data.Daly.Enums;
-using Torderel.Framework.Data.Daly.Extensions;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.IrwBasis.Kernel;
-using Torderel.Framework.MicroKernel;
-using Torderel.Framework.Data.Daly.Queries.Interface;
-using Torderel.Framework.Globalization.DataFlow;
-using Torderel.Framework.Globalization.Extensions;
 using DBInfoAttribute = Torderel.Framework.Data.Daly.DataObjects.DBInfoAttribute;
 using System.Linq;
 using System.ComponentModel;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Data.Daly.Common.Enums;
-using Torderel.Framework.Data.Daly.Constraints;
-using Torderel.Framework.Data.Daly.Constraints.Formatting;
-using Torderel.Framework.Data.Daly.Constraints.Dates;
-using Torderel.Framework.Data.Daly.Constraints.Validation;
-using Torderel.Framework.Data.Daly.Constraints.Enums;
-using Torderel.Framework.Data.Daly.Constraints.Filter;
-using Torderel.Framework.Data.Daly.Constraints.Numeric;
-using Torderel.Framework.Data.Daly.Constraints.Sort;
-using Torderel.Framework.Data.Daly.Constraints.Strings;
-using Torderel.Framework.Data.Daly.Constraints.Validation.BaseValidators;
-using Torderel.Framework.Data.DataObjects.Interface.Constraints;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;
 

@@ -17,7 +17,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
 
 	/// <summary>
 	/// Die Klasse der <see cref="AnlWertekontrolleViewSmart"/>

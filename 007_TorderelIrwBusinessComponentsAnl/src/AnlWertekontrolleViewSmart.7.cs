@@ -14,15 +14,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.Collections;
     using System.Collections.Generic;
 
-    using STA = Torderel.Irw.Util.StringTools;    
     using Torderel.Irw.Kernel;
-    using Torderel.Framework.ObjectBase;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.Daly;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.Specification;
-    using Torderel.Framework.MicroKernel.Component;
-    using Torderel.Framework.MicroKernel.Interface;
 
 	/// <summary>
 	/// SmartDataObject für Datenobjekte vom Typ <see cref="IAnlWertekontrolleView"/>.

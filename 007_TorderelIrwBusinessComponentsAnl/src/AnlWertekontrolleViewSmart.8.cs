@@ -14,7 +14,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.MicroKernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

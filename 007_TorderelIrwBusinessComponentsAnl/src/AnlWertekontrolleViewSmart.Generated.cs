@@ -8,11 +8,6 @@ using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {
-    [Serializable]
-    [DBInfo(Alias="AnlWertekontrolleView")]
-    [DataContract]
-    [GeneratedCode("Cockpit", "")]
-    [TypeDescriptionProvider(typeof(AnlWertekontrolleViewSmart.AnlWertekontrolleViewSmartTypeDescriptionProvider))]
     public sealed partial class AnlWertekontrolleViewSmart : SmartDataObject, IAnlWertekontrolleView
     {
         private int _MdtId;

@@ -13,7 +13,6 @@ using System.Runtime.Serialization;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Dataelements;
-using Torderel.Framework.MicroKernel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

@@ -6,12 +6,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Torderel.Framework.Data.Daly;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Common;
-using Torderel.Framework.Common.Exceptions;
-using Torderel.Framework.Data.Daly.Filter;
-using Torderel.Framework.Common.Data;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Exceptions;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

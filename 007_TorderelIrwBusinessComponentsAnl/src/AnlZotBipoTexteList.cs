@@ -5,13 +5,8 @@ using System.Data;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using Torderel.Framework.Data.Daly;
-using Torderel.Framework.Data.Daly.Exceptions;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Framework.Data.Daly.Filter;
-using Torderel.Framework.Common.Data;
-using Torderel.Framework.Common.Exceptions;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Exceptions;
 
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 

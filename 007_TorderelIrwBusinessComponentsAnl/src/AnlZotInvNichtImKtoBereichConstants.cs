@@ -8,7 +8,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// API DataObject
     /// </summary>
     [GeneratedCode("Cockpit","")]
-    public struct AnlZotInvNichtImKtoBereichConstants
+    public partial struct AnlZotInvNichtImKtoBereichConstants
     {
         /// <summary>
         /// Constant representing the TypeName

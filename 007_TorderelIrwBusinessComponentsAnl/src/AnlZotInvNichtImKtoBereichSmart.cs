@@ -20,10 +20,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using System.Text;
 	using Torderel.Framework.Dataelements;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
-	using Torderel.Framework.Diagnostics.Trace;
 	using Torderel.Irw.Kernel;
-	using Torderel.Irw.Kernel.SerializerHelper;
 	
 	/// <summary>
 	/// The TypeDescriptionProvider attribute makes TypeDescriptor-based binding ask the nested

@@ -18,8 +18,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using Torderel.Framework;
 	using Torderel.Framework.Data.Daly;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Common.Utilities;
-	using Torderel.Framework.ApplicationClient.Culture;
 	using Torderel.Irw.Kernel;
 
 	/// <summary>

@@ -20,10 +20,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 	using Torderel.Framework;
 	using Torderel.Framework.Data.Daly;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.Common.Assertions;
-	using Torderel.Framework.ApplicationClient.Culture;
 	using Torderel.Irw.Kernel;
-	using Torderel.IrwBasis.Kernel;
 
 	/// <summary>
 	/// DataObject für das Objekt AnlZotTabelle.

@@ -5,7 +5,6 @@ using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Data.Daly;
 using System.Collections;
 using System.Collections.Generic;
-using Torderel.Framework.Data.Daly.Metadata;
 using System.ComponentModel;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface

@@ -4,8 +4,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     using System.Collections.Generic;
     using System.Linq;
 
-    using Torderel.Framework.MicroKernel;
-    using Torderel.Framework.Interface;
     using Torderel.Framework.Dataelements;
     using Torderel.Irw.Kernel;
     using Torderel.Framework.Data.Daly.DataObjects;

@@ -10,8 +10,6 @@
  */
 using System;
 
-using Torderel.Framework.Interface;
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

@@ -1,7 +1,5 @@
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common;
-using Torderel.Framework.Data.DalyExtension.Classes; 
-using Torderel.Framework.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using System.CodeDom.Compiler;
@@ -19,6 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		#region "Properties"
 		#endregion "Properties"
 		#region "Method"
+		IAnlDbInfo NewAnlDbInfo();
 		new IAnlDbInfoList Clone();
 		new IAnlDbInfoList Copy();
 		bool Equals(IAnlDbInfoList obj);

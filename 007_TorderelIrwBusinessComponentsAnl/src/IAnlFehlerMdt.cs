@@ -1,7 +1,6 @@
 using System;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common;
-using Torderel.Framework.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
 using System.CodeDom.Compiler;
 /*

@@ -1,6 +1,5 @@
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common;
-using Torderel.Framework.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
 using System.CodeDom.Compiler;
 /*

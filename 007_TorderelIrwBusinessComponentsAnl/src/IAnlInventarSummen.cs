@@ -5,9 +5,7 @@ using System.Data.Common;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
 
-using Torderel.Framework.MicroKernel.Interface;
 
 using Torderel.Irw.Kernel;
 

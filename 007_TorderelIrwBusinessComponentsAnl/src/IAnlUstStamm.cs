@@ -2,7 +2,6 @@ using System;
 using Torderel.Framework;
 using Torderel.Framework.MVC;
 using Torderel.Framework.MVC.Metadata;
-using Cockpit = Torderel.IrwBasis.Kernel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 using System.CodeDom;

@@ -1,5 +1,4 @@
 using DBInfoAttribute = Torderel.Framework.Data.Daly.DataObjects.DBInfoAttribute;
-using Torderel.Framework.Data.Daly.Enums;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

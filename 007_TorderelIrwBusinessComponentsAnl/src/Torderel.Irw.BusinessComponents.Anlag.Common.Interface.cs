@@ -5,11 +5,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.Serialization;
-    using Torderel.Framework.MicroKernel;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Base;
     
     
     [GeneratedCodeAttribute("Cockpit", "")]
@@ -177,13 +174,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Data;
     using System.Runtime.Serialization;
     using System.IO;
-    using Torderel.Framework.MicroKernel;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
-    using Torderel.Framework.Repository.ObjektDescriptionServices.Common;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Base;
     
     [Serializable()]
     [GeneratedCodeAttribute("Cockpit", "")]
@@ -674,13 +667,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
     using System.Data;
     using System.Runtime.Serialization;
     using System.IO;
-    using Torderel.Framework.MicroKernel;
     using Torderel.Framework.Data.Daly.DataObjects;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
-    using Torderel.Framework.Repository.ObjektDescriptionServices.Common;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.Base;
     
     [GeneratedCodeAttribute("Cockpit", "")]
     [IrwTypeCatalogEntry(typeof(IAnlInventarsummenPBVTempList))]

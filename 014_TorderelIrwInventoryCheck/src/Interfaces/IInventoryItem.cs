@@ -17,10 +17,10 @@ namespace Torderel.Irw.InventoryCheck.Interfaces
         BearbeitungsSperre = 0,
         TransferKz,
         Inaktiv,
-        JABearbeitungsForm,
+        JaBearbeitungsform,
         OposNutzen,
-        KtoNutzen,
-        KtoNutzenKanz,
+        KtoFktNutzung,
+        KtoFktNutzungKanz,
         Uschl,
         UschlKanz,
         UstBesteuerung

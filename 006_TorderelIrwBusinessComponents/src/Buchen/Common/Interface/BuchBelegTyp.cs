@@ -14,5 +14,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// Kleindifferenzbeleg oder Mittelbewirtschaftungsbeleg
 		/// </summary>
 		BelegKleindifferenz,
+		Kontoauszug = 2,
+		Normalbeleg = 3
 	};
 }

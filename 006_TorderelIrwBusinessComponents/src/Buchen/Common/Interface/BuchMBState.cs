@@ -24,6 +24,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// <summary>
 		/// Silent-Verarbeitung
 		/// </summary>
-		ProcessSilent = 4
+		ProcessSilent = 4,
+		Buchen = 5,
+		MBAbgleich = 6,
+		PruefenAndBuchen = 7
 	}
 }

@@ -14,5 +14,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// Korrek4u-Art, d.h. Buchungssatz aus Korrek4u-Archiv geholt
 		/// </summary>
 		ModusBelegInKorrektur,
+		Belegsatzweise = 2,
+		Buchen = 3,
+		Echt = 4,
+		KontoTrans = 5,
+		Pruefen = 6,
+		VerarbeitenStapel = 7,
+		VerarbeitetUndHinweise = 8,
+		VorlaeufigFest = 9,
+		korrektur = 10
 	};
 }

@@ -18,20 +18,38 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		GegenkontoAuszahlungen = 9,
 		Personenkonten = 10,
 		SonstigeEinzahlungen = 11,
-		SonstigeAuszahlungen = 12
+		SonstigeAuszahlungen = 12,
+		AutomatischeVerbindlichkeiten = 13,
+		FinanzRechnungsKonto = 14,
+		FreischwebendesKonto = 15,
+		Gestorniertekonto = 16,
+		KontoMitFunktion = 17,
+		MBForderungskonto = 18,
+		Nichtvorhanden = 19,
+		Sachkonto1 = 20,
+		SammelKonto = 21,
+		SollLohnKonto = 22,
+		StatistischesAuszahlungskonto = 23,
+		StatistischesEinzahlungskonto = 24,
+		SyntaktischFalschesKonto = 25,
+		WechselKonto = 26
 	}
 
 	public enum KostCheckState
 	{
 		NotSet = 0,
 		Active = 1,
-		Inactive = 2
+		Inactive = 2,
+		Abgeschaltet = Inactive,
+		Aktiv = Active,
+		Unkorrekt = 3
 	}
 
 	public enum ParamsInhalt
 	{
 		GanzerStapel = 0,
-		EinzelnerBeleg = 1
+		EinzelnerBeleg = 1,
+		Fibu = 2
 	}
 
 	/// <summary>
@@ -42,19 +60,35 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 	{
 		FehlerUndHinweiseUndFenster = 0,
 		NurFehlerUndHinweise = 1,
-		NurFehler = 2
+		NurFehler = 2,
+		AlleHinweise = 3,
+		BestandenPositionen = 4,
+		FehlerbehaftetePositionen = 5,
+		Fehlerfrei = 6,
+		FehlerhinweiseWarnung = 7,
+		GesamtesPruefergebnis = 8,
+		StapelpruefungVollstaendig = 9,
+		Umfang2 = 10,
+		UmfangOhneUebernahmeMeldung = 11,
+		kritisch = 12,
+		kritischUndWarn = 13
 	}
 
 	public enum Verarbeitungsablauf
 	{
 		PruefenUndBedingtVerarbeiten = 0,
-		PruefenUndImmerVerarbeiten = 1
+		PruefenUndImmerVerarbeiten = 1,
+		Buchung = 2,
+		Dialog = 3,
+		Produktiv = 4,
+		VorverarbeitungMitBuchung = 5
 	}
 
 	public enum Verarbeitungsumfang
 	{
 		AlleBelege = 0,
-		NurFehlerfreieBelege = 1
+		NurFehlerfreieBelege = 1,
+		AllePruefungen = 2
 	}
 
 	public enum ZABILType

@@ -20,6 +20,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         /// <summary>
         /// Bezug bezieht sich auf das Gegenkonto im Buchungssatz
         /// </summary>
-        Gegenkonto
+        Gegenkonto,
+        BuchenKontoBezugNach
     }
 }

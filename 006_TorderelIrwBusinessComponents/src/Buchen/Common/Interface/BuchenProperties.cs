@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Torderel.Framework.SettingsModel;
-using Torderel.Framework.SettingsModel.Serializers;
 using System.Xml.Serialization;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface.Props;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;

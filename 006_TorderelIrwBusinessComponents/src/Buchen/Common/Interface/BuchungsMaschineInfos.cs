@@ -8,11 +8,9 @@
  */
 using System;
 using System.Collections.Generic;
-using Torderel.Framework.Data.Interface;
 using Torderel.Framework.Diagnostics;
 using Torderel.Irw.BusinessComponents.Buchen.Common;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-using Torderel.Irw.Common;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 {
@@ -274,7 +272,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
             /// <summary>
             /// Generierungsart 2 - neu.
             /// </summary>
-            NeueGenerierung = 1
+            NeueGenerierung = 1,
+            BUSLW = 2,
+            Euro = 3
         }
 
         /// <summary>

@@ -19,5 +19,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// Alle Caches ausser des Opos-Ergebniscaches(und damit der Ergebnis-Caches) der DP(L) öffnen
 		/// </summary>
 		CacheOhneErgebnisse = 2,
+		Multi = 3,
+		Primanota = 4
 	}
 }

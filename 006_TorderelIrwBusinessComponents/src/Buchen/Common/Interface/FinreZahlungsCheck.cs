@@ -26,6 +26,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         /// eventuell spätere automatische Zuordnung
         /// </summary>
         BuchungAblehnen,
+        KennArtOhneRechnung,
+        KontoGestoniert,
+        Ok,
+        UnbekannterKontoTyp
 
     }
 }

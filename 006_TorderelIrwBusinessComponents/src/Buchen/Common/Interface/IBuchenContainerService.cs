@@ -6,7 +6,6 @@
  * call wraps its value in a ServiceResultValueBase, so callers must check the result before using
  * the value. Only the two container methods return the object directly.
  */
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;

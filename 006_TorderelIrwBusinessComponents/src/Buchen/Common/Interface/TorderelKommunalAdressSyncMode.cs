@@ -13,5 +13,6 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// Adresse wird loeschen bzw. aktualisieren. 
 		/// </summary>
 		UpdateOrDelete,
+		CanDelete = 2
 	}
 }

@@ -13,5 +13,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 		/// TORDEREL-K-Adresse
 		/// </summary>
 		Adressatverwaltung,
+		Default = 2,
+		Fibu = 3,
+		Lva = 4
 	}
 }

@@ -4,7 +4,6 @@
  */
 using System;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Cache;
 using System.Xml.Serialization;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Data;

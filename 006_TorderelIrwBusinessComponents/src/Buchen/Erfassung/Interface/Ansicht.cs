@@ -18,6 +18,16 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 		AbstimmungMitANLAG,
         AnlageKonto,
         Naturalprimanota,
-        Naturalkonto
+        Naturalkonto,
+		AhkAbstAnlag,
+		AhkAnlagekonto,
+		AhkErfassungsprotokoll,
+		AnsichtBelegErfassenDialogbuchen,
+		AnsichtBelegsaetzeAendern,
+		AnsichtBelegsaetzeEingeben,
+		Iterative,
+		IterativeKonto,
+		Konto,
+		Unknown
 	}
 }

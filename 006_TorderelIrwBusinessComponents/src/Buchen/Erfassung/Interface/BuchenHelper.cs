@@ -8,7 +8,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-using Torderel.Irw.Kernel.Exceptions;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.Diagnostics;
 

@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Torderel.Framework.SettingsModel;
-using Torderel.Framework.DataAccess;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Data;
 using Torderel.Irw.Kernel;

@@ -2,7 +2,6 @@
  * Tells the focus handler which field gets the focus and where inside that field the cursor goes.
  */
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 {

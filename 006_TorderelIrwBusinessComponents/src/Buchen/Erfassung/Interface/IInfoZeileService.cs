@@ -5,9 +5,7 @@
  */
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Framework.Core;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 {

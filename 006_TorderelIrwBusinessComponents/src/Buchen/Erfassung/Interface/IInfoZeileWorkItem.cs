@@ -7,7 +7,6 @@ using System;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Framework.Core;
 using Torderel.Irw.Kernel;
 
 

@@ -49,6 +49,19 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 		//20
 		FremdwaehrungsKurs,
 		//21
-		HerkunftsKennzeichen
+		HerkunftsKennzeichen,
+		Buchungscode,
+		DevisenKonto,
+		GegenkontoBuchungscode,
+		GegenkontoKontonummer,
+		Gegenkontonummern,
+		Habenkonto,
+		Kontonummer,
+		Kost_Menge1,
+		Kost_Menge2,
+		Kost_Menge3,
+		SachverhaltSchlussel,
+		UmsatzKonto,
+		UmsatzKonto_H
 	}
 }

@@ -9,6 +9,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares
         Abschlussbuchungen,
         WiederkBuchungen,
         AHKWerte,
-        NaturalBuchungen
+        NaturalBuchungen,
+        ErfassungsmodusBelege,
+        ErfassungsmodusBelegsaetze,
+        ErfassungsmodusNaturalvorgaenge
     }
 }

@@ -17,6 +17,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Interface
 		/// <summary>
 		/// Kreditor
 		/// </summary>
-		Kred = 1
+		Kred = 1,
+		Debitoren = 2,
+		Kreditoren = 3
 	}
 }

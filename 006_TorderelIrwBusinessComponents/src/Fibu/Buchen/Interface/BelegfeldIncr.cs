@@ -15,20 +15,14 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
 	using System.Text;
 	using Torderel.Framework.Data;
 	using Torderel.Framework.Data.Daly;
-	using Torderel.Framework.Data.Daly.AL;
 	using Torderel.Framework.Data.Daly.DataObjects;
-	using Torderel.Framework.DataMapping;
 	using Torderel.Framework.Dataelements;
 	using Torderel.Framework.Diagnostics;
 	using Torderel.Irw.Kernel;
 
-	using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-	using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
-	using Torderel.Irw.BusinessComponents.Common.Mandanten.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 	using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
-	using Torderel.IrwBasis.Kernel;
 	using IDataelement = Torderel.Framework.Dataelements.IDataelement;
 
 	/// <summary>

@@ -13,6 +13,13 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
         SR = 3,
         SU = 4,
         SG = 5,
-        SO = 6
+        SO = 6,
+        Anzahlung = 7,
+        Anzahlungsgutschrift = 8,
+        Anzahlungsverbrauch = 9,
+        Schlussrechnung_Gutschrift = 10,
+        Schlussrechnung_Rueckzahlung = 11,
+        Schlussrechnung_Umbuchung = 12,
+        Schlussrechnung_Verrechnung = 13
     }
 }

@@ -79,7 +79,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
 		AV_30_582 = 12,
 		AV_30_583 = 13,
 		AV_54_582 = 14,
-		AV_54_583 = 15
+		AV_54_583 = 15,
+		AV_12_003 = 16
 	}
 
 	/// <summary>
@@ -91,7 +92,10 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
 	{
 		Alle = 0,
 		NurSoll = 1,
-		NurHaben = 2
+		NurHaben = 2,
+		Beide = 3,
+		HabenHaben = 4,
+		SoIst = 5
 	}
 
 }

@@ -14,18 +14,13 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
   using Torderel.Framework.Data;
   using Torderel.Framework.Data.Daly;
   using Torderel.Framework.Data.Daly.DataObjects;
-  using Torderel.Framework.DataMapping;
-  using Torderel.Framework.DataMapping.TypeConverter;
   using Torderel.Framework.Dataelements;
   using Torderel.Framework.PresentationModel;
   using Torderel.Irw.Kernel;
 
   using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
   using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-  using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
   using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-  using Torderel.Irw.BusinessComponents.Common.Mandanten.Interface;
-  using Torderel.IrwBasis.SystemComponents.Data.Interface;
 
   /// <summary>
   /// OposZahlungenTypeConverter

@@ -21,14 +21,9 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
 	using Torderel.Framework.Diagnostics;
 	using Torderel.Framework.PresentationModel;
 	using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
-	using Torderel.Irw.BusinessComponents.Buchen.Domäne.Sachverhalt;
 	using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-	using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
-	using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 	using Torderel.Irw.Kernel;
-	using Torderel.Irw.Kernel.Internal;
-	using Torderel.IrwBasis.Kernel;
 	using IDataelement = Torderel.Framework.Dataelements.IDataelement;
 
 	#region Kapselung Sachverhalt

@@ -1,7 +1,6 @@
 using System;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.FormatierungStrategien;
 
 namespace Torderel.Irw.GlobalShares.DatenelementConstants
 {

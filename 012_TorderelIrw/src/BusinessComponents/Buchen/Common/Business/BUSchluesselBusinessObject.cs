@@ -12,7 +12,6 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business

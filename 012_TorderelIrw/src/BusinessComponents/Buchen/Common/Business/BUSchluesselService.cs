@@ -14,7 +14,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Framework.ObjectBuilder;
 

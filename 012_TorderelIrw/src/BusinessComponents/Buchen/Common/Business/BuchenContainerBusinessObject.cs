@@ -13,7 +13,6 @@ using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Diagnostics;
 using Torderel.Interop.EbCOMReweServer;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;

@@ -9,24 +9,16 @@
  * through the constructor and is handed to every container CreateBuchenContainer makes.
  */
 using System;
-using Torderel.Framework.Data.KnownTypes;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MessageEventsMapping;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.Types.DataAccess;
-using Torderel.Framework.Types.KernelCommunication;
 using Torderel.Framework.Validation;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.Basis;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
-using Torderel.Irw.Constants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.Kernel.Kernel.MappedObjects;
-using Torderel.Irw.Kernel.Types;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;

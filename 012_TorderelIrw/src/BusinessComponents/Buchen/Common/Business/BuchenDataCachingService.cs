@@ -22,12 +22,9 @@ using Torderel.Irw.BusinessComponents.Buchen.Common.Interface.Business;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Konten.Interface;
-using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
-using Torderel.Irw.BusinessComponents.ReferenzSystem.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Refresh;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business

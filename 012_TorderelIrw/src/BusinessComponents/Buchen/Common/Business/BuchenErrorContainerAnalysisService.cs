@@ -17,7 +17,6 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Messages;
-using Torderel.Framework.Messages.Util;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;

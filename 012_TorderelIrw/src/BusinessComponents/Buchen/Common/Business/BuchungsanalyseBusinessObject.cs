@@ -18,8 +18,6 @@ using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
-using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
-using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
 
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business

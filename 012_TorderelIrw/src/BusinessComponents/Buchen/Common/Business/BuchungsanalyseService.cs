@@ -13,15 +13,11 @@ using System;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
-using Torderel.Framework.Transaction;
-using Torderel.Framework.Transaction.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Validation;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
-using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
-using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

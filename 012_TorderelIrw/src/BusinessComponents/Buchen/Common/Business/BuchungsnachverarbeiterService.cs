@@ -22,7 +22,6 @@ using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.Validation;
 using Torderel.Framework.ServiceModel;
-using Torderel.Irw.Kernel.Refresh;
 
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
@@ -30,7 +29,6 @@ using Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-using Torderel.Irw.BusinessComponents.Luf.Buchen.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

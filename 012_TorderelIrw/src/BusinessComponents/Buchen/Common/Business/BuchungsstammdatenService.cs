@@ -10,7 +10,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.RealTimeTracing.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
@@ -18,11 +17,9 @@ using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.SystemComponents.Data.MetaData.Interface;
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

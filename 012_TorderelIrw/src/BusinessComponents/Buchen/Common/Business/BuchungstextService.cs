@@ -10,8 +10,6 @@ using System;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
-using Torderel.Framework.Transaction;
-using Torderel.Framework.Transaction.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;

@@ -19,21 +19,15 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
     using System.Linq;
     using Torderel.Framework.Data.StatementManager;
     using Torderel.Framework.Diagnostics;
-    using Torderel.Framework.Interface;
     using Torderel.Framework.Validation;
     using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
     using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface.BelegkategorieService;
-    using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
-    using Torderel.Irw.BusinessComponents.Finanzrechnung.Common.Interface;
     using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
-    using Torderel.Irw.BusinessComponents.Fibu.Kontoblatt.Interface;
-    using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
     using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.MessageConstants;
     using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
     using Torderel.Irw.SystemComponents.Data.Interface;
 

@@ -16,7 +16,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-using Torderel.Irw.BusinessComponents.Fibu.Kontoblatt.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface.BelegkategorieService;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
@@ -24,7 +23,6 @@ using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Framework.Validation;
-using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
 
 
 

@@ -13,10 +13,8 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
-using Torderel.Irw.Errors;
 using Torderel.Irw.Kernel;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.Diagnostics.Tracing;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

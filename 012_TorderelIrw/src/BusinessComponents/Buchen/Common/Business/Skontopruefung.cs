@@ -12,13 +12,9 @@ using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using TKernel = Torderel.Irw.Kernel;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Eufw.Interface.Business;
-using Torderel.Eufw.Interface.DataTypes;
-using Torderel.Eufw.Interface.EufwEnums;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

@@ -10,7 +10,6 @@ using System;
 using BComBuchenCommonInterface = Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using BComBuchenCommonBusiness = Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using Torderel.Framework.Diagnostics;
-using Torderel.Eufw.Interface.Business;
 using Torderel.Framework.Validation;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.PlugInModel;
@@ -22,7 +21,6 @@ using DataObjects = Torderel.Framework.Data.Daly.DataObjects;
 using BComStammdatenCommonInterface = Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using BComCommonBuchenInterface = Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using BComFibuCommonInterface = Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
-using BComLufCommonInterface = Torderel.Irw.BusinessComponents.Luf.Common.Interface;
 using BComSddCommonInterface = Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 
 using BusinessComponentsKonten = Torderel.Irw.BusinessComponents.Common.Konten.Interface;

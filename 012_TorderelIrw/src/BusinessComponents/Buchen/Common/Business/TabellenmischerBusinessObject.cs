@@ -16,12 +16,10 @@ using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using SystemComponentsInterfaceData = Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Eufw.Interface.Business;
 
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using SDD_IF = Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
-using CKM_IF = Torderel.Irw.BusinessComponents.Kommunal.Common.Interface;
 using DAD_IF = Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Stamm_IF = Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;

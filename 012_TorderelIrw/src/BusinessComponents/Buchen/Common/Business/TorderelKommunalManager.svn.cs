@@ -11,14 +11,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Torderel.Irw.BusinessComponents.Stammdaten.Jahresuebernahme.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Framework.Validation;
 using Torderel.Interop.EbCOMReweServer;
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
-using Torderel.ConfigDB;
 using Torderel.Framework.Diagnostics;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Business.TorderelKommunal;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;

@@ -20,7 +20,6 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
     using Torderel.Framework.Validation;
     using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
     using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
-    using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
     using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;

@@ -14,16 +14,12 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Validation;
     using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
-    using Torderel.Irw.BusinessComponents.Common.Buchen.Constants;
     using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
     using Torderel.Irw.Kernel;
-    using Torderel.Irw.Kernel.DataObjects;
-    using Torderel.Irw.Kernel.Refresh;
     using Torderel.Irw.SystemComponents.Data.Interface;
     using Fibu.Common;
     using System;
     using System.Collections.Generic;
-    using Torderel.Irw.BusinessComponents.Fibu.Primanota.Interface;
 
     /// <summary>
     /// Gets the buchungen.

@@ -14,7 +14,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Irw.BusinessComponents.Fibu.Primanota.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 
 using Torderel.Framework.Data.StatementManager;

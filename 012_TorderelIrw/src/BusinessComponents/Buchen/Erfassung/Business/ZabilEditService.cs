@@ -9,7 +9,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
 {
     using System;
     using System.Collections.Generic;
-    using Common.Buchen.Interface;
+    using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PlugInModel;

@@ -8,7 +8,6 @@ using Torderel.Framework.WorkItemModel;
 
 using Torderel.Irw.Kernel;
 
-using Torderel.Irw.BusinessComponents.Fibu.Buchungsuebersicht.Interface;
 
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 

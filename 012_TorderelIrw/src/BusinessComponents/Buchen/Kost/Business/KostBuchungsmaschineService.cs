@@ -103,6 +103,29 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kost.Business
 
         #endregion
 
+        // The IBuchenContainer overloads of IExtenderBuchungsmaschineService: as in the other booking
+        // machines, batches must arrive as TransferStapel.
+        public ServiceResultErrorContainerRefreshInfoBase CreateBuchungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainerInp, IBuchenContainer buchenContainerOut)
+        {
+            throw new System.NotSupportedException("old method used");
+        }
+
+        public ServiceResultErrorContainerRefreshInfoBase ClearVerdichtungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+        {
+            throw new System.NotSupportedException("old method used");
+        }
+
+        public ServiceResultErrorContainerRefreshInfoBase WriteVerdichtungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+        {
+            throw new System.NotSupportedException("old method used");
+        }
+
+        // Nothing of this machine's own is stored for a batch, so there is nothing to delete.
+        public ServiceResultErrorContainerRefreshInfoBase Delete(Context context, DeleteDataParams deleteparams)
+        {
+            return new ServiceResultErrorContainerRefreshInfoBase(this.ValidationManager);
+        }
+
         #region private methods
 
         /// <summary>

@@ -589,6 +589,23 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Business
             return result;
         }
 
+        // The IBuchenContainer overloads of IExtenderBuchungsmaschineService: as in the other booking
+        // machines, batches must arrive as TransferStapel.
+        public ServiceResultErrorContainerRefreshInfoBase CreateBuchungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainerInp, IBuchenContainer buchenContainerOut)
+        {
+            throw new NotSupportedException("old method used");
+        }
+
+        public ServiceResultErrorContainerRefreshInfoBase ClearVerdichtungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+        {
+            throw new NotSupportedException("old method used");
+        }
+
+        public ServiceResultErrorContainerRefreshInfoBase WriteVerdichtungen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+        {
+            throw new NotSupportedException("old method used");
+        }
+
         #region dispose
 
         /// <summary>

@@ -15,8 +15,6 @@ using Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Validation;
-using Torderel.Irw.SystemComponents.Common.Kernel.Facade.Interface;
-using Torderel.Irw.MessageConstants;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;

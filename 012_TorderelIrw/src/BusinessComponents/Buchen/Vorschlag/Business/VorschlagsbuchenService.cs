@@ -10,7 +10,7 @@
 namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
 {
     using System;
-    using Common.Buchen.Interface;
+    using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.PlugInModel;
     using Torderel.Framework.ServiceModel;

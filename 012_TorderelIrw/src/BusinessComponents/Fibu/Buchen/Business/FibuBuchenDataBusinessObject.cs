@@ -10,18 +10,13 @@
  */
 using System.Collections.Generic;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
-using Torderel.Irw.BusinessComponents.Buchen.Common.Interface.LetzterBeleg;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
-using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Comparers;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Diagnostics;
-using Torderel.Irw.BusinessComponents.Fibu.Buchen.Business.Mapper;
-using Torderel.Irw.BusinessComponents.Kommunal.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 {

@@ -16,7 +16,6 @@ using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Refresh;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 

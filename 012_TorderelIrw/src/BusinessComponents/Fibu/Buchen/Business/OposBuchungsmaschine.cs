@@ -19,10 +19,7 @@ using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Validation;
 
-using Torderel.ConfigDB.Interfaces;
-using Torderel.Eufw.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Refresh;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
@@ -30,11 +27,8 @@ using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface;
 using Torderel.Irw.SystemComponents.Data;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Irw.BusinessComponents.Common.Buchen.Business;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
-using Torderel.Irw.BusinessComponents.Buchen.Common.Components;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business;
-using Torderel.Irw.BusinessComponents.Luf.Common.Interface;
 
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business

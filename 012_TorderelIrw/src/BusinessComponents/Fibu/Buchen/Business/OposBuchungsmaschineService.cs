@@ -8,32 +8,15 @@
  */
 using System;
 
-using Torderel.ConfigDB.Interfaces;
-using Torderel.Eufw.Interface;
 using Torderel.Interop.EbCOMReweServer;
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Interface;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Validation;
 using Torderel.Interop.KrFibuCom;
-using Torderel.IrwBasis.Kernel;
-using Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
-using Torderel.IrwBasis.SystemComponents.Common.DataAccessDependent.Interface;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
-using Torderel.Irw.MessageConstants;
-using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
-using Torderel.Irw.BusinessComponents.Kommunal.Common.Interface;
-using Torderel.Irw.BusinessComponents.Luf.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
-using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Fibu.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Jahresuebernahme.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.Kernel;
@@ -46,7 +29,6 @@ using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Konten.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface;
-using Torderel.Irw.BusinessComponents.Fibu.Auswertungen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 

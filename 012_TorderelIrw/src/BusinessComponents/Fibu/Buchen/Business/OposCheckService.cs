@@ -18,7 +18,6 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Validation;
 using Torderel.Irw.Kernel;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business

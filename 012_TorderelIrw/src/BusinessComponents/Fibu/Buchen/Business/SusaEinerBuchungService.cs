@@ -22,13 +22,9 @@ using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface.BelegkategorieService;
 using Torderel.Irw.BusinessComponents.Common.Konten;
 using Torderel.Irw.BusinessComponents.Common.Konten.Interface;
-using Torderel.Irw.BusinessComponents.Common.Luf.Interface;
-using Torderel.Irw.BusinessComponents.Common.Verkehrszahlen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
-using Torderel.Irw.BusinessComponents.Fibu.Common.KontenFilter;
-using Torderel.Irw.BusinessComponents.Fibu.Kontoblatt.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Data.Interface;
 

@@ -9,18 +9,13 @@
 using System.ComponentModel;
 
 using Torderel.Framework.PlugInModel;
-using Torderel.Framework.Transactions;
 
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Data.StatementManager;
-using Torderel.Framework.Data.Transactions;
 using Torderel.Framework.Diagnostics;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
 using Torderel.Irw.Kernel.Kernel.MappedObjects;
-using Torderel.Irw.Kernel.Remoting;
-using Torderel.Irw.Kernel.Server;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;

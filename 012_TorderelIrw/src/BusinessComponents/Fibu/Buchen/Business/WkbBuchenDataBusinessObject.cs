@@ -12,16 +12,11 @@ using System.Collections.Generic;
 
 using Torderel.Framework.PlugInModel;
 
-using Torderel.Framework.Data.Scopes;
 using Torderel.Framework.Data.StatementManager;
-using Torderel.Framework.Data.Transactions;
 using Torderel.Framework.Diagnostics;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
-using Torderel.Irw.Kernel.Filters;
 using Torderel.Irw.Kernel.Kernel.MappedObjects;
-using Torderel.Irw.Kernel.Server;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;

@@ -13,9 +13,6 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ServiceModel;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.ErrorHandling;
-using Torderel.Irw.Kernel.Remoting;
-using Torderel.Irw.Kernel.Server;
 
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;

@@ -14,7 +14,6 @@ using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Fibu.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business

@@ -22,13 +22,10 @@ using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Refresh;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.BusinessComponents.Stammdaten.Jahresuebernahme.Interface;
 using Torderel.Framework.Diagnostics;
-using Torderel.Irw.BusinessComponents.Common.Stammdaten.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 
 #endregion

@@ -11,7 +11,6 @@ using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.DataKeys;
 using Torderel.Irw.Kernel.Kernel.MappedObjects;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Business

@@ -13,7 +13,6 @@ using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Irw.Kernel.DataKeys;
 using TraceCategories = Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business.TraceCategories;
 
 

@@ -21,8 +21,6 @@ using Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.Kernel.Kernel.MappedObjects;
-using Torderel.Irw.Kernel.Refresh;
-using Torderel.Irw.Kernel.Refresh.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Business

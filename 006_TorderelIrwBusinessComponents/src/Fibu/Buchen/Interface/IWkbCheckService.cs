@@ -1,0 +1,11 @@
+/*
+ * The Wkb check service that CheckService resolves by this name (CheckServiceList); WkbCheckService implements it.
+ */
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
+{
+    public interface IWkbCheckService : IExtenderCheckService
+    {
+    }
+}

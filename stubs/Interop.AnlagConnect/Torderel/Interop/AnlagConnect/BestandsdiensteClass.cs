@@ -1,0 +1,31 @@
+// Stand-in for the AnlagConnect engine's coclass BestandsdiensteClass (COM, not rebuilt).
+// Only the members the Anlag business layer calls; properties hold what they are given, actions report success.
+namespace Torderel.Interop.AnlagConnect
+{
+    public class BestandsdiensteClass
+    {
+        public void AddBereiche(short p0, short p1) { }
+        public bool BereichAendern(short p0, short p1, string p2) { return true; }
+        public bool BereichAendernPlausi(short p0, short p1) { return true; }
+        public bool BereichAnlegen(short p0, short p1, short p2, string p3) { return true; }
+        public bool BereichAnlegenPlausi(short p0, short p1, short p2) { return true; }
+        public bool BereichJUE(short p0, short p1) { return true; }
+        public bool BereichLoeschen(short p0) { return true; }
+        public bool BereichLoeschenAbWj(short p0, short p1) { return true; }
+        public bool BereichLoeschenPlausi(short p0) { return true; }
+        public bool BereichLoeschenPlausiAbWj(short p0, short p1) { return true; }
+        public bool CheckBereichJUE(short p0, short p1) { return true; }
+        public void DoExportGDPdU(ref string p0, bool p1, short p2, ref string p3) { }
+        public short ErrorCode { get; set; }
+        public string GetErrortextBereich() { return string.Empty; }
+        public bool GetFirstDeletedFremdKey(ref int p0, ref int p1, ref short p2, ref short p3, ref short p4, ref short p5, ref short p6) { return true; }
+        public bool GetNextDeletedFremdKey(ref int p0, ref int p1, ref short p2, ref short p3, ref short p4, ref short p5, ref short p6) { return true; }
+        public void InitBereiche() { }
+        public void MdtExclSperreAufheben(int p0) { }
+        public void MdtExclSperren(int p0) { }
+        public void MdtExclusiveSperren(int p0, bool p1) { }
+        public bool PlausiExportGDPdU(short p0) { return true; }
+        public void ShowExportGDPdUDlg() { }
+        public void SperreAufheben(int p0) { }
+    }
+}

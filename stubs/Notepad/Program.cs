@@ -1,0 +1,21 @@
+// Stand-in for Windows' notepad.exe: shows the text file named by its argument by writing it to standard output.
+using System;
+using System.IO;
+
+namespace Notepad
+{
+    internal static class Program
+    {
+        private static int Main(string[] args)
+        {
+            if (args.Length == 0 || !File.Exists(args[0]))
+            {
+                Console.Error.WriteLine("notepad: Datei nicht gefunden");
+                return 1;
+            }
+            Console.Write(File.ReadAllText(args[0]));
+            Console.WriteLine();
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,344 @@
+// Translates the T-SQL that the project sends into PostgreSQL, and nothing more:
+//   [name] and "name" -> "name" in lower case (SQL Server compares names without case; PostgreSQL
+//   folds unquoted names to lower case), hex literals 0x7FFFFFFF -> 2147483647, IsNull(a, b) ->
+//   tds_isnull(a, b) (compat.sql), COUNT(..) -> CAST(COUNT(..) AS int) (SQL Server's COUNT is int),
+//   the types nvarchar/nchar/ntext/datetime -> varchar/char/text/timestamp,
+//   IF <condition> <statement> -> a DO block, CREATE PROCEDURE -> a function that returns the
+//   procedure's translated body (TdsSession runs it on EXEC), DROP PROCEDURE -> DROP FUNCTION,
+//   GRANT EXECUTE ON x -> GRANT EXECUTE ON FUNCTION x.
+// + on strings, OBJECT_ID and the tinyint type come from compat.sql; table-valued functions and
+// schema-qualified names need no change.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Numerics;
+using System.Text;
+
+namespace SqlServerStandIn
+{
+    public static class TSqlTranslator
+    {
+        private static readonly string[] StatementWords =
+        {
+            "SELECT", "INSERT", "UPDATE", "DELETE", "DROP", "CREATE", "ALTER", "GRANT", "EXEC", "EXECUTE",
+            "PRINT", "SET", "RETURN", "TRUNCATE", "BEGIN", "RAISERROR", "DECLARE"
+        };
+
+        private static readonly Dictionary<string, string> TypeNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "nvarchar", "varchar" }, { "nchar", "char" }, { "ntext", "text" }, { "datetime", "timestamp" }
+        };
+
+        public static TSqlTranslation Translate(string sql)
+        {
+            List<SqlToken> tokens = Tokenize(sql);
+            Dictionary<string, string> spellings = new Dictionary<string, string>();
+            HashSet<string> functions = new HashSet<string>();
+            CollectSpellings(tokens, spellings, functions);
+            return new TSqlTranslation(TranslateBatch(tokens), spellings, functions);
+        }
+
+        /// <summary>Adds the spelling of each name in the text (aliases after AS win over other uses).</summary>
+        public static void CollectSpellings(List<SqlToken> tokens, Dictionary<string, string> spellings, HashSet<string> functions)
+        {
+            HashSet<string> aliases = new HashSet<string>();
+            for (int i = 0; i < tokens.Count; i++)
+            {
+                SqlToken t = tokens[i];
+                string name;
+                if (t.Kind == SqlTokenKind.Word)
+                    name = t.Text;
+                else if (t.Kind == SqlTokenKind.QuotedName)
+                    name = Unquote(t.Text);
+                else
+                    continue;
+                int next = NextSignificant(tokens, i + 1);
+                if (t.Kind == SqlTokenKind.Word && next >= 0 && tokens[next].IsSymbol("("))
+                {
+                    functions.Add(name.ToLowerInvariant());
+                    continue;
+                }
+                string key = name.ToLowerInvariant();
+                int previous = PreviousSignificant(tokens, i - 1);
+                bool isAlias = previous >= 0 && tokens[previous].IsWord("AS");
+                if (isAlias && aliases.Add(key))
+                    spellings[key] = name;
+                else if (!spellings.ContainsKey(key))
+                    spellings[key] = name;
+            }
+        }
+
+        public static List<SqlToken> Tokenize(string sql)
+        {
+            List<SqlToken> tokens = new List<SqlToken>();
+            int i = 0, n = sql.Length;
+            while (i < n)
+            {
+                char c = sql[i];
+                char d = i + 1 < n ? sql[i + 1] : '\0';
+                int start = i;
+                SqlTokenKind kind;
+                if (char.IsWhiteSpace(c))
+                {
+                    while (i < n && char.IsWhiteSpace(sql[i])) i++;
+                    kind = SqlTokenKind.Space;
+                }
+                else if (c == '-' && d == '-')
+                {
+                    while (i < n && sql[i] != '\n') i++;
+                    kind = SqlTokenKind.Comment;
+                }
+                else if (c == '/' && d == '*')
+                {
+                    int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = end < 0 ? n : end + 2;
+                    kind = SqlTokenKind.Comment;
+                }
+                else if (c == '\'' || ((c == 'N' || c == 'n') && d == '\''))
+                {
+                    i = SkipQuoted(sql, c == '\'' ? i : i + 1, '\'');
+                    kind = SqlTokenKind.String;
+                }
+                else if (c == '[')
+                {
+                    i = SkipQuoted(sql, i, ']');
+                    kind = SqlTokenKind.QuotedName;
+                }
+                else if (c == '"')
+                {
+                    i = SkipQuoted(sql, i, '"');
+                    kind = SqlTokenKind.QuotedName;
+                }
+                else if (c == '0' && (d == 'x' || d == 'X'))
+                {
+                    i += 2;
+                    while (i < n && Uri.IsHexDigit(sql[i])) i++;
+                    kind = SqlTokenKind.Hex;
+                }
+                else if (char.IsDigit(c) || (c == '.' && char.IsDigit(d)))
+                {
+                    while (i < n && (char.IsDigit(sql[i]) || sql[i] == '.')) i++;
+                    if (i < n && (sql[i] == 'e' || sql[i] == 'E'))
+                    {
+                        i++;
+                        if (i < n && (sql[i] == '+' || sql[i] == '-')) i++;
+                        while (i < n && char.IsDigit(sql[i])) i++;
+                    }
+                    kind = SqlTokenKind.Number;
+                }
+                else if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
+                {
+                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_' || sql[i] == '@' || sql[i] == '#' || sql[i] == '$')) i++;
+                    kind = SqlTokenKind.Word;
+                }
+                else
+                {
+                    string two = i + 1 < n ? sql.Substring(i, 2) : "";
+                    i += (two == "<>" || two == "<=" || two == ">=" || two == "!=" || two == "!<" || two == "!>" || two == "::" || two == "||") ? 2 : 1;
+                    kind = SqlTokenKind.Symbol;
+                }
+                tokens.Add(new SqlToken(kind, sql.Substring(start, i - start)));
+            }
+            return tokens;
+        }
+
+        private static int SkipQuoted(string sql, int open, char close)
+        {
+            int i = open + 1;
+            while (i < sql.Length)
+            {
+                if (sql[i] == close)
+                {
+                    if (i + 1 < sql.Length && sql[i + 1] == close) { i += 2; continue; }
+                    return i + 1;
+                }
+                i++;
+            }
+            return sql.Length;
+        }
+
+        private static string Unquote(string quoted)
+        {
+            char close = quoted[0] == '[' ? ']' : '"';
+            string inner = quoted.Substring(1, quoted.Length - (quoted[quoted.Length - 1] == close ? 2 : 1));
+            return inner.Replace(new string(close, 2), close.ToString());
+        }
+
+        private static string TranslateBatch(List<SqlToken> tokens)
+        {
+            int first = NextSignificant(tokens, 0);
+            if (first >= 0 && tokens[first].IsWord("CREATE"))
+            {
+                int second = NextSignificant(tokens, first + 1);
+                // CREATE PROCEDURE takes the whole batch, as in SQL Server.
+                if (second >= 0 && (tokens[second].IsWord("PROCEDURE") || tokens[second].IsWord("PROC")))
+                    return Concat(tokens.GetRange(0, first)) + CreateProcedure(tokens, second + 1);
+            }
+            return TranslateStatements(tokens);
+        }
+
+        private static string TranslateStatements(List<SqlToken> tokens)
+        {
+            StringBuilder sb = new StringBuilder();
+            int depth = 0, start = 0;
+            for (int i = 0; i < tokens.Count; i++)
+            {
+                if (tokens[i].IsSymbol("(")) depth++;
+                else if (tokens[i].IsSymbol(")")) depth--;
+                else if (depth == 0 && tokens[i].IsSymbol(";"))
+                {
+                    sb.Append(TranslateStatement(tokens.GetRange(start, i - start))).Append(';');
+                    start = i + 1;
+                }
+            }
+            sb.Append(TranslateStatement(tokens.GetRange(start, tokens.Count - start)));
+            return sb.ToString();
+        }
+
+        private static string TranslateStatement(List<SqlToken> t)
+        {
+            int i = NextSignificant(t, 0);
+            if (i < 0)
+                return Concat(t);
+            if (t[i].IsWord("IF"))
+            {
+                int depth = 0;
+                for (int j = NextSignificant(t, i + 1); j >= 0 && j < t.Count; j++)
+                {
+                    if (t[j].IsSymbol("(")) depth++;
+                    else if (t[j].IsSymbol(")")) depth--;
+                    else if (depth == 0 && j > i + 1 && t[j].Kind == SqlTokenKind.Word && Array.Exists(StatementWords, w => t[j].IsWord(w)))
+                    {
+                        return Concat(t.GetRange(0, i)) + "DO $tds_if$ BEGIN IF " + Expression(t.GetRange(i + 1, j - i - 1))
+                            + " THEN " + TranslateStatement(t.GetRange(j, t.Count - j)) + "; END IF; END $tds_if$";
+                    }
+                }
+            }
+            else if (t[i].IsWord("DROP"))
+            {
+                int k = NextSignificant(t, i + 1);
+                if (k >= 0 && (t[k].IsWord("PROCEDURE") || t[k].IsWord("PROC")))
+                    t[k] = new SqlToken(SqlTokenKind.Word, "FUNCTION");
+            }
+            else if (t[i].IsWord("GRANT") || t[i].IsWord("REVOKE"))
+            {
+                int privilege = NextSignificant(t, i + 1);
+                if (privilege >= 0 && (t[privilege].IsWord("EXECUTE") || t[privilege].IsWord("EXEC")))
+                {
+                    t[privilege] = new SqlToken(SqlTokenKind.Word, "EXECUTE");
+                    int on = NextSignificant(t, privilege + 1);
+                    if (on >= 0 && t[on].IsWord("ON"))
+                        t.Insert(on + 1, new SqlToken(SqlTokenKind.Word, " FUNCTION"));
+                }
+            }
+            return Expression(t);
+        }
+
+        /// <summary>
+        /// CREATE PROCEDURE name [parameters] AS [BEGIN] body [END]: a function without arguments that
+        /// returns the translated body; parameters of the body stay @name and are bound when it runs.
+        /// </summary>
+        private static string CreateProcedure(List<SqlToken> t, int afterKeyword)
+        {
+            int nameStart = NextSignificant(t, afterKeyword);
+            int nameEnd = nameStart;
+            while (nameEnd < t.Count && (t[nameEnd].Kind == SqlTokenKind.Word || t[nameEnd].Kind == SqlTokenKind.QuotedName || t[nameEnd].IsSymbol(".")))
+                nameEnd++;
+            int depth = 0, asIndex = -1;
+            for (int j = nameEnd; j < t.Count && asIndex < 0; j++)
+            {
+                if (t[j].IsSymbol("(")) depth++;
+                else if (t[j].IsSymbol(")")) depth--;
+                else if (depth == 0 && t[j].IsWord("AS")) asIndex = j;
+            }
+            if (asIndex < 0)
+                throw new TSqlException(156, "Incorrect syntax near the keyword 'PROCEDURE': AS is missing.");
+            List<SqlToken> body = t.GetRange(asIndex + 1, t.Count - asIndex - 1);
+            int begin = NextSignificant(body, 0);
+            int end = PreviousSignificant(body, body.Count - 1);
+            if (begin >= 0 && end > begin && body[begin].IsWord("BEGIN") && body[end].IsWord("END"))
+                body = body.GetRange(begin + 1, end - begin - 1);
+            string name = Expression(t.GetRange(nameStart, nameEnd - nameStart));
+            return "CREATE FUNCTION " + name + "() RETURNS text LANGUAGE sql AS $tds_proc$ SELECT $tds_body$"
+                + TranslateStatements(body) + "$tds_body$::text $tds_proc$";
+        }
+
+        /// <summary>The token-level rules: names, hex literals, IsNull, COUNT and type names.</summary>
+        private static string Expression(List<SqlToken> t)
+        {
+            StringBuilder sb = new StringBuilder();
+            Dictionary<int, int> countEnds = new Dictionary<int, int>();
+            for (int i = 0; i < t.Count; i++)
+            {
+                SqlToken token = t[i];
+                int next = NextSignificant(t, i + 1);
+                bool call = next >= 0 && t[next].IsSymbol("(");
+                switch (token.Kind)
+                {
+                    case SqlTokenKind.QuotedName:
+                        sb.Append('"').Append(Unquote(token.Text).ToLowerInvariant().Replace("\"", "\"\"")).Append('"');
+                        break;
+                    case SqlTokenKind.Hex:
+                        sb.Append(token.Text.Length > 2
+                            ? BigInteger.Parse("0" + token.Text.Substring(2), NumberStyles.HexNumber).ToString(CultureInfo.InvariantCulture)
+                            : "0");
+                        break;
+                    case SqlTokenKind.Word:
+                        if (call && token.IsWord("IsNull"))
+                            sb.Append("tds_isnull");
+                        else if (call && token.IsWord("COUNT"))
+                        {
+                            int close = MatchingParenthesis(t, next);
+                            countEnds[close] = countEnds.TryGetValue(close, out int c) ? c + 1 : 1;
+                            sb.Append("CAST(").Append(token.Text);
+                        }
+                        else if (TypeNames.TryGetValue(token.Text, out string pgType))
+                            sb.Append(pgType);
+                        else
+                            sb.Append(token.Text);
+                        break;
+                    default:
+                        sb.Append(token.Text);
+                        break;
+                }
+                if (countEnds.TryGetValue(i, out int ends))
+                    for (int k = 0; k < ends; k++)
+                        sb.Append(" AS int)");
+            }
+            return sb.ToString();
+        }
+
+        private static int MatchingParenthesis(List<SqlToken> t, int open)
+        {
+            int depth = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (t[i].IsSymbol("(")) depth++;
+                else if (t[i].IsSymbol(")") && --depth == 0) return i;
+            }
+            return t.Count - 1;
+        }
+
+        private static string Concat(List<SqlToken> t)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (SqlToken token in t)
+                sb.Append(token.Text);
+            return sb.ToString();
+        }
+
+        private static int NextSignificant(List<SqlToken> t, int from)
+        {
+            for (int i = Math.Max(from, 0); i < t.Count; i++)
+                if (t[i].IsSignificant) return i;
+            return -1;
+        }
+
+        private static int PreviousSignificant(List<SqlToken> t, int from)
+        {
+            for (int i = Math.Min(from, t.Count - 1); i >= 0; i--)
+                if (t[i].IsSignificant) return i;
+            return -1;
+        }
+    }
+}

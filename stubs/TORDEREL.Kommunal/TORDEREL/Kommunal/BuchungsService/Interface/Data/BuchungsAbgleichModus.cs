@@ -1,0 +1,14 @@
+// Stands in for the enum BuchungsAbgleichModus of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
+{
+    public enum BuchungsAbgleichModus
+    {
+        AlleDerSelektierendenMB,
+        NurBelegeInMbStapeln,
+        NurBelegeInSpeziellenMbStapeln,
+        Standard
+    }
+}

@@ -1,0 +1,16 @@
+// Stands in for the enum BuchungsMode of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
+{
+    public enum BuchungsMode
+    {
+        Belege,
+        MBAbleich,
+        Normal,
+        OPOS,
+        Standard,
+        Stapel
+    }
+}

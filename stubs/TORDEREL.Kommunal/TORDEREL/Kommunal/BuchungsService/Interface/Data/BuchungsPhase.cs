@@ -1,0 +1,15 @@
+// Stands in for the enum BuchungsPhase of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
+{
+    public enum BuchungsPhase
+    {
+        Buchung,
+        CheckStapelbuchung,
+        CheckZeilenweise,
+        Finish,
+        ProcessOrInitOrFinish
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for the class BuchungsResult of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
+{
+    public class BuchungsResult
+    {
+    }
+}

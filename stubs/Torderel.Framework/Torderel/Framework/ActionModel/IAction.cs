@@ -1,0 +1,14 @@
+// Stand-in for the framework's IAction: one action of the action manager.
+
+namespace Torderel.Framework.ActionModel
+{
+    public interface IAction
+    {
+        string Id { get; }
+
+        /// <summary>The status after the last query (null before).</summary>
+        CommandStatusQueryResult Status { get; }
+
+        void Execute();
+    }
+}

@@ -1,0 +1,129 @@
+// Stand-in for the framework's Torderel.Framework.Data.Daly.DataObjects.DataObjectList: the data
+// objects over the rows of one DataTable. The list is a view of the table, so RejectChanges and
+// AcceptChanges on the table are reflected at once.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace Torderel.Framework.Data.Daly.DataObjects
+{
+    public abstract class DataObjectList : IDataObjectCollection
+    {
+        private readonly DataTable table;
+        private readonly Dictionary<DataRow, DataObject> objects = new Dictionary<DataRow, DataObject>();
+
+        protected DataObjectList(DataTable table)
+        {
+            this.table = table;
+        }
+
+        public string Name
+        {
+            get { return table.TableName; }
+        }
+
+        public DataTable DataContainer
+        {
+            get { return table; }
+        }
+
+        public bool HasChanged
+        {
+            get { return table.GetChanges() != null; }
+        }
+
+        public bool IsBrowsable { get; private set; }
+
+        public void SetIsBrowsable(bool value)
+        {
+            IsBrowsable = value;
+        }
+
+        /// <summary>The objects of the rows that are not deleted, in table order.</summary>
+        protected IList<DataObject> Items
+        {
+            get
+            {
+                return table.Rows.Cast<DataRow>()
+                    .Where(r => r.RowState != DataRowState.Deleted && r.RowState != DataRowState.Detached)
+                    .Select(Wrap).ToList();
+            }
+        }
+
+        public int Count
+        {
+            get { return Items.Count; }
+        }
+
+        /// <summary>Creates the object type of this list; the row is set afterwards.</summary>
+        protected abstract DataObject NewObject();
+
+        internal DataObject Wrap(DataRow row)
+        {
+            DataObject dataObject;
+            if (!objects.TryGetValue(row, out dataObject))
+            {
+                dataObject = NewObject();
+                dataObject.Attach(row, this);
+                objects[row] = dataObject;
+            }
+            return dataObject;
+        }
+
+        /// <summary>A new object on a detached row of this table, with the column defaults.</summary>
+        public DataObject CreateObject()
+        {
+            return Wrap(table.NewRow());
+        }
+
+        public void Add(DataObject item)
+        {
+            if (item.DataContainer.Table != table)
+            {
+                // An object made outside this list moves onto a new row of this table and keeps its identity.
+                DataRow own = table.NewRow();
+                foreach (DataColumn column in table.Columns)
+                {
+                    if (item.DataContainer.Table.Columns.Contains(column.ColumnName))
+                    {
+                        own[column.ColumnName] = item.DataContainer[column.ColumnName];
+                    }
+                }
+                item.Attach(own, this);
+                objects[own] = item;
+            }
+            if (item.DataContainer.RowState == DataRowState.Detached)
+            {
+                table.Rows.Add(item.DataContainer);
+            }
+            item.DataObjectList = this;
+        }
+
+        public bool Remove(DataObject item)
+        {
+            if (item == null || item.DataContainer.Table != table || item.DataContainer.RowState == DataRowState.Detached)
+            {
+                return false;
+            }
+            item.Delete();
+            return true;
+        }
+
+        public void AcceptChanges()
+        {
+            table.AcceptChanges();
+        }
+
+        public void RejectChanges()
+        {
+            table.RejectChanges();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return Items.GetEnumerator();
+        }
+    }
+}

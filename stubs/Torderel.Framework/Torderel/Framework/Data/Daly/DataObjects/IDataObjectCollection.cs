@@ -1,0 +1,17 @@
+// Stand-in for the framework's IDataObjectCollection: a list of data objects over one DataTable.
+using System.Collections;
+using System.Data;
+
+namespace Torderel.Framework.Data.Daly.DataObjects
+{
+    public interface IDataObjectCollection : IEnumerable
+    {
+        string Name { get; }
+
+        DataTable DataContainer { get; }
+
+        bool HasChanged { get; }
+
+        int Count { get; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stands in for the class DataelementValueTypeConverter of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Framework.Dataelements
+{
+    public class DataelementValueTypeConverter : System.ComponentModel.TypeConverter
+    {
+        /// <summary>A value of an enumeration data element as its meaning (Sdd); other values as text.</summary>
+        public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, System.Type destinationType)
+        {
+            var dataelementContext = context as DataelementValueTypeDescriptorContext;
+            if (destinationType == typeof(string) && value != null && dataelementContext != null)
+            {
+                var element = dataelementContext.DataelementManager.GetProjectInventory(dataelementContext.Dataelement.Inventory)
+                    .GetDataelement<ISingleValueEnumerationDataelement>(dataelementContext.Dataelement.Id);
+                ISingleValue single = element == null ? null : element.GetSingleValue(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                if (single != null)
+                {
+                    return single.MeaningValue;
+                }
+            }
+            return base.ConvertTo(context, culture, value, destinationType);
+        }
+    }
+}

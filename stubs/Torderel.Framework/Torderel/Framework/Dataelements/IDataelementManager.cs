@@ -1,0 +1,9 @@
+// Stand-in for the framework's IDataelementManager: hands out the project inventories.
+
+namespace Torderel.Framework.Dataelements
+{
+    public interface IDataelementManager
+    {
+        IProjectInventory GetProjectInventory(string name);
+    }
+}

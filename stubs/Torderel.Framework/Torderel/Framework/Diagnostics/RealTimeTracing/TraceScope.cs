@@ -1,0 +1,57 @@
+// Stand-in for the framework's real-time trace scope: traces the start of an operation with its
+// arguments, extra lines, an error and its end, through System.Diagnostics.Trace.
+using System;
+using System.Diagnostics;
+
+namespace Torderel.Framework.Diagnostics.RealTimeTracing
+{
+    public class TraceScope : IDisposable
+    {
+        private readonly OPCode opCode;
+        private readonly string name;
+        private bool done;
+
+        public TraceScope(OPCode opCode, string name, params object[] args)
+        {
+            this.opCode = opCode;
+            this.name = name;
+            Write("start " + (args == null ? string.Empty : string.Join(", ", args)));
+        }
+
+        public int IntVal0 { get; private set; }
+
+        public void SetIntVal0(int value)
+        {
+            IntVal0 = value;
+        }
+
+        public void ExtraTrace(string text)
+        {
+            Write(text);
+        }
+
+        public void Error(Exception exception)
+        {
+            Write("error " + exception);
+        }
+
+        public void Done()
+        {
+            if (!done)
+            {
+                done = true;
+                Write("done " + IntVal0);
+            }
+        }
+
+        public void Dispose()
+        {
+            Done();
+        }
+
+        private void Write(string text)
+        {
+            Trace.WriteLine(opCode + " " + name + ": " + text, "TraceScope");
+        }
+    }
+}

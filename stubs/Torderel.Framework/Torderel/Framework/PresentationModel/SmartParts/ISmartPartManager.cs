@@ -1,0 +1,11 @@
+// Stand-in for the framework's smart-part manager: creates the view registered under a key with
+// [SmartPart(key)] in a work item.
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.PresentationModel.SmartParts
+{
+    public interface ISmartPartManager
+    {
+        ISmartPart AddNewSmartPart(string id, string smartPartKey, WorkItem workItem);
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for the framework's work item with a user interface: its workspaces and the managers
+// that create views and workspaces.
+using System.Collections.Generic;
+using Torderel.Framework.PresentationModel.SmartParts;
+using Torderel.Framework.PresentationModel.Workspaces;
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.PresentationModel
+{
+    public class UIWorkItem : WorkItem
+    {
+        public ISmartPartManager SmartPartManager
+        {
+            get { return Services.Get<ISmartPartManager>(true); }
+        }
+
+        public IWorkspaceManager WorkspaceManager
+        {
+            get { return Services.Get<IWorkspaceManager>(true); }
+        }
+
+        /// <summary>The workspaces created in this work item.</summary>
+        public ICollection<IWorkspace> Workspaces
+        {
+            get { return Items.FindByType<IWorkspace>(); }
+        }
+    }
+}

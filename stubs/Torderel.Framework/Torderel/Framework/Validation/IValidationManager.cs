@@ -1,0 +1,8 @@
+// Stand-in for the framework's validation manager.
+namespace Torderel.Framework.Validation
+{
+    public interface IValidationManager
+    {
+        IValidationResultCollection CreateNewValidationResultCollection();
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the framework's ExtendedComboBox: a combo box with a caption.
+using System.Windows.Forms;
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.Windows.Controls
+{
+    public class ExtendedComboBox : ComboBox
+    {
+        private readonly CaptionSupport captionSupport;
+        private bool readOnly;
+
+        public ExtendedComboBox()
+        {
+            captionSupport = new CaptionSupport(this);
+        }
+
+        public string Caption
+        {
+            get { return captionSupport.Caption; }
+            set { captionSupport.Caption = value; }
+        }
+
+        public CaptionAlignment CaptionAlign
+        {
+            get { return captionSupport.Align; }
+            set { captionSupport.Align = value; }
+        }
+
+        public int CaptionWidth
+        {
+            get { return captionSupport.Width; }
+            set { captionSupport.Width = value; }
+        }
+
+        public Label SeparateCaptionLabel
+        {
+            get { return captionSupport.SeparateLabel; }
+            set { captionSupport.SeparateLabel = value; }
+        }
+
+        public bool AutoSetCaption { get; set; }
+
+        /// <summary>A read-only box can't be changed by the user.</summary>
+        public bool ReadOnly
+        {
+            get { return readOnly; }
+            set
+            {
+                readOnly = value;
+                Enabled = !value;
+            }
+        }
+
+        public NullConversionType NullConversion { get; set; }
+
+        public string NullValueText { get; set; }
+
+        public RefreshModeConverterContextType RefreshModeConverterContext { get; set; }
+
+        public object ExtendedComboBoxStyle { get; set; }
+
+        public WorkItem OwnerWorkItem { get; set; }
+    }
+}

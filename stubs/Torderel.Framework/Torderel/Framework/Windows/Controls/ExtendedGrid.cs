@@ -1,0 +1,162 @@
+// Stand-in for the framework's ExtendedGrid: a data grid over a list of objects.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.Windows.Controls
+{
+    /// <summary>
+    /// A read-only grid over a data source: one row per object, one column per public property
+    /// (keyed by the property name), whole-row selection.
+    /// </summary>
+    public class ExtendedGrid : UserControl
+    {
+        private readonly DataGridView grid;
+        private readonly Dictionary<int, List<ColumnSort>> sortedColumns = new Dictionary<int, List<ColumnSort>>();
+
+        public ExtendedGrid()
+        {
+            grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = true,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersVisible = false,
+                BindingContext = new BindingContext()
+            };
+            grid.SelectionChanged += delegate { OnSelectionChanged(); };
+            grid.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e)
+            {
+                var handler = DoubleClickSelectedRow;
+                if (handler != null && e.RowIndex >= 0)
+                {
+                    handler(this, new DoubleClickEventArgs(new GridRow(grid.Rows[e.RowIndex].DataBoundItem)));
+                }
+            };
+            Controls.Add(grid);
+        }
+
+        public event EventHandler<SelectionChangedEventArgs> SelectionChanged;
+
+        public event EventHandler<DoubleClickEventArgs> DoubleClickSelectedRow;
+
+        public object DataSource
+        {
+            get { return grid.DataSource; }
+            set { grid.DataSource = value; }
+        }
+
+        /// <summary>The grid control that shows the rows.</summary>
+        public DataGridView GridControl
+        {
+            get { return grid; }
+        }
+
+        public IEnumerable<GridColumn> GetColumns(int band)
+        {
+            return grid.Columns.Cast<DataGridViewColumn>().Select(c => new GridColumn(c)).ToList();
+        }
+
+        public GridColumn GetColumn(int band, string key)
+        {
+            return GetColumns(band).FirstOrDefault(c => c.Key == key);
+        }
+
+        public IList<ColumnSort> SortedColumns(int band)
+        {
+            List<ColumnSort> list;
+            if (!sortedColumns.TryGetValue(band, out list))
+            {
+                list = new List<ColumnSort>();
+                sortedColumns[band] = list;
+            }
+            return list;
+        }
+
+        public void PerformAutoSize(int band, PerformAutoSizeType type, bool includeHeader)
+        {
+            grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        public bool ColumnHeadersVisible
+        {
+            get { return grid.ColumnHeadersVisible; }
+            set { grid.ColumnHeadersVisible = value; }
+        }
+
+        public AllowColSizing AllowColSizing
+        {
+            get { return grid.AllowUserToResizeColumns ? AllowColSizing.Free : AllowColSizing.None; }
+            set { grid.AllowUserToResizeColumns = value != AllowColSizing.None; }
+        }
+
+        public GridSelection Selection
+        {
+            get { return new GridSelection(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => new GridRow(r.DataBoundItem))); }
+        }
+
+        private void OnSelectionChanged()
+        {
+            var handler = SelectionChanged;
+            if (handler != null)
+            {
+                handler(this, new SelectionChangedEventArgs(Selection));
+            }
+        }
+
+        // Settings of the product's grid that the stand-in keeps without using.
+        public AlphaNumericComparisonMode AlphaNumericComparisonMode { get; set; }
+
+        public string BodyContextMenuKey { get; set; }
+
+        public CalcFrequency CalcFrequency { get; set; }
+
+        public object CommandBarHost { get; set; }
+
+        public DataSourceChangedOptions DataSourceChangedOption { get; set; }
+
+        public string DefaultSettingsContextKey { get; set; }
+
+        public object GotoSearchStrategy { get; set; }
+
+        public bool GridSettingsChanged { get; set; }
+
+        public string GroupByRowContextMenuKey { get; set; }
+
+        public string HeaderContextMenuKey { get; set; }
+
+        public string InputDataPrompt { get; set; }
+
+        public string Key { get; set; }
+
+        public string NoDataPrompt { get; set; }
+
+        public WorkItem OwnerWorkItem { get; set; }
+
+        public bool PrintTorderelIcon { get; set; }
+
+        public bool PrintFooter { get; set; }
+
+        public bool PrintHeader { get; set; }
+
+        public bool PrintOrientationLandscape { get; set; }
+
+        public bool ResetColumnCaption { get; set; }
+
+        public object SelectedValue { get; set; }
+
+        public object SimpleSearchProvider { get; set; }
+
+        public bool UseCalcManager { get; set; }
+
+        public bool UseDefaultColors { get; set; }
+
+        public string ValueMember { get; set; }
+    }
+}

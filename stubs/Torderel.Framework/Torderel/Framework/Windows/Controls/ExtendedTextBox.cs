@@ -1,0 +1,48 @@
+// Stand-in for the framework's ExtendedTextBox: a text box with a caption.
+using System.Windows.Forms;
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.Windows.Controls
+{
+    public class ExtendedTextBox : TextBox
+    {
+        private readonly CaptionSupport captionSupport;
+
+        public ExtendedTextBox()
+        {
+            captionSupport = new CaptionSupport(this);
+        }
+
+        public string Caption
+        {
+            get { return captionSupport.Caption; }
+            set { captionSupport.Caption = value; }
+        }
+
+        public CaptionAlignment CaptionAlign
+        {
+            get { return captionSupport.Align; }
+            set { captionSupport.Align = value; }
+        }
+
+        public int CaptionWidth
+        {
+            get { return captionSupport.Width; }
+            set { captionSupport.Width = value; }
+        }
+
+        public Label SeparateCaptionLabel
+        {
+            get { return captionSupport.SeparateLabel; }
+            set { captionSupport.SeparateLabel = value; }
+        }
+
+        public bool AutoSetCaption { get; set; }
+
+        public bool AutoSetFormatString { get; set; }
+
+        public bool AutoSetFormatType { get; set; }
+
+        public WorkItem OwnerWorkItem { get; set; }
+    }
+}

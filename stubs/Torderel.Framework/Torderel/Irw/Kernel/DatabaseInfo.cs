@@ -1,0 +1,21 @@
+// Stand-in for the kernel's Torderel.Irw.Kernel.DatabaseInfo: names a database by its data path and
+// the component whose specific services work on it.
+namespace Torderel.Irw.Kernel
+{
+    public class DatabaseInfo
+    {
+        public DatabaseInfo()
+        {
+        }
+
+        public DatabaseInfo(string datapath, string specificServiceComponentName)
+        {
+            Datapath = datapath;
+            SpecificServiceComponentName = specificServiceComponentName;
+        }
+
+        public string Datapath { get; set; }
+
+        public string SpecificServiceComponentName { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the interface IBaseObject of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.Kernel
+{
+    public interface IBaseObject
+    {
+        System.Collections.Specialized.StringCollection GetPropertyNames();
+    }
+}

@@ -1,0 +1,98 @@
+// Stand-in for the kernel's base of the accounting work items: the client context, the top-level
+// work item, the default workspace, and closing: when a registered view's window closes, the work
+// item terminates.
+using System;
+using Torderel.Framework.PresentationModel;
+using Torderel.Framework.PresentationModel.Workspaces;
+
+namespace Torderel.Irw.Kernel
+{
+    public class WorkItemBase : UIWorkItem
+    {
+        public Context Context { get; set; }
+
+        /// <summary>The key of the workspace the work item shows its views in.</summary>
+        public string DefaultWorkspaceKey { get; set; }
+
+        /// <summary>The outermost accounting work item above this one (itself when none).</summary>
+        public virtual WorkItemBase TopLevelWorkItem
+        {
+            get
+            {
+                var parent = Parent as WorkItemBase;
+                return parent == null ? this : parent.TopLevelWorkItem;
+            }
+        }
+
+        public WorkItemBase GetTopLevelWorkItem()
+        {
+            return TopLevelWorkItem;
+        }
+
+        /// <summary>When the view's window in the workspace closes, this work item terminates.</summary>
+        protected void RegisterTerminatingResponsibleItems(IWorkspace workspace, object smartPart)
+        {
+            workspace.SmartPartClosed += delegate(object sender, EventArgs e)
+            {
+                if (ReferenceEquals(sender, smartPart) && Status != Framework.WorkItemModel.WorkItemStatus.Terminated)
+                {
+                    Terminate();
+                }
+            };
+        }
+
+        protected void CloseShellWorkspace(IWorkspace workspace)
+        {
+            var shell = workspace as IShellWorkspace;
+            if (shell != null)
+            {
+                shell.CloseWorkspace();
+            }
+        }
+
+        // Messages, presentations and the access-permit hook, as the Sdd work items use them.
+        private Torderel.Framework.Messages.IMessageManager messageManager;
+
+        public Torderel.Framework.Messages.IMessageManager MessageManager
+        {
+            get { return messageManager ?? (messageManager = CreateMessageManager()); }
+        }
+
+        protected virtual Torderel.Framework.Messages.IMessageManager CreateMessageManager()
+        {
+            return Services.Get<Torderel.Framework.Messages.IMessageManager>();
+        }
+
+        public IPresentation GetPresentation(string key)
+        {
+            return GetPresentation(key, null);
+        }
+
+        /// <summary>The text and image of the key in the resource data set.</summary>
+        public IPresentation GetPresentation(string key, string resourceDataHandlerKey)
+        {
+            var resources = Services.Get<Torderel.Framework.ResourceDataModel.IResourceDataManager>();
+            if (resources == null)
+            {
+                return null;
+            }
+            return new Presentation(resources.Get<string>(key, resourceDataHandlerKey), resources.Get<System.Drawing.Image>(key, resourceDataHandlerKey));
+        }
+
+        protected virtual void OnVerifyAccessPermit()
+        {
+        }
+
+        protected virtual void OnInitialized()
+        {
+        }
+
+        protected virtual void OnActivated()
+        {
+        }
+
+        protected virtual void OnUpdateUseCaseOnActivated()
+        {
+        }
+    }
+}

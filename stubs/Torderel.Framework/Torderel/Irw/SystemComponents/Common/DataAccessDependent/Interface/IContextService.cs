@@ -1,0 +1,34 @@
+// Stand-in for the system component's IContextService: reads the fiscal years of clients and makes Contexts.
+using System.Collections.Generic;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
+{
+    public interface IContextService
+    {
+        IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters);
+
+        IVerwaltIList ReadBmjList(Context context, int consult, int client, int? wjVon);
+
+        IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters);
+
+        IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin);
+
+        /// <summary>The newest fiscal year of the client (null arguments: no filter).</summary>
+        IVerwaltI ReadBmj(DatabaseInfo databaseInfo, string sddId, int? berNr, int consult, int client, int? wjBegin);
+
+        ServiceResultValueBase<Context> CreateContextBmj(DatabaseInfo databaseInfo, ContextServiceMdtCreateParams parameters);
+
+        Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, string sddId, int wjBegin, ContextServiceMdtCreateParams parameters);
+
+        /// <summary>The Context of the previous fiscal year, or null.</summary>
+        Context CreateContextBmjVJ(Context context);
+
+        bool ExistsBmjVJ(Context context);
+
+        /// <summary>The Context of the consultant's own data (Kanzlei), or null.</summary>
+        Context CreateContextKanzlei(Context context);
+
+        ServiceResultValueBase<IList<IVerwaltS>> ReadVerwaltSList(DatabaseInfo databaseInfo, ContextServiceSKIReadParams parameters);
+    }
+}

@@ -1,0 +1,356 @@
+// The example start of the hosted parts (stands in for the product's application shell): loads the
+// part assemblies beside the exe into a root work item and runs one job named on the command line.
+//   Torderel.Host.exe service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...
+//   Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>]
+// "--" calls the next method on the previous result. Arguments are converted to the parameter types:
+// "null"; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
+// ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; a DatabaseInfo from
+// its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]"; enums by name; other
+// classes from "Property=value;Property=value".
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Torderel.Framework.PresentationModel.Workspaces;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Host
+{
+    public static class Program
+    {
+        /// <summary>The component id the parts pass with a data path.</summary>
+        private const string IrwComponent = "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}";
+
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            if (args.Length < 2 || (args[0] != "service" && args[0] != "workitem"))
+            {
+                Console.Error.WriteLine("usage: Torderel.Host.exe service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...");
+                Console.Error.WriteLine("       Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>]");
+                return 2;
+            }
+            try
+            {
+                LoadParts(Path.GetDirectoryName(typeof(Program).Assembly.Location));
+                WorkItem root = WorkItem.CreateRootWorkItem();
+                return args[0] == "service" ? RunService(root, args) : RunWorkItem(root, args);
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                return 1;
+            }
+        }
+
+        /// <summary>Loads the part assemblies (Torderel.*.dll) of the folder.</summary>
+        public static void LoadParts(string folder)
+        {
+            foreach (string file in Directory.GetFiles(folder, "Torderel.*.dll"))
+            {
+                if (!Path.GetFileName(file).StartsWith("Torderel.Tests", StringComparison.OrdinalIgnoreCase))
+                {
+                    Assembly.LoadFrom(file);
+                }
+            }
+        }
+
+        private static int RunService(WorkItem root, string[] args)
+        {
+            if (args.Length < 3)
+            {
+                throw new ArgumentException("service needs a type and a method.");
+            }
+            Type type = FindType(args[1]);
+            object target = null;
+            bool first = true;
+            // "--" applies the next method to the result of the previous one.
+            foreach (string[] call in Split(args.Skip(2).ToArray()))
+            {
+                MethodInfo method = FindMethod(type, call[0], call.Length - 1);
+                if (!method.IsStatic && first)
+                {
+                    target = root.Services.Get(type) ?? (type.IsAbstract ? null : root.BuildNew(type));
+                    if (target == null)
+                    {
+                        throw new ServiceMissingException(type);
+                    }
+                }
+                object result = Invoke(method, method.IsStatic ? null : target, call.Skip(1).ToArray());
+                target = result;
+                type = result == null ? method.ReturnType : result.GetType();
+                first = false;
+            }
+            return 0;
+        }
+
+        private static string[][] Split(string[] args)
+        {
+            var calls = new System.Collections.Generic.List<string[]>();
+            var current = new System.Collections.Generic.List<string>();
+            foreach (string arg in args)
+            {
+                if (arg == "--")
+                {
+                    calls.Add(current.ToArray());
+                    current.Clear();
+                }
+                else
+                {
+                    current.Add(arg);
+                }
+            }
+            calls.Add(current.ToArray());
+            return calls.ToArray();
+        }
+
+        private static MethodInfo FindMethod(Type type, string name, int argumentCount)
+        {
+            MethodInfo method = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                .Concat(type.IsInterface ? type.GetInterfaces().SelectMany(i => i.GetMethods()) : new MethodInfo[0])
+                .Where(m => m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
+                .FirstOrDefault();
+            if (method == null)
+            {
+                throw new MissingMethodException(type.FullName, name + " with " + argumentCount + " argument(s)");
+            }
+            return method;
+        }
+
+        /// <summary>Calls the method with the converted arguments; prints its result and out/ref values.</summary>
+        private static object Invoke(MethodInfo method, object target, string[] values)
+        {
+            ParameterInfo[] parameters = method.GetParameters();
+            var arguments = new object[parameters.Length];
+            int next = 0;
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                if (!parameters[i].IsOut)
+                {
+                    Type type = parameters[i].ParameterType;
+                    arguments[i] = Convert(values[next++], type.IsByRef ? type.GetElementType() : type);
+                }
+            }
+            object result;
+            try
+            {
+                result = method.Invoke(target, arguments);
+            }
+            catch (TargetInvocationException ex)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+            finally
+            {
+                foreach (Stream stream in arguments.OfType<Stream>())
+                {
+                    stream.Dispose();
+                }
+            }
+            if (method.ReturnType != typeof(void))
+            {
+                Print(method.Name, result, 0);
+            }
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                if (parameters[i].ParameterType.IsByRef)
+                {
+                    Print(parameters[i].Name, arguments[i], 0);
+                }
+            }
+            return result;
+        }
+
+        private static int RunWorkItem(WorkItem root, string[] args)
+        {
+            var manager = root.Services.Get<IWorkItemManager>(true);
+            WorkItem workItem = manager.GetWorkItem(root, args[1]);
+            var workItemBase = workItem as WorkItemBase;
+            if (workItemBase != null && args.Length >= 6)
+            {
+                workItemBase.Context = (Context)Convert(string.Join(",", args.Skip(2)), typeof(Context));
+            }
+            workItem.Run();
+            // Non-modal windows stay open in a message loop until the last one closes.
+            if (WindowWorkspace.OpenWindows.Count > 0)
+            {
+                var loop = new ApplicationContext();
+                foreach (Form window in WindowWorkspace.OpenWindows)
+                {
+                    window.FormClosed += delegate
+                    {
+                        if (WindowWorkspace.OpenWindows.Count == 0)
+                        {
+                            loop.ExitThread();
+                        }
+                    };
+                }
+                Application.Run(loop);
+            }
+            Console.WriteLine("workitem " + args[1] + ": " + workItem.Status);
+            return 0;
+        }
+
+        /// <summary>The loaded type with the full or short name.</summary>
+        private static Type FindType(string name)
+        {
+            Type[] types = AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => !a.IsDynamic)
+                .SelectMany(AssemblyTypes.Get)
+                .Where(t => t.FullName == name || t.Name == name)
+                .ToArray();
+            if (types.Length == 0)
+            {
+                throw new TypeLoadException("No loaded type is named " + name + ".");
+            }
+            if (types.Length > 1 && types.Any(t => t.FullName != name))
+            {
+                Type registered = types.FirstOrDefault(t => ServiceCatalog.Find(t) != null);
+                if (registered != null)
+                {
+                    return registered;
+                }
+            }
+            return types[0];
+        }
+
+        /// <summary>Converts a command-line argument to the parameter's type.</summary>
+        public static object Convert(string value, Type type)
+        {
+            if (value == "null")
+            {
+                return null;
+            }
+            if (value.StartsWith(">", StringComparison.Ordinal) && typeof(Stream).IsAssignableFrom(type))
+            {
+                return File.Create(value.Substring(1));
+            }
+            if (value.StartsWith("hex:", StringComparison.Ordinal) && type == typeof(byte[]))
+            {
+                string hex = value.Substring(4);
+                return Enumerable.Range(0, hex.Length / 2).Select(i => System.Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+            }
+            if (type == typeof(Type))
+            {
+                return FindType(value);
+            }
+            if (value.StartsWith("@", StringComparison.Ordinal))
+            {
+                string file = value.Substring(1);
+                if (type.IsClass && type != typeof(string) && type != typeof(byte[]) && !typeof(Stream).IsAssignableFrom(type))
+                {
+                    // A class from its XML file.
+                    using (var reader = File.OpenRead(file))
+                    {
+                        return new System.Xml.Serialization.XmlSerializer(type).Deserialize(reader);
+                    }
+                }
+                if (type == typeof(byte[]))
+                {
+                    return File.ReadAllBytes(file);
+                }
+                if (typeof(Stream).IsAssignableFrom(type))
+                {
+                    return File.OpenRead(file);
+                }
+                value = File.ReadAllText(file);
+            }
+            Type underlying = Nullable.GetUnderlyingType(type) ?? type;
+            if (underlying == typeof(string) || underlying == typeof(object))
+            {
+                return value;
+            }
+            if (underlying == typeof(byte[]))
+            {
+                return Encoding.UTF8.GetBytes(value);
+            }
+            if (underlying == typeof(DatabaseInfo))
+            {
+                return new DatabaseInfo(value, IrwComponent);
+            }
+            if (underlying == typeof(Context))
+            {
+                string[] parts = value.Split(',');
+                var context = new Context(new DatabaseInfo(parts[0], IrwComponent), 0, int.Parse(parts[1]), int.Parse(parts[2]), int.Parse(parts[3]));
+                if (parts.Length > 4)
+                {
+                    context.MdtId = int.Parse(parts[4]);
+                }
+                return context;
+            }
+            if (underlying.IsEnum)
+            {
+                return Enum.Parse(underlying, value, true);
+            }
+            TypeConverter converter = TypeDescriptor.GetConverter(underlying);
+            if (converter.CanConvertFrom(typeof(string)) && !(underlying.IsClass && value.Contains("=")))
+            {
+                return converter.ConvertFromInvariantString(value);
+            }
+            // A class from "Property=value;Property=value".
+            object item = Activator.CreateInstance(underlying);
+            foreach (string assignment in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int equals = assignment.IndexOf('=');
+                PropertyInfo property = underlying.GetProperty(assignment.Substring(0, equals).Trim());
+                if (property == null)
+                {
+                    throw new ArgumentException(underlying.Name + " has no property " + assignment.Substring(0, equals) + ".");
+                }
+                property.SetValue(item, Convert(assignment.Substring(equals + 1), property.PropertyType), null);
+            }
+            return item;
+        }
+
+        /// <summary>Prints a result: plain values as text, lists item by item, objects by their properties.</summary>
+        public static void Print(string name, object value, int depth)
+        {
+            string indent = new string(' ', depth * 2);
+            if (value == null || value is string || value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || depth > 3)
+            {
+                Console.WriteLine(indent + name + ": " + (value == null ? "null" : System.Convert.ToString(value, CultureInfo.InvariantCulture)));
+                return;
+            }
+            var bytes = value as byte[];
+            if (bytes != null)
+            {
+                Console.WriteLine(indent + name + ": " + bytes.Length + " bytes " + BitConverter.ToString(bytes.Take(64).ToArray()) + (bytes.Length > 64 ? "..." : string.Empty));
+                return;
+            }
+            var list = value as IEnumerable;
+            if (list != null)
+            {
+                Console.WriteLine(indent + name + ":");
+                int index = 0;
+                foreach (object item in list)
+                {
+                    Print("[" + index++ + "]", item, depth + 1);
+                }
+                return;
+            }
+            PropertyInfo[] properties = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0).ToArray();
+            Console.WriteLine(indent + name + ": " + value.GetType().Name);
+            foreach (PropertyInfo property in properties)
+            {
+                object propertyValue;
+                try
+                {
+                    propertyValue = property.GetValue(value, null);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    propertyValue = ex.InnerException.Message;
+                }
+                Print(property.Name, propertyValue, depth + 1);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stands in for the enum MbBelegmenge of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum MbBelegmenge
+    {
+        Alle,
+        AlleDerSelektierendenMB,
+        HauptFunktionen,
+        Konten,
+        MbBelegmengeNormal,
+        NurBelegeInMbStapeln,
+        NurBelegeInSpeziellenMbStapeln,
+        Standard,
+        Stapel
+    }
+}

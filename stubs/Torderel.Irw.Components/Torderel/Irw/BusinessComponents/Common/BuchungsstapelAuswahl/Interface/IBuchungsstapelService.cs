@@ -1,0 +1,12 @@
+// Stand-in for the booking-batch selection service.
+using Torderel.Irw.Kernel;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
+{
+    public interface IBuchungsstapelService
+    {
+        /// <summary>The batches of the Context's year that match the parameters.</summary>
+        ServiceResultValueBase<IStapelList> GetStapelList(Context context, BuchungsstapelReadParams parameters);
+    }
+}

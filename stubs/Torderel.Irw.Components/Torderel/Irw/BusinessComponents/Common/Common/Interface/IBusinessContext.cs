@@ -1,0 +1,20 @@
+// Stands in for the interface IBusinessContext of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
+{
+    public interface IBusinessContext
+    {
+        // Read by the Sdd parts: which programs the client uses in the fiscal year.
+        bool IsAnlagInstalled { get; }
+
+        bool IsAnlagWJ { get; }
+
+        bool IsKostInstalled { get; }
+
+        bool IsKostWJ { get; }
+
+        bool NutzungNaturalbuchfuehrung { get; }
+    }
+}

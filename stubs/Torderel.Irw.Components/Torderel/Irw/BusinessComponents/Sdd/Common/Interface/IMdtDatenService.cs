@@ -1,0 +1,22 @@
+// Stand-in for the product's IMdtDatenService: reads and writes the master-data lists of the client
+// a Context names.
+using Torderel.Framework.Data.Daly.DataObjects;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
+{
+    public interface IMdtDatenService
+    {
+        IMdtDatenServiceParams GetServiceParams();
+
+        /// <summary>The list of type T (an I…List of a master-data object) of the client.</summary>
+        ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class;
+
+        /// <summary>Stores the changes of every list of the set and accepts them.</summary>
+        ServiceResultValueBase<bool> Write(Context context, IMdtDatenServiceParams serviceParams, DataObjectSet dataObjectSet);
+
+        ServiceResultValueBase<bool> ContainsAnlagData(Context context);
+
+        ServiceResultValueBase<bool> ValidateSectionIntegrity(Context context);
+    }
+}

@@ -1,0 +1,49 @@
+// Stands in for the interface IAllgemeineMdtDaten of the product outside the repository; only what the Buchen/Fibu and Sdd parts use (values in a DataRow, see AllgemeineMdtDaten).
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public interface IAllgemeineMdtDaten : Torderel.Framework.Data.Daly.DataObjects.IDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        int DatumVon { get; set; }
+
+        int DatumBis { get; set; }
+
+        string Basiswaehrung { get; set; }
+
+        int? BranchenLoesungsId { get; set; }
+
+        short? JABearbForm { get; set; }
+
+        short? LaengePersKtoNr { get; set; }
+
+        short LaengeSachKtoNr { get; set; }
+
+        string NationalesRecht { get; set; }
+
+        short? NutzungAnspFktIndv { get; set; }
+
+        short? NutzungAnspFktKanz { get; set; }
+
+        short? NutzungAnspFktStand { get; set; }
+
+        short? NutzungKtoFktIndiv { get; set; }
+
+        string Skr { get; set; }
+
+        int WjEnd { get; set; }
+
+        short? Zession { get; set; }
+
+        short Rechnungslegungszweck_festgelegt { get; set; }
+
+        short AnzahlBereiche { get; set; }
+
+        string KonsoliderungBilanzEmpfaenger { get; set; }
+
+        IAllgemeineMdtDaten Copy();
+
+        void CopyFrom(Torderel.Framework.Data.Daly.DataObjects.IDataObject source);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the product's IExtendedBankVerbindungRechnungswList contract.
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public interface IExtendedBankVerbindungRechnungswList : IList<IExtendedBankVerbindungRechnungsw>
+    {
+        IExtendedBankVerbindungRechnungsw NewExtendedBankVerbindungRechnungsw();
+
+        IExtendedBankVerbindungRechnungswList Copy();
+    }
+}

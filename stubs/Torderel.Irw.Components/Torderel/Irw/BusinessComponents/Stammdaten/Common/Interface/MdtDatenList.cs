@@ -1,0 +1,95 @@
+// Stand-in for the base of the product's generated master-data lists: a DataObjectList over one
+// table that is also an IList of the item interface.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Torderel.Framework.Data.Daly.DataObjects;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public abstract class MdtDatenList<TItem, TObject> : DataObjectList, IList<TItem>
+        where TObject : DataObject, TItem, new()
+    {
+        protected MdtDatenList(string tableName) : base(MdtDatenSchema.CreateTable(typeof(TItem), tableName))
+        {
+        }
+
+        protected MdtDatenList(DataTable table) : base(table)
+        {
+        }
+
+        protected override DataObject NewObject()
+        {
+            return new TObject();
+        }
+
+        public TItem New()
+        {
+            return (TItem)(object)CreateObject();
+        }
+
+        public TItem this[int index]
+        {
+            get { return (TItem)(object)Items[index]; }
+            set { throw new NotSupportedException(); }
+        }
+
+        public bool IsReadOnly
+        {
+            get { return false; }
+        }
+
+        public void Add(TItem item)
+        {
+            Add((DataObject)(object)item);
+        }
+
+        public bool Remove(TItem item)
+        {
+            return Remove((DataObject)(object)item);
+        }
+
+        public void Clear()
+        {
+            foreach (DataObject item in Items)
+            {
+                item.Delete();
+            }
+        }
+
+        public bool Contains(TItem item)
+        {
+            return Items.Contains((DataObject)(object)item);
+        }
+
+        public int IndexOf(TItem item)
+        {
+            return Items.IndexOf((DataObject)(object)item);
+        }
+
+        public void Insert(int index, TItem item)
+        {
+            Add(item);
+        }
+
+        public void RemoveAt(int index)
+        {
+            Items[index].Delete();
+        }
+
+        public void CopyTo(TItem[] array, int arrayIndex)
+        {
+            foreach (TItem item in this)
+            {
+                array[arrayIndex++] = item;
+            }
+        }
+
+        public IEnumerator<TItem> GetEnumerator()
+        {
+            return Items.Cast<TItem>().GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+// Stand-in for the SDD editor shell of the Sdd plug-ins.
+using System.Collections.Generic;
+
+namespace Torderel.Sdd.UI.PlugInInterfaces
+{
+    /// <summary>
+    /// The editor shell as far as the Sdd plug-ins ask it: read-only mode and the current object.
+    /// The host registers one for the client it opens.
+    /// </summary>
+    [Torderel.Framework.PlugInModel.Service(typeof(IShellManagerDigest), AddOnDemand = true)]
+    public class ShellManagerDigest : IShellManagerDigest
+    {
+        private readonly Dictionary<string, string> submitted = new Dictionary<string, string>();
+
+        public bool ReadOnlyMode { get; set; }
+
+        public string SddId { get; set; }
+
+        public string Name { get; set; }
+
+        public IDictionary<string, string> Submitted
+        {
+            get { return submitted; }
+        }
+
+        public int ValidateCount { get; private set; }
+
+        public void Validate()
+        {
+            ValidateCount++;
+        }
+
+        public void GetCurrentObjectSignature(ref string sddId, ref string name, ref IDictionary<string, object> data)
+        {
+            sddId = SddId;
+            name = Name;
+        }
+
+        public void SubmitInformationToClients(IDictionary<string, string> information)
+        {
+            foreach (KeyValuePair<string, string> entry in information)
+            {
+                submitted[entry.Key] = entry.Value;
+            }
+        }
+    }
+}
