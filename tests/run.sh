@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Torderel.slnx -nologo -v q -clp:ErrorsOnly
+# PostgreSQL and the SQL Server stand-in that the tests on SQL use (the fixture also starts them).
+bash stubs/SqlServer/start.sh
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 status=0

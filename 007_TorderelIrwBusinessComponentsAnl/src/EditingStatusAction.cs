@@ -12,10 +12,12 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         #region General
 
         /// <summary>
-        /// Only InventarBrowsing lies outside the range 710 to 737. DataTrafo is 750, and 713 is
-        /// not assigned.
+        /// Only Bearbeiten, InventarBrowsing and Skip lie outside the range 710 to 737. DataTrafo is
+        /// 750, and 713 is not assigned.
         /// </summary>
+        Bearbeiten = 0,
         InventarBrowsing = 1,
+        Skip = 2,
         EditingStatusDialogLock = 710,
         MandantenStammdatenBereichUmsetzen = 711,
         Inventarneuanlage = 712,

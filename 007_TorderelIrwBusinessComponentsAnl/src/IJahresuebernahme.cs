@@ -24,6 +24,13 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         Error = 0,
         Ok,
         OkShow23800,
+        // The results of PlausiJueBenutzerRumpf (CJahresuebernahme) and those its callers (the Sdd plausibility
+        // check) test for.
+        JahresuebernahmeErfolgt,
+        JahresuebernahmeNichtErfolgt,
+        KeinRumpfwirtschaftsjahr,
+        FEHLER,
+        WARN_ABBRUCH,
     }
 
     public interface IJahresuebernahme : IDisposable

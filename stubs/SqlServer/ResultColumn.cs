@@ -12,5 +12,8 @@ namespace SqlServerStandIn
         public int Length { get; set; }
 
         public byte Scale { get; set; }
+
+        /// <summary>The table column (table oid, attribute number) a smallint column was read from, if any.</summary>
+        public (uint, short)? Source { get; set; }
     }
 }

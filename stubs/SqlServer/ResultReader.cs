@@ -17,6 +17,12 @@ namespace SqlServerStandIn
         /// <summary>Spelling of the names of the shipped schema (lower case -> as written), loaded at start.</summary>
         public static readonly Dictionary<string, string> SchemaSpellings = new Dictionary<string, string>();
 
+        /// <summary>Names PostgreSQL gives the column of a CAST without alias.</summary>
+        private static readonly HashSet<string> CastNames = new HashSet<string>
+        {
+            "int2", "int4", "int8", "varchar", "bpchar", "text", "numeric", "bool", "float4", "float8", "timestamp", "date", "tinyint"
+        };
+
         public static ResultSet Read(NpgsqlDataReader reader, TSqlTranslation translation, NpgsqlConnection connection)
         {
             ResultSet rs = new ResultSet();
@@ -27,7 +33,8 @@ namespace SqlServerStandIn
                 types[i] = reader.GetFieldType(i);
                 anySmallint |= types[i] == typeof(short);
             }
-            // Domains reach the client as their base type; the schema tells int2 from tinyint.
+            // Domains reach the client as their base type: the table column behind an int2 column
+            // tells smallint from tinyint (see TinyintColumns).
             ReadOnlyCollection<NpgsqlDbColumn> schema = anySmallint ? reader.GetColumnSchema() : null;
             for (int i = 0; i < reader.FieldCount; i++)
             {
@@ -36,14 +43,16 @@ namespace SqlServerStandIn
                 if (t == typeof(short))
                 {
                     c.Type = TdsType.IntN;
-                    c.Length = schema != null && schema[i].DataTypeName == "tinyint" ? 1 : 2;
+                    c.Length = 2;
+                    if (schema != null && schema[i].TableOID != 0 && schema[i].ColumnAttributeNumber.HasValue)
+                        c.Source = (schema[i].TableOID, schema[i].ColumnAttributeNumber.Value);
                 }
                 else if (t == typeof(int)) { c.Type = TdsType.IntN; c.Length = 4; }
                 else if (t == typeof(long)) { c.Type = TdsType.IntN; c.Length = 8; }
                 else if (t == typeof(bool)) { c.Type = TdsType.BitN; c.Length = 1; }
                 else if (t == typeof(decimal)) { c.Type = TdsType.DecimalN; }
                 else if (t == typeof(double) || t == typeof(float)) { c.Type = TdsType.FltN; c.Length = 8; }
-                else if (t == typeof(DateTime)) { c.Type = TdsType.DateTimeN; c.Length = 8; }
+                else if (t == typeof(DateTime) || t == typeof(DateOnly) || t == typeof(DateTimeOffset)) { c.Type = TdsType.DateTimeN; c.Length = 8; }
                 else if (t == typeof(byte[])) { c.Type = TdsType.BigVarBinary; }
                 else if (t == typeof(Guid)) { c.Type = TdsType.Guid; c.Length = 16; }
                 else { c.Type = TdsType.NVarChar; }
@@ -77,11 +86,35 @@ namespace SqlServerStandIn
             return rs;
         }
 
+        /// <summary>
+        /// Once the reader is closed: smallint columns read from a table column of the domain
+        /// tinyint become tinyint.
+        /// </summary>
+        public static void TinyintColumns(List<ResultSet> results, NpgsqlConnection connection)
+        {
+            List<ResultColumn> candidates = new List<ResultColumn>();
+            foreach (ResultSet rs in results)
+                foreach (ResultColumn c in rs.Columns)
+                    if (c.Source.HasValue)
+                        candidates.Add(c);
+            if (candidates.Count == 0)
+                return;
+            HashSet<(uint, short)> tinyint = new HashSet<(uint, short)>();
+            using (NpgsqlCommand cmd = new NpgsqlCommand(
+                "SELECT a.attrelid, a.attnum FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid WHERE t.typname = 'tinyint'", connection))
+            using (NpgsqlDataReader r = cmd.ExecuteReader())
+                while (r.Read())
+                    tinyint.Add(((uint)r.GetFieldValue<uint>(0), r.GetInt16(1)));
+            foreach (ResultColumn c in candidates)
+                if (tinyint.Contains(c.Source.Value))
+                    c.Length = 1;
+        }
+
         private static string Name(string pgName, TSqlTranslation translation)
         {
             if (translation.Spellings.TryGetValue(pgName, out string spelled))
                 return spelled;
-            if (pgName == "?column?" || translation.Functions.Contains(pgName))
+            if (pgName == "?column?" || translation.Functions.Contains(pgName) || CastNames.Contains(pgName))
                 return "";
             return SchemaSpellings.TryGetValue(pgName, out spelled) ? spelled : pgName;
         }

@@ -314,6 +314,7 @@ namespace SqlServerStandIn
                         } while (reader.NextResult());
                         affected = reader.RecordsAffected;
                     }
+                    ResultReader.TinyintColumns(results, connection);
                 }
             }
             catch (PostgresException e)
@@ -355,10 +356,10 @@ namespace SqlServerStandIn
             else if (rpc)
             {
                 writer.ReturnStatus(0);
-                writer.Done(TdsWriter.TokenDoneProc, results.Count == 0 && affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0));
+                writer.Done(TdsWriter.TokenDoneProc, results.Count == 0 && affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0), results.Count > 0);
             }
             else if (results.Count == 0)
-                writer.Done(TdsWriter.TokenDone, affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0));
+                writer.Done(TdsWriter.TokenDone, affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0), false);
             Send();
         }
     }

@@ -79,11 +79,12 @@ namespace SqlServerStandIn
             Int(line);
         }
 
-        public void Done(byte token, ushort status, long rowCount)
+        /// <summary>DONE, DONEPROC or DONEINPROC; SqlClient counts affected rows only of commands other than SELECT.</summary>
+        public void Done(byte token, ushort status, long rowCount, bool select = true)
         {
             Byte(token);
             UShort(status);
-            UShort(0xC1); // current command: SELECT
+            UShort(select ? 0xC1 : 0xC3); // current command: SELECT or INSERT
             Long(rowCount);
         }
 

@@ -31,7 +31,7 @@ if [ ! -f "$pg_dir/data/PG_VERSION" ]; then
 fi
 if ! as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" status >/dev/null 2>&1; then
   as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" -l "$pg_dir/postgresql.log" -w -t 60 \
-    -o "-p $pg_port -c listen_addresses=127.0.0.1 -k $pg_dir" start >/dev/null
+    -o "-p $pg_port -c listen_addresses=127.0.0.1 -k $pg_dir" start >/dev/null 9>&-
 fi
 
 # The model of new databases: built-ins and schema in template1, rebuilt when their files change.
@@ -54,9 +54,12 @@ if [ ! -f "$dll" ]; then
 fi
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$tds_port") 2>/dev/null; }
 pid_file="$pg_dir/sqlserver.pid"
-if [ -f "$pid_file" ] && kill -0 "$(cat "$pid_file")" 2>/dev/null; then
+# The pid file names the stand-in started last, if that process still runs it.
+running() { [ -f "$pid_file" ] && grep -qs "SqlServer.dll" "/proc/$(cat "$pid_file")/cmdline"; }
+if running; then
   if [ "$dll" -nt "$pid_file" ]; then
-    kill "$(cat "$pid_file")"; sleep 0.5
+    kill "$(cat "$pid_file")"
+    for _ in $(seq 1 50); do running || break; sleep 0.1; done
   elif listening; then
     exit 0
   fi
@@ -67,11 +70,11 @@ fi
 setsid nohup dotnet "$dll" --port "$tds_port" \
   --postgres "Host=127.0.0.1;Port=$pg_port;Username=postgres" \
   --names "$root/010_TorderelIrwInventoryCheck/sql" \
-  >>"$pg_dir/sqlserver.log" 2>&1 </dev/null &
+  >>"$pg_dir/sqlserver.log" 2>&1 </dev/null 9>&- &
 echo $! >"$pid_file"
 for _ in $(seq 1 100); do
   listening && exit 0
-  kill -0 "$(cat "$pid_file")" 2>/dev/null || break
+  running || break
   sleep 0.2
 done
 echo "the SQL Server stand-in did not start, see $pg_dir/sqlserver.log" >&2

@@ -2,7 +2,8 @@
 // part assemblies beside the exe into a root work item and runs one job named on the command line.
 //   Torderel.Host.exe service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...
 //   Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>]
-// "--" calls the next method on the previous result. Arguments are converted to the parameter types:
+// "--" calls the next method on the previous result (after a void method: on the same object). Arguments are
+// converted to the parameter types:
 // "null"; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
 // ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; a DatabaseInfo from
 // its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]"; enums by name; other
@@ -83,8 +84,12 @@ namespace Torderel.Host
                     }
                 }
                 object result = Invoke(method, method.IsStatic ? null : target, call.Skip(1).ToArray());
-                target = result;
-                type = result == null ? method.ReturnType : result.GetType();
+                // After a method without result, "--" calls the next method on the same object.
+                if (method.ReturnType != typeof(void))
+                {
+                    target = result;
+                    type = result == null ? method.ReturnType : result.GetType();
+                }
                 first = false;
             }
             return 0;
@@ -182,16 +187,16 @@ namespace Torderel.Host
             if (WindowWorkspace.OpenWindows.Count > 0)
             {
                 var loop = new ApplicationContext();
-                foreach (Form window in WindowWorkspace.OpenWindows)
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
                 {
-                    window.FormClosed += delegate
+                    if (WindowWorkspace.OpenWindows.Count == 0)
                     {
-                        if (WindowWorkspace.OpenWindows.Count == 0)
-                        {
-                            loop.ExitThread();
-                        }
-                    };
-                }
+                        timer.Stop();
+                        loop.ExitThread();
+                    }
+                };
+                timer.Start();
                 Application.Run(loop);
             }
             Console.WriteLine("workitem " + args[1] + ": " + workItem.Status);
@@ -277,11 +282,29 @@ namespace Torderel.Host
             }
             if (underlying == typeof(Context))
             {
-                string[] parts = value.Split(',');
+                // Positional parts first; then "Property=value" parts set further properties of the Context (or of
+                // its DatabaseInfo), e.g. "/data,1001,200,20230101,5,LaengeSachKtoNr=4,DatabaseName=X.MDF".
+                string[] parts = value.Split(',').Where(p => !p.Contains("=")).ToArray();
                 var context = new Context(new DatabaseInfo(parts[0], IrwComponent), 0, int.Parse(parts[1]), int.Parse(parts[2]), int.Parse(parts[3]));
                 if (parts.Length > 4)
                 {
                     context.MdtId = int.Parse(parts[4]);
+                }
+                foreach (string assignment in value.Split(',').Where(p => p.Contains("=")))
+                {
+                    string name = assignment.Substring(0, assignment.IndexOf('='));
+                    PropertyInfo property = typeof(Context).GetProperty(name);
+                    object owner = context;
+                    if (property == null || !property.CanWrite)
+                    {
+                        property = typeof(DatabaseInfo).GetProperty(name);
+                        owner = context.DatabaseInfo;
+                    }
+                    if (property == null)
+                    {
+                        throw new ArgumentException("Context has no property " + name + ".");
+                    }
+                    property.SetValue(owner, Convert(assignment.Substring(name.Length + 1), property.PropertyType), null);
                 }
                 return context;
             }

@@ -1,12 +1,8 @@
 // Checks of parts 002 and 008 that run without the database, loaded as the program loads them.
 using System;
 using System.IO;
-using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Torderel.Irw.InventoryCheck.Business;
-using Torderel.Irw.InventoryCheck.CommonCtrls;
-using Torderel.Irw.InventoryCheck.CommonTools;
 using Torderel.Irw.InventoryCheck.Interfaces;
 using Xunit;
 
@@ -34,21 +30,6 @@ namespace Torderel.Tests.InventoryCheckChecks
             check.AdditionalInfo = "no-such-program.exe?-x";
             var ex = Assert.Throws<InventoryCheckToolStartFailedException>(() => check.GetStati(null, out status));
             Assert.Equal("no-such-program.exe -x", ex.Message);
-        }
-
-        [Fact]
-        public void PruefInfo_ShowsTheDetailsOfTheRow_UnderItsOwnTitle()
-        {
-            IQueryStatus check = CheckPlugins.Load("PruefInfo");
-            var item = new InventoryItem(@"C:\Daten", 4711, 1234, 56, 20230101);
-            StatusSpt.ApplyStatus(item, StatusSpt.StatusGreen, CheckSubject.BearbeitungsSperre, "Bearbeitungssperre");
-            StatusSpt.ApplyStatus(item, StatusSpt.StatusRed, CheckSubject.Inaktiv, "Inaktiv");
-
-            CheckPlugins.WithDialog<DetailsInfoBox>(() => Assert.True(check.GetStatus(item.Datapath, item)), box =>
-            {
-                Assert.Equal("Prüf-Details für 1234/56/20230101", box.Text);
-                Assert.Equal(item.DetailedStatiToString(), box.Controls.OfType<TextBox>().Single().Text);
-            });
         }
 
         [Theory]

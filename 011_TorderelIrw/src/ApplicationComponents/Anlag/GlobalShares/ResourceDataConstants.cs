@@ -11,7 +11,6 @@
 #region Usings
 using System.Resources;
 
-using Torderel.Framework.Misc;
 #endregion //Usings
 
 namespace Torderel.Irw.ApplicationComponents.Anlag.GlobalShares

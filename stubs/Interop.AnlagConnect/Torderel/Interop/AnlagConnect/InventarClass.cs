@@ -101,7 +101,7 @@ namespace Torderel.Interop.AnlagConnect
         public string ErhSAfaGesProz { get; set; }
         public string ErlAfaArt { get; set; }
         public short ErrorCode { get; set; }
-        public object ExistInventarInWJ(short p0) { return null; }
+        public bool ExistInventarInWJ(short p0) { return true; }
         public string Festwert { get; set; }
         public string FilialNr { get; set; }
         public int FirstDuplicateColIndError { get; set; }

@@ -22,5 +22,6 @@ namespace Torderel.Framework.Dataelements
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }
+        public static dynamic DefaultDataelementManager { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Framework.Dataelements
 {
     public interface IDataelement
     {
+        BusinessLength BusinessLength { get; }
     }
 }

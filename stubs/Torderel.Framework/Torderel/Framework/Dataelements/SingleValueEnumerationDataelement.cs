@@ -16,6 +16,9 @@ namespace Torderel.Framework.Dataelements
 
         public int Id { get; private set; }
 
+        public BusinessLength BusinessLength { get; } = new BusinessLength();
+
+
         public IEnumerable<ISingleValue> SingleValues
         {
             get { return values; }

@@ -37,15 +37,6 @@ namespace Torderel.Framework.EventModel
             }
         }
 
-        /// <summary>Number of subscribers of the topic.</summary>
-        public int SubscriberCount(string topic)
-        {
-            lock (sync)
-            {
-                return subscriptions.Count(s => s.Topic == topic);
-            }
-        }
-
         public void Fire(string topic, object sender, object args, WorkItem publisher, PublicationScope scope)
         {
             List<Subscription> targets;

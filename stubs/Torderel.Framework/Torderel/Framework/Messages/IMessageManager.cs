@@ -8,6 +8,8 @@ namespace Torderel.Framework.Messages
     {
         IMessageObject GetMessageObject(string messageId);
 
+        IMessageObject GetMessageObject(string messageId, MessageNotFoundBehaviour notFoundBehaviour);
+
         IMessageCollection CreateMessageCollection();
 
         ReadOnlyCollection<object> Show(string messageId, params object[] textParams);

@@ -32,6 +32,11 @@ namespace Torderel.Framework.Messages
             return new MessageObject(messageId, string.Empty);
         }
 
+        public IMessageObject GetMessageObject(string messageId, MessageNotFoundBehaviour notFoundBehaviour)
+        {
+            return GetMessageObject(messageId);
+        }
+
         public IMessageCollection CreateMessageCollection()
         {
             return new MessageCollection();

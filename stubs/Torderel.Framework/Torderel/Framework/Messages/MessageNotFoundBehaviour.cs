@@ -1,9 +1,10 @@
-// Stand-in for the framework's choice what GetMessageObject does with an id the catalogue lacks.
+// Stand-in for the framework's MessageNotFoundBehaviour: what GetMessageObject does for an unknown id.
 namespace Torderel.Framework.Messages
 {
     public enum MessageNotFoundBehaviour
     {
-        ShowError,
-        ThrowException
+        ReturnNull,
+        ThrowException,
+        ShowError
     }
 }

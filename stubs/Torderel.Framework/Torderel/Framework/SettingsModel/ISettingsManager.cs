@@ -6,5 +6,8 @@ namespace Torderel.Framework.SettingsModel
 {
     public interface ISettingsManager
     {
+        dynamic ActiveSettingsContextKey { get; set; }
+        dynamic ReadSettings<T>(dynamic a1, dynamic a2, dynamic a3, dynamic a4);
+        dynamic WriteSettings(dynamic a1, dynamic a2, dynamic a3);
     }
 }

@@ -6,5 +6,9 @@ namespace Torderel.Framework.Validation
 {
     public interface IValidationMessageMapper
     {
+        Torderel.Framework.Messages.IMessageObject ConvertToMessageObject(IValidationResult validationResult);
+
+        /// <summary>One message object per validation result (Sdd).</summary>
+        Torderel.Framework.Messages.IMessageCollection ConvertToMessageCollection(IValidationResultCollection results);
     }
 }

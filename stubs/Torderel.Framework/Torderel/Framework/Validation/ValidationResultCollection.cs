@@ -1,5 +1,5 @@
-// Stand-in for the framework's list of validation results. CreateNewValidationResult creates a
-// result and adds it to the list.
+// Stand-in for the framework's list of validation results. CreateNewValidationResult only creates a
+// result; the callers add it (Add) where they want it.
 using System.Collections.Generic;
 
 namespace Torderel.Framework.Validation
@@ -13,9 +13,7 @@ namespace Torderel.Framework.Validation
 
         public IValidationResult CreateNewValidationResult(string messageId)
         {
-            var result = new ValidationResult(messageId);
-            Add(result);
-            return result;
+            return new ValidationResult(messageId);
         }
 
         void IValidationResultCollection.AddRange(IEnumerable<IValidationResult> results)

@@ -23,11 +23,6 @@ namespace Torderel.Framework.WorkItemModel
             get { return items.Count; }
         }
 
-        public TItem this[string id]
-        {
-            get { return Get(id); }
-        }
-
         public TTypeToBuild AddNew<TTypeToBuild>() where TTypeToBuild : TItem
         {
             return (TTypeToBuild)AddNew(typeof(TTypeToBuild), null);
@@ -36,11 +31,6 @@ namespace Torderel.Framework.WorkItemModel
         public TTypeToBuild AddNew<TTypeToBuild>(string id) where TTypeToBuild : TItem
         {
             return (TTypeToBuild)AddNew(typeof(TTypeToBuild), id);
-        }
-
-        public TItem AddNew(Type typeToBuild)
-        {
-            return AddNew(typeToBuild, null);
         }
 
         public TItem AddNew(Type typeToBuild, string id)
@@ -89,19 +79,9 @@ namespace Torderel.Framework.WorkItemModel
             return default(TItem);
         }
 
-        public TTypeToGet Get<TTypeToGet>(string id) where TTypeToGet : TItem
-        {
-            return (TTypeToGet)Get(id);
-        }
-
         public bool Contains(TItem item)
         {
             return items.Any(p => Equals(p.Value, item));
-        }
-
-        public bool ContainsKey(string id)
-        {
-            return items.Any(p => p.Key == id);
         }
 
         public void Remove(TItem item)

@@ -26,16 +26,6 @@ namespace Torderel.Framework.WorkItemModel
             }
         }
 
-        /// <summary>Every registered type and its class.</summary>
-        public static IDictionary<Type, Type> GetRegistrations()
-        {
-            lock (Sync)
-            {
-                Scan();
-                return new Dictionary<Type, Type>(Registrations);
-            }
-        }
-
         private static void Scan()
         {
             // Only when assemblies were loaded since the last scan.

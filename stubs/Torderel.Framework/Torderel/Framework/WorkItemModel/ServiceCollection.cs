@@ -12,7 +12,6 @@ namespace Torderel.Framework.WorkItemModel
     {
         private readonly WorkItem owner;
         private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
-        private readonly Dictionary<Type, Type> onDemand = new Dictionary<Type, Type>();
         private readonly HashSet<Type> underConstruction = new HashSet<Type>();
 
         public ServiceCollection(WorkItem owner)
@@ -56,16 +55,11 @@ namespace Torderel.Framework.WorkItemModel
             {
                 return owner;
             }
-            Type implementation;
-            if (onDemand.TryGetValue(serviceType, out implementation))
-            {
-                return Create(serviceType, implementation);
-            }
             if (owner.Parent != null)
             {
                 return owner.Parent.Services.Find(serviceType);
             }
-            implementation = ServiceCatalog.Find(serviceType);
+            Type implementation = ServiceCatalog.Find(serviceType);
             if (implementation != null)
             {
                 return Create(serviceType, implementation);
@@ -96,7 +90,6 @@ namespace Torderel.Framework.WorkItemModel
                 }
             }
             services[serviceType] = service;
-            onDemand.Remove(serviceType);
             return service;
         }
 
@@ -107,7 +100,7 @@ namespace Torderel.Framework.WorkItemModel
 
         public bool Contains(Type serviceType)
         {
-            if (ContainsLocal(serviceType))
+            if (services.ContainsKey(serviceType))
             {
                 return true;
             }
@@ -116,11 +109,6 @@ namespace Torderel.Framework.WorkItemModel
                 return owner.Parent.Services.Contains(serviceType);
             }
             return ServiceCatalog.Find(serviceType) != null;
-        }
-
-        public bool ContainsLocal(Type serviceType)
-        {
-            return services.ContainsKey(serviceType) || onDemand.ContainsKey(serviceType);
         }
 
         public TService Add<TService>(TService service)
@@ -132,7 +120,6 @@ namespace Torderel.Framework.WorkItemModel
         public void Add(Type serviceType, object serviceInstance)
         {
             services[serviceType] = serviceInstance;
-            onDemand.Remove(serviceType);
             Builder.BuildUp(serviceInstance, owner);
         }
 
@@ -150,30 +137,8 @@ namespace Torderel.Framework.WorkItemModel
         {
             object service = Builder.Create(serviceType, owner);
             services[registerAs] = service;
-            onDemand.Remove(registerAs);
             Builder.BuildUp(service, owner);
             return service;
-        }
-
-        public void AddOnDemand<TService, TRegisterAs>()
-        {
-            AddOnDemand(typeof(TService), typeof(TRegisterAs));
-        }
-
-        public void AddOnDemand(Type serviceType, Type registerAs)
-        {
-            onDemand[registerAs ?? serviceType] = serviceType;
-        }
-
-        public void Remove<TService>()
-        {
-            Remove(typeof(TService));
-        }
-
-        public void Remove(Type serviceType)
-        {
-            services.Remove(serviceType);
-            onDemand.Remove(serviceType);
         }
     }
 }

@@ -68,10 +68,6 @@ namespace Torderel.Framework.WorkItemModel
             }
         }
 
-        public event EventHandler RunStarted;
-
-        public event EventHandler<CancelEventArgs> Terminating;
-
         public event EventHandler Terminated;
 
         public event EventHandler Disposed;
@@ -102,11 +98,6 @@ namespace Torderel.Framework.WorkItemModel
 
         protected virtual void OnRunStarted()
         {
-            var handler = RunStarted;
-            if (handler != null)
-            {
-                handler(this, EventArgs.Empty);
-            }
         }
 
         public void Terminate()
@@ -142,11 +133,6 @@ namespace Torderel.Framework.WorkItemModel
 
         protected virtual void OnTerminating(CancelEventArgs e)
         {
-            var handler = Terminating;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
         }
 
         protected virtual void OnTerminated()
@@ -162,12 +148,6 @@ namespace Torderel.Framework.WorkItemModel
         public object BuildNew(Type type)
         {
             object item = Builder.Create(type, this);
-            return Builder.BuildUp(item, this);
-        }
-
-        /// <summary>Fills the object's dependencies from this work item.</summary>
-        public object BuildUp(object item)
-        {
             return Builder.BuildUp(item, this);
         }
 

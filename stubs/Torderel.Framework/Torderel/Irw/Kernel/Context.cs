@@ -5,7 +5,7 @@ using System;
 namespace Torderel.Irw.Kernel
 {
     [Serializable]
-    public class Context
+    public class Context : IContext
     {
         public Context()
         {
@@ -66,6 +66,24 @@ namespace Torderel.Irw.Kernel
         public bool ReadOnly { get; set; }
 
         public bool IsAltbestand { get; set; }
+
+        /// <summary>Number the client is shown under (consultant and client number joined).</summary>
+        public int ZmsdNumber { get; set; }
+
+        /// <summary>True while the client is locked for editing (data-stock services running).</summary>
+        public bool IsMandantWithBearbeitungssperre { get; set; }
+
+        /// <summary>The data path of the context's database.</summary>
+        public string Datapath
+        {
+            get { return DatabaseInfo == null ? null : DatabaseInfo.Datapath; }
+        }
+
+        /// <summary>Id of the fiscal year (two-digit year of its end).</summary>
+        public short WjId { get; set; }
+
+        /// <summary>The accounting purpose the client's area serves.</summary>
+        public Rechnungslegungszweck Rechnungslegungszweck { get; set; }
 
         public int CalendarYearOfWjBegin
         {

@@ -45,12 +45,16 @@ namespace Torderel.Irw.Kernel
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>Whether Dispose has run.</summary>
+        public bool IsDisposed { get; private set; }
+
         protected virtual void Dispose(bool disposing)
         {
             if (disposing && workItem != null)
             {
                 workItem.State.StateChanged -= OnStateChanged;
             }
+            IsDisposed = true;
         }
     }
 }

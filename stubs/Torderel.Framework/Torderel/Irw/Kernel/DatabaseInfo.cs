@@ -17,5 +17,8 @@ namespace Torderel.Irw.Kernel
         public string Datapath { get; set; }
 
         public string SpecificServiceComponentName { get; set; }
+
+        /// <summary>The database's (file) name within the data path.</summary>
+        public string DatabaseName { get; set; }
     }
 }

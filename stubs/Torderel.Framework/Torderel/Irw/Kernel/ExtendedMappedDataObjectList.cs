@@ -176,6 +176,16 @@ namespace Torderel.Irw.Kernel
             }
         }
 
+        public void CopyAllProperties<TItem>(ExtendedMappedDataObjectList<TItem> source, bool copy)
+            where TItem : MappedDataObjectBase
+        {
+            TypeName = source.TypeName;
+            if (copy)
+            {
+                IsNew = true;
+            }
+        }
+
         public void CopyAllDataProperties(ExtendedMappedDataObjectList<T> source)
         {
             IsNew = source.IsNew;

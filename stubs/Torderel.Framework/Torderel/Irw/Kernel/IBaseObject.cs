@@ -7,5 +7,8 @@ namespace Torderel.Irw.Kernel
     public interface IBaseObject
     {
         System.Collections.Specialized.StringCollection GetPropertyNames();
+
+        /// <summary>The value of the named property.</summary>
+        object this[string propertyName] { get; set; }
     }
 }

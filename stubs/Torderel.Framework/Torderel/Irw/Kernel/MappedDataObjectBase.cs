@@ -92,6 +92,12 @@ namespace Torderel.Irw.Kernel
             row[propertyIndex] = value ?? DBNull.Value;
         }
 
+        public object this[string propertyName]
+        {
+            get { return GetPropertyValue(propertyName); }
+            set { SetPropertyValue(propertyName, value); }
+        }
+
         public void SetPropertyValue(string propertyName, object value)
         {
             SetPropertyValue(IndexFromName(propertyName), value);

@@ -1,7 +1,7 @@
 // Stand-in for the kernel's StandardListManager: attaches the standard list extensions of a
 // Context (or a converter) to a list that carries custom properties.
 using Torderel.Framework.Data;
-using Torderel.Framework.Dataelements;
+
 
 namespace Torderel.Irw.Kernel
 {

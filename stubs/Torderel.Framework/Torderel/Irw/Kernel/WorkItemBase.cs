@@ -14,6 +14,16 @@ namespace Torderel.Irw.Kernel
         /// <summary>The key of the workspace the work item shows its views in.</summary>
         public string DefaultWorkspaceKey { get; set; }
 
+        /// <summary>The id of the work item's [WorkItem] attribute (its class name when it has none).</summary>
+        public string WorkItemAttributeKey
+        {
+            get
+            {
+                var attribute = (Torderel.Framework.WorkItemModel.WorkItemAttribute)Attribute.GetCustomAttribute(GetType(), typeof(Torderel.Framework.WorkItemModel.WorkItemAttribute));
+                return attribute != null ? attribute.Id : GetType().FullName;
+            }
+        }
+
         /// <summary>The outermost accounting work item above this one (itself when none).</summary>
         public virtual WorkItemBase TopLevelWorkItem
         {
@@ -77,6 +87,17 @@ namespace Torderel.Irw.Kernel
                 return null;
             }
             return new Presentation(resources.Get<string>(key, resourceDataHandlerKey), resources.Get<System.Drawing.Image>(key, resourceDataHandlerKey));
+        }
+
+        public Torderel.Framework.ActionModel.IActionManager ActionManager
+        {
+            get { return Services.Get<Torderel.Framework.ActionModel.IActionManager>(); }
+        }
+
+        /// <summary>A new single-window workspace of this work item under the key.</summary>
+        protected IShellWorkspace CreateSdiWorkspace(string key)
+        {
+            return WorkspaceManager.AddNewWorkspace(key ?? Guid.NewGuid().ToString(), typeof(ISdiWorkspace), this) as IShellWorkspace;
         }
 
         protected virtual void OnVerifyAccessPermit()

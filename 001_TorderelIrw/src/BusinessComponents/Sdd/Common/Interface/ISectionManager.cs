@@ -54,7 +54,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 
         IEnumerable<IBereich> GetSections(IVerwaltI verwaltI);
 
-        IEnumerable<IBereich> GetSections(int from, Nullable<int> to);
+        IEnumerable<IBereich> GetSections(int from, Nullable<int> to = null);
 
         IBereich FindFirstSection(Nullable<byte> sectionTypeId);
 

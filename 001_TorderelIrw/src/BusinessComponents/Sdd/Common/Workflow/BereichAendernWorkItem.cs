@@ -10,10 +10,6 @@
 using System;
 using System.Collections.Generic;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Kost.Common.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Fibu.Interface;
-using Torderel.Irw.SystemComponents.Common.Interface.Common;
-using MC_Sdd = Torderel.Irw.MessageConstants.Sdd;
 using Torderel.Sdd.UI.PlugInInterfaces;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
@@ -22,7 +18,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 
     using Torderel.Framework;
     using Torderel.Framework.ActionModel;
-    using Torderel.Framework.Configurations;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
@@ -33,7 +28,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Framework.PresentationModel.Workspaces;
     using Torderel.Framework.StateModel;
     using Torderel.Framework.WorkItemModel;
-    using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
     using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
     using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;

@@ -11,10 +11,7 @@ using System;
 using System.Collections.Generic;
 using Torderel.Irw.BusinessComponents.Common.ImportExport.Interface.Workflow;
 using Torderel.Irw.BusinessComponents.Common.Programmverbindungen.Interface;
-using Torderel.Irw.BusinessComponents.Kost.Common.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Fibu.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.SystemComponents.Common.Interface.Common;
 using Torderel.Sdd.UI.PlugInInterfaces;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
@@ -25,7 +22,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using System.Linq;
     using Torderel.Framework;
     using Torderel.Framework.ActionModel;
-    using Torderel.Framework.Configurations;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
@@ -42,8 +38,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
     using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
-    using MC_Sdd = Torderel.Irw.MessageConstants.Sdd;
-    using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 
     #endregion
 

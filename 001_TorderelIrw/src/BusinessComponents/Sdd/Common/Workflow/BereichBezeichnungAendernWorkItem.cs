@@ -15,7 +15,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 
     using Torderel.Framework;
     using Torderel.Framework.ActionModel;
-    using Torderel.Framework.Configurations;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
@@ -29,7 +28,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
     using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
-    using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 
     #endregion
 

@@ -9,10 +9,6 @@ using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Framework.Messages;
-using Torderel.Framework.Services;
-using Torderel.Framework.Services.Notifications;
-using Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
 using Torderel.Sdd.UI.PlugInInterfaces;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
@@ -21,7 +17,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 
     using Torderel.Framework;
     using Torderel.Framework.ActionModel;
-    using Torderel.Framework.Configurations;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PresentationModel;
     using Torderel.Framework.PresentationModel.SmartParts;
@@ -31,9 +26,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
     using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-    using Torderel.Irw.BusinessComponents.Stammdaten.Fibu.Interface;
-    using Torderel.Irw.SystemComponents.Common.Interface.Common;
-    using Torderel.Irw.MessageConstants;
 
     #endregion
 

@@ -332,7 +332,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// <summary>
         /// Cancel button event
         /// </summary>
-        [ActionTarget("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.BereichAendernCloseDialog")]
+        [ActionTarget("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.BereichLoeschenCloseDialog")]
         public void OnCancelClick()
         {
             // Closes without deleting anything.

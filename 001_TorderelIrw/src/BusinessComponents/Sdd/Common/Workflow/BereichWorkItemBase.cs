@@ -16,17 +16,12 @@ using Torderel.Framework.Messages;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.Workspaces;
-using Torderel.Framework.Security;
-using Torderel.Framework.Security.Authorization;
-using Torderel.Framework.Security.Principal;
 using Torderel.Framework.StateModel;
 using Torderel.Framework.WorkItemModel;
-using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Security;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 {

@@ -23,7 +23,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 	using Torderel.Framework.ResourceDataModel;
 	using Torderel.Framework.ServiceModel;
 	using Torderel.Framework.WorkItemModel;
-	using Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 	using Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface;
 	using Torderel.Irw.BusinessComponents.Common.Common.Interface;

@@ -11,20 +11,14 @@
 using System;
 using System.Collections.Generic;
 
-using Torderel.Frameworks.Diagnostics.Library;
 using Torderel.Framework;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Core.Library;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
-using Torderel.IrwBasis.Kernel.Library;
-using Torderel.IrwBasis.Kernel.Resources;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Utilities;
 
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 

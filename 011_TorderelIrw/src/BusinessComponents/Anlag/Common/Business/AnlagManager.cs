@@ -18,7 +18,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
   using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-  using Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
   using Torderel.Irw.Kernel;
   using Torderel.Irw.SystemComponents.AppFrame.Interface;
   using Torderel.Irw.SystemComponents.Data.Interface;
@@ -493,11 +492,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
       // NotImplementedException, so a new lock type needs a case here.
       switch (type)
       {
-        case eAnlagWorkItemLock.EngineCalculate: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Berechnen"; break;
-        case eAnlagWorkItemLock.EngineService: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Dienste"; break;
-        case eAnlagWorkItemLock.EngineUmsetzen: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Umsetzen"; break;
-        case eAnlagWorkItemLock.EnginePauschafert: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.PauschAfaVert"; break;
-        case eAnlagWorkItemLock.BrowsingWrite: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventarbrowsing.Write"; break;
+        case eAnlagWorkItemLock.InventareBerechnen: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Berechnen"; break;
+        case eAnlagWorkItemLock.InventarDienste: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Dienste"; break;
+        case eAnlagWorkItemLock.InventarUmsetzen: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.Umsetzen"; break;
+        case eAnlagWorkItemLock.InventarPauschaleAfaVerteilung: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventar.PauschAfaVert"; break;
+        case eAnlagWorkItemLock.InventarBrowsingWrite: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Inventarbrowsing.Write"; break;
         case eAnlagWorkItemLock.StammdatenWrite: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Stammdaten.Write"; break;
         case eAnlagWorkItemLock.StammdatenEditingStatus: perm = "Torderel.Irw.BusinessComponents.Anlag.Auswertungen.Stammdaten.EditingStatus"; break;
         default:

@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;
 using Torderel.Interop.AnlagConnect;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Framework.Diagnostics.RealTimeTracing;

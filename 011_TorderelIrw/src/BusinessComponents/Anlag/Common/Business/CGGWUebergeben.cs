@@ -7,9 +7,7 @@
 using System;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 using Torderel.Irw.BusinessComponents.Anlag.Common.EntryPointWrapper;
-using Torderel.Irw.Utilities;
 using Torderel.Irw.SystemComponents.Common.Interface;
-using Torderel.Irw.SharedBasis.LogApi;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 {

@@ -11,9 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-using Torderel.Irw.MessageConstants;
-using Torderel.Irw.Utility;
-using Torderel.Irw.SystemComponent;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business

@@ -11,9 +11,7 @@
 using System;
 using Torderel.Interop.AnlagConnect;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-using Torderel.Irw.Common.Utils;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 

@@ -6,21 +6,13 @@
  * in place when the dialog opens.
  */
 using System;
-using Torderel.Framework.MicroKernel.ProcessControl;
-using Torderel.IrwBasis.Kernel;
 #region Namespaces
 using AnlagBusinessComponents = Torderel.Irw.BusinessComponents.Anlag.Common.Business;
 using AnlagBusinessComponentsInterface = Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-using AnlagStammdatenBusinessComponents = Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
-using AuswertungenBusinessComponents = Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using CommonBusinessComponents = Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using StammdatenBusinessComponents = Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using KontenzuordungenBusinessComponents = Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
-using DataAccess = IrwBasisDataAccess.Interface.DVEs;
-using AppFrame = Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
-using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 #endregion
 

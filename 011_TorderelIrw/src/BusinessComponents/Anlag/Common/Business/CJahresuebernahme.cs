@@ -16,7 +16,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
     using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
     using Torderel.Irw.BusinessComponents.Anlag.Inventare.Interface;
     using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
-    using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.SystemComponents.Data.Interface;
 

@@ -14,8 +14,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
     using System.Globalization;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
     using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-    using Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
-    using Stammdaten.Interface;
 
     /// <summary>
     /// Derives from CBase, whose connect member reaches the settings object through its

@@ -19,11 +19,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
     using Torderel.Framework.ServiceModel;
     using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
     using Torderel.Irw.BusinessComponents.Anlag.Inventare.Interface;
-    using Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
-    using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
-    using Torderel.Irw.BusinessComponents.Kontenzuordnungen.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;

@@ -9,6 +9,7 @@
  * and append copies to one new ExtendedDataObjectSet per call.
  */
 using System.Collections.Generic;
+using D = System.Decimal;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Diagnostics;

@@ -311,7 +311,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         {
             if (condition)
             {
-                throw new Common.Buchen.Interface.BuchenException("OposBuchungsmaschine: " + fehlertext);
+                throw new Torderel.Irw.BusinessComponents.Common.Buchen.Interface.BuchenException("OposBuchungsmaschine: " + fehlertext);
             }
         }
 

@@ -7,22 +7,15 @@
  */
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
-  using Torderel.IrwBasis.Kernel;
-  using Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
   using Torderel.Irw.BusinessComponents.Common.Common.Interface;
   using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
-  using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
   using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
   using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
   using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-  using Torderel.Arbeitsplatz.IEO.InstalledEnvironmentManager.Interface;
-  using Torderel.Framework.Interface;
   using Torderel.Framework.ObjectBuilder;
-  using Torderel.Framework.PresentationModel.State;
   using System.Collections.Generic;
   using Torderel.Framework;
   using Torderel.Framework.PresentationModel;
-  using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
   using Torderel.Framework.StateModel;

@@ -6,11 +6,9 @@
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
   using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-  using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
   using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
   using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
   using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-  using Torderel.Framework.Interface;
   using Torderel.Framework.ObjectBuilder;
   using Torderel.Sdd.UI.PlugInInterfaces;
   using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
-using Torderel.Framework.Interface;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;

@@ -21,7 +21,6 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.IrwBasis.Kernel;
 #endregion
 
 	/// <summary>

@@ -16,11 +16,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 	using System.Windows.Forms;
 
 	using Torderel.Framework;
-	using Torderel.Framework.Data.Daly.DataObjects.Interface;
 	using Torderel.Framework.Diagnostics;
 	using Torderel.Framework.ObjectBuilder;
 	using Torderel.Framework.PresentationModel;
-	using Torderel.Framework.PresentationModel.Data;
 	using Torderel.Framework.PresentationModel.SmartParts;
 	using Torderel.Framework.Windows.Controls;
 	using Torderel.Framework.Windows.Forms;

@@ -6,5 +6,7 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface IAndCondition
     {
+        dynamic Add(dynamic a1 = null);
+        dynamic Count { get; set; }
     }
 }

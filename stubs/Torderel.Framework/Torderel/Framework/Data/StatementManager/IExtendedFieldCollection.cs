@@ -6,5 +6,6 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface IExtendedFieldCollection
     {
+        dynamic GetFieldByOutputProperty(dynamic a1 = null);
     }
 }

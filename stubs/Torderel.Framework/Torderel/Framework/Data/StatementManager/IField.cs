@@ -6,5 +6,7 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface IField
     {
+        dynamic Compare(dynamic a1 = null);
+        dynamic Compare(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface IOrCondition
     {
+        dynamic Add(dynamic a1 = null);
+        dynamic Count { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface ISortFieldCollection
     {
+        dynamic Add(dynamic a1 = null);
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public interface ITable
     {
+        dynamic CreateField(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -25,6 +25,13 @@ namespace Torderel.Framework.Diagnostics.RealTimeTracing
             IntVal0 = value;
         }
 
+        public int IntVal1 { get; private set; }
+
+        public void SetIntVal1(int value)
+        {
+            IntVal1 = value;
+        }
+
         public void ExtraTrace(string text)
         {
             Write(text);

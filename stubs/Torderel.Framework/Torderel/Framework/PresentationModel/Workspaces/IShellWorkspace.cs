@@ -10,5 +10,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
         /// <summary>Closes the workspace's window.</summary>
         void CloseWorkspace();
+
+        /// <summary>The workspace's window (PlatformObject: its Form), null while none is shown.</summary>
+        Torderel.Framework.PresentationModel.SmartParts.ISmartPart MainWindow { get; }
     }
 }

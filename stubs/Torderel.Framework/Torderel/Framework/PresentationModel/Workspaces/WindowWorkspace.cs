@@ -35,6 +35,15 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
         public string Key { get; private set; }
 
+        public ISmartPart MainWindow
+        {
+            get
+            {
+                Form window = windows.Values.FirstOrDefault();
+                return window == null ? null : new SmartPartAdapter(Key, window);
+            }
+        }
+
         public object ActiveSmartPart { get; private set; }
 
         public void Show(object smartPart)

@@ -57,7 +57,23 @@ namespace Torderel.Framework.Windows.Controls
 
         public RefreshModeConverterContextType RefreshModeConverterContext { get; set; }
 
-        public object ExtendedComboBoxStyle { get; set; }
+        /// <summary>The styles of the box; DropDownList lets the user only pick an item.</summary>
+        public enum ExtendedComboBoxStyle
+        {
+            DropDown,
+            DropDownList,
+            Simple
+        }
+
+        public new ExtendedComboBoxStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? ExtendedComboBoxStyle.DropDownList : base.DropDownStyle == ComboBoxStyle.Simple ? ExtendedComboBoxStyle.Simple : ExtendedComboBoxStyle.DropDown; }
+            set
+            {
+                base.DropDownStyle = value == ExtendedComboBoxStyle.DropDownList ? ComboBoxStyle.DropDownList
+                    : value == ExtendedComboBoxStyle.Simple ? ComboBoxStyle.Simple : ComboBoxStyle.DropDown;
+            }
+        }
 
         public WorkItem OwnerWorkItem { get; set; }
     }

@@ -38,6 +38,12 @@ namespace Torderel.Framework.Windows.Forms
 
         public Icon Icon { get; set; }
 
+        /// <summary>Whether the window stays above the application's others.</summary>
+        public bool ApplicationTopMost { get; set; }
+
+        /// <summary>The window's size (empty: fitted to the view).</summary>
+        public System.Drawing.Size Size { get; set; }
+
         /// <summary>Applies the settings to the window that shows the view.</summary>
         public void ApplyTo(Form window)
         {
@@ -52,6 +58,10 @@ namespace Torderel.Framework.Windows.Forms
             if (Icon != null)
             {
                 window.Icon = Icon;
+            }
+            if (!Size.IsEmpty)
+            {
+                window.ClientSize = Size;
             }
         }
     }

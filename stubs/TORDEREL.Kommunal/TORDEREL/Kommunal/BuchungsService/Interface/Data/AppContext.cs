@@ -6,5 +6,6 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class AppContext
     {
+        public dynamic Status { get; set; }
     }
 }

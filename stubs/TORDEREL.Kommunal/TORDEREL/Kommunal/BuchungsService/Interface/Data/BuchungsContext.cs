@@ -6,5 +6,7 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class BuchungsContext
     {
+        public dynamic Mode { get; set; }
+        public dynamic Phase { get; set; }
     }
 }

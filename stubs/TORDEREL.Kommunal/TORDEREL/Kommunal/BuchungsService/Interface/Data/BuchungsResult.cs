@@ -6,5 +6,8 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class BuchungsResult
     {
+        public dynamic D_MB { get; set; }
+        public dynamic Details { get; set; }
+        public dynamic Result { get; set; }
     }
 }

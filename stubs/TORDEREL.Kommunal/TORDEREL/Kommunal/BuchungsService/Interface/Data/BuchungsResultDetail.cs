@@ -6,5 +6,8 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class BuchungsResultDetail
     {
+        public dynamic MessageId { get; set; }
+        public dynamic MessageText { get; set; }
+        public dynamic Type { get; set; }
     }
 }

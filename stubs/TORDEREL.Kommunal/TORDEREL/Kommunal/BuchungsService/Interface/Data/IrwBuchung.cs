@@ -6,5 +6,6 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class IrwBuchung
     {
+        public dynamic BelegSatz { get; set; }
     }
 }

@@ -6,5 +6,12 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class IrwBuchungsStapel
     {
+        public dynamic Bearbeitungsstatus { get; set; }
+        public dynamic Bereichsnummer { get; set; }
+        public dynamic Buchungstyp { get; set; }
+        public dynamic HerkunftsKennzeichen { get; set; }
+        public dynamic StapelIdentifikator { get; set; }
+        public dynamic StapelNummer { get; set; }
+        public dynamic WjMonat { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class IrwZusatzinformation
     {
+        public dynamic ListZusatzinformation { get; set; }
     }
 }

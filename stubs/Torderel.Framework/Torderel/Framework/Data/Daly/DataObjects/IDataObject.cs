@@ -14,5 +14,8 @@ namespace Torderel.Framework.Data.Daly.DataObjects
 
         /// <summary>A new, detached object of the same list holding the same values.</summary>
         IDataObject Copy();
+
+        /// <summary>Deletes the object from its list.</summary>
+        void Delete();
     }
 }

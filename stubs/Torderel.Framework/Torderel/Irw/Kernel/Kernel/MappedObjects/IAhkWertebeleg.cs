@@ -6,5 +6,12 @@ namespace Torderel.Irw.Kernel.Kernel.MappedObjects
 {
     public interface IAhkWertebeleg
     {
+        dynamic AHKAbgaenge { get; set; }
+        dynamic AHKAnfangsbestand { get; set; }
+        dynamic AHKErhZugaenge { get; set; }
+        dynamic AHKUmbuAbgaenge { get; set; }
+        dynamic AHKUmbuZugaenge { get; set; }
+        dynamic Belegidentifikator { get; set; }
+        dynamic Stapelidentifikator { get; set; }
     }
 }

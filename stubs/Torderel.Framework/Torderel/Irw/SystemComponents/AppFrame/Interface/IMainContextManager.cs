@@ -6,5 +6,6 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     public interface IMainContextManager
     {
+        dynamic MainContext { get; set; }
     }
 }

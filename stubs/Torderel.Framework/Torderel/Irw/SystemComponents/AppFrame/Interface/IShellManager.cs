@@ -6,5 +6,6 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     public interface IShellManager
     {
+        dynamic GetRunningTopLevelWorkItemsByWorkItemKey(dynamic a1);
     }
 }

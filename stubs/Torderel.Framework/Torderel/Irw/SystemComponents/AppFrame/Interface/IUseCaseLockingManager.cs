@@ -6,5 +6,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     public interface IUseCaseLockingManager
     {
+        dynamic VerifyIAMLock(dynamic a1, dynamic a2);
+        dynamic VerifyLock(dynamic a1, dynamic a2);
     }
 }

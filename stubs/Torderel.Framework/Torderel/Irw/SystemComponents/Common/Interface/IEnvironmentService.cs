@@ -6,5 +6,6 @@ namespace Torderel.Irw.SystemComponents.Common.Interface
 {
     public interface IEnvironmentService
     {
+        dynamic IsComponentInstalled(dynamic a1);
     }
 }

@@ -6,5 +6,8 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface ICurrencyCalculatorService
     {
+        dynamic CurrencyCalculate(dynamic a1 = null);
+        dynamic CurrencyExchangeRateNeeded(dynamic a1 = null);
+        dynamic CurrencyIsEwu(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -16,5 +16,16 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 
         /// <summary>Stores the changes of the list and accepts them.</summary>
         void Write(Context context, object list);
+
+        /// <summary>The list of type T (a data-object list interface) holding the rows the statement selects.</summary>
+        T Read<T>(DatabaseInfo databaseInfo, IExtendedSelectStatement statement) where T : class;
+
+        /// <summary>Runs the statement and returns its rows.</summary>
+        System.Data.IDataReader ExecuteReader(DatabaseInfo databaseInfo, IExtendedSelectStatement statement);
+
+        /// <summary>How the database is reached.</summary>
+        InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo);
+
+        InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo, bool withPassword);
     }
 }

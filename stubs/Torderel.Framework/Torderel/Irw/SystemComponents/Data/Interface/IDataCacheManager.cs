@@ -6,5 +6,7 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IDataCacheManager
     {
+        dynamic GetCache(dynamic a1 = null);
+        dynamic TryGetCache(dynamic a1, out dynamic a2);
     }
 }

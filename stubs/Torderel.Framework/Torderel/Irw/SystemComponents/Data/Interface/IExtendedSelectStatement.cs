@@ -6,5 +6,13 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IExtendedSelectStatement
     {
+        dynamic AsTable(dynamic a1 = null);
+        dynamic Distinct { get; set; }
+        dynamic From { get; set; }
+        dynamic GroupFields { get; set; }
+        dynamic SelectFields { get; set; }
+        dynamic SortFields { get; set; }
+        dynamic Top { get; set; }
+        dynamic Where { get; set; }
     }
 }

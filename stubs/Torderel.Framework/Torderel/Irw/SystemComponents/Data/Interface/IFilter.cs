@@ -6,5 +6,7 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IFilter
     {
+        dynamic And { get; set; }
+        dynamic Or { get; set; }
     }
 }

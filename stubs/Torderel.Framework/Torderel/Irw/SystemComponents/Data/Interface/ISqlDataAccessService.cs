@@ -8,5 +8,8 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
     public interface ISqlDataAccessService
     {
         SqlConnection GetSqlConnection(DatabaseInfo databaseInfo);
+
+        /// <summary>Runs the SQL text on the database and returns its rows.</summary>
+        System.Data.IDataReader ExecuteReader(DatabaseInfo databaseInfo, string sql);
     }
 }

@@ -6,5 +6,15 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public class TableNameCreator
     {
+        public TableNameCreator()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public TableNameCreator(object a1)
+        {
+        }
+
+        public dynamic CreateNewTableName(dynamic a1 = null) { throw new NotSupportedException("TableNameCreator.CreateNewTableName: not stood in"); }
     }
 }

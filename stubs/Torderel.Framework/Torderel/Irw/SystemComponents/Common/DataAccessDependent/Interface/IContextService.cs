@@ -29,6 +29,9 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         /// <summary>The Context of the consultant's own data (Kanzlei), or null.</summary>
         Context CreateContextKanzlei(Context context);
 
+        /// <summary>The context of the client that holds the chart of accounts (SKR) of the context's client.</summary>
+        Context CreateContextSkr(Context context);
+
         ServiceResultValueBase<IList<IVerwaltS>> ReadVerwaltSList(DatabaseInfo databaseInfo, ContextServiceSKIReadParams parameters);
     }
 }

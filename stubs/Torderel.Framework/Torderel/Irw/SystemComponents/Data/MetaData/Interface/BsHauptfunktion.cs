@@ -6,5 +6,7 @@ namespace Torderel.Irw.SystemComponents.Data.MetaData.Interface
 {
     public class BsHauptfunktion
     {
+        public dynamic HfktNummer { get; set; }
+        public dynamic HfktTyp { get; set; }
     }
 }

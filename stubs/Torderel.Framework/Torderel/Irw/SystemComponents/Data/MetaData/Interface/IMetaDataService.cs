@@ -6,5 +6,6 @@ namespace Torderel.Irw.SystemComponents.Data.MetaData.Interface
 {
     public interface IMetaDataService
     {
+        dynamic GetDataelement<T>(dynamic a1);
     }
 }

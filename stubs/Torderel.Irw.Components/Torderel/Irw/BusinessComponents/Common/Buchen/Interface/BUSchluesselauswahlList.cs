@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class BUSchluesselauswahlList
+    public class BUSchluesselauswahlList : List<Torderel.Irw.SystemComponents.Data.MetaData.Interface.BUSchluesselauswahl>
     {
     }
 }

@@ -6,5 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaFibuFunktionParam
     {
+        public dynamic HauptfktErg { get; set; }
+        public dynamic HauptfktNr { get; set; }
+        public dynamic HauptfktTyp { get; set; }
+        public dynamic KontonrBis { get; set; }
+        public dynamic KontonrVon { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaFremdwKontoParam
     {
+        public dynamic FremdWkz { get; set; }
+        public dynamic Kontonr { get; set; }
     }
 }

@@ -6,5 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BbFibuSachverhaltParam
     {
+        public BbFibuSachverhaltParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BbFibuSachverhaltParam(object a1, object a2, object a3)
+        {
+        }
+
+        public dynamic HauptfktErg { get; set; }
+        public dynamic HauptfktNr { get; set; }
+        public dynamic HauptfktTyp { get; set; }
     }
 }

@@ -6,5 +6,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BbFremdwKontoParam
     {
+        public BbFremdwKontoParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BbFremdwKontoParam(object a1, object a2)
+        {
+        }
+
+        public dynamic FremdWkz { get; set; }
+        public dynamic Kontonr { get; set; }
     }
 }

@@ -6,5 +6,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BbKontenbereichParam
     {
+        public BbKontenbereichParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BbKontenbereichParam(object a1, object a2)
+        {
+        }
+
+        public dynamic KontonrBis { get; set; }
+        public dynamic KontonrVon { get; set; }
     }
 }

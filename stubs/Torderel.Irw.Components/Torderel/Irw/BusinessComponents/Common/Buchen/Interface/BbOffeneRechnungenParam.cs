@@ -6,5 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BbOffeneRechnungenParam
     {
+        public BbOffeneRechnungenParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BbOffeneRechnungenParam(object a1, object a2, object a3)
+        {
+        }
+
+        public dynamic Kontonummer { get; set; }
+        public dynamic MaxAnzahl { get; set; }
+        public dynamic Opnummer { get; set; }
     }
 }

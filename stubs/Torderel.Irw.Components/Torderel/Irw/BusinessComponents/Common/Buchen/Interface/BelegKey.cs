@@ -1,10 +1,23 @@
-// Stands in for the class BelegKey of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the booking components' BelegKey: a voucher's key, its batch id and voucher id.
 using System;
-using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
+    [Serializable]
     public class BelegKey
     {
+        public BelegKey()
+        {
+        }
+
+        public BelegKey(int stapelidentifikator, int belegidentifikator)
+        {
+            Stapelidentifikator = stapelidentifikator;
+            Belegidentifikator = belegidentifikator;
+        }
+
+        public int Stapelidentifikator { get; set; }
+
+        public int Belegidentifikator { get; set; }
     }
 }

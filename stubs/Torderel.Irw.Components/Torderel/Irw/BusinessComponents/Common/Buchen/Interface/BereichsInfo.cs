@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BereichsInfo
     {
+        public dynamic Rechnungslegungszweck { get; set; }
+        public dynamic VerarbKz { get; set; }
+        public dynamic VerarbKzAufgeloest { get; set; }
     }
 }

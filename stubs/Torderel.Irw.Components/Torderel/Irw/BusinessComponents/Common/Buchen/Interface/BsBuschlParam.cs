@@ -6,6 +6,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum BsBuschlParam
     {
-        Selektion
+        Selektion,
+        AlleAktiven,
+        BUSchluesselBis,
+        BUSchluesselVon,
+        DatumBis,
+        DatumVon,
+        Genau,
+        Selektionsmenge,
+        Von__bis
     }
 }

@@ -6,5 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsFsdeParam
     {
+        public dynamic Datum { get; set; }
+        public dynamic Fsde { get; set; }
+        public static dynamic Selektion { get; set; }
+        public dynamic Selektionsmenge { get; set; }
     }
 }

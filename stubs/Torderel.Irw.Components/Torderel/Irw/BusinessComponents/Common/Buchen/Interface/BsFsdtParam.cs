@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsFsdtParam
     {
+        public dynamic Fsdt { get; set; }
+        public static dynamic Selektion { get; set; }
+        public dynamic Selektionsmenge { get; set; }
     }
 }

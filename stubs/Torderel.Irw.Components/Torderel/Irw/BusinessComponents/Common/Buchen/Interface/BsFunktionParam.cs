@@ -6,5 +6,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsFunktionParam
     {
+        public BsFunktionParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BsFunktionParam(object a1, object a2, object a3)
+        {
+        }
+
+        public dynamic Datum { get; set; }
+        public dynamic HfktErgaenzung { get; set; }
+        public dynamic HfktNummer { get; set; }
+        public dynamic HfktTyp { get; set; }
+        public static dynamic Selektion { get; set; }
+        public dynamic Selektionsmenge { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsKontoMitHptfktParam
     {
+        public dynamic Hauptfunktionenliste { get; set; }
+        public dynamic Kontonummernliste { get; set; }
     }
 }

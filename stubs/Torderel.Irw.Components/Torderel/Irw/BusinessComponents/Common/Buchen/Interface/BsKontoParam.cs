@@ -6,5 +6,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsKontoParam
     {
+        public BsKontoParam()
+        {
+        }
+
+        // The arguments are not kept: nothing here reads them back.
+        public BsKontoParam(object a1)
+        {
+        }
+
+        public dynamic Kontonummer { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsSammelfunktionParam
     {
+        public dynamic Funktionssde { get; set; }
+        public dynamic Funktionstyp { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsUstschlParam
     {
+        public static dynamic Selektion { get; set; }
+        public dynamic Selektionsmenge { get; set; }
+        public dynamic UstSchluesselBis { get; set; }
+        public dynamic UstSchluesselVon { get; set; }
     }
 }

@@ -1,10 +1,35 @@
-// Stands in for the class ElektrSteuerpositionSmart of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the booking data object ElektrSteuerpositionSmart (generated data class outside the repository): a property bag
+// with the type key DefinedType and a property-wise Copy; only what the Buchen/Fibu parts use.
 using System;
 using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrSteuerpositionSmart
+    [Serializable]
+    public class ElektrSteuerpositionSmart : SmartObjectBase, Torderel.Irw.BusinessComponents.Common.Buchen.Interface.IElektrSteuerposition
     {
+        /// <summary>The type's metadata name (Name) and its field names.</summary>
+        public static readonly Fields DefinedType = new Fields();
+
+        [Serializable]
+        public class Fields
+        {
+            public string Belegverweisidentifikator { get { return "Belegverweisidentifikator"; } }
+            public string Name { get { return "ElektrSteuerposition"; } }
+        }
+
+        public static void Copy(IElektrSteuerposition target, IElektrSteuerposition source)
+        {
+            CopyProperties(target, source);
+        }
+
+        public dynamic Belegverweisidentifikator { get; set; }
+        public dynamic DelVersion { get; set; }
+        public dynamic InsVersion { get; set; }
+        public dynamic MdtId { get; set; }
+        public dynamic PositionsbetragNetto { get; set; }
+        public dynamic Steuersatz { get; set; }
+        public dynamic WJ { get; set; }
+        public dynamic ZaehlerSteuerposition { get; set; }
     }
 }

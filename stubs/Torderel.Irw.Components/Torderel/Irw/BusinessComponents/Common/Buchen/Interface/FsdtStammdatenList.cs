@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class FsdtStammdatenList
+    public class FsdtStammdatenList : List<Torderel.Irw.SystemComponents.Data.MetaData.Interface.FsdtStammdaten>
     {
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IAdressatSyncService
     {
+        dynamic CanDeleteAdressat(dynamic a1 = null, dynamic a2 = null);
+        dynamic NotifyAdressatHasChanged(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null);
     }
 }

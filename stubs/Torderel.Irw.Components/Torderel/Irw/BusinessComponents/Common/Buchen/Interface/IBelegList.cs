@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBelegList
+    public interface IBelegList : IList<IBeleg>
     {
+        dynamic Copy();
+        dynamic NewBeleg();
     }
 }

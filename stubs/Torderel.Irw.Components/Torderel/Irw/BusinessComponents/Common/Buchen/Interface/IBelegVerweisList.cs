@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBelegVerweisList
+    public interface IBelegVerweisList : IList<IBelegVerweis>
     {
+        dynamic Copy();
+        dynamic NewBelegVerweis();
     }
 }

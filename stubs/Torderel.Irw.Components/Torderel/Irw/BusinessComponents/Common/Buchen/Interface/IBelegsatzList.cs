@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBelegsatzList
+    public interface IBelegsatzList : IList<IBelegsatz>
     {
+        dynamic NewBelegsatz();
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBubiLernBankWithPosList
+    public interface IBubiLernBankWithPosList : IList<IBubiLernBankWithPos>
     {
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernKasseWithPos
     {
+        dynamic Aufgeteilt { get; set; }
+        dynamic LfdNr { get; set; }
     }
 }

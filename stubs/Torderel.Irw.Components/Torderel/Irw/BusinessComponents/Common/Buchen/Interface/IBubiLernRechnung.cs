@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernRechnung
     {
+        dynamic LfdNr { get; set; }
+        dynamic VerarbeitungSteuersatz { get; set; }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBubiLernRechnungList
+    public interface IBubiLernRechnungList : IList<IBubiLernRechnung>
     {
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchenSession
     {
+        dynamic Commit();
+        dynamic GetVkz(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchenSessionManager
     {
+        dynamic GetBuchenSession(dynamic a1 = null);
     }
 }

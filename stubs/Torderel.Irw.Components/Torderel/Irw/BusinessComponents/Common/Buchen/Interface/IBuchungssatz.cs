@@ -6,5 +6,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchungssatz
     {
+        dynamic Belegdatum { get; set; }
+        dynamic Belegidentifikator { get; set; }
+        dynamic Belegnummer { get; set; }
+        dynamic Kontonummer { get; set; }
+        dynamic Primanotazaehler { get; set; }
+        dynamic SollHabenKennz { get; set; }
+        dynamic Stapelidentifikator { get; set; }
+        dynamic Stapelnummer { get; set; }
+        dynamic Umsatz { get; set; }
     }
 }

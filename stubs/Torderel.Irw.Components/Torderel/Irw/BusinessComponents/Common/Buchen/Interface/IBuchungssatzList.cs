@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBuchungssatzList
+    public interface IBuchungssatzList : IList<IBuchungssatz>
     {
     }
 }

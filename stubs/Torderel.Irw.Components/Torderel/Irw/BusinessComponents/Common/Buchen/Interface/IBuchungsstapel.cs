@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchungsstapel
     {
+        dynamic Copy();
+        dynamic Stapelidentifikator { get; set; }
+        dynamic Stapelkategorie { get; set; }
     }
 }

@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBuchungsstapelViewList
+    public interface IBuchungsstapelViewList : IList<IBuchungsstapelView>
     {
+        dynamic NewBuchungsstapelView();
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IConfigDBManager
     {
+        dynamic ConfigDB { get; set; }
     }
 }

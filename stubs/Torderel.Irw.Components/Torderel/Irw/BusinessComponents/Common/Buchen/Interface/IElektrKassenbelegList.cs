@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrKassenbelegList
+    public interface IElektrKassenbelegList : IList<IElektrKassenbeleg>
     {
+        dynamic Copy();
+        dynamic NewElektrKassenbeleg();
     }
 }

@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrKontoauszugList
+    public interface IElektrKontoauszugList : IList<IElektrKontoauszug>
     {
+        dynamic Copy();
+        dynamic NewElektrKontoauszug();
     }
 }

@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrRechnungsbelegList
+    public interface IElektrRechnungsbelegList : IList<IElektrRechnungsbeleg>
     {
+        dynamic Copy();
+        dynamic NewElektrRechnungsbeleg();
     }
 }

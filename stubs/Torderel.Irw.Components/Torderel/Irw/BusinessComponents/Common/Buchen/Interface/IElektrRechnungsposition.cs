@@ -6,5 +6,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IElektrRechnungsposition : Torderel.Irw.Kernel.IBaseObject
     {
+        dynamic Artikelbezeichnung { get; set; }
+        dynamic Belegverweisidentifikator { get; set; }
+        dynamic DelVersion { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic Menge { get; set; }
+        dynamic PositionsbetragBrutto { get; set; }
+        dynamic PositionsbetragNetto { get; set; }
+        dynamic Steuersatz { get; set; }
+        dynamic WJ { get; set; }
+        dynamic ZaehlerRechnungsposition { get; set; }
     }
 }

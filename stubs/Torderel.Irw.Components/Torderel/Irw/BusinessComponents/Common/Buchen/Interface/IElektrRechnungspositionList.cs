@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrRechnungspositionList
+    public interface IElektrRechnungspositionList : IList<IElektrRechnungsposition>
     {
+        dynamic Copy();
+        dynamic NewElektrRechnungsposition();
     }
 }

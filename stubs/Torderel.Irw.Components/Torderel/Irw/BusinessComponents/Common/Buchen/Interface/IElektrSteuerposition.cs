@@ -6,5 +6,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IElektrSteuerposition : Torderel.Irw.Kernel.IBaseObject
     {
+        dynamic Belegverweisidentifikator { get; set; }
+        dynamic DelVersion { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic PositionsbetragNetto { get; set; }
+        dynamic Steuersatz { get; set; }
+        dynamic WJ { get; set; }
+        dynamic ZaehlerSteuerposition { get; set; }
     }
 }

@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrSteuerpositionList
+    public interface IElektrSteuerpositionList : IList<IElektrSteuerposition>
     {
+        dynamic Copy();
+        dynamic NewElektrSteuerposition();
     }
 }

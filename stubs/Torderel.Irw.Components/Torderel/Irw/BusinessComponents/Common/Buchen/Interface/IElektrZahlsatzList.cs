@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrZahlsatzList
+    public interface IElektrZahlsatzList : IList<IElektrZahlsatz>
     {
+        dynamic Copy();
+        dynamic NewElektrZahlsatz();
     }
 }

@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IFiReKontotypList
+    public interface IFiReKontotypList : IList<IFiReKontotyp>
     {
+        dynamic Dispose();
     }
 }

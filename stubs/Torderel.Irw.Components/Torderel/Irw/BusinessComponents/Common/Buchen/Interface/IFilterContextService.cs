@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IFilterContextService
     {
+        dynamic CreateCustomFilterField(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null);
+        dynamic CreateFilterContext(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null);
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IInfodatenService
     {
+        dynamic GetHoechstesVkzEroeffnet(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IJueProtocolService
     {
+        dynamic WriteLogFileLaufzeitProtokollEnter(dynamic a1 = null, dynamic a2 = null);
+        dynamic WriteLogFileLaufzeitProtokollLeave(dynamic a1 = null, dynamic a2 = null);
     }
 }

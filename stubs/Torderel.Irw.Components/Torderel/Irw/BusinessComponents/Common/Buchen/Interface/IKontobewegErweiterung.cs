@@ -6,5 +6,18 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontobewegErweiterung
     {
+        dynamic Belegidentifikator { get; set; }
+        dynamic DelVersion { get; set; }
+        dynamic Erweiterungstext { get; set; }
+        dynamic Erweiterungsumsatz { get; set; }
+        dynamic Erweiterungszaehler { get; set; }
+        dynamic Folgebuchungszaehler { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic Kontobewegungstyp { get; set; }
+        dynamic Kontorolle { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic Splittsatzzaehler { get; set; }
+        dynamic Stapelidentifikator { get; set; }
+        dynamic WJ { get; set; }
     }
 }

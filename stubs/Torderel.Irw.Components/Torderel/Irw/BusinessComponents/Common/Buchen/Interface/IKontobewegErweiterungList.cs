@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IKontobewegErweiterungList
+    public interface IKontobewegErweiterungList : IList<IKontobewegErweiterung>
     {
+        dynamic NewKontobewegErweiterung();
     }
 }

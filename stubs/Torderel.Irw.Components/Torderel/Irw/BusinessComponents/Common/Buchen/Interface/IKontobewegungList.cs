@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IKontobewegungList
+    public interface IKontobewegungList : IList<IKontobewegung>
     {
+        dynamic NewKontobewegung();
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IKrwTmpKtoFktList
+    public interface IKrwTmpKtoFktList : IList<Torderel.Irw.BusinessComponents.Common.Common.Interface.IKrwTmpKtoFkt>
     {
     }
 }

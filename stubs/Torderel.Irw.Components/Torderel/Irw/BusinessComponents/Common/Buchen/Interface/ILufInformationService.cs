@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface ILufInformationService
     {
+        dynamic IsTextschluesselSkr(dynamic a1 = null);
     }
 }

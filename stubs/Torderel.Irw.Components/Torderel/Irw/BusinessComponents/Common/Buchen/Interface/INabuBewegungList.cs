@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface INabuBewegungList
+    public interface INabuBewegungList : IList<INabuBewegung>
     {
+        dynamic NewNabuBewegung();
     }
 }

@@ -6,5 +6,52 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IOposEingabe : Torderel.Irw.Kernel.IBaseObject
     {
+        dynamic Belegidentifikator { get; set; }
+        dynamic DelVersion { get; set; }
+        dynamic DivAdressNr { get; set; }
+        dynamic DivAdressNrEing { get; set; }
+        dynamic Erfassungsebene { get; set; }
+        dynamic Erweiterungszaehler { get; set; }
+        dynamic Faelligkeit { get; set; }
+        dynamic FaelligkeitEing { get; set; }
+        dynamic Folgebuchungszaehler { get; set; }
+        dynamic Forderungsart { get; set; }
+        dynamic ForderungsartEing { get; set; }
+        dynamic GpBankNrRW { get; set; }
+        dynamic GpBankNrRWEing { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic Kontobewegungstyp { get; set; }
+        dynamic Kontorolle { get; set; }
+        dynamic MdtBankNrRW { get; set; }
+        dynamic MdtBankNrRWEing { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic OpNummer { get; set; }
+        dynamic OpNummerEing { get; set; }
+        dynamic OpValutadatum { get; set; }
+        dynamic Postensperre { get; set; }
+        dynamic Sachverhalt { get; set; }
+        dynamic SachverhaltEing { get; set; }
+        dynamic Skonto1Eing { get; set; }
+        dynamic Skonto2Eing { get; set; }
+        dynamic SkontobasisBetrag { get; set; }
+        dynamic SkontobasisBetragEing { get; set; }
+        dynamic Skontobetrag1 { get; set; }
+        dynamic Skontobetrag2 { get; set; }
+        dynamic Skontofrist1 { get; set; }
+        dynamic Skontofrist2 { get; set; }
+        dynamic Skontosatz1 { get; set; }
+        dynamic Skontosatz2 { get; set; }
+        dynamic Splittsatzzaehler { get; set; }
+        dynamic Stapelidentifikator { get; set; }
+        dynamic TempSperre { get; set; }
+        dynamic VeranlagungsJahr { get; set; }
+        dynamic WJ { get; set; }
+        dynamic ZahlBedNr { get; set; }
+        dynamic ZahlBedNrEing { get; set; }
+        dynamic Zahlweise { get; set; }
+        dynamic ZahlweiseEing { get; set; }
+        dynamic Zinssperre { get; set; }
+        dynamic ZugFaelligkeit { get; set; }
+        dynamic ZugFaelligkeitEing { get; set; }
     }
 }

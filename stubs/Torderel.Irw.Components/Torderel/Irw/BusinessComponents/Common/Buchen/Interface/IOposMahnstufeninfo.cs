@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IOposMahnstufeninfo
     {
+        dynamic BuchungsjahrBeginn { get; set; }
+        dynamic OpBewegungID { get; set; }
     }
 }

@@ -4,7 +4,8 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IOposMahnstufeninfoList
+    public interface IOposMahnstufeninfoList : IList<IOposMahnstufeninfo>
     {
+        dynamic NewOposMahnstufeninfo();
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IPrimanotaService
     {
+        dynamic GetPrimanotaGruppenUndAbstimmsumme(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null);
     }
 }

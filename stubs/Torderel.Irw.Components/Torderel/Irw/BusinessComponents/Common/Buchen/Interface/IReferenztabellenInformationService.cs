@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IReferenztabellenInformationService
     {
+        dynamic GetKontoZweck_By_Konto(dynamic a1 = null, dynamic a2 = null);
     }
 }

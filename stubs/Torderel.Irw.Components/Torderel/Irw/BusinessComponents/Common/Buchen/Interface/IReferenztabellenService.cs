@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IReferenztabellenService
     {
+        dynamic GetReftabZuordnungen_ForView(dynamic a1 = null);
     }
 }

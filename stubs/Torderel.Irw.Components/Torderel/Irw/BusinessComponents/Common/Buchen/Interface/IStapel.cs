@@ -12,5 +12,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         short Stapelinhaltsart { get; }
 
         int Stapelidentifikator { get; }
+        dynamic Buchungstyp { get; set; }
+        dynamic Copy();
+        dynamic DelVersion { get; set; }
+        dynamic Diktatkuerzel { get; set; }
+        dynamic Herkunftskennzeichen { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic PeriodeBis { get; set; }
+        dynamic PeriodeVon { get; set; }
+        dynamic Stapelbezeichnung { get; set; }
+        dynamic Stapelnummer { get; set; }
+        dynamic WJ { get; set; }
+        dynamic WjMonat { get; set; }
+        dynamic WjMonatsende { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IUeberLeitungService
     {
+        dynamic GetUeberleitungTab(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null);
+        dynamic GetUeberleitungVerwaltungTab(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -6,5 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IVerkehrszahlenKtoWjmBerArtStp
     {
+        dynamic Kontonummer { get; set; }
+        dynamic Saldo { get; set; }
+        dynamic SollHabenKennz { get; set; }
+        dynamic SummeHaben { get; set; }
+        dynamic SummeSoll { get; set; }
     }
 }

@@ -4,7 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IVerkehrszahlenKtoWjmBerArtStpList
+    public interface IVerkehrszahlenKtoWjmBerArtStpList : IList<IVerkehrszahlenKtoWjmBerArtStp>
     {
+        dynamic DataContainer { get; set; }
+        dynamic NewVerkehrszahlenKtoWjmBerArtStp();
     }
 }

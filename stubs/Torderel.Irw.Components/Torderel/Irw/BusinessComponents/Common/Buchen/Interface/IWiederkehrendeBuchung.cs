@@ -6,5 +6,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IWiederkehrendeBuchung
     {
+        dynamic AusfNaechstesDatum { get; set; }
+        dynamic AusfOrdnungszahlTagImMonat { get; set; }
+        dynamic AusfOrdnungszahlWochentag { get; set; }
+        dynamic AusfVorherigesDatum { get; set; }
+        dynamic AusfWochentag { get; set; }
+        dynamic AusfZeitabstand { get; set; }
+        dynamic AusfZeitintervallart { get; set; }
+        dynamic Belegidentifikator { get; set; }
+        dynamic Belegnummerntyp { get; set; }
+        dynamic Copy();
+        dynamic SerieBeginndatum { get; set; }
+        dynamic SerieEndedatum { get; set; }
+        dynamic SerieEndetyp { get; set; }
+        dynamic Stapelidentifikator { get; set; }
     }
 }

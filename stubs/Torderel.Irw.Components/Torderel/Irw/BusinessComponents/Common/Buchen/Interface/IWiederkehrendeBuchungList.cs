@@ -4,7 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IWiederkehrendeBuchungList
+    public interface IWiederkehrendeBuchungList : IList<IWiederkehrendeBuchung>
     {
+        dynamic Copy();
+        dynamic DataContainer { get; set; }
+        dynamic NewWiederkehrendeBuchung();
     }
 }

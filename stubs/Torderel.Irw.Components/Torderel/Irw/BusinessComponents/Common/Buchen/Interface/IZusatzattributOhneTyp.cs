@@ -6,5 +6,21 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IZusatzattributOhneTyp
     {
+        dynamic Belegidentifikator { get; set; }
+        dynamic Copy();
+        dynamic DelVersion { get; set; }
+        dynamic Erfassungsebene { get; set; }
+        dynamic Erweiterungszaehler { get; set; }
+        dynamic Folgebuchungszaehler { get; set; }
+        dynamic InsVersion { get; set; }
+        dynamic Kontobewegungstyp { get; set; }
+        dynamic Kontorolle { get; set; }
+        dynamic MdtId { get; set; }
+        dynamic Splittsatzzaehler { get; set; }
+        dynamic Stapelidentifikator { get; set; }
+        dynamic WJ { get; set; }
+        dynamic Zusatzattributinhalt { get; set; }
+        dynamic Zusatzattributname { get; set; }
+        dynamic Zusatzattributzaehler { get; set; }
     }
 }

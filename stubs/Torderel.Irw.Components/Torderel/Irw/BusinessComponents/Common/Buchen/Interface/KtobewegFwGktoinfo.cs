@@ -6,5 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KtobewegFwGktoinfo
     {
+        public dynamic GegenkontoHfktNr { get; set; }
+        public dynamic GegenkontoHfktTyp { get; set; }
+        public dynamic Gegenkontonummer { get; set; }
+        public dynamic Waehrung { get; set; }
     }
 }

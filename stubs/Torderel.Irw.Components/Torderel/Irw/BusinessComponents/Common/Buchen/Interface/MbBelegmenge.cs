@@ -14,6 +14,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         NurBelegeInMbStapeln,
         NurBelegeInSpeziellenMbStapeln,
         Standard,
-        Stapel
+        Stapel,
+        Dateibasiert
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class UstSchluesselStammdatenList
+    public class UstSchluesselStammdatenList : List<Torderel.Irw.SystemComponents.Data.MetaData.Interface.UstSchluesselStammdaten>
     {
     }
 }

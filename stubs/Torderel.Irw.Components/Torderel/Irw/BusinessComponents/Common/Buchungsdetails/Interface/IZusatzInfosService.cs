@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchungsdetails.Interface
 {
     public interface IZusatzInfosService
     {
+        dynamic Get(dynamic a1 = null, dynamic a2 = null);
     }
 }

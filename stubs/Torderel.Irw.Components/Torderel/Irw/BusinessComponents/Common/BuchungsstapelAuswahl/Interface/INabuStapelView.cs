@@ -6,5 +6,14 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
 {
     public interface INabuStapelView
     {
+        dynamic Bereichsnummer { get; set; }
+        dynamic Buchungstyp { get; set; }
+        dynamic PeriodeBis { get; set; }
+        dynamic PeriodeVon { get; set; }
+        dynamic Stapelidentifikator { get; set; }
+        dynamic Stapelnummer { get; set; }
+        dynamic WjMonat { get; set; }
+        dynamic WjMonatsende { get; set; }
+        dynamic Stapelkategorie { get; set; }
     }
 }

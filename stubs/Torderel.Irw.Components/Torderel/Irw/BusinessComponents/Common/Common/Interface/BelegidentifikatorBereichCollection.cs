@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public class BelegidentifikatorBereichCollection
     {
+        public dynamic Add(dynamic a1 = null) { throw new NotSupportedException("BelegidentifikatorBereichCollection.Add: not stood in"); }
+        public dynamic BuildOrCondition(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null) { throw new NotSupportedException("BelegidentifikatorBereichCollection.BuildOrCondition: not stood in"); }
+        public dynamic Count { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public class BereichParams
     {
+        public dynamic Bereiche { get; set; }
     }
 }

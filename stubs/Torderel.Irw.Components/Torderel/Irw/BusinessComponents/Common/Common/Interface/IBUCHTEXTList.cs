@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
-    public interface IBUCHTEXTList
+    public interface IBUCHTEXTList : IList<IBUCHTEXT>
     {
     }
 }

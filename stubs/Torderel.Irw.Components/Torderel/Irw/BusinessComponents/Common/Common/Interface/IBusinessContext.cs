@@ -9,6 +9,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         // Read by the Sdd parts: which programs the client uses in the fiscal year.
         bool IsAnlagInstalled { get; }
 
+        // Read by the Anlag parts: whether account labels come from the consultant's (Kanzlei) chart.
+        bool UseKanzleiKontenBeschriftung { get; }
+
         bool IsAnlagWJ { get; }
 
         bool IsKostInstalled { get; }
@@ -16,5 +19,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         bool IsKostWJ { get; }
 
         bool NutzungNaturalbuchfuehrung { get; }
+        dynamic AusgleichRnrFaelligkeit { get; set; }
+        dynamic ForderungsartUnterstuetzenDeb { get; set; }
+        dynamic GetVerwaltMdtBereichList();
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public interface IMainBusinessContextManager
     {
+        dynamic MainBusinessContext { get; set; }
     }
 }

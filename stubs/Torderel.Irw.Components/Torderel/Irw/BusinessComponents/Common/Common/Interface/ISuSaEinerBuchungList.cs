@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
-    public interface ISuSaEinerBuchungList
+    public interface ISuSaEinerBuchungList : IList<Torderel.Irw.BusinessComponents.Common.Buchen.Interface.SuSaEinerBuchung>
     {
     }
 }

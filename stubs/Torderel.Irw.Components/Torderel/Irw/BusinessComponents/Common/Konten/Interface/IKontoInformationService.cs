@@ -6,5 +6,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
 {
     public interface IKontoInformationService
     {
+        dynamic CreateFilter<T>();
+        dynamic GetKontoInformationList(dynamic a1 = null, dynamic a2 = null);
+        dynamic IsGeldKonto(dynamic a1 = null, dynamic a2 = null);
+        dynamic IsKontokorrentDebitorKonto(dynamic a1 = null, dynamic a2 = null);
+        dynamic IsKontokorrentKreditorKonto(dynamic a1 = null, dynamic a2 = null);
+        dynamic IsOposKonto(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null);
+        dynamic IsPersonenKonto(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Kontenauswahl.Interface
 {
     public interface IKontenauswahlWorkItem
     {
+        dynamic Context { get; set; }
+        dynamic Status { get; set; }
     }
 }

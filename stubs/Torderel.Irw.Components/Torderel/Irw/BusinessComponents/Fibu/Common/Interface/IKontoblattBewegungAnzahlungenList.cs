@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Common.Interface
 {
-    public interface IKontoblattBewegungAnzahlungenList
+    public interface IKontoblattBewegungAnzahlungenList : IList<IKontoblattBewegungAnzahlungen>
     {
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 {
     public interface IBeraterProgrammDatenService
     {
+        dynamic Get(dynamic a1 = null);
     }
 }

@@ -35,6 +35,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("Rechnungslegungszweck", value); }
         }
 
+        public byte? RLZQuelle
+        {
+            get { return GetValue<byte?>("RLZQuelle"); }
+            set { SetValue("RLZQuelle", value); }
+        }
+
         public IBereich Copy()
         {
             return (IBereich)CopyObject();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public interface IBankVerbindungList
+    public interface IBankVerbindungList : IList<IBankVerbindung>
     {
     }
 }

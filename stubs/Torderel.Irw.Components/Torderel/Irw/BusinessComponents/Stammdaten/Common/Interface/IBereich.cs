@@ -16,6 +16,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         byte? Rechnungslegungszweck { get; set; }
 
+        byte? RLZQuelle { get; set; }
+
         IBereich Copy();
 
         void CopyFrom(IDataObject source);

@@ -6,5 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IExtendedGeschaeftspartnerFuerBuchen
     {
+        dynamic FaelligTageDeb { get; set; }
+        dynamic Kontonummer { get; set; }
+        dynamic Zahlart1Skonto { get; set; }
+        dynamic Zahlart1Tage { get; set; }
+        dynamic Zahlart2Skonto { get; set; }
+        dynamic Zahlart2Tage { get; set; }
+        dynamic Zahlart3TageBrutto { get; set; }
+        dynamic Zahlart4Skonto { get; set; }
+        dynamic Zahlart4Tage { get; set; }
+        dynamic Zahlart5Skonto { get; set; }
+        dynamic Zahlart5Tage { get; set; }
+        dynamic ZahlbedNrDeb { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IGeschaeftspartnerVerwaltungService
     {
+        dynamic Get(dynamic a1 = null, dynamic a2 = null);
+        dynamic GetData<T>(dynamic a1 = null, dynamic a2 = null);
+        dynamic GetServiceParams();
     }
 }

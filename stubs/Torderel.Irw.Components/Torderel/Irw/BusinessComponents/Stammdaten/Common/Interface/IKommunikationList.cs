@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public interface IKommunikationList
+    public interface IKommunikationList : IList<IKommunikation>
     {
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IKontoFunktionenService
     {
+        dynamic Get(dynamic a1 = null, dynamic a2 = null);
     }
 }

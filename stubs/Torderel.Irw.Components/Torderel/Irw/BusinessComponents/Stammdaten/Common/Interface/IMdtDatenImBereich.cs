@@ -20,6 +20,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         string ZuordnungstabJahresabschl { get; set; }
 
+        string BeschreibenderTextBilanz { get; set; }
+
         IMdtDatenImBereich Copy();
 
         void CopyFrom(IDataObject source);

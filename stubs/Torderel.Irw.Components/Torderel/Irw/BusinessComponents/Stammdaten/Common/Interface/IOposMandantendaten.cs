@@ -6,5 +6,31 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IOposMandantendaten
     {
+        dynamic AusgleichRnrFaelligkeit { get; set; }
+        dynamic FaelligTageDeb { get; set; }
+        dynamic FaelligkeitGutschriftDeb { get; set; }
+        dynamic FaelligkeitGutschriftKred { get; set; }
+        dynamic ForderungsartUnterstuetzenDeb { get; set; }
+        dynamic OpKontengruppe1 { get; set; }
+        dynamic OpKontengruppe2 { get; set; }
+        dynamic OpKontengruppe3 { get; set; }
+        dynamic OpKontengruppe4 { get; set; }
+        dynamic OpKontengruppe5 { get; set; }
+        dynamic OpKontengruppe6 { get; set; }
+        dynamic OpKontengruppe7 { get; set; }
+        dynamic OpKontengruppe8 { get; set; }
+        dynamic OpKontengruppe9 { get; set; }
+        dynamic SkontoProzDeb { get; set; }
+        dynamic Zahlart1Skonto { get; set; }
+        dynamic Zahlart1Tage { get; set; }
+        dynamic Zahlart2Skonto { get; set; }
+        dynamic Zahlart2Tage { get; set; }
+        dynamic Zahlart3TageBrutto { get; set; }
+        dynamic Zahlart4Skonto { get; set; }
+        dynamic Zahlart4Tage { get; set; }
+        dynamic Zahlart5Skonto { get; set; }
+        dynamic Zahlart5Tage { get; set; }
+        dynamic ZahlbedNrDeb { get; set; }
+        dynamic ZahlkondNrKred { get; set; }
     }
 }

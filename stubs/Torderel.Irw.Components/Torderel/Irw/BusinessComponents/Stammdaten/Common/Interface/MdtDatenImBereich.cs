@@ -47,6 +47,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("ZuordnungstabJahresabschl", value); }
         }
 
+        public string BeschreibenderTextBilanz
+        {
+            get { return GetValue<string>("BeschreibenderTextBilanz"); }
+            set { SetValue("BeschreibenderTextBilanz", value); }
+        }
+
         public IMdtDatenImBereich Copy()
         {
             return (IMdtDatenImBereich)CopyObject();

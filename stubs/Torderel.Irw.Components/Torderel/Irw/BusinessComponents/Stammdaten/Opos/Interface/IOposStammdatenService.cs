@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface
 {
     public interface IOposStammdatenService
     {
+        dynamic Get<T>(dynamic a1 = null, dynamic a2 = null);
+        dynamic GetServiceParams();
     }
 }

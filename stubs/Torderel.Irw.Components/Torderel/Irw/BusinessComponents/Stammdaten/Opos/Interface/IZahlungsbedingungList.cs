@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface
 {
-    public interface IZahlungsbedingungList
+    public interface IZahlungsbedingungList : IList<Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IZahlungsbedingung>
     {
     }
 }

@@ -6,5 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface.Belegkategorie
 {
     public interface IBelegkategorieService
     {
+        dynamic GetBelegkategorien(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Opos.Common.Interface.Enums
 {
-    public interface IOPOSSaldenOpNummerList
+    public interface IOPOSSaldenOpNummerList : IList<IOPOSSaldenOpNummer>
     {
     }
 }

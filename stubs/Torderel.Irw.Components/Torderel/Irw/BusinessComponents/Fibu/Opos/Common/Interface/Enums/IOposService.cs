@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Opos.Common.Interface.Enums
 {
     public interface IOposService
     {
+        dynamic GetMaxKundenKonto(dynamic a1 = null);
+        dynamic GetMinKundenKonto(dynamic a1 = null);
+        dynamic GetOposSaldenOpNummerList(dynamic a1 = null, dynamic a2 = null);
     }
 }

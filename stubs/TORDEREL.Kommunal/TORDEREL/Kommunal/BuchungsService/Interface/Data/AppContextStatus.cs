@@ -1,0 +1,12 @@
+// Stands in for the enum AppContextStatus of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
+{
+    public enum AppContextStatus
+    {
+        ClientConsultNotFound,
+        Ok
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the interface ISortField of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Framework.Data.StatementManager
+{
+    public interface ISortField
+    {
+        dynamic Clone();
+    }
+}

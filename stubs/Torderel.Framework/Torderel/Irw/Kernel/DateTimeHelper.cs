@@ -1,0 +1,57 @@
+// Stands in for the static class DateTimeHelper of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.Kernel
+{
+    public static class DateTimeHelper
+    {
+        // Dates as JJJJMMTT integers (yyyyMMdd), as the Sdd parts use them.
+        public static DateTime ConvertJJJJMMTTToDateTime(this int jjjjmmtt)
+        {
+            int year = jjjjmmtt / 10000, month = jjjjmmtt / 100 % 100, day = jjjjmmtt % 100;
+            if (year < 1 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month))
+            {
+                return DateTime.MinValue;
+            }
+            return new DateTime(year, month, day);
+        }
+
+        public static DateTime ConvertJJJJMMTTToDateTime(this int? jjjjmmtt)
+        {
+            return jjjjmmtt.GetValueOrDefault().ConvertJJJJMMTTToDateTime();
+        }
+
+        public static int ConvertDateTimeToJJJJMMTT(this DateTime date)
+        {
+            return date.Year * 10000 + date.Month * 100 + date.Day;
+        }
+
+        public static int AddDaysToJJJJMMTT(int jjjjmmtt, double days)
+        {
+            return jjjjmmtt.ConvertJJJJMMTTToDateTime().AddDays(days).ConvertDateTimeToJJJJMMTT();
+        }
+
+        public static int? AddDaysToJJJJMMTT(int? jjjjmmtt, double days)
+        {
+            return jjjjmmtt.HasValue ? AddDaysToJJJJMMTT(jjjjmmtt.Value, days) : (int?)null;
+        }
+
+        /// <summary>A day and month (TTMM) as the date inside the Context's fiscal year.</summary>
+        public static DateTime ConvertTTMMToDateTime(Context context, int ttmm)
+        {
+            DateTime begin = context.WjBegin.ConvertJJJJMMTTToDateTime();
+            int day = ttmm / 100, month = ttmm % 100;
+            if (month < 1 || month > 12)
+            {
+                return begin;
+            }
+            var date = new DateTime(begin.Year, month, Math.Min(day < 1 ? 1 : day, DateTime.DaysInMonth(begin.Year, month)));
+            return date < begin ? date.AddYears(1) : date;
+        }
+        public static dynamic BlankDate { get; set; }
+        public static dynamic ConvertDateTimeToWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.ConvertDateTimeToWirtschaftsjahresmonat: not stood in"); }
+        public static dynamic GetFirstDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat: not stood in"); }
+        public static dynamic GetLastDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat: not stood in"); }
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for the interface IBeraterProgrammDaten of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
+{
+    public interface IBeraterProgrammDaten
+    {
+        dynamic BasisSKR { get; set; }
+        dynamic LaengeSachKtoNr { get; set; }
+        dynamic PCBereinigt { get; set; }
+    }
+}

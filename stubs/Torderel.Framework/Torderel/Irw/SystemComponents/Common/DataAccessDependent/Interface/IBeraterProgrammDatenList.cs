@@ -1,0 +1,11 @@
+// Stands in for the interface IBeraterProgrammDatenList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
+{
+    public interface IBeraterProgrammDatenList
+    {
+        dynamic Count { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stands in for the class AhkWertebeleg of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class AhkWertebeleg
+    {
+        public dynamic Belegidentifikator { get; set; }
+        public dynamic Kontonummer { get; set; }
+        public dynamic Stapelidentifikator { get; set; }
+        public dynamic CopyFrom(dynamic a1 = null) { throw new NotSupportedException("AhkWertebeleg.CopyFrom: not stood in"); }
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for the enum Belegkategorie of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum Belegkategorie
+    {
+        GetrBearbBelege,
+        GetrBearbBelegeNatural,
+        PrimacontaBuchung,
+        StandardAnlagenBelege,
+        StandardBelege,
+        StandardBelegeNatural,
+        WemKlaerung
+    }
+}

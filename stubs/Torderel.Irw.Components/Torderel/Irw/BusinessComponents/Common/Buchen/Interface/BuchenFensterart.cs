@@ -1,0 +1,17 @@
+// Stands in for the enum BuchenFensterart of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum BuchenFensterart
+    {
+        FinReKomplett,
+        FinReLohnverteilungErfolgt,
+        FinReNurKonto,
+        Kost1Dispo,
+        Kost2Dispo,
+        SkontoSachverhalt,
+        TorderelKommunal
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for the enum EEuinfoart of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum EEuinfoart
+    {
+        Land,
+        LandSteuersatz,
+        LandSteuersatzUstido,
+        LandUstido,
+        NichtVorhanden
+    }
+}

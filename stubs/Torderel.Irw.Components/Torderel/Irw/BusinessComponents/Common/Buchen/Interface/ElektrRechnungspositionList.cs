@@ -1,0 +1,12 @@
+// Stands in for the class ElektrRechnungspositionList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class ElektrRechnungspositionList : List<IElektrRechnungsposition>, IElektrRechnungspositionList
+    {
+        public dynamic NewElektrRechnungsposition() { throw new NotSupportedException("ElektrRechnungspositionList.NewElektrRechnungsposition: not stood in"); }
+        public dynamic Copy() { throw new NotSupportedException("ElektrRechnungspositionList.Copy: not stood in"); }
+    }
+}

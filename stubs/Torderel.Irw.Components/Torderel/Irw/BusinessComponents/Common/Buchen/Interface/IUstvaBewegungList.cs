@@ -1,0 +1,11 @@
+// Stands in for the interface IUstvaBewegungList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public interface IUstvaBewegungList : IList<IUstvaBewegung>
+    {
+        dynamic NewUstvaBewegung();
+    }
+}

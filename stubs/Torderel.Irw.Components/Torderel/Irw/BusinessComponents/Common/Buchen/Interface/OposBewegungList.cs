@@ -1,0 +1,11 @@
+// Stands in for the class OposBewegungList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class OposBewegungList : List<IOposBewegung>, IOposBewegungList
+    {
+        public dynamic NewOposBewegung() { throw new NotSupportedException("OposBewegungList.NewOposBewegung: not stood in"); }
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the class OposMahnstufeninfoList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class OposMahnstufeninfoList : List<IOposMahnstufeninfo>, IOposMahnstufeninfoList
+    {
+        public dynamic NewOposMahnstufeninfo() { throw new NotSupportedException("OposMahnstufeninfoList.NewOposMahnstufeninfo: not stood in"); }
+    }
+}

@@ -1,0 +1,10 @@
+// Stands in for the class SiSkontopruefungList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class SiSkontopruefungList : List<SiSkontopruefung>, ISiSkontopruefungList
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the class TmpAusziffernAuftragList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class TmpAusziffernAuftragList : List<ITmpAusziffernAuftrag>, ITmpAusziffernAuftragList
+    {
+        public dynamic NewTmpAusziffernAuftrag() { throw new NotSupportedException("TmpAusziffernAuftragList.NewTmpAusziffernAuftrag: not stood in"); }
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for the enum UschlfunktionsergaenzungsrelevanzZwFnktEnum of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum UschlfunktionsergaenzungsrelevanzZwFnktEnum
+    {
+        KeineBedeutung,
+        Steuersatz1,
+        Steuersatz2
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the class UstvaBewegungList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class UstvaBewegungList : List<IUstvaBewegung>, IUstvaBewegungList
+    {
+        public dynamic NewUstvaBewegung() { throw new NotSupportedException("UstvaBewegungList.NewUstvaBewegung: not stood in"); }
+    }
+}

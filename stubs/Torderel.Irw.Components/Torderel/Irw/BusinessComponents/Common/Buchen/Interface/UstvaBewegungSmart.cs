@@ -1,0 +1,27 @@
+// Stands in for the booking data object UstvaBewegungSmart (generated data class outside the repository): a property bag
+// with the type key DefinedType and a property-wise Copy; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    [Serializable]
+    public class UstvaBewegungSmart : SmartObjectBase, Torderel.Irw.BusinessComponents.Common.Buchen.Interface.IUstvaBewegung
+    {
+        /// <summary>The type's metadata name (Name) and its field names.</summary>
+        public static readonly Fields DefinedType = new Fields();
+
+        [Serializable]
+        public class Fields
+        {
+            public string Name { get { return "UstvaBewegung"; } }
+        }
+
+        public static void Copy(IUstvaBewegung target, IUstvaBewegung source)
+        {
+            CopyProperties(target, source);
+        }
+
+
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for the class WiederkehrendeBuchungList of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public class WiederkehrendeBuchungList : List<IWiederkehrendeBuchung>, IWiederkehrendeBuchungList
+    {
+        public dynamic Copy() { throw new NotSupportedException("WiederkehrendeBuchungList.Copy: not stood in"); }
+        public dynamic DataContainer { get; set; }
+        public dynamic NewWiederkehrendeBuchung() { throw new NotSupportedException("WiederkehrendeBuchungList.NewWiederkehrendeBuchung: not stood in"); }
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for the enum WkbValidationDefinition of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    public enum WkbValidationDefinition
+    {
+        PropNameAusfOrdnungszahlTagImMonat,
+        PropNameAusfOrdnungszahlWochentag,
+        PropNameAusfWochentag,
+        PropNameAusfZeitabstand,
+        PropNameSerieEndedatum,
+        ValueMONAusfZeitintervallart,
+        ValueTAGAusfZeitintervallart
+    }
+}

@@ -1,0 +1,12 @@
+// Stands in for the enum ERechInd of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public enum ERechInd
+    {
+        Zeile1,
+        Zeile2
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for the enum GeschaeftspartnerFilterStatus of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public enum GeschaeftspartnerFilterStatus
+    {
+        Alle,
+        NurDebitoren,
+        NurKreditoren
+    }
+}

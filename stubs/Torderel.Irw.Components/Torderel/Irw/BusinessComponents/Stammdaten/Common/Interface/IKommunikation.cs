@@ -1,0 +1,12 @@
+// Stands in for the interface IKommunikation of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public interface IKommunikation
+    {
+        dynamic AdressatId { get; set; }
+        dynamic Nummer { get; set; }
+    }
+}

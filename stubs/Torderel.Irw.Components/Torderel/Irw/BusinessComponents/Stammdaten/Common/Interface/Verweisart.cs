@@ -1,0 +1,15 @@
+// Stands in for the enum Verweisart of the product outside the repository; only what the Buchen/Fibu parts use.
+using System;
+using System.Collections.Generic;
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public enum Verweisart
+    {
+        BelegdokuAusExtemProg,
+        ElektrKontoauszug,
+        ElektrRechnung,
+        ElektronischeKassendaten,
+        Zahlungssatz
+    }
+}

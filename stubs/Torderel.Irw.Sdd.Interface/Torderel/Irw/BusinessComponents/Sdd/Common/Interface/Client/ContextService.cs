@@ -1,0 +1,104 @@
+// Stand-in for the system component's context service over the stand-in client.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Torderel.Framework.PlugInModel;
+using Torderel.Irw.Kernel;
+using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
+{
+    /// <summary>The fiscal years of the stand-in client (its table VerwaltI) and the Contexts of them.</summary>
+    [Service(typeof(IContextService), AddOnDemand = true)]
+    public class ContextService : IContextService
+    {
+        public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
+        {
+            return Select(parameters.Bnr, parameters.Mnr, v => (!parameters.WjVon.HasValue || v.WjBeg >= parameters.WjVon.Value)
+                && (!parameters.WjBis.HasValue || v.WjBeg <= parameters.WjBis.Value)
+                && (!parameters.OnlyFibu || v.FibuWJ > 0));
+        }
+
+        public IVerwaltIList ReadBmjList(Context context, int consult, int client, int? wjVon)
+        {
+            return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
+        }
+
+        public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
+        {
+            return ReadBmjList(databaseInfo, parameters).LastOrDefault();
+        }
+
+        public IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin)
+        {
+            return Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+        }
+
+        public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, string sddId, int? berNr, int consult, int client, int? wjBegin)
+        {
+            return Select(consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
+        }
+
+        public ServiceResultValueBase<Context> CreateContextBmj(DatabaseInfo databaseInfo, ContextServiceMdtCreateParams parameters)
+        {
+            return new ServiceResultValueBase<Context>(CreateContext(databaseInfo, parameters.Bnr, parameters.Mnr, parameters.WjBegin));
+        }
+
+        public Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, string sddId, int wjBegin, ContextServiceMdtCreateParams parameters)
+        {
+            Context context = CreateContext(databaseInfo, consult ?? parameters.Bnr, parameters.Mnr, wjBegin);
+            context.SddId = sddId;
+            return context;
+        }
+
+        public Context CreateContextBmjVJ(Context context)
+        {
+            IVerwaltI previous = Select(context.Consult, context.Client, v => v.WjBeg < context.WjBegin).LastOrDefault();
+            return previous == null ? null : CreateContext(context.DatabaseInfo, context.Consult, context.Client, previous.WjBeg);
+        }
+
+        public bool ExistsBmjVJ(Context context)
+        {
+            return CreateContextBmjVJ(context) != null;
+        }
+
+        /// <summary>The stand-in has no client of its own for the chart of accounts (SKR).</summary>
+        public Context CreateContextSkr(Context context)
+        {
+            return null;
+        }
+
+        /// <summary>The stand-in has no consultant's own data (Kanzlei).</summary>
+        public Context CreateContextKanzlei(Context context)
+        {
+            return null;
+        }
+
+        public ServiceResultValueBase<IList<IVerwaltS>> ReadVerwaltSList(DatabaseInfo databaseInfo, ContextServiceSKIReadParams parameters)
+        {
+            return new ServiceResultValueBase<IList<IVerwaltS>>(new List<IVerwaltS>());
+        }
+
+        private static Context CreateContext(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
+        {
+            IVerwaltI year = Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+            return new Context(databaseInfo, client, consult, client, wjBegin) { WjEnd = year == null ? null : year.WjEnd };
+        }
+
+        /// <summary>The client's fiscal years (all clients of the file when none matches), oldest first.</summary>
+        private static IVerwaltIList Select(int consult, int client, Func<IVerwaltI, bool> filter)
+        {
+            var all = new VerwaltIList(MdtDatenStore.Read("VerwaltI"));
+            var own = all.Where(v => v.BerNr == consult && v.MandNr == client).ToList();
+            var result = new VerwaltIList();
+            foreach (IVerwaltI year in (own.Count > 0 ? own : all.ToList()).Where(filter).OrderBy(v => v.WjBeg))
+            {
+                var copy = result.New();
+                ((VerwaltI)copy).CopyFrom((Torderel.Framework.Data.Daly.DataObjects.IDataObject)year);
+                result.Add(copy);
+            }
+            result.DataContainer.AcceptChanges();
+            return result;
+        }
+    }
+}

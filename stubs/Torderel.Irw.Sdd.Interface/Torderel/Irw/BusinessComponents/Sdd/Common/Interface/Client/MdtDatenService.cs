@@ -1,0 +1,75 @@
+// Stand-in for the product's master-data service over the stand-in client.
+using System;
+using System.Data;
+using System.Linq;
+using Torderel.Framework.Data.Daly.DataObjects;
+using Torderel.Framework.PlugInModel;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
+{
+    /// <summary>
+    /// Reads and writes the master-data lists of the stand-in client (MdtDatenStore). A list is the
+    /// whole table of the client; Write stores every list of the set and accepts its changes.
+    /// </summary>
+    [Service(typeof(IMdtDatenService), AddOnDemand = true)]
+    public class MdtDatenService : IMdtDatenService
+    {
+        public IMdtDatenServiceParams GetServiceParams()
+        {
+            return new MdtDatenServiceParams { UseContextDates = true };
+        }
+
+        public ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class
+        {
+            MdtDatenStore.Open(context);
+            return new ServiceResultValueBase<T>((T)Read(typeof(T)));
+        }
+
+        /// <summary>A new list of the list interface over a copy of the client's table.</summary>
+        public static object Read(Type listInterface)
+        {
+            Type type = MdtDatenStore.FindListType(listInterface);
+            if (type == null)
+            {
+                throw new NotSupportedException("No master-data list implements " + listInterface.FullName + ".");
+            }
+            string tableName = ((DataObjectList)Activator.CreateInstance(type)).Name;
+            DataTable stored = MdtDatenStore.Read(tableName);
+            DataObjectList list = (DataObjectList)Activator.CreateInstance(type);
+            foreach (DataRow row in stored.Rows)
+            {
+                list.DataContainer.ImportRow(row);
+            }
+            list.DataContainer.AcceptChanges();
+            return list;
+        }
+
+        public ServiceResultValueBase<bool> Write(Context context, IMdtDatenServiceParams serviceParams, DataObjectSet dataObjectSet)
+        {
+            foreach (IDataObjectCollection list in dataObjectSet.DataObjectLists)
+            {
+                MdtDatenStore.Write(list.DataContainer);
+            }
+            dataObjectSet.AcceptChanges();
+            return new ServiceResultValueBase<bool>(true);
+        }
+
+        /// <summary>Whether the client has asset (Anlag) data: rows in its Anlagen table.</summary>
+        public ServiceResultValueBase<bool> ContainsAnlagData(Context context)
+        {
+            MdtDatenStore.Open(context);
+            DataTable table = MdtDatenStore.Data.Tables["Anlagen"];
+            return new ServiceResultValueBase<bool>(table != null && table.Rows.Count > 0);
+        }
+
+        /// <summary>Every area starts before it ends, and the client has at least one area.</summary>
+        public ServiceResultValueBase<bool> ValidateSectionIntegrity(Context context)
+        {
+            MdtDatenStore.Open(context);
+            DataTable table = MdtDatenStore.Read("Bereich");
+            bool valid = table.Rows.Count > 0 && table.Rows.Cast<DataRow>().All(r => (int)r["DatumVon"] <= (int)r["DatumBis"]);
+            return new ServiceResultValueBase<bool>(valid);
+        }
+    }
+}

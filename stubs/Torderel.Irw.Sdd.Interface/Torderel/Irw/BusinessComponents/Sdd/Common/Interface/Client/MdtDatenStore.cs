@@ -1,0 +1,145 @@
+// Stand-in for the database of the client's master data: the stand-in client kept in memory (and in a file).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Torderel.Framework.Data.Daly.DataObjects;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
+{
+    /// <summary>
+    /// The master data of the stand-in client, one table per data-object list (AllgemeineMdtDaten,
+    /// Bereich, MdtDatenImBereich, VerwaltI, ...). It is read from SddClient.xml in the Context's data
+    /// path, else beside this assembly; writes go back into the tables and into that file.
+    /// </summary>
+    public static class MdtDatenStore
+    {
+        public const string FileName = "SddClient.xml";
+
+        private static DataSet data;
+        private static string file;
+        private static long transactionNumber = 1;
+
+        /// <summary>The client's tables (loaded on first use).</summary>
+        public static DataSet Data
+        {
+            get
+            {
+                if (data == null)
+                {
+                    Load(Path.Combine(Path.GetDirectoryName(typeof(MdtDatenStore).Assembly.Location), FileName));
+                }
+                return data;
+            }
+        }
+
+        /// <summary>The file the data was read from and is written back to (null: memory only).</summary>
+        public static string File
+        {
+            get { return file; }
+        }
+
+        public static long TransactionNumber
+        {
+            get { return transactionNumber; }
+        }
+
+        /// <summary>Reads the client from the file; a missing file gives an empty client.</summary>
+        public static void Load(string path)
+        {
+            var set = CreateSchema();
+            if (path != null && System.IO.File.Exists(path))
+            {
+                set.ReadXml(path, XmlReadMode.IgnoreSchema);
+                set.AcceptChanges();
+                file = path;
+            }
+            else
+            {
+                file = null;
+            }
+            data = set;
+        }
+
+        /// <summary>Uses the client of the Context's data path when one is there.</summary>
+        public static void Open(Context context)
+        {
+            string path = context == null || context.DatabaseInfo == null || string.IsNullOrEmpty(context.DatabaseInfo.Datapath)
+                ? null
+                : Path.Combine(context.DatabaseInfo.Datapath, FileName);
+            if (path != null && System.IO.File.Exists(path) && path != file)
+            {
+                Load(path);
+            }
+        }
+
+        /// <summary>A copy of the table of the list (empty when the client has none).</summary>
+        public static DataTable Read(string tableName)
+        {
+            DataTable table = Data.Tables[tableName];
+            return table == null ? new DataTable(tableName) : table.Copy();
+        }
+
+        /// <summary>Stores the rows of the table as the client's table and saves the file.</summary>
+        public static void Write(DataTable table)
+        {
+            DataTable copy = table.Copy();
+            copy.AcceptChanges();
+            DataTable own = Data.Tables[table.TableName];
+            if (own == null)
+            {
+                Data.Tables.Add(copy);
+            }
+            else
+            {
+                own.Clear();
+                foreach (DataRow row in copy.Rows)
+                {
+                    own.ImportRow(row);
+                }
+                own.AcceptChanges();
+            }
+            transactionNumber++;
+            if (file != null)
+            {
+                Data.WriteXml(file);
+            }
+        }
+
+        /// <summary>The list class over a table of the client that implements the list interface T.</summary>
+        public static Type FindListType(Type listInterface)
+        {
+            return ListTypes().FirstOrDefault(t => listInterface.IsAssignableFrom(t));
+        }
+
+        /// <summary>The list class whose table has this name, or null.</summary>
+        public static Type FindListClass(string tableName)
+        {
+            return ListTypes().FirstOrDefault(t => ((DataObjectList)Activator.CreateInstance(t)).Name == tableName);
+        }
+
+        private static IEnumerable<Type> ListTypes()
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .Where(t => typeof(DataObjectList).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(new[] { typeof(DataTable) }) != null && t.GetConstructor(Type.EmptyTypes) != null);
+        }
+
+        private static DataSet CreateSchema()
+        {
+            var set = new DataSet("SddClient");
+            foreach (Type type in ListTypes())
+            {
+                DataTable table = ((DataObjectList)Activator.CreateInstance(type)).DataContainer;
+                if (!set.Tables.Contains(table.TableName))
+                {
+                    set.Tables.Add(table.Clone());
+                }
+            }
+            return set;
+        }
+    }
+}
