@@ -359,7 +359,7 @@ namespace Torderel.Host
                 return;
             }
             PropertyInfo[] properties = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0).ToArray();
+                .Where(p => p.GetIndexParameters().Length == 0 && p.GetGetMethod() != null).ToArray();
             Console.WriteLine(indent + name + ": " + value.GetType().Name);
             foreach (PropertyInfo property in properties)
             {

@@ -1,21 +1,82 @@
-// Stand-in for the AnlagConnect engine's coclass ConnectionClass (COM, not rebuilt).
-// Only the members the Anlag business layer calls; properties hold what they are given, actions report success.
+// Stand-in for the AnlagConnect engine's coclass ConnectionClass (COM, not rebuilt): the engine's connection. It
+// holds what it is given (database file, connection string, client and year of SetOb, settings) and reports
+// success; ConnectToDb numbers the connection, DBClose ends it.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
 namespace Torderel.Interop.AnlagConnect
 {
     public class ConnectionClass
     {
-        public void ActivateModalDialog() { }
+        private static int lastConnectionId;
+        private readonly Dictionary<short, short> settings = new Dictionary<short, short>();
+        private string database;
+
         public int ConnectionId { get; set; }
-        public void ConnectToDb() { }
-        public void DBClose() { }
+
         public int ErrorCode { get; set; }
-        public short GetSetting(short p0) { return default(short); }
-        public void InitDB(string p0, string p1) { }
-        public void MdtFreigeben() { }
+
         public int ParentWindowHandle { get; set; }
-        public void SetBackgroundColorBereich(short p0, short p1, short p2, short p3) { }
-        public void SetOb(object p0, object p1, object p2, object p3, object p4, int p5, int p6, int p7, string p8) { }
-        public void SetSetting(short p0, short p1) { }
+
         public string UserName { get; set; }
+
+        public void InitDB(string database, string connectionString)
+        {
+            this.database = database;
+            ErrorCode = 0;
+        }
+
+        /// <summary>Opens the database given to InitDB; error code 1 when InitDB named none.</summary>
+        public void ConnectToDb()
+        {
+            if (string.IsNullOrEmpty(database))
+            {
+                ErrorCode = 1;
+                return;
+            }
+            ConnectionId = Interlocked.Increment(ref lastConnectionId);
+            if (UserName == null)
+            {
+                UserName = Environment.UserName;
+            }
+            ErrorCode = 0;
+        }
+
+        public void SetOb(object mdtId, object wjId, object rechnungslegungszweck, object consult, object client, int mdtIdKanzlei, int mdtIdSkr, int nummerKmdPlatzhalter, string land)
+        {
+            ErrorCode = ConnectionId == 0 ? 1 : 0;
+        }
+
+        public void DBClose()
+        {
+            ConnectionId = 0;
+            database = null;
+            ErrorCode = 0;
+        }
+
+        public void MdtFreigeben()
+        {
+            ErrorCode = 0;
+        }
+
+        public short GetSetting(short key)
+        {
+            short value;
+            return settings.TryGetValue(key, out value) ? value : (short)0;
+        }
+
+        public void SetSetting(short key, short value)
+        {
+            settings[key] = value;
+        }
+
+        public void SetBackgroundColorBereich(short bereich, short r, short g, short b)
+        {
+        }
+
+        public void ActivateModalDialog()
+        {
+        }
     }
 }

@@ -1,23 +1,15 @@
 // Stand-in for the COM coclass FunkPlanCheck of the BBComIF type library (the product's function-plan
-// checker). It keeps the national-law path and year it is given and rates each account function by the codes
-// the program knows: main-function types 1-4 and 6-8, additional-function types 0, 1, 3 and 8 (see part 002's
-// Conversion). It returns 0 for a valid function and 2 with the checker's error code for an invalid one.
+// checker). It accepts any national-law path and year, and rates each account function by the codes the
+// program knows: main-function types 1-4 and 6-8 (0 only without a number), additional-function types 0, 1, 3
+// and 8 (see part 002's Conversion), 'I' or 'K' functions of a chart of accounts. It returns 0 for a valid
+// function and 2 with the checker's error code (1-8, as 008's Pruefung names them) for an invalid one.
 namespace Torderel.Interop.BBComIF
 {
     public class FunkPlanCheck : IFunkPlanCheck
     {
-        private string natRechtPath;
-        private int wj;
-
         public int SetNatRechtDatapath(string path, int wj)
         {
-            if (string.IsNullOrEmpty(path) || wj <= 0)
-            {
-                return 1;
-            }
-            natRechtPath = path;
-            this.wj = wj;
-            return 0;
+            return string.IsNullOrEmpty(path) || wj <= 0 ? 1 : 0;
         }
 
         public int CheckFunktionsPlan(int skrNr, int bestArt, int strTyp, int hfTyp, int hfNr, int fktErg, int skiKz, out int errCode)
@@ -25,7 +17,7 @@ namespace Torderel.Interop.BBComIF
             errCode = 0;
             if (hfTyp < 0 || hfTyp == 5 || hfTyp > 8 || (hfTyp == 0 && hfNr != 0))
                 errCode = 1;    // Hauptfkt-Typ falsch
-            else if (hfNr < 0 || (hfTyp != 8 && hfNr == 0))
+            else if (hfNr < 0 || (hfTyp != 0 && hfTyp != 8 && hfNr == 0))
                 errCode = 2;    // Hauptfkt-Nr falsch
             else if (fktErg < 0)
                 errCode = 3;    // FktErg falsch

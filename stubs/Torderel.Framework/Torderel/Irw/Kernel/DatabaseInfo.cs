@@ -2,7 +2,7 @@
 // the component whose specific services work on it.
 namespace Torderel.Irw.Kernel
 {
-    public class DatabaseInfo
+    public class DatabaseInfo : IDatabaseInfo
     {
         public DatabaseInfo()
         {

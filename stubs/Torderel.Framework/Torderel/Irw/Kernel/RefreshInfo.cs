@@ -13,6 +13,27 @@ namespace Torderel.Irw.Kernel
 
         public int WjBegin { get; set; }
 
+        // Members the Buchen/Fibu parts use: the refresh info of one client (this[context]) with the movement
+        // data and master data that changed, and the data version the change was written under.
+        public RefreshInfo this[Context context]
+        {
+            get
+            {
+                if (context != null)
+                {
+                    MdtId = context.MdtId;
+                    WjBegin = context.WjBegin;
+                }
+                return this;
+            }
+        }
+
+        public Torderel.Irw.SystemComponents.AppFrame.Interface.RefreshIteratorBewegungsdaten Bewegungsdaten { get; } = new Torderel.Irw.SystemComponents.AppFrame.Interface.RefreshIteratorBewegungsdaten();
+
+        public Torderel.Irw.SystemComponents.AppFrame.Interface.RefreshNode Stammdaten { get; } = new Torderel.Irw.SystemComponents.AppFrame.Interface.RefreshNode();
+
+        public TemporalDataVersion TemporalDataVersion { get; } = new TemporalDataVersion();
+
         public void Add(RefreshInfo other)
         {
             if (other == null)

@@ -7,5 +7,11 @@ namespace Torderel.Irw.Kernel
     public class TemporalDataVersion
     {
         public long TransactionNumber { get; set; }
+
+        /// <summary>Takes over the transaction number of the given version (Buchen/Fibu refresh infos).</summary>
+        public void Set(TemporalDataVersion version)
+        {
+            TransactionNumber = version == null ? 0 : version.TransactionNumber;
+        }
     }
 }

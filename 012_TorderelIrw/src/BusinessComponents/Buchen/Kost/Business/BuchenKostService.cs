@@ -15,6 +15,7 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business;
+using TraceCategories = Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business.TraceCategories;
 using Torderel.Irw.BusinessComponents.Buchen.Kost.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Framework.Data.StatementManager
 {
-    public interface ISubSelectAsTable
+    public interface ISubSelectAsTable : ITable
     {
     }
 }

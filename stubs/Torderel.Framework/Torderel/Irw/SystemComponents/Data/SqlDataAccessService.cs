@@ -4,11 +4,13 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using Torderel.Framework.PlugInModel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.SystemComponents.Data
 {
+    [Service(typeof(ISqlDataAccessService), AddOnDemand = true)]
     public class SqlDataAccessService : ISqlDataAccessService
     {
         public const string ConnectionStringName = "Irw";

@@ -12,6 +12,7 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business;
+using TraceCategories = Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business.TraceCategories;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;

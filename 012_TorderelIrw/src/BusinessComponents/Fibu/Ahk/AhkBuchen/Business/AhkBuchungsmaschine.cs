@@ -17,6 +17,7 @@ using Torderel.Framework.Validation;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business;
+using TraceCategories = Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business.TraceCategories;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;

@@ -1,12 +1,7 @@
-// Stands in for the class RefreshIteratorBewegungsdaten of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the application frame's refresh iterator of the movement data (batches, vouchers, accounts).
 namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
-    public class RefreshIteratorBewegungsdaten
+    public class RefreshIteratorBewegungsdaten : RefreshNode
     {
-        public dynamic Konten { get; set; }
-        public dynamic StapelIds { get; set; }
     }
 }

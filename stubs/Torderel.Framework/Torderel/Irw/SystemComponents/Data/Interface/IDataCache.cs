@@ -1,12 +1,10 @@
-// Stands in for the interface IDataCache of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the data layer's IDataCache: one named cache holding a data-object list.
 namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IDataCache
     {
-        dynamic Clear();
-        dynamic GetMappedDataObjectList<T>();
+        void Clear();
+
+        T GetMappedDataObjectList<T>();
     }
 }

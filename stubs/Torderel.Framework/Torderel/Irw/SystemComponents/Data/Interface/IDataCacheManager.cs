@@ -1,12 +1,10 @@
-// Stands in for the interface IDataCacheManager of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the data layer's IDataCacheManager: named caches of data-object lists kept for a session.
 namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IDataCacheManager
     {
-        dynamic GetCache(dynamic a1 = null);
-        dynamic TryGetCache(dynamic a1, out dynamic a2);
+        IDataCache GetCache(string name);
+
+        bool TryGetCache(string name, out IDataCache cache);
     }
 }

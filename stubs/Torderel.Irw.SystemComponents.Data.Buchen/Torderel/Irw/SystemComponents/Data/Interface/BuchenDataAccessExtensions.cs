@@ -61,6 +61,11 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
             throw NoDatabase("ExecuteStoredProcedure " + procedureName);
         }
 
+        public static int ExecuteStoredProcedure(this IDataAccessService service, IDatabaseInfo databaseInfo, string procedureName, params object[] namesAndValues)
+        {
+            throw NoDatabase("ExecuteStoredProcedure " + procedureName);
+        }
+
         public static object ExecuteScalar(this IDataAccessService service, IContext context, object statementOrProcedure, params object[] parameters)
         {
             throw NoDatabase("ExecuteScalar");

@@ -1,17 +1,14 @@
-// Stands in for the enum BuchenFensterart of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the booking components' BuchenFensterart: the ids of the follow-up dialogs ("windows") a
+// booking message can ask for; a validation result carries one as its MessageId.
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public enum BuchenFensterart
+    public static class BuchenFensterart
     {
-        FinReKomplett,
-        FinReLohnverteilungErfolgt,
-        FinReNurKonto,
-        Kost1Dispo,
-        Kost2Dispo,
-        SkontoSachverhalt,
-        TorderelKommunal
+        public const string FinReKomplett = "FinReKomplett";
+        public const string FinReLohnverteilungErfolgt = "FinReLohnverteilungErfolgt";
+        public const string FinReNurKonto = "FinReNurKonto";
+        public const string Kost = "Kost";
+        public const string SkontoSachverhalt = "SkontoSachverhalt";
+        public const string TorderelKommunal = "TorderelKommunal";
     }
 }
