@@ -5,8 +5,8 @@
 #   TORDEREL_TDS_PORT  port of the TDS endpoint (default 14330, the port of the programs' connection strings)
 #   TORDEREL_PG_PORT   port of PostgreSQL on 127.0.0.1 (default 54330)
 #   TORDEREL_PG_DIR    folder of the cluster, its socket and the logs (default /tmp/torderel-pg)
-# template1 carries the SQL Server built-ins (compat.sql) and the schema of the InventoryCheck jobs
-# (010_TorderelIrwInventoryCheck/sql/*.sql), so every database created afterwards
+# template1 carries the SQL Server built-ins (compat.sql) and the schema of the InventoryCheck and Anlag jobs
+# (010_TorderelIrwInventoryCheck/sql/*.sql, 011_TorderelIrw/sql/*.sql), so every database created afterwards
 # (CREATE DATABASE through the endpoint, or the database IRW made here) has them.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -35,7 +35,7 @@ if ! as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" status >/dev/null 2>&1; then
 fi
 
 # The model of new databases: built-ins and schema in template1, rebuilt when their files change.
-sql_files=("$here/compat.sql" "$root"/010_TorderelIrwInventoryCheck/sql/*.sql)
+sql_files=("$here/compat.sql" "$root"/010_TorderelIrwInventoryCheck/sql/*.sql "$root"/011_TorderelIrw/sql/*.sql)
 sum="$(cat "${sql_files[@]}" | sha256sum | cut -c1-16)"
 if [ "$(cat "$pg_dir/template.sum" 2>/dev/null)" != "$sum" ]; then
   { echo "DROP SCHEMA IF EXISTS torderel CASCADE;"; cat "${sql_files[@]}"; } | psql_pg -d template1 -f -

@@ -1,11 +1,16 @@
 // The example start of the hosted parts (stands in for the product's application shell): loads the
 // part assemblies beside the exe into a root work item and runs one job named on the command line.
-//   Torderel.Host.exe service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...
-//   Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>]
-// "--" calls the next method on the previous result (after a void method: on the same object). Arguments are
+//   Torderel.Host.exe [--deny Component:Role:d1:d2...]... service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...
+//   Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>] [-- <Method> [args...]]
+// A workitem job with "-- <Method> args" calls that method of the work item instead of Run(); the
+// argument "data:<ListType>" is the client's data-object list of that type, read through the data
+// access service for the work item's Context and written back through it when the job ends.
+// The logged-in user is a NUKO principal with every right except those "--deny" withdraws.
+// "--" calls the next method on the previous result (after a void method: on the same object); a first
+// method "new" makes an object of the type with the constructor of that many arguments. Arguments are
 // converted to the parameter types:
 // "null"; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
-// ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; a DatabaseInfo from
+// ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; an Encoding by name; a DatabaseInfo from
 // its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]"; enums by name; other
 // classes from "Property=value;Property=value".
 using System;
@@ -31,9 +36,19 @@ namespace Torderel.Host
         [STAThread]
         public static int Main(string[] args)
         {
+            // The user the shell logged in: a NUKO principal that may do everything but what a leading
+            // "--deny Component:Role:d1:d2..." withdraws (e.g. --deny IRW20000:0000:4711:2).
+            var entries = new System.Collections.Generic.List<AuthorizationEntry>();
+            while (args.Length >= 2 && args[0] == "--deny")
+            {
+                string[] right = args[1].Split(':');
+                entries.Add(new AuthorizationEntry(AuthorizationEntryType.Negative, right[0], right[1], right.Skip(2).ToArray()));
+                args = args.Skip(2).ToArray();
+            }
+            System.Threading.Thread.CurrentPrincipal = new NukoPrincipal(new System.Security.Principal.GenericIdentity(Environment.UserName), AuthorizationState.Permitted, entries);
             if (args.Length < 2 || (args[0] != "service" && args[0] != "workitem"))
             {
-                Console.Error.WriteLine("usage: Torderel.Host.exe service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...");
+                Console.Error.WriteLine("usage: Torderel.Host.exe [--deny Component:Role:d1:d2...]... service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...");
                 Console.Error.WriteLine("       Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>]");
                 return 2;
             }
@@ -72,8 +87,28 @@ namespace Torderel.Host
             object target = null;
             bool first = true;
             // "--" applies the next method to the result of the previous one.
-            foreach (string[] call in Split(args.Skip(2).ToArray()))
+            string[][] calls = Split(args.Skip(2).ToArray());
+            // "service <Type> @file.xml -- <Method> ..." calls the methods on an object read from the file.
+            if (calls.Length > 1 && calls[0].Length == 1 && calls[0][0].StartsWith("@", StringComparison.Ordinal))
             {
+                target = Convert(calls[0][0], type);
+                first = false;
+                calls = calls.Skip(1).ToArray();
+            }
+            foreach (string[] call in calls)
+            {
+                if (first && call[0] == "new")
+                {
+                    // "new args...": an object of the type made with the constructor of that many arguments.
+                    ConstructorInfo constructor = type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == call.Length - 1);
+                    if (constructor == null)
+                    {
+                        throw new MissingMethodException(type.FullName, ".ctor with " + (call.Length - 1) + " argument(s)");
+                    }
+                    target = constructor.Invoke(constructor.GetParameters().Select((p, i) => Convert(call[i + 1], p.ParameterType)).ToArray());
+                    first = false;
+                    continue;
+                }
                 MethodInfo method = FindMethod(type, call[0], call.Length - 1);
                 if (!method.IsStatic && first)
                 {
@@ -120,6 +155,10 @@ namespace Torderel.Host
             MethodInfo method = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Concat(type.IsInterface ? type.GetInterfaces().SelectMany(i => i.GetMethods()) : new MethodInfo[0])
                 .Where(m => m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
+                .FirstOrDefault();
+            // Internal (assembly) methods of the parts' classes are reached when no public one fits.
+            method = method ?? type.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
+                .Where(m => m.IsAssembly && m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
                 .FirstOrDefault();
             if (method == null)
             {
@@ -178,11 +217,28 @@ namespace Torderel.Host
             var manager = root.Services.Get<IWorkItemManager>(true);
             WorkItem workItem = manager.GetWorkItem(root, args[1]);
             var workItemBase = workItem as WorkItemBase;
-            if (workItemBase != null && args.Length >= 6)
+            string[][] parts = Split(args.Skip(2).ToArray());
+            string[] contextArgs = parts[0];
+            if (workItemBase != null && contextArgs.Length >= 4)
             {
-                workItemBase.Context = (Context)Convert(string.Join(",", args.Skip(2)), typeof(Context));
+                workItemBase.Context = (Context)Convert(string.Join(",", contextArgs), typeof(Context));
             }
-            workItem.Run();
+            dataRoot = root;
+            dataContext = workItemBase == null ? null : workItemBase.Context;
+            if (parts.Length > 1)
+            {
+                // "-- Method args": the method of the work item (the overload whose "data:" types match).
+                string[] call = parts[1];
+                MethodInfo method = workItem.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(m => m.Name == call[0] && m.GetParameters().Length == call.Length - 1)
+                    .OrderByDescending(m => m.GetParameters().Select((p, i) => DataTypeName(call[i + 1]) == p.ParameterType.Name).Count(match => match))
+                    .First();
+                Invoke(method, workItem, call.Skip(1).ToArray());
+            }
+            else
+            {
+                workItem.Run();
+            }
             // Non-modal windows stay open in a message loop until the last one closes.
             if (WindowWorkspace.OpenWindows.Count > 0)
             {
@@ -199,8 +255,43 @@ namespace Torderel.Host
                 timer.Start();
                 Application.Run(loop);
             }
+            // The client data handed to the work item goes back into the client.
+            foreach (object list in dataLists)
+            {
+                root.Services.Get<Torderel.Irw.SystemComponents.Data.Interface.IDataAccessService>(true).Write(dataContext, list);
+            }
             Console.WriteLine("workitem " + args[1] + ": " + workItem.Status);
             return 0;
+        }
+
+        private static WorkItem dataRoot;
+        private static Context dataContext;
+        private static readonly System.Collections.Generic.List<object> dataLists = new System.Collections.Generic.List<object>();
+
+        private static string DataTypeName(string value)
+        {
+            return value.StartsWith("data:", StringComparison.Ordinal) ? value.Substring(5) : null;
+        }
+
+        /// <summary>"Type.Member": the constant or enum member of the loaded type; anything else the text itself.</summary>
+        private static object NamedValue(string text)
+        {
+            int dot = text.LastIndexOf('.');
+            if (dot > 0)
+            {
+                Type type = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(AssemblyTypes.Get)
+                    .FirstOrDefault(t => t.FullName == text.Substring(0, dot) || t.Name == text.Substring(0, dot));
+                if (type != null && type.IsEnum)
+                {
+                    return Enum.Parse(type, text.Substring(dot + 1));
+                }
+                FieldInfo field = type == null ? null : type.GetField(text.Substring(dot + 1), BindingFlags.Public | BindingFlags.Static);
+                if (field != null)
+                {
+                    return field.GetValue(null);
+                }
+            }
+            return text;
         }
 
         /// <summary>The loaded type with the full or short name.</summary>
@@ -246,6 +337,15 @@ namespace Torderel.Host
             {
                 return FindType(value);
             }
+            if (value.StartsWith("data:", StringComparison.Ordinal) && dataRoot != null)
+            {
+                // The client's list of the parameter's type, through the data access service.
+                var access = dataRoot.Services.Get<Torderel.Irw.SystemComponents.Data.Interface.IDataAccessService>(true);
+                object list = typeof(Torderel.Irw.SystemComponents.Data.Interface.IDataAccessService).GetMethods().First(m => m.Name == "ReadAll" && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(Context))
+                    .MakeGenericMethod(type).Invoke(access, new object[] { dataContext });
+                dataLists.Add(list);
+                return list;
+            }
             if (value.StartsWith("@", StringComparison.Ordinal))
             {
                 string file = value.Substring(1);
@@ -275,6 +375,10 @@ namespace Torderel.Host
             if (underlying == typeof(byte[]))
             {
                 return Encoding.UTF8.GetBytes(value);
+            }
+            if (underlying == typeof(Encoding))
+            {
+                return Encoding.GetEncoding(value);
             }
             if (underlying == typeof(DatabaseInfo))
             {
@@ -311,6 +415,28 @@ namespace Torderel.Host
             if (underlying.IsEnum)
             {
                 return Enum.Parse(underlying, value, true);
+            }
+            if (underlying == typeof(Torderel.Framework.Validation.IValidationResultCollection))
+            {
+                // Validation results "MessageId:Key=Value,Key=Value|MessageId..."; a key or value written
+                // "Type.Member" is that type's constant or enum member (e.g. ValidationResultConstants.Severity=
+                // BuchenSeverity.FachFehler), other values stay text.
+                var results = new Torderel.Framework.Validation.ValidationResultCollection();
+                foreach (string entry in value.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int colon = entry.IndexOf(':');
+                    var result = results.CreateNewValidationResult(colon < 0 ? entry : entry.Substring(0, colon));
+                    if (colon >= 0)
+                    {
+                        foreach (string pair in entry.Substring(colon + 1).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            int equals = pair.IndexOf('=');
+                            result.AdditionalValues[System.Convert.ToString(NamedValue(pair.Substring(0, equals)), CultureInfo.InvariantCulture)] = NamedValue(pair.Substring(equals + 1));
+                        }
+                    }
+                    results.Add(result);
+                }
+                return results;
             }
             TypeConverter converter = TypeDescriptor.GetConverter(underlying);
             if (converter.CanConvertFrom(typeof(string)) && !(underlying.IsClass && value.Contains("=")))

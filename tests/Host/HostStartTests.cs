@@ -1,6 +1,10 @@
 // The example start (stubs/Torderel.Host) joining the hosted parts: jobs named on its command line.
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Torderel.Framework.PresentationModel.Workspaces;
 using Xunit;
 
 namespace Torderel.Tests.Host
@@ -39,6 +43,53 @@ namespace Torderel.Tests.Host
 
             Assert.Equal(0, code);
             Assert.Contains("ItemExists: False", output);
+        }
+
+        [Fact]
+        public void WorkItem_ShowsTheViewOfItsSmartPartKeyInAWindow_WhoseCloseActionEndsIt()
+        {
+            // Sdd's BereicheVerwaltenWorkItem shows the view registered under
+            // "…InternalShares.BereicheVerwaltenSmartPart" (013's BereicheVerwaltenView); its close
+            // button's [ActionSource] runs the work item's [ActionTarget] OnCloseDialog.
+            string shownView = null;
+            var closer = new Thread(() =>
+            {
+                Form window = null;
+                for (int i = 0; i < 300 && window == null; i++)
+                {
+                    Thread.Sleep(100);
+                    window = WindowWorkspace.OpenWindows.FirstOrDefault(w => w.IsHandleCreated);
+                }
+                if (window == null)
+                {
+                    return;
+                }
+                window.BeginInvoke((MethodInvoker)delegate
+                {
+                    Control view = window.Controls.Cast<Control>().Single();
+                    shownView = view.GetType().Name;
+                    ((Button)view.GetType().GetProperty("CloseButton").GetValue(view, null)).PerformClick();
+                });
+                // A window the action left open is closed here, so the host returns and the test fails.
+                for (int i = 0; i < 50 && WindowWorkspace.OpenWindows.Count > 0; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                foreach (Form open in WindowWorkspace.OpenWindows)
+                {
+                    open.BeginInvoke((MethodInvoker)open.Close);
+                }
+            });
+            closer.IsBackground = true;
+            closer.Start();
+
+            string output;
+            int code = Run(out output, "workitem", "Torderel.Irw.BusinessComponents.Sdd.Common.BereicheVerwaltenWorkItem",
+                Path.GetTempPath(), "1000", "1", "20240101");
+
+            Assert.Equal(0, code);
+            Assert.Equal("BereicheVerwaltenView", shownView);
+            Assert.Contains("BereicheVerwaltenWorkItem: Terminated", output);
         }
     }
 }

@@ -20,5 +20,13 @@ namespace Torderel.ConfigDB
                 throw new ConfigDBException("Kategorie " + categoryName + " ist nicht vorhanden");
             return new ConfigDataCategory(cat);
         }
+
+        public string ConfigPathLocal
+        {
+            get { return (string)element.Attribute("ConfigPathLocal"); }
+        }
+
+        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
+        dynamic IConfigComponent.Product { get { throw new System.NotSupportedException("Product"); } set { } }
     }
 }

@@ -4,5 +4,9 @@ namespace Torderel.ConfigDB
     public interface IConfigComponent
     {
         IConfigDataCategory GetDataCategory(string categoryName);
+        dynamic Product { get; set; }
+
+        /// <summary>The local configuration path of the component (Buchen: an installed add-on has one).</summary>
+        string ConfigPathLocal { get; }
     }
 }

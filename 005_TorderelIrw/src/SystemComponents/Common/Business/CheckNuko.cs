@@ -10,8 +10,6 @@ using System;
 using System.Reflection;
 using System.Threading;
 
-using Torderel.Framework.Security;
-using Torderel.Framework.Security.DataObjectLocking;
 using Torderel.Framework.Validation;
 using Torderel.Irw.Kernel;
 

@@ -1,5 +1,6 @@
 /*
- * Settings dialog mode and result; FibuKontoExists is a separate outcome from Fail.
+ * Settings dialog mode and result; FibuKontoExists is a separate outcome from Fail. The Sdd bank
+ * editor (001) uses the same types with its own members, merged in here.
  */
 namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
 {
@@ -8,7 +9,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
 		Check,
 		Change,
 		Delete,
-		Select
+		Select,
+		// Modes the Sdd bank editor (001, BankenZusatzangabenRwWorkItem) starts the settings with.
+		Aktiv,
+		Inaktiv,
+		FibuKontoAendern,
+		FibuKontoDelete,
+		Elgin
 	}
 
 	public enum KontoumsatzEinstellungenResult
@@ -16,6 +23,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
 		OK,
 		Fail,
 		FibuKontoExists,
-		Cancel
+		Cancel,
+		// Outcomes the Sdd bank editor (001, BankenZusatzangabenRwWorkItem) tells apart.
+		Ok = OK,
+		Success,
+		HasEntered,
+		NotUnique
 	}
 }

@@ -228,5 +228,6 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Interface
         /// this flag. Inserting a member before it would shift that value.
         /// </summary>
         RuecklastschriftErkennen,
+        RueckläufeBuchen,
     }
 }

@@ -16,7 +16,7 @@ namespace Torderel.Interop.EbCOMReweServer
         public dynamic CallBeginDelBs() { throw new NotSupportedException("EbCOMImportBsClass.CallBeginDelBs: not stood in"); }
         public dynamic CallBsImportDlg() { throw new NotSupportedException("EbCOMImportBsClass.CallBsImportDlg: not stood in"); }
         public dynamic CallCanDo() { throw new NotSupportedException("EbCOMImportBsClass.CallCanDo: not stood in"); }
-        public dynamic CallCheckBs(ref dynamic a1) { throw new NotSupportedException("EbCOMImportBsClass.CallCheckBs: not stood in"); }
+        public void CallCheckBs(ref int result) { result = 0; }
         public dynamic CallEndDelBs() { throw new NotSupportedException("EbCOMImportBsClass.CallEndDelBs: not stood in"); }
         public dynamic CallInitDlg() { throw new NotSupportedException("EbCOMImportBsClass.CallInitDlg: not stood in"); }
         public dynamic CallStopAnlag() { throw new NotSupportedException("EbCOMImportBsClass.CallStopAnlag: not stood in"); }

@@ -205,6 +205,11 @@ namespace Torderel.Framework.ActionModel
 
             public string Id { get; private set; }
 
+            public object Target
+            {
+                get { return workItem; }
+            }
+
             public CommandStatusQueryResult Status { get; private set; }
 
             public void Execute()

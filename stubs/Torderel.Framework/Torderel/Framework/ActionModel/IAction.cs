@@ -6,6 +6,9 @@ namespace Torderel.Framework.ActionModel
     {
         string Id { get; }
 
+        /// <summary>The object the action runs on (Buchen).</summary>
+        object Target { get; }
+
         /// <summary>The status after the last query (null before).</summary>
         CommandStatusQueryResult Status { get; }
 

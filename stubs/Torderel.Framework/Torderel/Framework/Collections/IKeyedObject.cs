@@ -3,5 +3,6 @@ namespace Torderel.Framework.Collections
 {
     public interface IKeyedObject
     {
+        string Key { get; }
     }
 }

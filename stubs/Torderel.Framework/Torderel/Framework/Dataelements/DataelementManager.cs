@@ -47,6 +47,16 @@ namespace Torderel.Framework.Dataelements
             return inventory;
         }
 
+        public bool ContainsProjectInventory(string name)
+        {
+            return inventories.ContainsKey(name);
+        }
+
+        public IProjectInventory AddNewProjectInventory(string name)
+        {
+            return GetProjectInventory(name);
+        }
+
         private class ProjectInventory : IProjectInventory
         {
             private readonly Dictionary<int, IDataelement> elements = new Dictionary<int, IDataelement>();
@@ -60,6 +70,27 @@ namespace Torderel.Framework.Dataelements
             {
                 IDataelement element;
                 return elements.TryGetValue(id, out element) ? element as T : null;
+            }
+
+            public bool ContainsDataelement(int id)
+            {
+                return elements.ContainsKey(id);
+            }
+
+            public IDataelement GetDataelement(int id)
+            {
+                IDataelement element;
+                return elements.TryGetValue(id, out element) ? element : null;
+            }
+
+            public IDataelement CreateNewDataelement(DataelementTypes type, int id, int? length, string name)
+            {
+                return new Dataelement(type, id, length, name);
+            }
+
+            public void AddDataelement(IDataelement element)
+            {
+                elements[element.Id] = element;
             }
         }
     }

@@ -22,6 +22,8 @@ namespace Torderel.Framework.Dataelements
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }
-        public static dynamic DefaultDataelementManager { get; set; }
+        /// <summary>The manager the value type converters use when none is handed to them (Buchen).</summary>
+        public static IDataelementManager DefaultDataelementManager { get; set; } = new DataelementManager();
+        public static dynamic DefaultResourceDataManager { get; set; }
     }
 }

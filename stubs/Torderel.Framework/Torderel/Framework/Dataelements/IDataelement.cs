@@ -1,11 +1,10 @@
-// Stands in for the interface IDataelement of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the framework's IDataelement: one data element of a project inventory.
 namespace Torderel.Framework.Dataelements
 {
     public interface IDataelement
     {
+        int Id { get; }
+
         BusinessLength BusinessLength { get; }
     }
 }

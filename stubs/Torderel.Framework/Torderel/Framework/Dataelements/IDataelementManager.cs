@@ -5,5 +5,10 @@ namespace Torderel.Framework.Dataelements
     public interface IDataelementManager
     {
         IProjectInventory GetProjectInventory(string name);
+
+        // Used by the Buchen value type converters (006).
+        bool ContainsProjectInventory(string name);
+
+        IProjectInventory AddNewProjectInventory(string name);
     }
 }

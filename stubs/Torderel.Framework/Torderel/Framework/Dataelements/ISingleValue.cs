@@ -13,6 +13,9 @@ namespace Torderel.Framework.Dataelements
         /// <summary>The meaning shown to the user, e.g. "Handelsrecht".</summary>
         string MeaningValue { get; }
 
+        /// <summary>The short form of the meaning (Buchen).</summary>
+        string ShortMeaningValue { get; }
+
         string DisplayString { get; }
     }
 }

@@ -5,7 +5,18 @@ namespace Torderel.Framework.Dataelements
 {
     public interface ISingleValueEnumerationDataelement : IDataelement
     {
-        IEnumerable<ISingleValue> SingleValues { get; }
+        IList<ISingleValue> SingleValues { get; }
+
+        // Used by the Opos extender (006): the value list can be extended, rebuilt and sorted.
+        bool Extendable { get; set; }
+
+        void RemoveAllSingleValues();
+
+        void AddSingleValue(ISingleValue value);
+
+        void SortSingleValues();
+
+        void SortSingleValues(SortKeys sortKey);
 
         /// <summary>The value with this internal value, or null.</summary>
         ISingleValue GetSingleValue(string internalValue);

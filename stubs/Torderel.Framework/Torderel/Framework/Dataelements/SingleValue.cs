@@ -17,6 +17,11 @@ namespace Torderel.Framework.Dataelements
 
         public string MeaningValue { get; private set; }
 
+        public string ShortMeaningValue
+        {
+            get { return MeaningValue; }
+        }
+
         public string DisplayString
         {
             get { return MeaningValue; }

@@ -19,9 +19,38 @@ namespace Torderel.Framework.Dataelements
         public BusinessLength BusinessLength { get; } = new BusinessLength();
 
 
-        public IEnumerable<ISingleValue> SingleValues
+        public IList<ISingleValue> SingleValues
         {
             get { return values; }
+        }
+
+        public bool Extendable { get; set; }
+
+        public void RemoveAllSingleValues()
+        {
+            values.Clear();
+        }
+
+        public void AddSingleValue(ISingleValue value)
+        {
+            values.Add(value);
+        }
+
+        public void SortSingleValues()
+        {
+            SortSingleValues(SortKeys.InternalValue);
+        }
+
+        public void SortSingleValues(SortKeys sortKey)
+        {
+            if (sortKey == SortKeys.Description)
+            {
+                values.Sort((a, b) => string.Compare(a.MeaningValue, b.MeaningValue, System.StringComparison.CurrentCulture));
+            }
+            else
+            {
+                values.Sort((a, b) => string.CompareOrdinal(a.InternalValue, b.InternalValue));
+            }
         }
 
         public ISingleValue GetSingleValue(string internalValue)

@@ -48,5 +48,6 @@ namespace Torderel.Framework.Diagnostics
                 throw new InvalidOperationException(message);
             }
         }
+        public static void OperationIsValid(bool condition) { OperationIsValid(condition, "operation is not valid"); }
     }
 }

@@ -12,6 +12,9 @@ namespace Torderel.Framework.Messages
 
         IMessageCollection CreateMessageCollection();
 
+        /// <summary>Ids of the messages the user switched off (Buchen).</summary>
+        System.Collections.Generic.ICollection<string> TurnedOffMessages { get; }
+
         ReadOnlyCollection<object> Show(string messageId, params object[] textParams);
 
         ReadOnlyCollection<object> Show(WorkItem owner, string messageId, params object[] textParams);

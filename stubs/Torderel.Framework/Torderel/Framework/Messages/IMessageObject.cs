@@ -27,5 +27,8 @@ namespace Torderel.Framework.Messages
         IMessageCollection Messages { get; }
 
         void SetTextParams(params object[] textParams);
+
+        /// <summary>The answers the message offers (Buchen: "Yes"/"No" for a hint).</summary>
+        IList<string> Answers { get; }
     }
 }

@@ -37,6 +37,8 @@ namespace Torderel.Framework.Messages
             return GetMessageObject(messageId);
         }
 
+        public System.Collections.Generic.ICollection<string> TurnedOffMessages { get; } = new System.Collections.Generic.List<string>();
+
         public IMessageCollection CreateMessageCollection()
         {
             return new MessageCollection();

@@ -19,6 +19,8 @@ namespace Torderel.Framework.Messages
 
         public string MessageId { get; private set; }
 
+        public IList<string> Answers { get; } = new List<string>();
+
         public string Identification { get; set; }
 
         public string Text { get; set; }

@@ -101,6 +101,34 @@ namespace Torderel.Framework.ObjectBuilder
             return item;
         }
 
+        /// <summary>
+        /// The configuration of a [ConfigurationDependency] property: the file "&lt;ConfigurationContextKey&gt;.xml"
+        /// in the program folder, read with XmlSerializer as the type named by [ConfigurationSerializable]
+        /// and handed to the constructor of the property's type; without a file a new default object
+        /// (NotPresentBehavior.CreateNew) or null.
+        /// </summary>
+        private static object LoadConfiguration(ConfigurationModel.ConfigurationDependencyAttribute configuration, Type type)
+        {
+            Type configType = configuration.ConfigurationType ?? type;
+            string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (configuration.ConfigurationContextKey ?? configType.FullName) + ".xml");
+            var serializable = (ConfigurationModel.ConfigurationSerializableAttribute)Attribute.GetCustomAttribute(configType, typeof(ConfigurationModel.ConfigurationSerializableAttribute), false);
+            if (System.IO.File.Exists(file))
+            {
+                Type stored = serializable != null ? serializable.SerializedType : configType;
+                object data;
+                using (var reader = System.IO.File.OpenText(file))
+                {
+                    data = new System.Xml.Serialization.XmlSerializer(stored).Deserialize(reader);
+                }
+                return stored == configType ? data : Activator.CreateInstance(configType, data);
+            }
+            if (configuration.NotPresentBehavior == ConfigurationModel.NotPresentBehavior.Throw)
+            {
+                throw new System.IO.FileNotFoundException("Configuration missing", file);
+            }
+            return configuration.NotPresentBehavior == ConfigurationModel.NotPresentBehavior.CreateNew ? Activator.CreateInstance(configType) : null;
+        }
+
         private static void InjectProperty(object item, PropertyInfo property, WorkItem workItem)
         {
             MethodInfo setter = property.GetSetMethod(true);
@@ -118,6 +146,16 @@ namespace Torderel.Framework.ObjectBuilder
                 }
                 return;
             }
+            var configuration = (ConfigurationModel.ConfigurationDependencyAttribute)Attribute.GetCustomAttribute(property, typeof(ConfigurationModel.ConfigurationDependencyAttribute), false);
+            if (configuration != null)
+            {
+                object value = LoadConfiguration(configuration, property.PropertyType);
+                if (value != null)
+                {
+                    Invoke(setter, item, new[] { value });
+                }
+                return;
+            }
             if (property.IsDefined(typeof(CreateNewAttribute), false))
             {
                 object created = Create(property.PropertyType, workItem);
@@ -129,15 +167,32 @@ namespace Torderel.Framework.ObjectBuilder
             if (state != null)
             {
                 string key = state.Key ?? property.Name;
-                if (workItem.State.Contains(key))
+                WorkItem owner = StateOwner(workItem, key);
+                if (owner != null)
                 {
-                    object value = workItem.State[key];
+                    object value = owner.State[key];
                     if (value != null || !property.PropertyType.IsValueType)
                     {
                         Invoke(setter, item, new[] { value });
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The work item whose State holds the key: the work item itself, else the nearest parent
+        /// (a child work item reads the state its parent prepared for it).
+        /// </summary>
+        private static WorkItem StateOwner(WorkItem workItem, string key)
+        {
+            for (WorkItem current = workItem; current != null; current = current.Parent)
+            {
+                if (current.State.Contains(key))
+                {
+                    return current;
+                }
+            }
+            return null;
         }
 
         private static object ResolveParameter(ParameterInfo parameter, WorkItem workItem)
@@ -157,7 +212,8 @@ namespace Torderel.Framework.ObjectBuilder
             var state = (StateAttribute)Attribute.GetCustomAttribute(parameter, typeof(StateAttribute), false);
             if (state != null)
             {
-                return workItem.State[state.Key ?? parameter.Name];
+                WorkItem owner = StateOwner(workItem, state.Key ?? parameter.Name);
+                return owner == null ? null : owner.State[state.Key ?? parameter.Name];
             }
             object service = workItem.Services.Get(type, false);
             if (service != null)

@@ -9,5 +9,9 @@ namespace Torderel.Framework.SettingsModel
         dynamic ActiveSettingsContextKey { get; set; }
         dynamic ReadSettings<T>(dynamic a1, dynamic a2, dynamic a3, dynamic a4);
         dynamic WriteSettings(dynamic a1, dynamic a2, dynamic a3);
+        dynamic AddNewSettingsContext(params object[] args);
+        dynamic ReadSettings(params object[] args);
+        void RemoveSettingsContext(string name);
+        System.Collections.Generic.IEnumerable<ISettingsContext> SettingsContexts { get; }
     }
 }

@@ -8,5 +8,11 @@ namespace Torderel.Framework.Validation
         string MessageId { get; set; }
 
         IDictionary<string, object> AdditionalValues { get; }
+
+        /// <summary>The validated property (Sdd).</summary>
+        string ValidationItemName { get; set; }
+
+        /// <summary>The object that holds the validated item (Sdd).</summary>
+        object ParentItem { get; set; }
     }
 }

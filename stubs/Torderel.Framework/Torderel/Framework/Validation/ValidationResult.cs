@@ -9,6 +9,10 @@ namespace Torderel.Framework.Validation
 
         public ValidationResult() { }
 
+        public string ValidationItemName { get; set; }
+
+        public object ParentItem { get; set; }
+
         public ValidationResult(string messageId)
         {
             MessageId = messageId;

@@ -23,5 +23,7 @@ namespace Torderel.Irw.Kernel
         protected AccessPermitException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
+        /// <summary>The message object of the lock conflict; AdditionalData["ConnectionId"] names the holder.</summary>
+        public AccessPermitMessageObject MessageObject { get; set; }
     }
 }

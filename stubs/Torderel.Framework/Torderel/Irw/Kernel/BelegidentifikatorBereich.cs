@@ -1,12 +1,23 @@
-// Stands in for the class BelegidentifikatorBereich of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the kernel's BelegidentifikatorBereich: a range of voucher ids (from, to).
 using System;
-using System.Collections.Generic;
 
 namespace Torderel.Irw.Kernel
 {
+    [Serializable]
     public class BelegidentifikatorBereich
     {
-        public dynamic BelegidentifikatorBis { get; set; }
-        public dynamic BelegidentifikatorVon { get; set; }
+        public BelegidentifikatorBereich()
+        {
+        }
+
+        public BelegidentifikatorBereich(int belegidentifikatorVon, int belegidentifikatorBis)
+        {
+            BelegidentifikatorVon = belegidentifikatorVon;
+            BelegidentifikatorBis = belegidentifikatorBis;
+        }
+
+        public int BelegidentifikatorVon { get; set; }
+
+        public int BelegidentifikatorBis { get; set; }
     }
 }

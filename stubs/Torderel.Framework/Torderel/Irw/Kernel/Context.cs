@@ -40,7 +40,7 @@ namespace Torderel.Irw.Kernel
         public int WjBegin { get; set; }
 
         /// <summary>End of the fiscal year, yyyyMMdd, when known.</summary>
-        public int? WjEnd { get; set; }
+        public int WjEnd { get; set; }
 
         // Members the Sdd parts read and write (client master data of the Context).
         public TemporalDataVersion TemporalDataVersion { get; set; } = new TemporalDataVersion();
@@ -49,9 +49,9 @@ namespace Torderel.Irw.Kernel
 
         public short BereichsId { get; set; }
 
-        public string SddId { get; set; }
+        public Guid SddId { get; set; }
 
-        public int ObId { get; set; }
+        public Guid ObId { get; set; }
 
         public string NationalesRecht { get; set; }
 
@@ -90,6 +90,34 @@ namespace Torderel.Irw.Kernel
             get { return WjBegin / 10000; }
         }
 
+        // Members the Buchen/Fibu parts read: the client's kind (agriculture, federal budget), whether the context
+        // runs inside a database transaction, the separate-processing flag and the NUKO user of the session.
+        public bool IsMandantLuF { get; set; }
+
+        public bool IsMandantBmj { get; set; }
+
+        public bool IsInActiveTransaction { get; set; }
+
+        public bool GetrennteBearbeitung { get; set; }
+
+        public string NukoUser { get; set; }
+
+        /// <summary>Takes over the data version a write reported in its refresh info.</summary>
+        public void UpdateTemporalDataVersion(RefreshInfo refreshInfo)
+        {
+            if (refreshInfo != null && refreshInfo.TemporalDataVersion != null)
+            {
+                TemporalDataVersion.Set(refreshInfo.TemporalDataVersion);
+            }
+        }
+
+        /// <summary>Same client, fiscal year and database as the other context.</summary>
+        public bool IsEqual(Context other)
+        {
+            return other != null && MdtId == other.MdtId && Consult == other.Consult && Client == other.Client && WjBegin == other.WjBegin
+                && Datapath == other.Datapath;
+        }
+
         public Context Clone()
         {
             var clone = (Context)MemberwiseClone();
@@ -101,5 +129,13 @@ namespace Torderel.Irw.Kernel
         {
             return string.Format("{0}/{1} {2} ({3})", Consult, Client, WjBegin, DatabaseInfo == null ? null : DatabaseInfo.Datapath);
         }
+        /// <summary>Data path of the context's database.</summary>
+        /// <summary>Folder of the client year's files below the data path.</summary>
+        public string BmjPath { get { return System.IO.Path.Combine(Datapath ?? string.Empty, Consult.ToString() + "_" + Client.ToString() + "_" + WjBegin.ToString()); } }
+        public string ClientName { get; set; }
+        public bool IsKanzlei { get { return Consult != 0 && Client == 0; } }
+        public bool IsMandant { get { return Consult != 0 && Client != 0; } }
+        /// <summary>The context's key for messages (consultant/client/year) without the data path.</summary>
+        public string ToStringObfl() { return string.Format("{0}/{1} {2}", Consult, Client, WjBegin); }
     }
 }

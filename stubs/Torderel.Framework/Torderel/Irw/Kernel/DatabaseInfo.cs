@@ -4,6 +4,7 @@ namespace Torderel.Irw.Kernel
 {
     public class DatabaseInfo : IDatabaseInfo
     {
+
         public DatabaseInfo()
         {
         }
@@ -20,5 +21,14 @@ namespace Torderel.Irw.Kernel
 
         /// <summary>The database's (file) name within the data path.</summary>
         public string DatabaseName { get; set; }
+        public const string DefaultDatabaseName = "IRW";
+        public string DatabaseUser { get; set; }
+        /// <summary>A transaction the accesses through this object run in (null: none).</summary>
+        public object Clone() { return MemberwiseClone(); }
+        /// <summary>True for the accounting (IRW) database of a data path.</summary>
+        public bool IsIrwDatabase() { return string.IsNullOrEmpty(DatabaseName) || DatabaseName == DefaultDatabaseName; }
+
+        /// <summary>A transaction the accesses through this object run in (null: none).</summary>
+        public object TransactionInfo { get; set; }
     }
 }

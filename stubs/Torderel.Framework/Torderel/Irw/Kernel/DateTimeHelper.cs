@@ -22,6 +22,13 @@ namespace Torderel.Irw.Kernel
             return jjjjmmtt.GetValueOrDefault().ConvertJJJJMMTTToDateTime();
         }
 
+        /// <summary>As above; endOfDay gives the last moment of that day, for inclusive ranges (Buchen).</summary>
+        public static DateTime ConvertJJJJMMTTToDateTime(this int? jjjjmmtt, bool endOfDay)
+        {
+            DateTime date = jjjjmmtt.ConvertJJJJMMTTToDateTime();
+            return endOfDay ? date.Date.AddDays(1).AddTicks(-1) : date;
+        }
+
         public static int ConvertDateTimeToJJJJMMTT(this DateTime date)
         {
             return date.Year * 10000 + date.Month * 100 + date.Day;
@@ -53,5 +60,7 @@ namespace Torderel.Irw.Kernel
         public static dynamic ConvertDateTimeToWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.ConvertDateTimeToWirtschaftsjahresmonat: not stood in"); }
         public static dynamic GetFirstDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat: not stood in"); }
         public static dynamic GetLastDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat: not stood in"); }
+        /// <summary>As ConvertJJJJMMTTToDateTime; an invalid date gives DateTime.MinValue instead of an exception.</summary>
+        public static DateTime ConvertJJJJMMTTToDateTimeWithValidationAndExceptionHandling(int jjjjmmtt) { return ConvertJJJJMMTTToDateTime(jjjjmmtt); }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.Kernel
 {
-    public interface IBaseList
+    public interface IBaseList : System.Collections.IEnumerable
     {
         IBaseObject this[int index] { get; }
 

@@ -56,6 +56,22 @@ namespace Torderel.Irw.Kernel
             get { return dataContainer != null && dataContainer.RowState != DataRowState.Unchanged; }
         }
 
+        /// <summary>True when the data object has the named property and it holds a value (Buchen/Fibu).</summary>
+        public static bool HasPropertyValue(object dataObject, string propertyName)
+        {
+            if (dataObject == null)
+            {
+                return false;
+            }
+            System.Reflection.PropertyInfo property = dataObject.GetType().GetProperty(propertyName);
+            if (property == null)
+            {
+                return false;
+            }
+            object value = property.GetValue(dataObject, null);
+            return value != null && !(value is DBNull);
+        }
+
         public abstract string NameFromIndex(int propertyIndex);
 
         public abstract int IndexFromName(string propertyName);
@@ -75,8 +91,7 @@ namespace Torderel.Irw.Kernel
         public object GetPropertyValue(int propertyIndex)
         {
             DataRow row = DataContainer;
-            EnsureColumn(row, propertyIndex);
-            object value = row[propertyIndex];
+            object value = row[ColumnOf(row, propertyIndex)];
             return value is DBNull ? null : value;
         }
 
@@ -88,8 +103,7 @@ namespace Torderel.Irw.Kernel
         public void SetPropertyValue(int propertyIndex, object value)
         {
             DataRow row = DataContainer;
-            EnsureColumn(row, propertyIndex);
-            row[propertyIndex] = value ?? DBNull.Value;
+            row[ColumnOf(row, propertyIndex)] = value ?? DBNull.Value;
         }
 
         public object this[string propertyName]
@@ -156,6 +170,19 @@ namespace Torderel.Irw.Kernel
             info.AddValue("TypeName", TypeName);
             info.AddValue("IsNew", IsNew);
             info.AddValue("Values", ToArray());
+        }
+
+        /// <summary>The row's column of the property: the one of its name (a row read from the database), else the
+        /// one at its position (a row built here, extended as needed).</summary>
+        private int ColumnOf(DataRow row, int propertyIndex)
+        {
+            string name = NameFromIndex(propertyIndex);
+            if (name != null && row.Table.Columns.Contains(name))
+            {
+                return row.Table.Columns[name].Ordinal;
+            }
+            EnsureColumn(row, propertyIndex);
+            return propertyIndex;
         }
 
         private void EnsureColumn(DataRow row, int propertyIndex)

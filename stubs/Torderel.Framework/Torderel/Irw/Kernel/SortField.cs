@@ -5,6 +5,12 @@ namespace Torderel.Irw.Kernel
 {
     public class SortField
     {
+        /// <summary>Sorts ascending by the property (Buchen).</summary>
+        public SortField(string propertyName)
+            : this(propertyName, ListSortDirection.Ascending)
+        {
+        }
+
         public SortField(string propertyName, ListSortDirection direction)
         {
             PropertyName = propertyName;

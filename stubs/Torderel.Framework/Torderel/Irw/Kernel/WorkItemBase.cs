@@ -14,6 +14,11 @@ namespace Torderel.Irw.Kernel
         /// <summary>The key of the workspace the work item shows its views in.</summary>
         public string DefaultWorkspaceKey { get; set; }
 
+        // Read by the Buchen parts: the action that opened the work item and whether it is an entry point.
+        public string ActionKey { get; set; }
+
+        public bool IsEntryPointWorkItem { get; set; }
+
         /// <summary>The id of the work item's [WorkItem] attribute (its class name when it has none).</summary>
         public string WorkItemAttributeKey
         {
@@ -32,6 +37,12 @@ namespace Torderel.Irw.Kernel
                 var parent = Parent as WorkItemBase;
                 return parent == null ? this : parent.TopLevelWorkItem;
             }
+        }
+
+        /// <summary>The top-level work item above the given one (Buchen).</summary>
+        public static WorkItemBase GetTopLevelWorkItem(WorkItemBase workItem)
+        {
+            return workItem == null ? null : workItem.TopLevelWorkItem;
         }
 
         public WorkItemBase GetTopLevelWorkItem()
@@ -99,6 +110,15 @@ namespace Torderel.Irw.Kernel
         {
             return WorkspaceManager.AddNewWorkspace(key ?? Guid.NewGuid().ToString(), typeof(ISdiWorkspace), this) as IShellWorkspace;
         }
+
+        /// <summary>A new single-window workspace of this work item.</summary>
+        protected IShellWorkspace CreateSdiWorkspace()
+        {
+            return CreateSdiWorkspace(null);
+        }
+
+        /// <summary>What the work item's run came to (read by the work item that started it).</summary>
+        public WorkItemResult WorkItemResult { get; set; }
 
         protected virtual void OnVerifyAccessPermit()
         {

@@ -31,7 +31,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
         /// <summary>The wrapped area.</summary>
         public IBereich Bereich { get; private set; }
 
-        /// <summary>The end of the newest fiscal year; open areas are shown up to it.</summary>
+        /// <summary>The end of the newest fiscal year; open areas are shown up to it (not a grid column).</summary>
+        [System.ComponentModel.Browsable(false)]
         public DateTime MaxWJ { get; private set; }
 
         public short BereichsID

@@ -17,11 +17,7 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
-using Torderel.Irw.BusinessComponents.Anlag.Stammdaten.Interface;
-using Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.InternalShares;
 using Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface;
-using Torderel.Irw.BusinessComponents.Common.Businesslogic.Erfassung.Interface;
-using Torderel.Irw.BusinessComponents.Common.Businesslogic.Stapelbestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
@@ -30,7 +26,6 @@ using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
-using Torderel.Irw.SystemComponents.Common.SharedComponents;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares

@@ -21,8 +21,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using System.Linq;
     using System.Threading;
     using Torderel.Framework.Diagnostics;
-    using Torderel.Framework.Security;
-    using Torderel.Framework.Security.DataObjectLocking;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Framework.EventModel;
@@ -40,7 +38,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Irw.SystemComponents.Common.Interface;
     using Torderel.Irw.SystemComponents.Data.Interface;
     using Torderel.Irw.SystemComponents.Data.MetaData.Interface;
-    using Torderel.Irw.MessageConstants;
     using Torderel.Framework.WorkItemModel;
 
     [WorkItem("Torderel.Irw.BusinessComponents.Sdd.Common.BankenZusatzangabenRwWorkItem")]

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Holds the description of a backup, which the export writes as XML ahead of the backed-up files,
  * and derives counts, lookups and reduced copies from it. The header carries version, application,
  * data server, database version and encryption flags, plus a list of OB entries that each own a
@@ -19,7 +19,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
     /// Die Struktur wird in eine Datedin geschrieben (XML serialisert) 
     /// und dazu DBMpro verschlüsselt.
     /// </summary>
-    [Serializable, XmlSerializerAssembly, XmlRootAttribute("BackupContent")]
+    [Serializable, XmlRootAttribute("BackupContent")]
     public class BackupContent
     {
         /// <summary>
@@ -95,6 +95,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Kurztitel: die erste Zeile der Beschreibung, ohne Beschreibung der Anwendungsname.
+        /// </summary>
+        [XmlIgnore]
+        public string ShortTitle
+        {
+            get { return string.IsNullOrEmpty(Description) ? Application : Description.Split('\r', '\n')[0]; }
         }
 
         /// <summary>

@@ -20,14 +20,11 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro;
-using Torderel.Irw.SystemComponents.ServiceProvider.DynamicServiceProvider;
 using System.Security;
 using System.Runtime.InteropServices;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM;
-using Torderel.Irw.Kernel.Data;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.Setup;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.DDMConstants;
+using static Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.DDMConstants;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 {

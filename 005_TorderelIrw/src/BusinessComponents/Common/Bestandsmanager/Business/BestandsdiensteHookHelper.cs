@@ -1,4 +1,3 @@
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;

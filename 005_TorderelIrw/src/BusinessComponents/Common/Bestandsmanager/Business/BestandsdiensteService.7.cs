@@ -14,34 +14,20 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Torderel.Framework;
-using Torderel.Framework.Communication;
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
-using Torderel.Framework.Interface;
-using Torderel.Framework.Interface.Exceptions;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.PlugInModel;
-using Torderel.Framework.Threading;
 using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.RzInaktiv;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.StdDataUpdate;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.Exec;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
-using Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Exceptions;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
-using Torderel.Irw.SystemComponents.Common.Interface.EnvironmentConstants;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.IrwBasis.Kernel.Exceptions;
-using Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
-using Torderel.IrwBasis.SystemComponents.Common.DataAccessDependent.Interface;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
+using Component = Torderel.Irw.SystemComponents.Common.Interface.EnvironmentConstants.Component;
 
 #endregion
 

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Provides general data-store services. IsValidDir tests whether a folder is writable by creating
  * and then deleting a random file. CreateTmpImportDir builds temporary import folders under the
  * data path's IRWTrafoWin32 folder, and NormalizeTmpImportDir cuts that folder off the path again.
@@ -22,7 +22,6 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
@@ -235,7 +234,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 
 		#region IBestandsdiensteService Members
 
-		public string GetTmpDir(string dirOffset)
+		public string GetTmpDir(string dirOffset = null)
 		{
 			return DatabaseAccess.GetTmpDir(dirOffset);
 		}
@@ -370,7 +369,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 		/// closeConnections. Otherwise only the files and folders under delPath are removed, and
 		/// those two arguments are ignored.
 		/// </summary>
-		public void DeleteDBFilesAndDirectory(DatabaseInfo dbInfo, string delPath, bool withSubfolder, bool withDBs, bool closeConnections)
+		public void DeleteDBFilesAndDirectory(DatabaseInfo dbInfo, string delPath, bool withSubfolder = true, bool withDBs = false, bool closeConnections = false)
 		{
 			if (withDBs == true)
 			{

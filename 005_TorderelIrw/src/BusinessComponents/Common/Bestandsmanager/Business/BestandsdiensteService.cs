@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Carries out data-store jobs for accounting clients. The main Execute overload checks the
  * parameters and then takes one of three paths: a path copy or transfer through a temporary
  * directory, a direct standard-data update, or handing the job unchanged to a
@@ -292,7 +292,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
         /// and every client group. Rejected input is reported as an error code in that result, not
         /// as an exception.
         /// </summary>
-        internal BdInt.ServiceResultBestandsdienste Execute(BdInt.BestandsdiensteParams bdParams, BestandsdiensteHookHelper hookHlp, ProgressHandler progressHandler)
+        internal BdInt.ServiceResultBestandsdienste Execute(BdInt.BestandsdiensteParams bdParams, BestandsdiensteHookHelper hookHlp, ProgressHandler progressHandler = null)
         {
             // Mit der Neuschreibung von Anlag ist die Abbildung auf einen Deltaauftrag nötig! Handling sollte analog zur Überleitung gemacht werden.
             Guard.ArgumentNotNull(bdParams, "bdParams");

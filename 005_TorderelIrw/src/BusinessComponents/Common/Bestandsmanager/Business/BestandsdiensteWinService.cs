@@ -16,14 +16,12 @@ using System.Runtime.InteropServices;
 using System.Text;
 
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.Validation;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Data;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Data;

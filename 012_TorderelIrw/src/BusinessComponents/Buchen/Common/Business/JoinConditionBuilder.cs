@@ -205,7 +205,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         /// <summary>
         /// Helfer-Methode um ohne Exception ein IField über den Namen zu erstellen
         /// </summary>
-        internal static IField TryCreateField(ITable dataSource, string nameOfField, string alias)
+        internal static IField TryCreateField(ITable dataSource, string nameOfField, string alias = "")
         {
             IField retVal = null;
 

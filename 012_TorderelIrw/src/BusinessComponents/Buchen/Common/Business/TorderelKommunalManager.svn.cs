@@ -23,6 +23,7 @@ using System.Globalization;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.PlugInModel;
 using System.Collections.ObjectModel;
+using IConfigComponent = Torderel.ConfigDB.IConfigComponent;
 
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

@@ -53,7 +53,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Lerndatei.Business
             return this.dataAccess.Read<IBubiLernBankList>( context, bankFilter);
         }
 
-        public IBubiLernBankWithPosList GetBankWithPos(IContext context, int? lfdNr)
+        public IBubiLernBankWithPosList GetBankWithPos(IContext context, int? lfdNr = null)
         {
             Guard.ArgumentNotNull(context, "context");
 
@@ -85,7 +85,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Lerndatei.Business
             return this.dataAccess.Read<IBubiLernKasseList>( context, kasseFilter);
         }
 
-        public IBubiLernKasseWithPosList GetKasseWithPos(IContext context, int? lfdNr)
+        public IBubiLernKasseWithPosList GetKasseWithPos(IContext context, int? lfdNr = null)
         {
             Guard.ArgumentNotNull(context, "context");
 
@@ -103,7 +103,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Lerndatei.Business
 
         #region Rechnung
 
-        public IBubiLernRechnungList GetRechnung(IContext context, string mappeReRa, int? lfdNr)
+        public IBubiLernRechnungList GetRechnung(IContext context, string mappeReRa, int? lfdNr = null)
         {
             Guard.ArgumentNotNull(context, "context");
             Guard.ArgumentNotNull(mappeReRa, "mappeReRa");

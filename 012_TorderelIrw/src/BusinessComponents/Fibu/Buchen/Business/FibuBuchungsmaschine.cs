@@ -70,8 +70,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 			}
 			catch (Exception ex)
 			{
-				IValidationResult validationResult = validationManager.CreateNewValidationResult();
-				validationResult.MessageId = "10032";
+				IValidationResult validationResult = result.ErrorContainer.CreateNewValidationResult("10032");
 				validationResult.AdditionalValues["Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity"] = BuchenSeverity.Fatal;
 				validationResult.AdditionalValues["Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.MessageText"] = ex.Message;
 				result.ErrorContainer.Add(validationResult);

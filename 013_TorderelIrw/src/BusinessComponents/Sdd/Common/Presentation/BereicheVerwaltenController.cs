@@ -40,10 +40,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
     {
       get
       {
-        // The query runs lazily, so every enumeration, such as each rebind by the view, builds new
-        // adapters from the current Bereiche and HighestDate.
-        return from bereich in Bereiche.Cast<IBereich>() 
-               select new BereichToGridViewAdapter(this.ResourceDataManager, this.DataelementManager, bereich, this.HighestDate);
+        // Every read, such as each rebind by the view, builds new adapters from the current
+        // Bereiche and HighestDate; they come as a list, because Mono's BindingSource resets the
+        // enumerator it is given, which a lazy query does not support.
+        return (from bereich in Bereiche.Cast<IBereich>() 
+               select new BereichToGridViewAdapter(this.ResourceDataManager, this.DataelementManager, bereich, this.HighestDate)).ToList();
       }
     }
 

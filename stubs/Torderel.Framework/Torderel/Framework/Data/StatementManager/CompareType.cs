@@ -6,7 +6,9 @@ namespace Torderel.Framework.Data.StatementManager
 {
     public enum CompareType
     {
+        Add,
         BT,
+        Ident,
         BiggerEqual,
         Different,
         EQ,

@@ -8,5 +8,8 @@ namespace Torderel.Framework.Data.StatementManager
     {
         dynamic Compare(dynamic a1 = null);
         dynamic Compare(dynamic a1 = null, dynamic a2 = null);
+        dynamic AsSortField(params object[] args);
+        dynamic Compare(params object[] args);
+        string OutputName { get; }
     }
 }

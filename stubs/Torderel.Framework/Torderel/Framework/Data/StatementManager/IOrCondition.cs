@@ -4,9 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Framework.Data.StatementManager
 {
-    public interface IOrCondition
+    public interface IOrCondition : ICondition
     {
         dynamic Add(dynamic a1 = null);
         dynamic Count { get; set; }
+        dynamic Add(params object[] args);
     }
 }

@@ -7,5 +7,7 @@ namespace Torderel.Framework.Data.StatementManager
     public interface ITable
     {
         dynamic CreateField(dynamic a1 = null, dynamic a2 = null);
+        IField CreateField(string name, string alias);
+        IField CreateField(string name);
     }
 }

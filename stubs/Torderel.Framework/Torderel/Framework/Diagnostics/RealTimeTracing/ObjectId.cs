@@ -4,8 +4,12 @@ using System.Collections.Generic;
 
 namespace Torderel.Framework.Diagnostics.RealTimeTracing
 {
-    public static class ObjectId
+    public class ObjectId
     {
-        public static dynamic New() { throw new NotSupportedException("ObjectId.New: not stood in"); }
+        public static dynamic New() { return new ObjectId(System.Threading.Interlocked.Increment(ref last)); }
+        private static long last;
+        private readonly long id;
+        private ObjectId(long id) { this.id = id; }
+        public override string ToString() { return id.ToString(); }
     }
 }

@@ -11,11 +11,20 @@ namespace Torderel.Framework.Diagnostics.RealTimeTracing
         private readonly string name;
         private bool done;
 
+        /// <summary>A scope without a name; the arguments are traced as given.</summary>
+        public TraceScope(OPCode opCode, params object[] args) : this(opCode, null, args) { }
+
         public TraceScope(OPCode opCode, string name, params object[] args)
         {
             this.opCode = opCode;
             this.name = name;
             Write("start " + (args == null ? string.Empty : string.Join(", ", args)));
+        }
+
+        /// <summary>A scope named after its opcode (Buchen/Fibu).</summary>
+        public TraceScope(OPCode opCode)
+            : this(opCode, opCode == null ? string.Empty : opCode.ToString())
+        {
         }
 
         public int IntVal0 { get; private set; }
@@ -60,5 +69,24 @@ namespace Torderel.Framework.Diagnostics.RealTimeTracing
         {
             Trace.WriteLine(opCode + " " + name + ": " + text, "TraceScope");
         }
+        public void Error() { Write("error"); }
+
+        // The state bits and text of the scope, as the Sdd parts set them.
+        public int StateBits { get; private set; }
+
+        public string Text { get; private set; }
+
+        public void SetStateBitOn(int bit)
+        {
+            StateBits |= 1 << bit;
+        }
+
+        public void SetText(string text)
+        {
+            Text = text;
+        }
+
+        /// <summary>Traces several integer values at once.</summary>
+        public void SetIntVals(params int[] values) { ExtraTrace(string.Join(",", values)); }
     }
 }

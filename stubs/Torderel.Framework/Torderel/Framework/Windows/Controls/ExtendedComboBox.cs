@@ -1,4 +1,5 @@
 // Stand-in for the framework's ExtendedComboBox: a combo box with a caption.
+using System.Linq;
 using System.Windows.Forms;
 using Torderel.Framework.WorkItemModel;
 
@@ -76,5 +77,40 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         public WorkItem OwnerWorkItem { get; set; }
+
+        /// <summary>
+        /// A box without items whose SelectedValue is bound to a data-element property offers the
+        /// values of that data element (value: the typed internal value, text: the meaning).
+        /// </summary>
+        protected override void OnBindingContextChanged(System.EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Binding binding = DataBindings["SelectedValue"];
+            if (DataSource != null || Items.Count > 0 || binding == null || binding.DataSource == null)
+            {
+                return;
+            }
+            System.Type type = binding.DataSource.GetType();
+            string member = binding.BindingMemberInfo.BindingField;
+            Torderel.Framework.Dataelements.DataelementAttribute attribute = new[] { type }.Concat(type.GetInterfaces())
+                .Select(t => t.GetProperty(member))
+                .Where(p => p != null)
+                .SelectMany(p => p.GetCustomAttributes(typeof(Torderel.Framework.Dataelements.DataelementAttribute), true).Cast<Torderel.Framework.Dataelements.DataelementAttribute>())
+                .FirstOrDefault();
+            if (attribute == null)
+            {
+                return;
+            }
+            var manager = (OwnerWorkItem == null ? null : OwnerWorkItem.Services.Get<Torderel.Framework.Dataelements.IDataelementManager>())
+                ?? new Torderel.Framework.Dataelements.DataelementManager();
+            var element = manager.GetProjectInventory(attribute.Inventory).GetDataelement<Torderel.Framework.Dataelements.ISingleValueEnumerationDataelement>(attribute.Id);
+            if (element != null)
+            {
+                ValueMember = "TypedInternalValue";
+                DisplayMember = "DisplayString";
+                DataSource = element.SingleValues.ToList();
+                binding.ReadValue();
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ using System.Globalization;
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
+using Torderel.Irw.SystemComponents.DataAccessDependent.Interface;
 
 namespace Torderel.Irw.SystemComponents.AppFrame
 {
@@ -51,6 +52,16 @@ namespace Torderel.Irw.SystemComponents.AppFrame
             return string.Format(CultureInfo.InvariantCulture, "{0}|{1}|{2}", database, mdtId, permission);
         }
 
+        public IAccessPermit GetNewAccessPermit(Context context, string permission, KeyValuePair<string, object>[] lockInfo)
+        {
+            return GetNewAccessPermit(context, permission);
+        }
+
+        public IAccessPermit GetNewAccessPermit(string datapath, string specificServiceComponentName, string permission, string text)
+        {
+            return GetNewAccessPermit(new Context(new DatabaseInfo(datapath, specificServiceComponentName), 0, 0, 0, 0), permission, text);
+        }
+
         private sealed class AccessPermit : IAccessPermit
         {
             private readonly string key;
@@ -63,6 +74,11 @@ namespace Torderel.Irw.SystemComponents.AppFrame
             }
 
             public string Permission { get; private set; }
+
+            public bool IsDisposed
+            {
+                get { return released; }
+            }
 
             public void Dispose()
             {

@@ -10,7 +10,7 @@ namespace Torderel.Sdd.UI.PlugInInterfaces
 
         void Validate();
 
-        void GetCurrentObjectSignature(ref string sddId, ref string name, ref IDictionary<string, object> data);
+        void GetCurrentObjectSignature(ref System.Guid sddId, ref string name, ref IDictionary<string, object> data);
 
         void SubmitInformationToClients(IDictionary<string, string> information);
     }

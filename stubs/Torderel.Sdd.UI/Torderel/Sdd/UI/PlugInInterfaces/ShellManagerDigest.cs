@@ -14,7 +14,10 @@ namespace Torderel.Sdd.UI.PlugInInterfaces
 
         public bool ReadOnlyMode { get; set; }
 
-        public string SddId { get; set; }
+        /// <summary>The values the editor holds for the current object (an empty set by default).</summary>
+        public IDictionary<string, object> Data { get; set; } = new Dictionary<string, object>();
+
+        public System.Guid SddId { get; set; }
 
         public string Name { get; set; }
 
@@ -30,10 +33,11 @@ namespace Torderel.Sdd.UI.PlugInInterfaces
             ValidateCount++;
         }
 
-        public void GetCurrentObjectSignature(ref string sddId, ref string name, ref IDictionary<string, object> data)
+        public void GetCurrentObjectSignature(ref System.Guid sddId, ref string name, ref IDictionary<string, object> data)
         {
             sddId = SddId;
             name = Name;
+            data = Data;
         }
 
         public void SubmitInformationToClients(IDictionary<string, string> information)

@@ -10,40 +10,22 @@
 using System;
 
 using Torderel.Framework;
-using Torderel.Framework.Data.DataAccess;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.PresentationModel;
-using Torderel.Framework.PresentationModel.Commands;
-using Torderel.Framework.PresentationModel.Interface;
-using Torderel.Framework.PresentationModel.Layout;
-using Torderel.Framework.PresentationModel.Navigation;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.PresentationModel.SmartParts.Factory;
-using Torderel.Framework.PresentationModel.Storage;
-using Torderel.Framework.PresentationModel.UI.Factory;
-using Torderel.Framework.PresentationModel.UI.Layout;
-using Torderel.Framework.PresentationModel.UI.Layout.Components;
-using Torderel.Framework.PresentationModel.UI.Services;
 using Torderel.Framework.PresentationModel.Workspaces;
-using Torderel.Framework.PresentationModelExt;
 using Torderel.Framework.WorkItemModel;
 
-using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Senden.Interface;
-using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 using Torderel.Irw.BusinessComponents.Common.ImportExport.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
 using Torderel.Irw.BusinessComponents.Kost.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Workflows.WindowCoupling;
-using Torderel.Irw.UI.Navigation;
-using Torderel.Irw.UI.StandardUI.Interface;
 using Torderel.Sdd.UI.ClientInterfaces;
 using Torderel.Sdd.UI.PlugInInterfaces;
 

@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.Kernel;

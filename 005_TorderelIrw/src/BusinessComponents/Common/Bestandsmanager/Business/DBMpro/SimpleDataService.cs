@@ -19,11 +19,9 @@ using Torderel.DBMpro.DataService.Interface;
 using Torderel.DBMpro.Interface.Custom;
 using Torderel.DBMpro.Interface.MultiStreams;
 using Torderel.DBMpro.Interface.Utils;
-using Torderel.DBMpro.Discs.Interface_v2;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Framework.Diagnostics;
 using Torderel.DBMpro.Interface;
-using Torderel.DBMpro.Interface.Shuttle;
 
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro

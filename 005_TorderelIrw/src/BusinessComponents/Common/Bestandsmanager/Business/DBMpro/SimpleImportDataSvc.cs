@@ -16,7 +16,6 @@ using System.Threading;
 using System.IO;
 
 using Torderel.DBMpro.Interface;
-using Torderel.DBMpro.Interface.Constants;
 using Torderel.DBMpro.Interface.MultiStreams;
 using Torderel.DBMpro.Interface.Utils;
 

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Serves one node of the category tree that the COM data-management server walks. Each node holds
  * its display fields, its child categories and its attached file entries. Children are built
  * lazily by FillKategorie on the first GetFirstSubKategorie or GetSubKategorieIN call. A Typ 2 or
@@ -17,9 +17,7 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
-using Torderel.Irw.SystemComponents.Common.Interface.Extensions;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
-using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
@@ -54,7 +52,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
             this.DestinationIndex = -1;
             // Each node builds its own BackupHelper over the shared data access, passing "¦" as
             // the second argument. FillKategorie uses it for group headers and record texts.
-            backupHelper = new Exec.BackupHelper(infoServer.DataAccess, "¦");
+            backupHelper = new BackupHelper(infoServer.DataAccess, "¦");
         }
 
 

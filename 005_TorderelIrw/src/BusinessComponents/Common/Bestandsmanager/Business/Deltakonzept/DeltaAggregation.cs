@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Packs the change records of bookkeeping orders into fewer block records, and unpacks them again.
  * Aggregate groups the orders in dmappe by their clustered filing key and merges each group into
  * one new order. It then appends every valid position's header and data to a shared block
@@ -42,7 +42,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
         this.blockungRz = this.actionEntry.BlockungPositions;
       }
       // Falls back to Encoding.Default when InitRzEncoding returns null.
-      this.Encode = DataReader2StreamRz.InitRzEncoding("01",null) ?? Encoding.Default;
+      this.Encode = (object)DataReader2StreamRz.InitRzEncoding("01",null) ?? Encoding.Default;
     }
 
     #region IDisposable Members
@@ -124,7 +124,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
            && HasValidAggregation()) {
           using (TraceScope tsAgg = new TraceScope(TracingOpcodes.Aggregate, ObjectId)) {
             IBestandsdiensteCustomFormatter fmt = new SimpleFormatter();
-            auftragList = new List<DeltaAuftrag>();
+            this.auftragList = new List<DeltaAuftrag>();
             obCol = new OrdnungsbegriffCollection();
             Ordnungsbegriff.CompareMode aggregateMode = action.OBClusterMode;
             // With ZAggregation, orders are grouped in WpAggregation form while obCol still
@@ -351,7 +351,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
     /// For block positions, reads records until the source stream's end, adds one new position per
     /// record and returns true. Any other position is added unchanged and false is returned.
     /// </summary>
-    public bool  DeaggregatePosition(DeltaAuftrag auftrag, DeltaPosition position, OrdnungsbegriffPosition obPos) {
+    public bool  DeaggregatePosition(DeltaAuftrag auftrag, DeltaPosition position, OrdnungsbegriffPosition obPos = null) {
       if (HasValidAggregation(position.Blockung)) {
         // The stream is released in finally only if it was opened here, that is, if it was null
         // before.

@@ -15,8 +15,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 
-using Torderel.Framework.Data.Daly.ConnectionDataDependent;
-using Torderel.Framework.Data.Daly.DataAccessDependent;
 using Torderel.Framework.Diagnostics;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Drives one run over an ordered list of per-client, per-year transfer jobs. Execute hands the
  * parameters to Prepare, which picks the database side and the temporary folders. It then either
  * builds jobs from the database (CreateAuftraege, PrepareOBZuordnungen), completes them and
@@ -986,7 +986,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
                         deltaAuftraegeOB.Add(new KeyValuePair<Ordnungsbegriff, DeltaAuftrag>(ob0, dauftrag));
                         // Positions are built only when BuildUp asks for them, nothing has failed
                         // so far, and the Jahr0 constraint does not exclude the job.
-                        if ((buildUp != ExecutionSteps.None) && result.NoError() && Check4UnsendJahr0StammdatenConstraint(dauftrag))
+                        if ((buildUp != ExecutionSteps.NoPositions) && result.NoError() && Check4UnsendJahr0StammdatenConstraint(dauftrag))
                         {
                             #region Create DeltaPositions
                             // cntChecked starts from the positions already checked in this job. In

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Handles one position of a delta transfer order. The position's header is kept as a key/value
  * list. Object data is read from that header, or taken from the parent delta order when a key is
  * missing. Create fills the position in one of three ways: from a stored export entry, from a raw
@@ -834,7 +834,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
         }
         #endregion
         #region public object GetHeaderValue(string key, string alias)
-        public object GetHeaderValue(string key, string alias)
+        public object GetHeaderValue(string key, string alias = null)
         {
             // Returns null both for a missing key and for a stored null value. Complete uses a
             // null result for key B to mean that key is absent.
@@ -852,7 +852,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
         /// then a header string, then a new bookkeeping record when none exists yet. The method
         /// always returns true.
         /// </summary>
-        public bool Create(Torderel.Irw.Kernel.DatabaseInfo dbInfo, BM_Interface.OrdnungsbegriffPosition obPos, string header, Stream stm, BM_Interface.KeyValueList addFilterValueList)
+        public bool Create(Torderel.Irw.Kernel.DatabaseInfo dbInfo, BM_Interface.OrdnungsbegriffPosition obPos, string header, Stream stm, BM_Interface.KeyValueList addFilterValueList = null)
         {
             if (obPos != null)
             {

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Tracks what has already been transferred to a destination so that exports only carry changes.
  * The read methods resolve an object id and the last object, send or transaction number from
  * delta-management rows. Those rows are loaded once per client through MatchingRows and then kept
@@ -282,7 +282,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 		///	Gets matching verwaltung row using input parameters.
 		/// </summary>
 		public IDeltaVerwaltPC GetLastMatchingRow(DatabaseInfo dbInfo, int mdtId, int? wj, int? dbLocalNr,
-			Guid? destinationId, string objektName, int? satzart) {
+			Guid? destinationId, string objektName, int? satzart = null) {
 			// The row with the highest SendePosition wins. On equal positions the strict
 			// comparison keeps the first one seen, which is the lowest SendeNrBm given the cache's
 			// sort order. If nothing matches, the result is null.
@@ -299,7 +299,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 		/// <summary>
 		///	Gets nr of last send.
 		/// </summary>
-		public int GetLastSendeNrBm(Ordnungsbegriff ob, Guid destinationId, int? satzart) {
+		public int GetLastSendeNrBm(Ordnungsbegriff ob, Guid destinationId, int? satzart = null) {
 			// Matches on client, database-local number, destination and record type only. Fiscal
 			// year and object name are not filtered.
 			IDeltaVerwaltPC dVerwaltPC = GetLastMatchingRow(ob.DatabaseInfo, ob.MdtId, null, dataAccess.GetDbLocalNr(ob.DatabaseInfo), destinationId, null, satzart);
@@ -360,7 +360,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 		/// <summary>
 		///	Gets transaction nr of last matching verwaltung row.
 		/// </summary>
-		public int GetLastTransactionNr(Ordnungsbegriff ob, Guid destinationId, string objektName, int? satzart) {
+		public int GetLastTransactionNr(Ordnungsbegriff ob, Guid destinationId, string objektName, int? satzart = null) {
 			// The fiscal year is 0 for asset and cost accounting, as in the other getters. Without
 			// a matching row the result is 0.
 			IDeltaVerwaltPC dVerwaltPC = GetLastMatchingRow(ob.DatabaseInfo, ob.MdtId, (ob.IsAnlagenbuchfuehrung() || ob.IsKostenrechnung() ? 0 : ob.Wj), null, destinationId, objektName, satzart);

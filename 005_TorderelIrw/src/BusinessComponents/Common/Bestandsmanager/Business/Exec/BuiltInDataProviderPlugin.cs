@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Runs export, import and deletion of one fiscal year's data set through an external plugin that
  * is chosen by the component IDs in a position entry's metadata. Each operation builds a failure
  * result, looks up the plugin in the loader and, only when a valid wrapper comes back, opens a
@@ -14,7 +14,6 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.IrwBasis.SystemComponents.Common.Interface.Log;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 
@@ -186,7 +185,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // if the user setting is on), and only without a collection or value does the user
                 // setting decide.
                 if (((DeltaAuftrag != null) && DeltaAuftrag.UseRecycler.HasValue && DeltaAuftrag.UseRecycler.Value) ||
-                    ((DeltaAuftrag == null || !DeltaAuftrag.UseRecycler.HasValue) && DataAccess.UserSettingsCopy2Recycler() != DatabaseAccess.UserSetting.None))
+                    ((DeltaAuftrag == null || !DeltaAuftrag.UseRecycler.HasValue) && DataAccess.UserSettingsCopy2Recycler() != DatabaseAccess.RecyclerMode.None))
                 {
                   pluginFlags |= 2u; // Läuft aktuell immer unter "None" unter "HaUpB".
                 }
@@ -266,7 +265,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // Same precedence as in Import: an explicit UseRecycler value overrides the user
                 // setting.
                 if (((DeltaAuftrag != null) && DeltaAuftrag.UseRecycler.HasValue && DeltaAuftrag.UseRecycler.Value) ||
-                   ((DeltaAuftrag == null || !DeltaAuftrag.UseRecycler.HasValue) && DataAccess.UserSettingsCopy2Recycler() != DatabaseAccess.UserSetting.None))
+                   ((DeltaAuftrag == null || !DeltaAuftrag.UseRecycler.HasValue) && DataAccess.UserSettingsCopy2Recycler() != DatabaseAccess.RecyclerMode.None))
                 {
                   pluginFlags |= 2u;
                 }

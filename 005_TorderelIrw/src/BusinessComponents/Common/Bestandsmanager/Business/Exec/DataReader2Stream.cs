@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Converts table rows into delimited (CSV) or fixed-width text, and reads such text back as an
  * IDataReader. Writing runs through Import, WriteCsv and InitCsv, then ExportRow for each visible
  * row of the source reader; each field is formatted, encoded and, when non-numeric, wrapped in the
@@ -301,6 +301,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         {
             // Here the text file is the target: the rows of the source reader are written into it.
             return WriteCsv(contextBmj, position);
+        }
+
+        /// <summary>
+        /// A text file holds no rows that a position could delete.
+        /// </summary>
+        public override ServiceResultBestandsdienste<bool> Delete(Context contextBmj, Position position)
+        {
+            throw new NotSupportedException("DataReader2Stream.Delete");
         }
 
         /// <summary>

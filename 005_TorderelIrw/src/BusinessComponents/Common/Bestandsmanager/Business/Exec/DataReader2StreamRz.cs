@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Exports database rows, or one whole file, into a length-prefixed transfer stream and imports
  * them back, layered over the base CSV reader and writer. InitCsv must run first: it picks the
  * encoding from the format code, finds the version columns, settles compression and blocking, and
@@ -14,18 +14,14 @@ using System.Data;
 using System.Data.Common;
 using System.IO;
 
-using Torderel.Irw.DatabaseAccess;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Session;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.AnmeldungName;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 {

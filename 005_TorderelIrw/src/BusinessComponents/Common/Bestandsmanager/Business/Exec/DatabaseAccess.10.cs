@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Text;
 
@@ -31,7 +31,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// besstehen der Bestandsdienste
         /// </summary>
         public ServiceResultBestandsdienste<bool> ExistOB(
-            Torderel.Irw.Kernel.DatabaseInfo dbInfo, Ordnungsbegriff ob, bool addError)
+            Torderel.Irw.Kernel.DatabaseInfo dbInfo, Ordnungsbegriff ob, bool addError = false)
         {
             ServiceResultBestandsdienste<int> resultCheckOB = this.ExistOB(dbInfo, ob, addError, false);
             return new ServiceResultBestandsdienste<bool>(this.ValidationManager, resultCheckOB.Value != 0);

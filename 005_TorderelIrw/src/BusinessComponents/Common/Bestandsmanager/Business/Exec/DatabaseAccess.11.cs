@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Brings a client's asset-accounting data in line with its accounting years.
  * CompleteOrReCreateAnlagTables first resolves the client id and then asks whether asset data
  * exists. If none exists and setup allows it, it deletes reporting data and derives a target-area
@@ -14,14 +14,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
     using System.Collections.Generic;
     using System.Threading;
 
-    using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
     using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
-    internal partial class DatabaseAccess : Torderel.Irw.SystemComponents.Common.DataAccessDependent.Exec.BuiltInDataProviderBase, IDisposable
+    internal partial class DatabaseAccess : BuiltInDataProviderBase, IDisposable
     {
         /// <summary>
         /// Returns the result object created at its start. The early return inside the area check

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Collects, for one client and fiscal year, the accounting areas and reporting purposes from five
  * sources and decides whether the reporting purpose counts as fixed. The current and historical
  * master-data queries each yield area/purpose pairs. Posting batches and fixed-asset data each
@@ -16,15 +16,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
     using System.Text;
 
     using Torderel.Framework;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
     using Torderel.Framework.Diagnostics;
-    using Torderel.IrwMessageConstants;
-    using Torderel.IrwBasis.SystemComponents.Common.Database.Interface;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-    using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Client;
     using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
-    using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Helper;
 
     #endregion
 
@@ -51,7 +46,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             sb.AppendFormat(
                 "select convert(int, BereichsId), convert(int, Rechnungslegungszweck) from torderel.f_irw_Bestandsdienste_BereicheInJahresscheiben({0}) " +
                 "where {1} between DatumVon and DatumBis", mdtId, wj);
-            using (IDataReader dr = ExecuteReader(base.GetDatabaseInfo(dbInfo, false), sb.ToString()))
+            using (IDataReader dr = ExecuteReader(this.GetDatabaseInfo(dbInfo, false), sb.ToString()))
             {
                 while (dr.Read())
                 {
@@ -68,7 +63,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             sb.AppendFormat("select convert(int, ber.BereichsId), convert(int, ber.Rechnungslegungszweck) from TORDEREL.u_irw_AllgemeineMdtDaten as amd with(nolock) ");
             sb.AppendFormat("left outer join TORDEREL.u_irw_Bereich as ber with(nolock) on amd.MdtId=Ber.MdtId AND (amd.DatumVon BETWEEN ber.DatumVon AND ber.DatumBis) AND ber.Rechnungslegungszweck is not null ");
             sb.AppendFormat("where amd.MdtId={0} and amd.DelVersion=0x7fffFFFF and {1} between amd.DatumVon and amd.DatumBis", mdtId, wj);
-            using (IDataReader dr = ExecuteReader(base.GetDatabaseInfo(dbInfo, false), sb.ToString()))
+            using (IDataReader dr = ExecuteReader(this.GetDatabaseInfo(dbInfo, false), sb.ToString()))
             {
                 while (dr.Read())
                 {
@@ -83,7 +78,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             // Only distinct positive area numbers from posting batches are read, so area 0 or
             // negative numbers never reach InFibu.
             sb.AppendFormat("select distinct convert(int, bereichsnummer) as BereichsId from torderel.u_irw_stapel with(nolock) where mdtid={0} and wj={1} and bereichsnummer>0", mdtId, wj);
-            using (IDataReader dr = ExecuteReader(base.GetDatabaseInfo(dbInfo, false), sb.ToString()))
+            using (IDataReader dr = ExecuteReader(this.GetDatabaseInfo(dbInfo, false), sb.ToString()))
             {
                 while (dr.Read())
                 {
@@ -96,7 +91,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             // each row is added to InAnl.
             sb.AppendFormat("select convert(int, anl.Bereich) as Rechnungslegungszweck from torderel.f_irw_verwaltmdtbmj({0},null,null,{1}) as bmj " +
                 "join torderel.u_anl_mdtwjbereich as anl with(nolock) on bmj.MdtId=anl.MdtId and bmj.WjId=anl.WjId", mdtId, wj);
-            using (IDataReader dr = ExecuteReader(base.GetDatabaseInfo(dbInfo, false), sb.ToString()))
+            using (IDataReader dr = ExecuteReader(this.GetDatabaseInfo(dbInfo, false), sb.ToString()))
             {
                 while (dr.Read())
                 {
@@ -118,7 +113,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // gives false, and no row leaves the default.
                 sb.AppendFormat("select convert(int, Rechnungslegungszweck_Festgelegt) from torderel.u_irw_allgemeinemdtdaten where mdtid={0} and {1} between " +
                     "DatumVon and DatumBis and DelVersion=0x7fffFFFF", mdtId, wj);
-                using (IDataReader dr = ExecuteReader(base.GetDatabaseInfo(dbInfo, false), sb.ToString()))
+                using (IDataReader dr = ExecuteReader(this.GetDatabaseInfo(dbInfo, false), sb.ToString()))
                 {
                     if (dr.Read())
                     {

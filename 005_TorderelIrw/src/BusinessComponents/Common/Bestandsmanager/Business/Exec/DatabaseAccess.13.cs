@@ -16,7 +16,6 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonze
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.SystemComponents.Common.DataAccessDependent;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Holds a partial data-access class that keeps per-run state while transfer data is analysed.
  * SaveAnwendungsversion collects the application versions it sees and rejects a mix of
  * incompatible version groups. Per-client dictionaries hold the sequence numbers, resolved column
@@ -24,8 +24,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-    using TORDERELLib.DMTServer;
-    using DMTInfoServerConst = TORDERELLib.DMTServer;
 
     internal partial class DatabaseAccess : BuiltInDataProviderBase, IDisposable
     {
@@ -548,7 +546,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// and returns true when the current context was recorded. Those with a positive Moved
         /// therefore have to run before the checks with 0 to be seen.
         /// </summary>
-        internal bool IsMovedSA(Context contextBmj, PositionEntry positionEntry, ref List<KeyValuePair<int, int>> movedWjList) 
+        internal bool IsMovedSA(Context contextBmj, PositionEntry positionEntry, out List<KeyValuePair<int, int>> movedWjList) 
         {
             bool hasMoved = false;
             movedWjList = null;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,15 +10,7 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Framework.Data.Daly.CommandBuilders;
-using Torderel.Framework.Data.Daly.CommandBuilders.Interface;
-using Torderel.Framework.Data.Daly.DataObjects.Interface;
-using Torderel.Irw.Programmkomponenten.Dbm;
-using Torderel.Irw.Programmkomponenten.Dbm.Interface;
-using Torderel.Irw.BusinessComponents.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.Programmkomponenten.Dbm.ApplicationObjects;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 {
@@ -44,17 +36,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             PartialCommit = 0,
             PartialOBCommit,
             UltimateCommit = Int32.MaxValue,
-        }
-
-        /// <summary>
-        /// Carries a value together with two version counters; nothing in GetAllValues creates or
-        /// reads it.
-        /// </summary>
-        public struct CheckResult
-        {
-            public object value;
-            public int maxInsVersion;
-            public int maxDelVersion;
         }
 
         /// <summary>

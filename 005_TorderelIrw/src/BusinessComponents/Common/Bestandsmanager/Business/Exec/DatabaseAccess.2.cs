@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Imports the data rows of one delivered position into the office database and reports success
  * through a ServiceResult whose value stays false until a write path finishes. Import first
  * records delta-management header information and verifies columns. It then picks one write
@@ -22,13 +22,14 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
-using DiensteService.Setup;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 {
     internal partial class DatabaseAccess : BuiltInDataProviderBase, IDisposable
     {
+        private BestandsmanagerSetupXml SetupXml { get { return DiensteService.Setup.SetupXml; } }
+
         /// <summary>
         /// Importieren von Daten auf Basis der DNST in die Kanzleidatenbank.
         /// </summary>

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Removes and copies backup data for one job position and checks whether anything changed within a
  * range of transaction numbers. Delete picks one path by the entry's data type: file patterns go
  * to DeleteFilesAndDirectory, stored procedures run directly, and table entries get a DELETE whose
@@ -29,7 +29,6 @@ using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.Kernel;
 
 using TORDEREL.Interop.DMTServer;
-using Torderel.KRDZS.Interop.DVREWEDZSKONTEXTSRV030A;
 
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
@@ -133,7 +132,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             }
             catch (Exception ex)
             {
-                Exec.ErrorHandling.AddException(result, ex, position);
+                ErrorHandling.AddException(result, ex, position);
             }
 
             return result;
@@ -160,7 +159,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             }
             catch (Exception ex)
             {
-                Exec.ErrorHandling.AddException(result, ex, positionEntry.ParentPosition);
+                ErrorHandling.AddException(result, ex, positionEntry.ParentPosition);
             }
 
             return result;

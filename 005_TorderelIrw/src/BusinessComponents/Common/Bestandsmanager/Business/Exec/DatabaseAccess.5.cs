@@ -12,7 +12,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 {
     using System.Collections.Generic;
     using System.Data.SqlClient;
-    using Torderel.Framework.Data.Daly.DataObjects.Interface;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
     using Torderel.Irw.Kernel;

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Enriches a client or firm record with business details, decides from a stored-procedure bitmask
  * which data format version the target needs, and resolves internal client ids and their
  * recycle-bin state. SetAdditionalBusinessInfo builds one OrdnungsbegriffAddInfo and hands that
@@ -352,7 +352,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 						result = "00000120@" + dataReader["DbUnterVersion"].ToString() + "@" + GetDataVersionIrw(dbInfo, obList).ToString() + "-" + dataReader["MetadatenVersion"].ToString() + "@" + dataReader["ProgrammVersion"].ToString();
 					}
 				}
-				result = result + "@" + GetGeneralizedVersion(includeMajor: true);
+				result = result + "@" + GetGeneralizedVersion(withBuildNumberForPC: true);
 			}
 			catch (Exception)
 			{

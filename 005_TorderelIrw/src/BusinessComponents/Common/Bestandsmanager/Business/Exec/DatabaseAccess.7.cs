@@ -17,18 +17,14 @@ using Torderel.Irw.Kernel;
 using System.Data.SqlClient;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.IrwBasis.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 
-using Torderel.DMT;
-using Torderel.DBMPro;
 
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Framework.Diagnostics;
-using Torderel.Irw.GlobalShares;
 
 
 #pragma warning disable 0219, 1591

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Prepares one Ordnungsbegriff (OB) before an inventory job acts on it. It fills in the data path,
  * client ids, recycler directory, descriptions and fiscal-year ranges, and the storage context ids
  * OBId, ZmsdNr and SddId. PrepareOB shares state across calls: preparedOB holds every OB prepared
@@ -16,39 +16,19 @@ using System.Text;
 using System.Runtime.InteropServices;
 
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel.DataObjectFacility.Keys;
-using Torderel.Framework.MicroKernel.DataObjectFacility.RdbmsProxy;
-using Torderel.Framework.Interface;
 
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Data.ValueObjects;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Userprofile;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Verzeichnisse;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.BPStatus;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.UnvePartnerVorgaenge;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Informationsdienst;
 
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants;
-using Torderel.IrwBasis.Kernel;
 using Torderel.IrwBasis.Kernel.Enum;
-using Torderel.IrwBasis.Kernel.DataAccessDependent;
-using Torderel.IrwBasis.SystemComponents.Data.Interface.ValueObjects;
-using Torderel.IrwBasis.SystemComponents.Common.DataAccessDependent.Interface;
-using Torderel.IrwBasis.SystemComponents.AppFrame.BusinessIntern.Validation;
-using Torderel.IrwBasis.SystemComponents.Common.Dependent.ClientEncapsulation;
 
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.Data.Collections;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.ValueObjects;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.Exceptions;
-using Torderel.Irw.BusinessComponents.Common.Common.Interface.Enum;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 {
@@ -64,7 +44,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// <param name="check4OBChange">soll der Aktueller Ordnungsbegriff mit dem aus der Datenbank verglichen werden (true, false oder nicht setzen)</param>
         /// <param name="initAddData">Sollen die örtlichen Daten initialisiert werden</param>
         /// <returns>Returns ServiceResultBestandsdienste</returns>
-        public ServiceResultBestandsdienste PrepareOB(DnstMetadataAction action, AuftragCollection auftrag, DatabaseInfo dbInfo, Ordnungsbegriff ob, bool? check4OBChange, bool initAddData, bool checkDestination)
+        public ServiceResultBestandsdienste PrepareOB(DnstMetadataAction action, AuftragCollection auftrag, DatabaseInfo dbInfo, Ordnungsbegriff ob, bool? check4OBChange = null, bool initAddData = false, bool checkDestination = false)
         {
             // Only dbInfo is guarded; ob is dereferenced right away and must not be null either.
             Guard.ArgumentNotNull(dbInfo, "dbInfo");

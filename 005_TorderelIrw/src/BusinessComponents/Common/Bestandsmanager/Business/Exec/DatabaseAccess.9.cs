@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Switches an imported client from the shadow stock into live use, writes a stock-status record,
  * and updates the single current metadata row per client. SwitchBM runs in a fixed order. It
  * resolves three client ids and their directories, and may move live cost directories to the
@@ -13,22 +13,13 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Diagnostics.Tracing;
-using Torderel.Framework.Diagnostics.TypeInfo;
-using Torderel.Framework.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DiensteSteuerdatei;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.SysRessourcen;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Transfer;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.MessageConstants.SystemComponents;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.IrwBasis.Kernel;
-using Torderel.IrwBasis.SystemComponents.Data.Interface;
 using Torderel.Framework.Data.StatementManager;
 using DataObjects = Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using System.Data;
@@ -64,7 +55,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // Third, there is no recycled entry or its Overwrite is Renew. Example:
                 // UseRecycler null, setting not DontUse, no recycled entry,
                 // Destination.Copy2Recycler true gives true.
-                bool useRecycler = (action.Source.Copy2Recycler || action.Destination.Copy2Recycler) && (auftrag.UseRecycler == true || (auftrag.UseRecycler == null && UserSettingsCopy2Recycler() != UserSettings.Copy2RecyclerDontUseRecycler)) && (recycled == null || recycled.Overwrite == Ordnungsbegriff.OverwriteMode.Renew);
+                bool useRecycler = (action.Source.Copy2Recycler || action.Destination.Copy2Recycler) && (auftrag.UseRecycler == true || (auftrag.UseRecycler == null && UserSettingsCopy2Recycler() != RecyclerMode.None)) && (recycled == null || recycled.Overwrite == Ordnungsbegriff.OverwriteMode.Renew);
 
                 bool deleteShadow = DiensteService.Setup.SetupXml.DeleteSchattenbestand;
 

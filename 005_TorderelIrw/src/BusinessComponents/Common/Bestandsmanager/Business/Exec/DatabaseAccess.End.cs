@@ -13,21 +13,16 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
-using Torderel.Framework.Interface.Exception;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.Auftrag;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.MessageConstants;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
-using Torderel.Irw.SystemComponents.Message;
-using Torderel.IrwBasis.Kernel;
 
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec

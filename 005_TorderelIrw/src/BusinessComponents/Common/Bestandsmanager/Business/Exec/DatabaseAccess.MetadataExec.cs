@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Prepares a destination before data is imported or restored. CheckOrDeleteDestinationOB works out
  * which Ordnungsbegriff in the target database an incoming position touches and skips it if a
  * matching one was already checked. It then asks ExistOB whether the data exists and either
@@ -521,7 +521,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// <param name="dbInfo">DatabaseInfo</param>
         /// <param name="ob">OB von Bestand welcher kopiert wird</param>
         /// <param name="bmSelMode">BestandsmanagerSelectionMode</param>
-        public ServiceResultBestandsdienste Copy2Recycler(DnstMetadataAction action, AuftragCollection auftragCol, DatabaseInfo dbInfo, Ordnungsbegriff ob, int bmSelMode)
+        public ServiceResultBestandsdienste Copy2Recycler(DnstMetadataAction action, AuftragCollection auftragCol, DatabaseInfo dbInfo, Ordnungsbegriff ob, int bmSelMode = 0)
         {
             ServiceResultBestandsdienste result = new ServiceResultBestandsdienste(this.ValidationManager);
 

@@ -26,7 +26,6 @@ using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.SystemComponents.Data.MetaData.Interface;
-using Torderel.KRDZS.Interop.DVREWEDZSKONTEXTSRV030A;
 #endregion
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Converts exported client data into two new data folders. Execute splits the requested items into
  * a bookkeeping set imported under KR and a fixed-asset set imported under AN, and runs the second
  * only when the first reported no error. Both parts let DiensteService.Dimitra build the target
@@ -76,6 +76,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             : base(diensteService, dataAccess)
         {
         }
+
+        /// <summary>
+        /// The Win32 import runs only through Execute; it has no per-position operations.
+        /// </summary>
+        public override ServiceResultBestandsdienste<bool> Export(Context contextBmj, Auftrag.Position position) { throw new NotSupportedException("ImportWin32.Export"); }
+
+        public override ServiceResultBestandsdienste<bool> Import(Context contextBmj, Auftrag.Position position) { throw new NotSupportedException("ImportWin32.Import"); }
+
+        public override ServiceResultBestandsdienste<bool> Delete(Context contextBmj, Auftrag.Position position) { throw new NotSupportedException("ImportWin32.Delete"); }
 
         #endregion
 

@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface.BMGeneral;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata
@@ -26,7 +25,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
     /// serialisation.
     /// </summary>
     [Serializable]
-    [XmlSerializerAssembly]
     [XmlRoot("Action")]
     public class DnstMetadataAction
     {

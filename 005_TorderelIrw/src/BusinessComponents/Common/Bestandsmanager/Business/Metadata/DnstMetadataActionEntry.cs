@@ -11,14 +11,12 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Xml.Serialization;
-using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.EntpersDeletion;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata
 {
 	[Serializable]
-	[XmlSerializerAssembly]
 	public class DnstMetadataActionEntry : IAuftragActionEntry
 	{
 		internal enum ActionEntryDataSourceSide

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Describes how one table is selected for export and import, with its settings read from XML
  * attributes. Unset options fall back to a parent DnstMetadataSelectionList where one is attached.
  * Create must run before the select statement and field-based helpers are used: it fills the field
@@ -27,7 +27,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
     /// inherited values.
     /// </summary>
     [Serializable]
-    [global::System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public class DnstMetadataSelection
     {
         #region fields
@@ -1258,7 +1257,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// True if any primary-key field exists. When withMdtIdWJ is false, key fields of type
         /// MdtId or Wj are ignored, so a key made of MdtId and WJ only gives false.
         /// </summary>
-        internal bool HasPrimaryKey(bool withMdtIdWJ)
+        internal bool HasPrimaryKey(bool withMdtIdWJ = false)
         {
             for (int i = 0; i < this.fieldList.Count; i++)
             {

@@ -15,7 +15,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
 
     /// <summary>Serialisierung des Selection-Elements der Metadaten</summary>
     [Serializable]
-    [XmlSerializerAssembly]
     public class DnstMetadataSelectionList
     {
         /// <summary>Name</summary>

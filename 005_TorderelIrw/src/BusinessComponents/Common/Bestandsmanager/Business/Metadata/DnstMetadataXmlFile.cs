@@ -21,7 +21,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
   /// </summary>
   [Serializable]
   [XmlRoot("BestandsmanagerMetadata")]
-  [XmlSerializerAssembly]
   public class DnstMetadataXmlFile
   {
     /// <summary>

@@ -16,7 +16,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup
 
     /// <summary>Einstellungen für den Bestandsmanager</summary>
     [Serializable]
-    [XmlSerializerAssembly]
     [XmlRoot("BestandsmanagerSetup")]
     public sealed class BestandsmanagerSetupXml : IBestandsmanagerSetup
     {

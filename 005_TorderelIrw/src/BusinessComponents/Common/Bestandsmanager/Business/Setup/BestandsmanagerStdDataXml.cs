@@ -5,7 +5,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup
 
     /// <summary>Einstellungen für die Daten-Standards</summary>
     [Serializable]
-    [XmlSerializerAssembly]
     [XmlRoot("BestandsmanagerStdData")]
     public class BestandsmanagerStdDataXml
     {

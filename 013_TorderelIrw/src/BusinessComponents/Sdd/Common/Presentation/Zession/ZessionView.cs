@@ -17,7 +17,6 @@ using Torderel.Framework.PresentationModel.Help;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Forms;
-using Torderel.IrwBasis.Kernel;
 using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.Windows.Forms.ViewBinding;

@@ -21,13 +21,6 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         public DataObjectList DataObjectList { get; internal set; }
 
         /// <summary>The alias (table) name of the object's type.</summary>
-        /// <summary>The value of the named column of the object's row, null when the row has no such column (Buchen/Fibu).</summary>
-        public object this[string propertyName]
-        {
-            get { return DataContainer != null && DataContainer.Table.Columns.Contains(propertyName) ? DataContainer[propertyName] : null; }
-            set { DataContainer[propertyName] = value ?? System.DBNull.Value; }
-        }
-
         public string TypeName { get; set; }
 
         /// <summary>Set once a new object has been added to its list.</summary>
@@ -82,6 +75,29 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         public bool IsNew
         {
             get { return row.RowState == DataRowState.Added || row.RowState == DataRowState.Detached; }
+        }
+
+        public bool IsDeleted
+        {
+            get { return row.RowState == DataRowState.Deleted || (row.RowState == DataRowState.Detached && DataObjectList != null); }
+        }
+
+        public void AcceptChanges()
+        {
+            if (row.RowState != DataRowState.Detached)
+            {
+                row.AcceptChanges();
+            }
+        }
+
+        public object this[string propertyName]
+        {
+            get
+            {
+                object value = row[propertyName];
+                return value is DBNull ? null : value;
+            }
+            set { SetValue(propertyName, value); }
         }
 
         public bool HasChanged

@@ -34,6 +34,16 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             get { return table.GetChanges() != null; }
         }
 
+        public string TypeName
+        {
+            get { return table.TableName; }
+        }
+
+        IDataObject IDataObjectCollection.this[int index]
+        {
+            get { return Items[index]; }
+        }
+
         public bool IsBrowsable { get; private set; }
 
         public void SetIsBrowsable(bool value)
@@ -92,6 +102,11 @@ namespace Torderel.Framework.Data.Daly.DataObjects
                     }
                 }
                 item.Attach(own, this);
+                var mapped = item as Torderel.Irw.Kernel.MappedDataObjectBase;
+                if (mapped != null)
+                {
+                    mapped.DataContainer = own;
+                }
                 objects[own] = item;
             }
             if (item.DataContainer.RowState == DataRowState.Detached)
@@ -99,6 +114,11 @@ namespace Torderel.Framework.Data.Daly.DataObjects
                 table.Rows.Add(item.DataContainer);
             }
             item.DataObjectList = this;
+        }
+
+        public bool Remove(IDataObject item)
+        {
+            return Remove(item as DataObject);
         }
 
         public bool Remove(DataObject item)

@@ -1,11 +1,75 @@
-// Stands in for the class DataObjectPropertyDescriptor of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the framework's DataObjectPropertyDescriptor: the property descriptor of a data-object list
+// column, whose type converter can be set (the Buchen parts attach their value type converters this way).
 using System;
-using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Torderel.Framework.Data.Daly.DataObjects
 {
-    public class DataObjectPropertyDescriptor
+    public class DataObjectPropertyDescriptor : PropertyDescriptor
     {
-        public dynamic SetConverter(dynamic a1) { throw new NotSupportedException("DataObjectPropertyDescriptor.SetConverter: not stood in"); }
+        private readonly Type componentType;
+        private readonly Type propertyType;
+        private TypeConverter converter;
+
+        public DataObjectPropertyDescriptor(string name, Type componentType, Type propertyType)
+            : base(name, null)
+        {
+            this.componentType = componentType;
+            this.propertyType = propertyType;
+        }
+
+        public override Type ComponentType
+        {
+            get { return componentType; }
+        }
+
+        public override bool IsReadOnly
+        {
+            get { return false; }
+        }
+
+        public override Type PropertyType
+        {
+            get { return propertyType; }
+        }
+
+        public override TypeConverter Converter
+        {
+            get { return converter ?? base.Converter; }
+        }
+
+        public void SetConverter(TypeConverter typeConverter)
+        {
+            converter = typeConverter;
+        }
+
+        public override bool CanResetValue(object component)
+        {
+            return false;
+        }
+
+        public override object GetValue(object component)
+        {
+            DataObject dataObject = component as DataObject;
+            return dataObject == null ? null : dataObject[Name];
+        }
+
+        public override void ResetValue(object component)
+        {
+        }
+
+        public override void SetValue(object component, object value)
+        {
+            DataObject dataObject = component as DataObject;
+            if (dataObject != null)
+            {
+                dataObject[Name] = value;
+            }
+        }
+
+        public override bool ShouldSerializeValue(object component)
+        {
+            return false;
+        }
     }
 }

@@ -30,9 +30,9 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             get { return lists; }
         }
 
-        public bool HasChanges
+        public bool HasChanges()
         {
-            get { return dataSet.HasChanges(); }
+            return dataSet.HasChanges();
         }
 
         public void AcceptChanges()

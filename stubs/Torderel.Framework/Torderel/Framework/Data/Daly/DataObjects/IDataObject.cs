@@ -17,5 +17,17 @@ namespace Torderel.Framework.Data.Daly.DataObjects
 
         /// <summary>Deletes the object from its list.</summary>
         void Delete();
+
+        /// <summary>Whether the object was deleted from its list.</summary>
+        bool IsDeleted { get; }
+
+        /// <summary>The list the object belongs to (null on its own).</summary>
+        DataObjectList DataObjectList { get; }
+
+        /// <summary>Makes the current values the stored ones.</summary>
+        void AcceptChanges();
+
+        /// <summary>A value by property name.</summary>
+        object this[string propertyName] { get; set; }
     }
 }

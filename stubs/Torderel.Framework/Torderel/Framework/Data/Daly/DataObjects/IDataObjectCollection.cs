@@ -13,5 +13,10 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         bool HasChanged { get; }
 
         int Count { get; }
+
+        /// <summary>The name of the list's data-object type (its table name).</summary>
+        string TypeName { get; }
+
+        IDataObject this[int index] { get; }
     }
 }

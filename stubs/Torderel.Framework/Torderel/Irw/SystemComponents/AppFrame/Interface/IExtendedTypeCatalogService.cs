@@ -7,5 +7,6 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
     public interface IExtendedTypeCatalogService
     {
         dynamic CreateInstance(dynamic a1, dynamic a2);
+        object GetObjectAndInjectDependencies(string typeName);
     }
 }

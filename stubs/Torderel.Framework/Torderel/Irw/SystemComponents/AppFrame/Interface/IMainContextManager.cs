@@ -6,6 +6,6 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     public interface IMainContextManager
     {
-        dynamic MainContext { get; set; }
+        Torderel.Irw.Kernel.Context MainContext { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
-    public class RefreshNode
+    public class RefreshNode : IEnumerable<object>
     {
         private readonly Dictionary<string, RefreshNode> named = new Dictionary<string, RefreshNode>();
         private readonly Dictionary<object, RefreshNode> keyed = new Dictionary<object, RefreshNode>();
@@ -13,6 +13,21 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
         public List<object> Keys { get; } = new List<object>();
 
         public bool HasChanged { get; private set; }
+
+        public bool IsEmpty()
+        {
+            return !HasChanged && Keys.Count == 0;
+        }
+
+        public IEnumerator<object> GetEnumerator()
+        {
+            return Keys.GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
 
         public RefreshNode this[object key]
         {
@@ -42,6 +57,12 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
         public RefreshNode Primanotazaehler { get { return Named("Primanotazaehler"); } }
 
         public RefreshNode Textschluessel { get { return Named("Textschluessel"); } }
+
+        public RefreshNode Geschaeftspartner { get { return Named("Geschaeftspartner"); } }
+
+        public RefreshNode SddKern { get { return Named("SddKern"); } }
+
+        public RefreshNode Opos { get { return Named("Opos"); } }
 
         public void Add(object key)
         {

@@ -5,9 +5,9 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public interface IDataAccessService
     {
-        long GetTransactionNumber(Context context);
+        int GetTransactionNumber(Context context);
 
-        long GetTransactionNumber(DatabaseInfo databaseInfo, int mdtId);
+        int GetTransactionNumber(DatabaseInfo databaseInfo, int mdtId);
 
         long GetConsistentTransactionNumber(Context context);
 
@@ -27,5 +27,14 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
         InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo);
 
         InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo, bool withPassword);
+        dynamic ExecuteReader(params object[] args);
+        dynamic ExecuteStoredProcedure(params object[] args);
+        dynamic GetInternalDataAccessInfo(params object[] args);
+        int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int wj);
+        T Read<T>(params object[] args);
+        T ReadSmartList<T>(params object[] args);
+        dynamic SaveTransaction(params object[] args);
+        dynamic StartTransaction(params object[] args);
+        ServiceResultValueRefreshInfoBase<int> Write<T>(Context context, T data) where T : IExtendedMappedDataObjectList;
     }
 }

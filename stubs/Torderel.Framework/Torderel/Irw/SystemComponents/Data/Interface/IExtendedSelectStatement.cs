@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.SystemComponents.Data.Interface
 {
-    public interface IExtendedSelectStatement
+    public interface IExtendedSelectStatement : Torderel.Framework.Data.StatementManager.ISelectStatement
     {
         dynamic AsTable(dynamic a1 = null);
         dynamic Distinct { get; set; }

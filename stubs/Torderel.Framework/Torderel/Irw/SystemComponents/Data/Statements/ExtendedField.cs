@@ -29,5 +29,10 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
         {
             return Name;
         }
+
+        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
+        dynamic IField.AsSortField(params object[] args) { throw new System.NotSupportedException("AsSortField"); }
+        string IField.OutputName { get { throw new System.NotSupportedException("OutputName"); } }
+        dynamic Torderel.Framework.Data.StatementManager.IField.Compare(params object[] args) { throw new System.NotSupportedException("Compare"); }
     }
 }

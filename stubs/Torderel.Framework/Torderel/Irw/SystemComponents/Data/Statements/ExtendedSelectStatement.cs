@@ -58,5 +58,11 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             }
             return sql;
         }
+
+        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
+
+        // ISelectStatement members that only the Bestandsmanager (part 005) calls; not stood in here.
+        Torderel.Framework.Data.StatementManager.ISelectStatement Torderel.Framework.Data.StatementManager.ISelectStatement.Clone() { return (Torderel.Framework.Data.StatementManager.ISelectStatement)MemberwiseClone(); }
+        Torderel.Framework.Data.StatementManager.ITable Torderel.Framework.Data.StatementManager.ISelectStatement.AsTable(string alias) { throw new System.NotSupportedException("AsTable"); }
     }
 }

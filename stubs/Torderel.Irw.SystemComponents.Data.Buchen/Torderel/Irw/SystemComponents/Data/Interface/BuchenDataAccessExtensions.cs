@@ -91,6 +91,11 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
             throw NoDatabase("CreateIdentifier<" + typeof(TList).Name + ">");
         }
 
+        public static int CreateIdentifier<TList>(this IDataAccessService service, DatabaseInfo databaseInfo, int mdtId, int wjBegin, int count)
+        {
+            throw NoDatabase("CreateIdentifier<" + typeof(TList).Name + ">");
+        }
+
         /// <summary>The transaction runs on the context itself: the context comes back as it went in.</summary>
         public static Context StartTransaction(this IDataAccessService service, Context context)
         {

@@ -8,6 +8,13 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         {
         }
 
+        /// <summary>The fiscal years of the client from wjVon to wjBis (Buchen).</summary>
+        public ContextServiceBmjReadParams(int bnr, int mnr, int? wjVon, int? wjBis)
+            : this(bnr, mnr, wjVon)
+        {
+            WjBis = wjBis;
+        }
+
         public ContextServiceBmjReadParams(int bnr, int mnr, int? wjVon)
         {
             Bnr = bnr;
@@ -19,12 +26,14 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 
         public int Mnr { get; set; }
 
-        public string SddId { get; set; }
+        public System.Guid SddId { get; set; }
 
         public bool OnlyFibu { get; set; }
 
         public int? WjVon { get; set; }
 
         public int? WjBis { get; set; }
+        public System.Collections.Generic.List<string> AdditionalInfo { get; } = new System.Collections.Generic.List<string>();
+        public int RecyclerNr { get; set; }
     }
 }

@@ -20,5 +20,18 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         public int Mnr { get; set; }
 
         public int WjBegin { get; set; }
+
+        /// <summary>Create the Context without asking the SDD editor.</summary>
+        public bool DontCallSdd { get; set; }
+        public ContextServiceMdtCreateParams(int bnr, int mnr, int wjBegin, bool callFlags)
+            : this(bnr, mnr, wjBegin)
+        {
+            if (!callFlags)
+                DisableCallFlags();
+        }
+        public bool DontCallKtnMixer { get; set; }
+        public bool DontCallRefsysMixer { get; set; }
+        /// <summary>Switches off the follow-up calls made when a client is created.</summary>
+        public void DisableCallFlags() { DontCallKtnMixer = true; DontCallRefsysMixer = true; }
     }
 }

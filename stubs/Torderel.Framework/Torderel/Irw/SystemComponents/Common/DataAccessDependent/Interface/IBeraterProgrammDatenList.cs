@@ -7,5 +7,8 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
     public interface IBeraterProgrammDatenList
     {
         dynamic Count { get; set; }
+
+        /// <summary>One row of the consultant programme data (Sdd reads BasisSKR).</summary>
+        dynamic this[int index] { get; }
     }
 }

@@ -33,5 +33,20 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         Context CreateContextSkr(Context context);
 
         ServiceResultValueBase<IList<IVerwaltS>> ReadVerwaltSList(DatabaseInfo databaseInfo, ContextServiceSKIReadParams parameters);
+        dynamic ReadBmList(params object[] args);
+        dynamic ReadBmjBereiche(params object[] args);
+        dynamic ReadBmjBusinessContextInfoList(params object[] args);
+        dynamic ReadBmjZuordnungenList(params object[] args);
+        dynamic ReadKanzleiList(params object[] args);
+        dynamic ReadMdtDatenNumZus(params object[] args);
+        dynamic ReadVerwaltRzIList(params object[] args);
+        dynamic ReadVerwaltRzIrwIBereicheList(params object[] args);
+        dynamic ReadVerwaltRzKList(params object[] args);
+        dynamic ReadVerwaltSKIList(params object[] args);
+        dynamic ReadVerwaltSKIxList(params object[] args);
+        void ResetCache(params object[] args);
+        dynamic CreateContextBmj(params object[] args);
+        dynamic CreateContextKanzlei(params object[] args);
+        IVerwaltI ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin);
     }
 }

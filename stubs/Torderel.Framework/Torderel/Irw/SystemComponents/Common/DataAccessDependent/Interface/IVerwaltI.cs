@@ -20,5 +20,25 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         short FibuWJ { get; }
 
         short Trafostatus { get; }
+
+        /// <summary>Length of the general-ledger account numbers in the year.</summary>
+        short? LaengeSachKtoNr { get; }
+        int MdtId { get; }
+        int WJ { get; }
+        int Jahr { get; }
+        string Name { get; }
+        string Mandantenname { get; }
+        string Unternehmensbezeichnung { get; }
+        short? IstEOMandant { get; }
+        short AnzahlBereiche { get; }
+        int AnlagWJ { get; }
+        int KostWJ { get; }
+        int Bearbeitungsstatus { get; }
+        int? BranchenloesungsId { get; }
+        int LockInfo { get; }
+        int NacharbeitenstatusBM { get; }
+        int? NutzungKanzKtoBeschrift { get; }
+        int RecyclerNr { get; }
+        int? Skr { get; }
     }
 }

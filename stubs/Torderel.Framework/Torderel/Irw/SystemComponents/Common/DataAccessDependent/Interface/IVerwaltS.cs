@@ -7,5 +7,7 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         string Skr { get; }
 
         int Jahr { get; }
+
+        string Nr { get; }
     }
 }

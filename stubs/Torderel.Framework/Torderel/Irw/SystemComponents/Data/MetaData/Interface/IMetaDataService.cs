@@ -7,5 +7,9 @@ namespace Torderel.Irw.SystemComponents.Data.MetaData.Interface
     public interface IMetaDataService
     {
         dynamic GetDataelement<T>(dynamic a1);
+        dynamic GetDataelementSingleValue(params object[] args);
+        bool IsInitialDatapath(string datapath, string metaDataPath);
+        Torderel.Irw.Kernel.DatabaseInfo MetaDataPath { get; }
+        dynamic Table(params object[] args);
     }
 }

@@ -14,6 +14,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         public IZabilErweiterung zabilErweiterung;
         public TransferZusatzFelder zusatzFelder;
 
+        /// <summary>Set when the split record's ZABIL extension was deleted (rather than never present).</summary>
+        public bool IsZabilErweiterungDeleted { get; set; }
+
         public TransferSplittsatz Copy()
         {
             TransferSplittsatz copy = (TransferSplittsatz)MemberwiseClone();

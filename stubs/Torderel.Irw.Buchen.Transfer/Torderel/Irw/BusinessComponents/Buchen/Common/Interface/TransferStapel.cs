@@ -7,6 +7,7 @@ using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 {
     [Serializable]
+    [System.ComponentModel.TypeConverter(typeof(TransferStapelConverter))]
     public class TransferStapel
     {
         public IStapel stapel;

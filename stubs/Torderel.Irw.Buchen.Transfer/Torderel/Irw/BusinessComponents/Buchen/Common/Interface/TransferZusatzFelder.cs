@@ -13,6 +13,16 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         public IStandardErweiterung standardErweiterung;
         public List<IZusatzattributOhneTyp> zusatzattributeOhneTyp;
 
+        /// <summary>Adds an untyped additional attribute (creating the list when missing).</summary>
+        public void Add(IZusatzattributOhneTyp zusatzattribut)
+        {
+            if (zusatzattributeOhneTyp == null)
+            {
+                zusatzattributeOhneTyp = new List<IZusatzattributOhneTyp>();
+            }
+            zusatzattributeOhneTyp.Add(zusatzattribut);
+        }
+
         public TransferZusatzFelder Copy()
         {
             TransferZusatzFelder copy = (TransferZusatzFelder)MemberwiseClone();

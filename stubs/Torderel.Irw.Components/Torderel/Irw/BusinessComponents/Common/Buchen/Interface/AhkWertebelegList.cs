@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class AhkWertebelegList : List<Torderel.Irw.Kernel.Kernel.MappedObjects.IAhkWertebeleg>, IAhkWertebelegList
+    public class AhkWertebelegList : List<IAhkWertebeleg>, IAhkWertebelegList
     {
         public dynamic NewAhkWertebeleg() { throw new NotSupportedException("AhkWertebelegList.NewAhkWertebeleg: not stood in"); }
     }

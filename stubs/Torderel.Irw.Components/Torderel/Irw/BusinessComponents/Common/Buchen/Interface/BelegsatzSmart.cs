@@ -35,7 +35,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic EuLand { get; set; }
         public dynamic EuSteuersatz { get; set; }
         public dynamic EuUstidZiffernteil { get; set; }
-        public dynamic Folgebuchungstyp { get; set; }
+        public byte Folgebuchungstyp { get; set; }
         public dynamic Folgebuchungszaehler { get; set; }
         public dynamic GegenkontoKennzSteuersatz { get; set; }
         public dynamic GegenkontoSteuersatz { get; set; }

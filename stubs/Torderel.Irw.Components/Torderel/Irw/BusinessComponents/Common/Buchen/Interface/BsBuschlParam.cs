@@ -1,19 +1,27 @@
-// Stands in for the enum BsBuschlParam of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the booking components' BsBuschlParam: which posting keys (BU-Schlüssel) to read - all active
+// ones, a range from-to or exactly one - and for which validity dates.
 using System;
-using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public enum BsBuschlParam
+    [Serializable]
+    public class BsBuschlParam
     {
-        Selektion,
-        AlleAktiven,
-        BUSchluesselBis,
-        BUSchluesselVon,
-        DatumBis,
-        DatumVon,
-        Genau,
-        Selektionsmenge,
-        Von__bis
+        public enum Selektion
+        {
+            AlleAktiven,
+            Von__bis,
+            Genau
+        }
+
+        public Selektion Selektionsmenge { get; set; }
+
+        public short BUSchluesselVon { get; set; }
+
+        public short BUSchluesselBis { get; set; }
+
+        public DateTime? DatumVon { get; set; }
+
+        public DateTime? DatumBis { get; set; }
     }
 }

@@ -8,6 +8,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public const string FinReLohnverteilungErfolgt = "FinReLohnverteilungErfolgt";
         public const string FinReNurKonto = "FinReNurKonto";
         public const string Kost = "Kost";
+        public const string Kost1Dispo = "Kost1Dispo";
+        public const string Kost2Dispo = "Kost2Dispo";
         public const string SkontoSachverhalt = "SkontoSachverhalt";
         public const string TorderelKommunal = "TorderelKommunal";
     }

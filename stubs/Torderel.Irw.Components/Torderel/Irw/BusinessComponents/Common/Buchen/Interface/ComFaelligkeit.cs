@@ -4,7 +4,11 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ComFaelligkeit
+    public class ComFaelligkeit : IComFaelligkeit
     {
+        public dynamic FaelligEingegeben { get; set; }
+        public dynamic FaelligFaelligtage { get; set; }
+        public dynamic FaelligKeine { get; set; }
+        public dynamic FaelligZahlungsbed { get; set; }
     }
 }

@@ -4,7 +4,12 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ComPruefAction
+    public class ComPruefAction : IComPruefAction
     {
+        public dynamic PrfBankMitFehler { get; set; }
+        public dynamic PrfBankMitHinweis { get; set; }
+        public dynamic PrfHinweis { get; set; }
+        public dynamic PrfZahlbMitFehler { get; set; }
+        public dynamic PrfZahlbMitHinweis { get; set; }
     }
 }

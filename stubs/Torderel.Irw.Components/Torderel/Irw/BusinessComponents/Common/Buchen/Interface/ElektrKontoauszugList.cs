@@ -8,5 +8,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         public dynamic NewElektrKontoauszug() { throw new NotSupportedException("ElektrKontoauszugList.NewElektrKontoauszug: not stood in"); }
         public dynamic Copy() { throw new NotSupportedException("ElektrKontoauszugList.Copy: not stood in"); }
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
+        {
+            get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
+        }
+
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
+        {
+            throw new NotSupportedException("ElektrKontoauszugList.NewRow: not stood in");
+        }
+
+        Type Torderel.Irw.Kernel.IBaseList.MappedType
+        {
+            get { return typeof(IElektrKontoauszug); }
+        }
     }
 }

@@ -8,5 +8,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         public dynamic NewElektrZahlsatz() { throw new NotSupportedException("ElektrZahlsatzList.NewElektrZahlsatz: not stood in"); }
         public dynamic Copy() { throw new NotSupportedException("ElektrZahlsatzList.Copy: not stood in"); }
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
+        {
+            get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
+        }
+
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
+        {
+            throw new NotSupportedException("ElektrZahlsatzList.NewRow: not stood in");
+        }
+
+        Type Torderel.Irw.Kernel.IBaseList.MappedType
+        {
+            get { return typeof(IElektrZahlsatz); }
+        }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IAhkWertebelegList : IList<Torderel.Irw.Kernel.Kernel.MappedObjects.IAhkWertebeleg>
+    public interface IAhkWertebelegList : IList<IAhkWertebeleg>
     {
         dynamic NewAhkWertebeleg();
     }

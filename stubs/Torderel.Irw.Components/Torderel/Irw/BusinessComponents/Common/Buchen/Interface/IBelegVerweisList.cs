@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBelegVerweisList : IList<IBelegVerweis>
+    public interface IBelegVerweisList : IList<IBelegVerweis>, Torderel.Irw.Kernel.IBaseList
     {
+        new IBelegVerweis this[int index] { get; set; }
         dynamic Copy();
         dynamic NewBelegVerweis();
     }

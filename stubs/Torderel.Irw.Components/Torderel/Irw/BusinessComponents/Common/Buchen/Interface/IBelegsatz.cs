@@ -18,7 +18,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic EuLand { get; set; }
         dynamic EuSteuersatz { get; set; }
         dynamic EuUstidZiffernteil { get; set; }
-        dynamic Folgebuchungstyp { get; set; }
+        byte Folgebuchungstyp { get; set; }
         dynamic Folgebuchungszaehler { get; set; }
         dynamic GegenkontoKennzSteuersatz { get; set; }
         dynamic GegenkontoSteuersatz { get; set; }

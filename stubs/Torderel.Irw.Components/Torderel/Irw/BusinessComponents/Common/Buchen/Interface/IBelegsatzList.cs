@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IBelegsatzList : IList<IBelegsatz>
+    public interface IBelegsatzList : IList<IBelegsatz>, Torderel.Irw.Kernel.IBaseList
     {
+        new IBelegsatz this[int index] { get; set; }
         dynamic NewBelegsatz();
     }
 }

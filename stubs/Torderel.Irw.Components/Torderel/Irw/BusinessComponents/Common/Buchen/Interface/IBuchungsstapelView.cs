@@ -6,6 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchungsstapelView
     {
+        // Read by the Sdd plausibility checks.
+        int Festschreibenummer { get; }
         dynamic Bearbeitungsstatus { get; set; }
         dynamic Bereichsnummer { get; set; }
         dynamic Buchungsstapelpruefstatus { get; set; }

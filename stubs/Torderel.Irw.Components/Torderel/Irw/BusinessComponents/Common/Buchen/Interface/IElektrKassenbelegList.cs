@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrKassenbelegList : IList<IElektrKassenbeleg>
+    public interface IElektrKassenbelegList : IList<IElektrKassenbeleg>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrKassenbeleg this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrKassenbeleg();
     }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrKontoauszugList : IList<IElektrKontoauszug>
+    public interface IElektrKontoauszugList : IList<IElektrKontoauszug>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrKontoauszug this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrKontoauszug();
     }

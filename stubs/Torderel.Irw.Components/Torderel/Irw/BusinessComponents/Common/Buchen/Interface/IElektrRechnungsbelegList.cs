@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrRechnungsbelegList : IList<IElektrRechnungsbeleg>
+    public interface IElektrRechnungsbelegList : IList<IElektrRechnungsbeleg>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrRechnungsbeleg this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrRechnungsbeleg();
     }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrRechnungspositionList : IList<IElektrRechnungsposition>
+    public interface IElektrRechnungspositionList : IList<IElektrRechnungsposition>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrRechnungsposition this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrRechnungsposition();
     }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrSteuerpositionList : IList<IElektrSteuerposition>
+    public interface IElektrSteuerpositionList : IList<IElektrSteuerposition>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrSteuerposition this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrSteuerposition();
     }

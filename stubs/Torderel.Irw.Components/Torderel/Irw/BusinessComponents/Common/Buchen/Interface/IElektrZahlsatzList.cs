@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IElektrZahlsatzList : IList<IElektrZahlsatz>
+    public interface IElektrZahlsatzList : IList<IElektrZahlsatz>, Torderel.Irw.Kernel.IBaseList
     {
+        new IElektrZahlsatz this[int index] { get; set; }
         dynamic Copy();
         dynamic NewElektrZahlsatz();
     }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IFiReKontotyp
+    public interface IFiReKontotyp : Torderel.Irw.Kernel.IBaseObject
     {
         dynamic Copy();
         dynamic KontoBis { get; set; }

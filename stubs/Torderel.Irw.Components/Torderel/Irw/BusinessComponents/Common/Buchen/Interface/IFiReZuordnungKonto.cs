@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IFiReZuordnungKonto
+    public interface IFiReZuordnungKonto : Torderel.Irw.Kernel.IBaseObject
     {
         dynamic Konto { get; set; }
     }

@@ -6,6 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IInfodatenService
     {
+        /// <summary>The date up to which the client has bookings (Sdd).</summary>
+        Torderel.Irw.Kernel.ServiceResultValueBase<System.DateTime> GetHoechstesDatumGebuchtBis(Torderel.Irw.Kernel.Context context, InfodatenParams parameters);
         dynamic GetHoechstesVkzEroeffnet(dynamic a1 = null, dynamic a2 = null);
     }
 }

@@ -7,6 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public interface IKontoblattBuchungService
     {
         dynamic Get<T>(dynamic a1 = null, dynamic a2 = null);
+        dynamic Get(dynamic a1 = null, dynamic a2 = null);
         dynamic GetLuF(dynamic a1 = null, dynamic a2 = null);
     }
 }

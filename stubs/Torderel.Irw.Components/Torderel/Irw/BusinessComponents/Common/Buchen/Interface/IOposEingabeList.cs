@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IOposEingabeList : IList<IOposEingabe>
+    public interface IOposEingabeList : IList<IOposEingabe>, Torderel.Irw.Kernel.IBaseList
     {
+        new IOposEingabe this[int index] { get; set; }
         dynamic NewOposEingabe();
     }
 }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IStandardErweiterungList : IList<IStandardErweiterung>
+    public interface IStandardErweiterungList : IList<IStandardErweiterung>, Torderel.Irw.Kernel.IBaseList
     {
+        new IStandardErweiterung this[int index] { get; set; }
         dynamic NewStandardErweiterung();
     }
 }

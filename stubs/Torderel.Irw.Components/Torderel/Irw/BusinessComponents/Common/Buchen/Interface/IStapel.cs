@@ -7,11 +7,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public interface IStapel
     {
         // Read by the Sdd parts when areas are copied.
-        short Bereichsnummer { get; }
+        short Bereichsnummer { get; set; }
 
-        short Stapelinhaltsart { get; }
+        short Stapelinhaltsart { get; set; }
 
-        int Stapelidentifikator { get; }
+        int Stapelidentifikator { get; set; }
         dynamic Buchungstyp { get; set; }
         dynamic Copy();
         dynamic DelVersion { get; set; }

@@ -12,7 +12,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic AusfVorherigesDatum { get; set; }
         dynamic AusfWochentag { get; set; }
         dynamic AusfZeitabstand { get; set; }
-        dynamic AusfZeitintervallart { get; set; }
+        string AusfZeitintervallart { get; set; }
         dynamic Belegidentifikator { get; set; }
         dynamic Belegnummerntyp { get; set; }
         dynamic Copy();

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IZabilErweiterungList : IList<IZabilErweiterung>
+    public interface IZabilErweiterungList : IList<IZabilErweiterung>, Torderel.Irw.Kernel.IBaseList
     {
+        new IZabilErweiterung this[int index] { get; set; }
         dynamic NewZabilErweiterung();
     }
 }

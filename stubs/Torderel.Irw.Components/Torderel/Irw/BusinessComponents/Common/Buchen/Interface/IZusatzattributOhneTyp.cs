@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IZusatzattributOhneTyp
+    public interface IZusatzattributOhneTyp : Torderel.Irw.Kernel.IBaseObject
     {
         dynamic Belegidentifikator { get; set; }
         dynamic Copy();
@@ -20,7 +20,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic Stapelidentifikator { get; set; }
         dynamic WJ { get; set; }
         dynamic Zusatzattributinhalt { get; set; }
-        dynamic Zusatzattributname { get; set; }
+        string Zusatzattributname { get; set; }
         dynamic Zusatzattributzaehler { get; set; }
     }
 }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IZusatzattributOhneTypList : IList<IZusatzattributOhneTyp>
+    public interface IZusatzattributOhneTypList : IList<IZusatzattributOhneTyp>, Torderel.Irw.Kernel.IBaseList
     {
+        new IZusatzattributOhneTyp this[int index] { get; set; }
         dynamic NewZusatzattributOhneTyp();
     }
 }

@@ -7,5 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public class InfodatenParams
     {
         public dynamic AlleBereiche { get; set; }
+
+        public bool MitAbschlussbuchungen { get; set; }
     }
 }

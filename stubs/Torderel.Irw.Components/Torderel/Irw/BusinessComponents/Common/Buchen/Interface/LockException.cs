@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class LockException
+    public class LockException : Exception
     {
         public dynamic MessageObject { get; set; }
     }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class OposEingabe
+    public class OposEingabe : OposEingabeSmart
     {
     }
 }

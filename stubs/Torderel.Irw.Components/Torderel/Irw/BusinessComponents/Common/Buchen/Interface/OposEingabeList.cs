@@ -7,5 +7,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public class OposEingabeList : List<IOposEingabe>, IOposEingabeList
     {
         public dynamic NewOposEingabe() { throw new NotSupportedException("OposEingabeList.NewOposEingabe: not stood in"); }
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
+        {
+            get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
+        }
+
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
+        {
+            throw new NotSupportedException("OposEingabeList.NewRow: not stood in");
+        }
+
+        Type Torderel.Irw.Kernel.IBaseList.MappedType
+        {
+            get { return typeof(IOposEingabe); }
+        }
     }
 }

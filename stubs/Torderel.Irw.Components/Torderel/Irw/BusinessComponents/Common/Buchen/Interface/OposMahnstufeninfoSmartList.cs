@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class OposMahnstufeninfoSmartList : List<OposMahnstufeninfoSmart>
+    public class OposMahnstufeninfoSmartList : OposMahnstufeninfoList
     {
     }
 }

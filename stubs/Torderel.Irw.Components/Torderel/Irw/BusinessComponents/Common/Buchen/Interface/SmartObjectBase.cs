@@ -1,32 +1,69 @@
-// Stand-in helper for the generated booking data objects (the *Smart classes of the booking components): their
-// properties by name (IBaseObject) and the property-wise Copy the Smart classes offer.
+// Stand-in helper for the generated booking data objects (the *Smart classes of the booking components): the
+// kernel's SmartDataObject contract (values by name or position, filled from a data reader) over the public
+// properties of the class, and the property-wise Copy the Smart classes offer.
 using System;
-using System.Collections.Specialized;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     [Serializable]
-    public abstract class SmartObjectBase : IBaseObject
+    public abstract class SmartObjectBase : SmartDataObject
     {
-        public StringCollection GetPropertyNames()
+        private PropertyInfo[] Properties
         {
-            StringCollection names = new StringCollection();
-            foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            get
             {
-                if (property.GetIndexParameters().Length == 0)
-                {
-                    names.Add(property.Name);
-                }
+                return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite).ToArray();
             }
-            return names;
         }
 
-        public object this[string propertyName]
+        public override object this[string index]
         {
-            get { return GetType().GetProperty(propertyName).GetValue(this, null); }
-            set { GetType().GetProperty(propertyName).SetValue(this, value, null); }
+            get { return GetType().GetProperty(index).GetValue(this, null); }
+            set { Set(GetType().GetProperty(index), value); }
+        }
+
+        public override object this[int index]
+        {
+            get { return Properties[index].GetValue(this, null); }
+            set { Set(Properties[index], value); }
+        }
+
+        public override string NameFromIndex(int propertyIndex)
+        {
+            PropertyInfo[] properties = Properties;
+            return propertyIndex >= 0 && propertyIndex < properties.Length ? properties[propertyIndex].Name : null;
+        }
+
+        public override object[] ToArray()
+        {
+            return Properties.Select(p => p.GetValue(this, null)).ToArray();
+        }
+
+        public override void Init(IDataReader reader)
+        {
+            for (int i = 0; i < reader.FieldCount; i++)
+            {
+                PropertyInfo property = GetType().GetProperty(reader.GetName(i));
+                if (property != null && property.CanWrite)
+                {
+                    Set(property, reader.GetValue(i));
+                }
+            }
+        }
+
+        public override void Init(IDataReader reader, int[] fieldArray)
+        {
+            PropertyInfo[] properties = Properties;
+            for (int i = 0; i < fieldArray.Length && i < reader.FieldCount; i++)
+            {
+                Set(properties[fieldArray[i]], reader.GetValue(i));
+            }
         }
 
         /// <summary>Copies every readable and writable property of the source onto the target.</summary>
@@ -44,6 +81,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
                     targetProperty.SetValue(target, property.GetValue(source, null), null);
                 }
             }
+        }
+
+        private void Set(PropertyInfo property, object value)
+        {
+            if (value is DBNull)
+            {
+                value = null;
+            }
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (value != null && type != typeof(object) && !type.IsInstanceOfType(value))
+            {
+                value = Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            property.SetValue(this, value, null);
         }
     }
 }

@@ -1,12 +1,9 @@
-// Stands in for the enum SollHabenKz of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the booking components' SollHabenKz: the debit/credit mark of a booking line as a character.
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public enum SollHabenKz
+    public static class SollHabenKz
     {
-        Haben,
-        Soll
+        public const char Soll = 'S';
+        public const char Haben = 'H';
     }
 }

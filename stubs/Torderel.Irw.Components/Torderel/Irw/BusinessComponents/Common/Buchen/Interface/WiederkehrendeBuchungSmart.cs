@@ -28,7 +28,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic AusfVorherigesDatum { get; set; }
         public dynamic AusfWochentag { get; set; }
         public dynamic AusfZeitabstand { get; set; }
-        public dynamic AusfZeitintervallart { get; set; }
+        public string AusfZeitintervallart { get; set; }
         public dynamic Belegidentifikator { get; set; }
         public dynamic Belegnummerntyp { get; set; }
         public dynamic SerieBeginndatum { get; set; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class WkbTypeConverter
+    public class WkbTypeConverter : Torderel.Irw.Kernel.TypeConverterBase
     {
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ZabilErweiterung
+    public class ZabilErweiterung : ZabilErweiterungSmart
     {
         public dynamic Belegidentifikator { get; set; }
         public dynamic Stapelidentifikator { get; set; }

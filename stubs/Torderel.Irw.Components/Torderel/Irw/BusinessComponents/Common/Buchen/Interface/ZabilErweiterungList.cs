@@ -7,5 +7,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public class ZabilErweiterungList : List<IZabilErweiterung>, IZabilErweiterungList
     {
         public dynamic NewZabilErweiterung() { throw new NotSupportedException("ZabilErweiterungList.NewZabilErweiterung: not stood in"); }
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
+        {
+            get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
+        }
+
+        Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
+        {
+            throw new NotSupportedException("ZabilErweiterungList.NewRow: not stood in");
+        }
+
+        Type Torderel.Irw.Kernel.IBaseList.MappedType
+        {
+            get { return typeof(IZabilErweiterung); }
+        }
     }
 }

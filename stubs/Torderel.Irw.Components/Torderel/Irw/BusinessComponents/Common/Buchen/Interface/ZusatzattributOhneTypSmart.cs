@@ -37,7 +37,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic Stapelidentifikator { get; set; }
         public dynamic WJ { get; set; }
         public dynamic Zusatzattributinhalt { get; set; }
-        public dynamic Zusatzattributname { get; set; }
+        public string Zusatzattributname { get; set; }
         public dynamic Zusatzattributzaehler { get; set; }
         public dynamic Copy() { throw new NotSupportedException("ZusatzattributOhneTypSmart.Copy: not stood in"); }
     }

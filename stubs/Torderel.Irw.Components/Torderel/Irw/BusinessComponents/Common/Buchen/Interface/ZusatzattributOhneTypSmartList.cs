@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ZusatzattributOhneTypSmartList : List<ZusatzattributOhneTypSmart>
+    public class ZusatzattributOhneTypSmartList : ZusatzattributOhneTypList
     {
         public dynamic Dispose() { throw new NotSupportedException("ZusatzattributOhneTypSmartList.Dispose: not stood in"); }
         public dynamic RaiseListChangedEvents { get; set; }

@@ -12,6 +12,11 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
 
         public bool BereichsnummerOnly { get; set; }
 
+        // Read by the Buchen parts: the batch asked for and its content kind.
+        public List<int> Stapelidentifikator { get; } = new List<int>();
+
+        public List<short> StapelinhaltsArt { get; } = new List<short>();
+
         public DateTime? DatumVon { get; set; }
 
         public DateTime? DatumBis { get; set; }

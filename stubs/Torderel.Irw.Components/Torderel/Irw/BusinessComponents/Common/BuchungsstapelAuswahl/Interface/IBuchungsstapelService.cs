@@ -8,5 +8,15 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
     {
         /// <summary>The batches of the Context's year that match the parameters.</summary>
         ServiceResultValueBase<IStapelList> GetStapelList(Context context, BuchungsstapelReadParams parameters);
+
+        BuchungsstapelReadParams CreateReadParams(Context context, BuchungsstapelFilterParams filter);
+
+        ServiceResultValueBase<bool> ExistsBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters);
+
+        ServiceResultValueBase<IStapelList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters);
+
+        ServiceResultValueBase<IStapelList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters);
+
+        ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters);
     }
 }

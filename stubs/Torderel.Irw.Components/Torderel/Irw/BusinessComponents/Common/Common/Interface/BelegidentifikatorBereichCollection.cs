@@ -1,13 +1,25 @@
-// Stands in for the class BelegidentifikatorBereichCollection of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the booking components' BelegidentifikatorBereichCollection: voucher-id ranges; BuildOrCondition
+// turns them into one OR condition: per range, the from-field at least the range start and the to-field at most its end.
 using System;
 using System.Collections.Generic;
+using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
-    public class BelegidentifikatorBereichCollection
+    [Serializable]
+    public class BelegidentifikatorBereichCollection : List<BelegidentifikatorBereich>
     {
-        public dynamic Add(dynamic a1 = null) { throw new NotSupportedException("BelegidentifikatorBereichCollection.Add: not stood in"); }
-        public dynamic BuildOrCondition(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null) { throw new NotSupportedException("BelegidentifikatorBereichCollection.BuildOrCondition: not stood in"); }
-        public dynamic Count { get; set; }
+        public dynamic BuildOrCondition(dynamic statementService, dynamic fieldVon, dynamic fieldBis)
+        {
+            dynamic orCondition = statementService.CreateOrCondition();
+            foreach (BelegidentifikatorBereich bereich in this)
+            {
+                dynamic andCondition = statementService.CreateAndCondition();
+                andCondition.Add(fieldVon.Compare(bereich.BelegidentifikatorVon, Torderel.Framework.Data.StatementManager.CompareType.GreaterOrEqual));
+                andCondition.Add(fieldBis.Compare(bereich.BelegidentifikatorBis, Torderel.Framework.Data.StatementManager.CompareType.LessOrEqual));
+                orCondition.Add(andCondition);
+            }
+            return orCondition;
+        }
     }
 }

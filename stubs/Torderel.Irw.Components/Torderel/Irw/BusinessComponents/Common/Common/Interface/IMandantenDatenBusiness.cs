@@ -4,5 +4,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public interface IMandantenDatenBusiness
     {
+        bool CheckCanChangeWjBegin(Torderel.Irw.Kernel.Context context, System.DateTime newBeginOfFiscalYear);
     }
 }

@@ -6,6 +6,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public class IrwBelegSatz
     {
+        public dynamic BelegIdentifikator { get; set; }
+        public dynamic Beleglink { get; set; }
+        public dynamic KontoBewegungen { get; set; }
+        public dynamic ListZusatzInformationen { get; set; }
+        public dynamic Quellsystem { get; set; }
+        public dynamic UmsatzNetto { get; set; }
         public dynamic BelegKategorie { get; set; }
         public dynamic BelegNummer { get; set; }
         public dynamic BelegNummer2 { get; set; }
@@ -18,6 +24,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         public dynamic EuSteuersatz { get; set; }
         public dynamic EuUstidZiffernteil { get; set; }
         public dynamic Folgebuchungstyp { get; set; }
+        public dynamic Folgebuchungszähler { get; set; }
+        public dynamic Splittsatzzähler { get; set; }
         public dynamic Forderungsart { get; set; }
         public dynamic GegenkontoSteuersatz { get; set; }
         public dynamic Gegenkontonummer { get; set; }

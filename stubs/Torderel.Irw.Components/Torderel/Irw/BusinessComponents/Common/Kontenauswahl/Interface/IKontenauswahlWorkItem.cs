@@ -8,5 +8,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Kontenauswahl.Interface
     {
         dynamic Context { get; set; }
         dynamic Status { get; set; }
+
+        /// <summary>Lets the user pick an account (Sdd).</summary>
+        KontenauswahlResult Run(KontenauswahlParam parameters);
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Fibu.Common.Interface
 {
-    public class ZusatzattributOhneTyp
+    public class ZusatzattributOhneTyp : Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ZusatzattributOhneTypSmart
     {
         public dynamic Zusatzattributinhalt { get; set; }
         public dynamic Zusatzattributname { get; set; }

@@ -8,6 +8,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
     {
         None = 0,
         FilterLikeHb = 1,
-        FilterRwBankverbindung = 2
+        FilterRwBankverbindung = 2,
+        // Used by the Buchen parts.
+        NoExtended = 4,
+        StammdatenBanken = 8
     }
 }

@@ -2,6 +2,7 @@
 // a Context names.
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
+using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 {
@@ -18,5 +19,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
         ServiceResultValueBase<bool> ContainsAnlagData(Context context);
 
         ServiceResultValueBase<bool> ValidateSectionIntegrity(Context context);
+
+        /// <summary>Restores a bank connection of the accounting that was deleted with its bank (KAM).</summary>
+        void UndeleteKamBank(Context context, IExtendedBankVerbindungRechnungsw bank);
+        ServiceResultErrorContainerRefreshInfoBase Write(Context context, IMdtDatenServiceParams serviceParams, Torderel.Framework.Data.Daly.DataObjects.DataObjectList dataObjectList);
     }
 }

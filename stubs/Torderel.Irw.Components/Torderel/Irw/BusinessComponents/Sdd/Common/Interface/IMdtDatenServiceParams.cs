@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
         /// <summary>Read only the rows valid in the Context's fiscal year (default true).</summary>
         bool UseContextDates { get; set; }
 
+        /// <summary>The client-data group to read (Buchen).</summary>
+        MdtDataGroup DataGroup { get; set; }
+
         ExtendedBankOptions ExtendedBankOptions { get; set; }
 
         ExtendedWriteOptions ExtendedWriteOptions { get; set; }

@@ -113,9 +113,65 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("KonsoliderungBilanzEmpfaenger", value); }
         }
 
+        public short? Kleinunternehmen
+        {
+            get { return GetValue<short?>("Kleinunternehmen"); }
+            set { SetValue("Kleinunternehmen", value); }
+        }
+
+        public short? LufBuchungsvariantePauschalierung
+        {
+            get { return GetValue<short?>("LufBuchungsvariantePauschalierung"); }
+            set { SetValue("LufBuchungsvariantePauschalierung", value); }
+        }
+
+        public short WjAnf
+        {
+            get { return GetValue<short>("WjAnf"); }
+            set { SetValue("WjAnf", value); }
+        }
+
         public IAllgemeineMdtDaten Copy()
         {
             return (IAllgemeineMdtDaten)CopyObject();
         }
+        public short NutzungReferenzsystem { get; set; }
+
+        public char? UStBesteuerungsart
+        {
+            get { return GetValue<char?>("UStBesteuerungsart"); }
+            set { SetValue("UStBesteuerungsart", value); }
+        }
+
+        public short AufhebBelegdatumspruef
+        {
+            get { return GetValue<short>("AufhebBelegdatumspruef"); }
+            set { SetValue("AufhebBelegdatumspruef", value); }
+        }
+
+        public short? NutzungFinanzrechnung
+        {
+            get { return GetValue<short?>("NutzungFinanzrechnung"); }
+            set { SetValue("NutzungFinanzrechnung", value); }
+        }
+
+        public short NutzungKtoUeberleitungVjKto
+        {
+            get { return GetValue<short>("NutzungKtoUeberleitungVjKto"); }
+            set { SetValue("NutzungKtoUeberleitungVjKto", value); }
+        }
+
+        public short? NutzungSKRFolgejahr
+        {
+            get { return GetValue<short?>("NutzungSKRFolgejahr"); }
+            set { SetValue("NutzungSKRFolgejahr", value); }
+        }
+
+        public bool NutzungKtoFktKanz
+        {
+            get { return GetValue<bool>("NutzungKtoFktKanz"); }
+            set { SetValue("NutzungKtoFktKanz", value); }
+        }
+
     }
 }

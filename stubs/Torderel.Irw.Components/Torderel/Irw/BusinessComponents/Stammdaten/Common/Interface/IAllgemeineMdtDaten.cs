@@ -34,7 +34,14 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         int WjEnd { get; set; }
 
+        [Torderel.Framework.Dataelements.Dataelement(20024, "Torderel.Irw.ProjectInventory")]
         short? Zession { get; set; }
+
+        short? Kleinunternehmen { get; set; }
+
+        short WjAnf { get; set; }
+
+        short? LufBuchungsvariantePauschalierung { get; set; }
 
         short Rechnungslegungszweck_festgelegt { get; set; }
 
@@ -45,5 +52,14 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         IAllgemeineMdtDaten Copy();
 
         void CopyFrom(Torderel.Framework.Data.Daly.DataObjects.IDataObject source);
+        short NutzungReferenzsystem { get; set; }
+
+        // Read by the Buchen/Fibu parts.
+        char? UStBesteuerungsart { get; set; }
+        short AufhebBelegdatumspruef { get; set; }
+        short? NutzungFinanzrechnung { get; set; }
+        short NutzungKtoUeberleitungVjKto { get; set; }
+        short? NutzungSKRFolgejahr { get; set; }
+        bool NutzungKtoFktKanz { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IExtendedBankVerbindungRechnungsw : IDataObject, System.ComponentModel.INotifyPropertyChanged
     {
-        short BankNrRW { get; set; }
+        short? BankNrRW { get; set; }
 
         string BankBezeichnung { get; set; }
 
@@ -17,6 +17,34 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         string BLZ { get; set; }
 
         int? FIBUKonto { get; set; }
+
+        System.Guid? BankverbID { get; set; }
+
+        System.Guid? SDDBankverbID { get; set; }
+
+        System.Guid AdressatId { get; set; }
+
+        string LaenderKZ { get; set; }
+
+        int DatumVon { get; set; }
+
+        int DatumBis { get; set; }
+
+        int MdtId { get; set; }
+
+        System.Guid? bvAdressatId { get; set; }
+
+        int? bvMdtId { get; set; }
+
+        System.Guid? bvBankverbId { get; set; }
+
+        decimal? Kreditlinie { get; set; }
+
+        decimal? SollZins { get; set; }
+
+        decimal? HabenZins { get; set; }
+
+        decimal? UeberziehungsZins { get; set; }
 
         IExtendedBankVerbindungRechnungsw Copy();
 

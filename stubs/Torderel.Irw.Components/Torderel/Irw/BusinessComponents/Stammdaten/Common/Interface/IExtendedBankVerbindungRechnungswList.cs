@@ -8,5 +8,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         IExtendedBankVerbindungRechnungsw NewExtendedBankVerbindungRechnungsw();
 
         IExtendedBankVerbindungRechnungswList Copy();
+
+        System.Data.DataTable DataContainer { get; }
     }
 }

@@ -13,5 +13,6 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         IMdtDatenNumZus Copy();
 
         void CopyFrom(IDataObject source);
+        int ObId { get; set; }
     }
 }

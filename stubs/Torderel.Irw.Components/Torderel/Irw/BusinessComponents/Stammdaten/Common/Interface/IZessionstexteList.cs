@@ -8,5 +8,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         IZessionstexte NewZessionstexte();
 
         IZessionstexteList Copy();
+
+        /// <summary>A new text entry added to the list.</summary>
+        IZessionstexte AddNew();
     }
 }

@@ -7,6 +7,18 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     public class KontoFunktionenParams
     {
         public dynamic AccountInfo { get; set; }
+
+        /// <summary>Which account-function levels count (Sdd sets Kanzlei, Mandant, ...).</summary>
+        public SKIStatusFlags SKIStatus { get; } = new SKIStatusFlags();
+
+        public class SKIStatusFlags
+        {
+            public bool Kanzlei { get; set; }
+
+            public bool Mandant { get; set; }
+
+            public bool Standard { get; set; }
+        }
         public dynamic KontonummerArten { get; set; }
     }
 }

@@ -9,7 +9,7 @@ using Torderel.Framework.Data.Daly.DataObjects;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public abstract class MdtDatenList<TItem, TObject> : DataObjectList, IList<TItem>
+    public abstract class MdtDatenList<TItem, TObject> : DataObjectList, IList<TItem>, Torderel.Framework.Extenders.IExtendable, Torderel.Framework.Data.ICustomProperties
         where TObject : DataObject, TItem, new()
     {
         protected MdtDatenList(string tableName) : base(MdtDatenSchema.CreateTable(typeof(TItem), tableName))
@@ -18,6 +18,25 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         protected MdtDatenList(DataTable table) : base(table)
         {
+        }
+
+        private readonly List<object> extenders = new List<object>();
+        private readonly Dictionary<string, object> customProperties = new Dictionary<string, object>();
+
+        /// <summary>The extenders attached to the list (e.g. the year-end assignment extender).</summary>
+        public IList<object> Extenders
+        {
+            get { return extenders; }
+        }
+
+        public IEnumerable<T> GetActiveExtenders<T>()
+        {
+            return extenders.OfType<T>().ToList();
+        }
+
+        public IDictionary<string, object> CustomProperties
+        {
+            get { return customProperties; }
         }
 
         protected override DataObject NewObject()

@@ -21,5 +21,6 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             return (IMdtDatenNumZus)CopyObject();
         }
+        public int ObId { get; set; }
     }
 }

@@ -18,6 +18,13 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             return New();
         }
 
+        public IZessionstexte AddNew()
+        {
+            IZessionstexte item = New();
+            Add(item);
+            return item;
+        }
+
         public IZessionstexteList Copy()
         {
             return new ZessionstexteList(DataContainer.Copy());

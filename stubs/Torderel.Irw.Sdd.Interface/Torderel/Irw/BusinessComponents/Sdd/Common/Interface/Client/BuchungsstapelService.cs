@@ -16,6 +16,31 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<IStapelList>(new StapelList());
         }
 
+        public BuchungsstapelReadParams CreateReadParams(Context context, BuchungsstapelFilterParams filter)
+        {
+            return new BuchungsstapelReadParams();
+        }
+
+        public ServiceResultValueBase<bool> ExistsBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters)
+        {
+            return new ServiceResultValueBase<bool>(GetStapelList(context, parameters).Value.Count > 0);
+        }
+
+        public ServiceResultValueBase<IStapelList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters)
+        {
+            return GetStapelList(context, parameters);
+        }
+
+        public ServiceResultValueBase<IStapelList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters)
+        {
+            return GetStapelList(context, parameters);
+        }
+
+        public ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters)
+        {
+            return new ServiceResultValueBase<IBuchungsstapelViewList>(new BuchungsstapelViewList());
+        }
+
         private class StapelList : List<IStapel>, IStapelList
         {
         }

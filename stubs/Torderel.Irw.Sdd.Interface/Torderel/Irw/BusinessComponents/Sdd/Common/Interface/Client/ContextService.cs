@@ -10,7 +10,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
     /// <summary>The fiscal years of the stand-in client (its table VerwaltI) and the Contexts of them.</summary>
     [Service(typeof(IContextService), AddOnDemand = true)]
-    public class ContextService : IContextService
+    public partial class ContextService : IContextService
     {
         public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
@@ -47,7 +47,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, string sddId, int wjBegin, ContextServiceMdtCreateParams parameters)
         {
             Context context = CreateContext(databaseInfo, consult ?? parameters.Bnr, parameters.Mnr, wjBegin);
-            context.SddId = sddId;
+            context.SddId = string.IsNullOrEmpty(sddId) ? Guid.Empty : new Guid(sddId);
             return context;
         }
 
@@ -82,7 +82,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         private static Context CreateContext(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
         {
             IVerwaltI year = Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
-            return new Context(databaseInfo, client, consult, client, wjBegin) { WjEnd = year == null ? null : year.WjEnd };
+            return new Context(databaseInfo, client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
         }
 
         /// <summary>The client's fiscal years (all clients of the file when none matches), oldest first.</summary>
@@ -100,5 +100,20 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             result.DataContainer.AcceptChanges();
             return result;
         }
+
+        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
+        dynamic IContextService.ReadBmList(params object[] args) { throw new System.NotSupportedException("ReadBmList"); }
+        IVerwaltI IContextService.ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin) { throw new System.NotSupportedException("ReadBmj"); }
+        dynamic IContextService.ReadBmjBereiche(params object[] args) { throw new System.NotSupportedException("ReadBmjBereiche"); }
+        dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args) { throw new System.NotSupportedException("ReadBmjBusinessContextInfoList"); }
+        dynamic IContextService.ReadBmjZuordnungenList(params object[] args) { throw new System.NotSupportedException("ReadBmjZuordnungenList"); }
+        dynamic IContextService.ReadKanzleiList(params object[] args) { throw new System.NotSupportedException("ReadKanzleiList"); }
+        dynamic IContextService.ReadMdtDatenNumZus(params object[] args) { throw new System.NotSupportedException("ReadMdtDatenNumZus"); }
+        dynamic IContextService.ReadVerwaltRzIList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIList"); }
+        dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIrwIBereicheList"); }
+        dynamic IContextService.ReadVerwaltRzKList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzKList"); }
+        dynamic IContextService.ReadVerwaltSKIList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltSKIList"); }
+        dynamic IContextService.ReadVerwaltSKIxList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltSKIxList"); }
+        void IContextService.ResetCache(params object[] args) { }
     }
 }

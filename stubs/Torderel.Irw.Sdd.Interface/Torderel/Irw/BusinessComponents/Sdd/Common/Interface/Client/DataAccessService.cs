@@ -9,7 +9,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
     /// <summary>Generic reads and writes of the stand-in client's lists.</summary>
     [Service(typeof(IDataAccessService), AddOnDemand = true)]
-    public class DataAccessService : IDataAccessService
+    public partial class DataAccessService : IDataAccessService
     {
         public long GetTransactionNumber(Context context)
         {
@@ -62,5 +62,14 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         {
             return Torderel.Irw.SystemComponents.Data.StatementDataAccess.GetInternalDataAccessInfo(databaseInfo);
         }
+
+        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
+        dynamic IDataAccessService.ExecuteStoredProcedure(params object[] args) { throw new System.NotSupportedException("ExecuteStoredProcedure"); }
+        int IDataAccessService.GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int wj) { throw new System.NotSupportedException("GetMdtId"); }
+        T IDataAccessService.ReadSmartList<T>(params object[] args) { throw new System.NotSupportedException("ReadSmartList<T>"); }
+        dynamic IDataAccessService.SaveTransaction(params object[] args) { throw new System.NotSupportedException("SaveTransaction"); }
+        dynamic IDataAccessService.StartTransaction(params object[] args) { throw new System.NotSupportedException("StartTransaction"); }
+        ServiceResultValueRefreshInfoBase<int> IDataAccessService.Write<T>(Context context, T data) { throw new System.NotSupportedException("Write<T>"); }
+        T Torderel.Irw.SystemComponents.Data.Interface.IDataAccessService.Read<T>(params object[] args) { throw new System.NotSupportedException("Read"); }
     }
 }

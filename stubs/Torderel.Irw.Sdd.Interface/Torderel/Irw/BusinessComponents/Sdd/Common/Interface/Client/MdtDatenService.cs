@@ -5,6 +5,7 @@ using System.Linq;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.Kernel;
+using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
@@ -55,6 +56,19 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<bool>(true);
         }
 
+        /// <summary>The deleted bank's row becomes a stored row of the client's bank list again.</summary>
+        public void UndeleteKamBank(Context context, IExtendedBankVerbindungRechnungsw bank)
+        {
+            var dataObject = bank as DataObject;
+            if (dataObject != null)
+            {
+                MdtDatenStore.Open(context);
+                DataTable table = MdtDatenStore.Read(dataObject.DataContainer.Table.TableName);
+                table.ImportRow(dataObject.DataContainer);
+                MdtDatenStore.Write(table);
+            }
+        }
+
         /// <summary>Whether the client has asset (Anlag) data: rows in its Anlagen table.</summary>
         public ServiceResultValueBase<bool> ContainsAnlagData(Context context)
         {
@@ -71,5 +85,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             bool valid = table.Rows.Count > 0 && table.Rows.Cast<DataRow>().All(r => (int)r["DatumVon"] <= (int)r["DatumBis"]);
             return new ServiceResultValueBase<bool>(valid);
         }
+        ServiceResultErrorContainerRefreshInfoBase IMdtDatenService.Write(Context context, IMdtDatenServiceParams serviceParams, Torderel.Framework.Data.Daly.DataObjects.DataObjectList dataObjectList) { throw new System.NotSupportedException("Write"); }
     }
 }

@@ -6,6 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
     {
         public bool UseContextDates { get; set; }
 
+        public MdtDataGroup DataGroup { get; set; }
+
         public ExtendedBankOptions ExtendedBankOptions { get; set; }
 
         public ExtendedWriteOptions ExtendedWriteOptions { get; set; }

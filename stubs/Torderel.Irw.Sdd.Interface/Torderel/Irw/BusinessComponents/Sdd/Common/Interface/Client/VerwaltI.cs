@@ -42,9 +42,35 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             set { SetValue("FibuWJ", value); }
         }
 
+        public short? LaengeSachKtoNr
+        {
+            get { return GetValue<short?>("LaengeSachKtoNr"); }
+            set { SetValue("LaengeSachKtoNr", value); }
+        }
+
         public short Trafostatus
         {
             get { return GetValue<short>("Trafostatus"); }
             set { SetValue("Trafostatus", value); }
-        }    }
+        }
+
+        // IVerwaltI members that the Bestandsmanager (part 005) reads.
+        int IVerwaltI.AnlagWJ { get { return GetValue<int>("AnlagWJ"); } }
+        short IVerwaltI.AnzahlBereiche { get { return GetValue<short>("AnzahlBereiche"); } }
+        int IVerwaltI.Bearbeitungsstatus { get { return GetValue<int>("Bearbeitungsstatus"); } }
+        int? IVerwaltI.BranchenloesungsId { get { return GetValue<int?>("BranchenloesungsId"); } }
+        short? IVerwaltI.IstEOMandant { get { return GetValue<short?>("IstEOMandant"); } }
+        int IVerwaltI.Jahr { get { return GetValue<int>("Jahr"); } }
+        int IVerwaltI.KostWJ { get { return GetValue<int>("KostWJ"); } }
+        int IVerwaltI.LockInfo { get { return GetValue<int>("LockInfo"); } }
+        string IVerwaltI.Mandantenname { get { return GetValue<string>("Mandantenname"); } }
+        int IVerwaltI.MdtId { get { return GetValue<int>("MdtId"); } }
+        int IVerwaltI.NacharbeitenstatusBM { get { return GetValue<int>("NacharbeitenstatusBM"); } }
+        string IVerwaltI.Name { get { return GetValue<string>("Name"); } }
+        int? IVerwaltI.NutzungKanzKtoBeschrift { get { return GetValue<int?>("NutzungKanzKtoBeschrift"); } }
+        int IVerwaltI.RecyclerNr { get { return GetValue<int>("RecyclerNr"); } }
+        int? IVerwaltI.Skr { get { return GetValue<int?>("Skr"); } }
+        string IVerwaltI.Unternehmensbezeichnung { get { return GetValue<string>("Unternehmensbezeichnung"); } }
+        int IVerwaltI.WJ { get { return GetValue<int>("WJ"); } }
+    }
 }

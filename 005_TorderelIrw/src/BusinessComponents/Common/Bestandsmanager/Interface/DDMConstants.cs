@@ -1,0 +1,11 @@
+/*
+ * DDMConstants of the data-stock services, written from its callers in this part. Members that the
+ * callers only pass on to stand-ins are typed dynamic.
+ */
+namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
+{
+    public static class DDMConstants
+    {
+        public static dynamic DataServer { get; set; }
+    }
+}

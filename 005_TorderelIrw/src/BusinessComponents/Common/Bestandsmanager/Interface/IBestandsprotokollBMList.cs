@@ -1,0 +1,13 @@
+/*
+ * IBestandsprotokollBMList of the data-stock services, written from its callers in this part. Members that the
+ * callers only pass on to stand-ins are typed dynamic.
+ */
+namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
+{
+    public interface IBestandsprotokollBMList
+    {
+        dynamic Count { get; set; }
+        dynamic RemoveAt(params object[] args);
+        dynamic this[object key] { get; set; }
+    }
+}

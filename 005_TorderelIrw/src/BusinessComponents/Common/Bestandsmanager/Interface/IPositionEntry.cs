@@ -1,0 +1,27 @@
+/*
+ * IPositionEntry of the data-stock services, written from its callers in this part. Members that the
+ * callers only pass on to stand-ins are typed dynamic.
+ */
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Security;
+using Torderel.Framework.Data.StatementManager;
+using Torderel.Irw.Kernel;
+using Torderel.Irw.SystemComponents.Data.MetaData.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
+{
+    public interface IPositionEntry
+    {
+        DatabaseInfo DatabaseInfo { get; set; }
+        ISelectStatement SelectStatement { get; set; }
+        IDataReader DataReader { get; set; }
+        Stream DataStream { get; set; }
+        string FileName { get; set; }
+        string TableName { get; set; }
+        int Satzart { get; }
+        KeyValueList FilterValueList { get; }
+    }
+}

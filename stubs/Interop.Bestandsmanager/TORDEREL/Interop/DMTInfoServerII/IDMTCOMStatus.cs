@@ -1,0 +1,8 @@
+// Stand-in for TORDEREL.Interop.DMTInfoServerII.IDMTCOMStatus (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+namespace TORDEREL.Interop.DMTInfoServerII
+{
+    public interface IDMTCOMStatus
+    {
+
+    }
+}

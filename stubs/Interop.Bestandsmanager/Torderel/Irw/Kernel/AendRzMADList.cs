@@ -1,0 +1,19 @@
+// Stand-in for Torderel.Irw.Kernel.AendRzMADList (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+namespace Torderel.Irw.Kernel
+{
+    public class AendRzMADList : Torderel.Irw.Kernel.ExtendedMappedDataObjectList<Torderel.Irw.Kernel.MappedDataObjectBase>, Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IAendRzMADList
+    {
+        public dynamic Add(params object[] args) { return null; }
+        public dynamic Count { get; set; }
+        public dynamic this[object key] { get { return null; } set { } }
+        System.Collections.Generic.IEnumerator<dynamic> Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IAendRzMADList.GetEnumerator() { foreach (object o in (System.Collections.IEnumerable)this) yield return o; }
+        dynamic Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IAendRzMADList.this[int index] { get { return base[index]; } }
+        public new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator() { foreach (object o in (System.Collections.IEnumerable)this) yield return o; }
+        public new dynamic this[int index] { get { return base[index]; } }
+        protected override Torderel.Framework.Data.Daly.DataObjects.IDataObject CreateTypedDataObject() { return null; }
+        protected override Torderel.Framework.Data.Daly.DataObjects.IDataObject CreateTypedDataObject(System.Data.DataRow dataContainer, string typeName) { return null; }
+        public override object Clone() { return MemberwiseClone(); }
+        public AendRzMADList() : base("AendRzMADList", true) { }
+        public override Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection Copy() { return (Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection)MemberwiseClone(); }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Torderel.Irw.Kernel.IVerwaltBMReorgList (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+namespace Torderel.Irw.Kernel
+{
+    public interface IVerwaltBMReorgList : Torderel.Irw.Kernel.IExtendedMappedDataObjectList
+    {
+        dynamic Add(params object[] args);
+        dynamic NewVerwaltBMReorg(params object[] args);
+        new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator();
+        new dynamic this[int index] { get; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the system component's environment constants.
+
+namespace Torderel.Irw.SystemComponents.Common.Interface
+{
+    public static class EnvironmentConstants
+    {
+        public enum Component
+        {
+            JAOeffentlBilanz,
+            STDDATEN,
+            Bestandsmanager,
+            SStandarddaten,
+            RechnungswesenStandarddaten
+        }
+
+        /// <summary>Data categories the environment knows paths for (Bestandsmanager).</summary>
+        public enum DataCategory
+        {
+            CategoryTransferObject
+        }
+    }
+}

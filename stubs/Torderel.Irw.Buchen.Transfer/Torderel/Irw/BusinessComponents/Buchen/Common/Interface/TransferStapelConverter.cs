@@ -1,0 +1,54 @@
+// Stand-in helper of the Transfer booking model: a batch from its text form, so a batch can be handed in on a command
+// line. "7|1000/8400/119.00|1200/8400/50.00/H" is batch 7 with two vouchers (ids 1 and 2), each with one booking
+// record: account/contra account/amount and an optional debit-credit mark (S, the default, or H).
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
+{
+    public class TransferStapelConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            string text = value as string;
+            if (text == null)
+            {
+                return base.ConvertFrom(context, culture, value);
+            }
+            string[] parts = text.Split('|');
+            int stapelId = int.Parse(parts[0], CultureInfo.InvariantCulture);
+            TransferStapel stapel = new TransferStapel();
+            stapel.stapel = new StapelSmart { Stapelidentifikator = stapelId };
+            stapel.buchungsstapel = new BuchungsstapelSmart { Stapelidentifikator = stapelId, Stapelkategorie = (short)1 };
+            for (int i = 1; i < parts.Length; i++)
+            {
+                string[] fields = parts[i].Split('/');
+                TransferBeleg beleg = new TransferBeleg();
+                beleg.beleg = new BelegSmart { Stapelidentifikator = stapelId, Belegidentifikator = i, Belegpruefstatus = (byte)0 };
+                beleg.LfdNrImStapel = i;
+                TransferBelegsatz belegsatz = new TransferBelegsatz();
+                belegsatz.belegsatz = new BelegsatzSmart
+                {
+                    Stapelidentifikator = stapelId,
+                    Belegidentifikator = i,
+                    Kontonummer = int.Parse(fields[0], CultureInfo.InvariantCulture),
+                    Gegenkontonummer = int.Parse(fields[1], CultureInfo.InvariantCulture),
+                    Umsatz = decimal.Parse(fields[2], CultureInfo.InvariantCulture),
+                    SollHabenKennz = fields.Length > 3 ? fields[3][0] : 'S'
+                };
+                TransferSplittsatz splittsatz = new TransferSplittsatz();
+                splittsatz.belegsaetze.Add(belegsatz);
+                beleg.splittsaetze.Add(splittsatz);
+                stapel.belege.Add(beleg);
+            }
+            return stapel;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stands in for the product service behind IReferenztabellenInformationService (outside the repository) so the host can build the Buchen/Fibu
+// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
+// available here, so each call says so.
+using System;
+using System.Collections.Generic;
+using Torderel.Framework.PlugInModel;
+
+namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
+{
+    [Service(typeof(IReferenztabellenInformationService), AddOnDemand = true)]
+    public class ReferenztabellenInformationServiceStandIn : IReferenztabellenInformationService
+    {
+        public dynamic GetKontoZweck_By_Konto(dynamic a1, dynamic a2)
+        {
+            throw new NotSupportedException("IReferenztabellenInformationService.GetKontoZweck_By_Konto: the product component is not available here");
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the workplace's installed-environment manager.
+
+namespace Torderel.Arbeitsplatz.IEO.InstalledEnvironmentManager.Services
+{
+    public interface IInstalledEnvironmentManager
+    {
+        InstalledEnvironment GetInstalledEnvironment();
+    }
+}

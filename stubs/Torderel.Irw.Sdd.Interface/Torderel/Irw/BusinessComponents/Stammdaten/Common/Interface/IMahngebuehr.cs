@@ -1,0 +1,8 @@
+// Stand-in for the product's OPOS data-object contract IMahngebuehr.
+
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public interface IMahngebuehr : Torderel.Framework.Data.Daly.DataObjects.IDataObject
+    {
+    }
+}
