@@ -9,7 +9,7 @@
 // "--" calls the next method on the previous result (after a void method: on the same object); a first
 // method "new" makes an object of the type with the constructor of that many arguments. Arguments are
 // converted to the parameter types:
-// "null"; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
+// "null"; "service" = the host's service of an interface parameter; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
 // ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; an Encoding by name; a DatabaseInfo from
 // its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]"; enums by name; other
 // classes from "Property=value;Property=value".
@@ -30,6 +30,9 @@ namespace Torderel.Host
 {
     public static class Program
     {
+        /// <summary>The root work item of the running job.</summary>
+        private static WorkItem root;
+
         /// <summary>The component id the parts pass with a data path.</summary>
         private const string IrwComponent = "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}";
 
@@ -55,7 +58,7 @@ namespace Torderel.Host
             try
             {
                 LoadParts(Path.GetDirectoryName(typeof(Program).Assembly.Location));
-                WorkItem root = WorkItem.CreateRootWorkItem();
+                root = WorkItem.CreateRootWorkItem();
                 return args[0] == "service" ? RunService(root, args) : RunWorkItem(root, args);
             }
             catch (Exception ex)
@@ -100,7 +103,8 @@ namespace Torderel.Host
                 if (first && call[0] == "new")
                 {
                     // "new args...": an object of the type made with the constructor of that many arguments.
-                    ConstructorInfo constructor = type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == call.Length - 1);
+                    ConstructorInfo constructor = type.GetConstructors().Where(c => c.GetParameters().Length == call.Length - 1)
+                        .OrderBy(c => Converts(c.GetParameters(), call.Skip(1).ToArray()) ? 0 : 1).FirstOrDefault();
                     if (constructor == null)
                     {
                         throw new MissingMethodException(type.FullName, ".ctor with " + (call.Length - 1) + " argument(s)");
@@ -109,7 +113,7 @@ namespace Torderel.Host
                     first = false;
                     continue;
                 }
-                MethodInfo method = FindMethod(type, call[0], call.Length - 1);
+                MethodInfo method = FindMethod(type, call[0], call.Length - 1, call.Skip(1).ToArray());
                 if (!method.IsStatic && first)
                 {
                     target = root.Services.Get(type) ?? (type.IsAbstract ? null : root.BuildNew(type));
@@ -150,12 +154,15 @@ namespace Torderel.Host
             return calls.ToArray();
         }
 
-        private static MethodInfo FindMethod(Type type, string name, int argumentCount)
+        private static MethodInfo FindMethod(Type type, string name, int argumentCount, string[] values = null)
         {
-            MethodInfo method = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+            MethodInfo[] candidates = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Concat(type.IsInterface ? type.GetInterfaces().SelectMany(i => i.GetMethods()) : new MethodInfo[0])
                 .Where(m => m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
-                .FirstOrDefault();
+                .ToArray();
+            // Of several overloads, the first whose parameters the arguments convert to.
+            MethodInfo method = candidates.FirstOrDefault(m => values == null || candidates.Length == 1 || Converts(m.GetParameters().Where(p => !p.IsOut), values))
+                ?? candidates.FirstOrDefault();
             // Internal (assembly) methods of the parts' classes are reached when no public one fits.
             method = method ?? type.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.IsAssembly && m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
@@ -165,6 +172,33 @@ namespace Torderel.Host
                 throw new MissingMethodException(type.FullName, name + " with " + argumentCount + " argument(s)");
             }
             return method;
+        }
+
+        private static bool Converts(System.Collections.Generic.IEnumerable<ParameterInfo> parameters, string[] values)
+        {
+            try
+            {
+                int next = 0;
+                foreach (ParameterInfo parameter in parameters)
+                {
+                    Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                    string value = values[next++];
+                    if (value.StartsWith("@", StringComparison.Ordinal) && (type.IsInterface || type.IsAbstract) && type != typeof(Stream))
+                    {
+                        return false;
+                    }
+                    // Probe without side effects: files named by "@"/">" and "data:" lists are not opened here.
+                    if (!value.StartsWith("@", StringComparison.Ordinal) && !value.StartsWith(">", StringComparison.Ordinal) && !value.StartsWith("data:", StringComparison.Ordinal))
+                    {
+                        Convert(value, type);
+                    }
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
         /// <summary>Calls the method with the converted arguments; prints its result and out/ref values.</summary>
@@ -324,6 +358,10 @@ namespace Torderel.Host
             {
                 return null;
             }
+            if (value == "service" && type.IsInterface && root != null)
+            {
+                return root.Services.Get(type, true);
+            }
             if (value.StartsWith(">", StringComparison.Ordinal) && typeof(Stream).IsAssignableFrom(type))
             {
                 return File.Create(value.Substring(1));
@@ -349,12 +387,17 @@ namespace Torderel.Host
             if (value.StartsWith("@", StringComparison.Ordinal))
             {
                 string file = value.Substring(1);
-                if (type.IsClass && type != typeof(string) && type != typeof(byte[]) && !typeof(Stream).IsAssignableFrom(type))
+                if (type.IsClass && type != typeof(string) && type != typeof(object) && type != typeof(byte[]) && !typeof(Stream).IsAssignableFrom(type))
                 {
-                    // A class from its XML file.
+                    // A class from its XML file; a [ConfigurationSerializable(typeof(X))] class is made
+                    // from the X its file holds, as the framework's configuration model hands it over.
+                    var configuration = (Torderel.Framework.ConfigurationModel.ConfigurationSerializableAttribute)Attribute.GetCustomAttribute(
+                        type, typeof(Torderel.Framework.ConfigurationModel.ConfigurationSerializableAttribute));
                     using (var reader = File.OpenRead(file))
                     {
-                        return new System.Xml.Serialization.XmlSerializer(type).Deserialize(reader);
+                        return configuration == null
+                            ? new System.Xml.Serialization.XmlSerializer(type).Deserialize(reader)
+                            : Activator.CreateInstance(type, new System.Xml.Serialization.XmlSerializer(configuration.SerializedType).Deserialize(reader));
                     }
                 }
                 if (type == typeof(byte[]))

@@ -1,37 +1,50 @@
 /*
- * ZentralerMdtParams of the data-stock services, written from its callers in this part. Members that the
- * callers only pass on to stand-ins are typed dynamic.
+ * Parameters and findings of the comparison of a client (Bnr/Mnr) with the central client register
+ * (ZMSD number and master-data id): what to create or update, and what the comparison found in the
+ * client overview (Lue), the number allocation (Numzus) and the master data (Sdd). VerwaltI is the
+ * client's management row as the context service returns it.
  */
+using System;
+
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
     public class ZentralerMdtParams
     {
-        public dynamic Bnr { get; set; }
-        public dynamic CreateSddIfNecessary { get; set; }
-        public dynamic IsEOMandant { get; set; }
-        public dynamic LueBmExists { get; set; }
-        public dynamic LueOtherBm { get; set; }
-        public dynamic LueOtherZm { get; set; }
-        public dynamic LueZmExists { get; set; }
-        public dynamic Mandantenname { get; set; }
-        public dynamic Mnr { get; set; }
-        public dynamic NationalesRecht { get; set; }
-        public dynamic NumzusBmAnwSpez { get; set; }
-        public dynamic NumzusBmExists { get; set; }
-        public dynamic NumzusIncomplete { get; set; }
-        public dynamic NumzusOtherBm { get; set; }
-        public dynamic NumzusOtherZm { get; set; }
-        public dynamic NumzusZmExists { get; set; }
-        public dynamic OnlyCaptureAnwSpezZmWithMatchingSddId { get; set; }
-        public dynamic SddExists { get; set; }
-        public dynamic SddId { get; set; }
-        public dynamic Unternehmensbezeichnung { get; set; }
-        public dynamic UnternehmensnameKurz { get; set; }
-        public dynamic UpdateIrwIfNecessary { get; set; }
-        public dynamic ValidZmDeleted { get; set; }
+        public ZentralerMdtParams(int bnr, int mnr, int? zmsdNr, Guid? sddId)
+        {
+            Bnr = bnr;
+            Mnr = mnr;
+            ZmsdNr = zmsdNr;
+            SddId = sddId;
+        }
+
+        public int Bnr { get; set; }
+        public int Mnr { get; set; }
+        public int? WJ { get; set; }
+        public int? ZmsdNr { get; set; }
+        public Guid? SddId { get; set; }
+        public int? IsEOMandant { get; set; }
+        public string Mandantenname { get; set; }
+        public string NationalesRecht { get; set; }
+        public string Unternehmensbezeichnung { get; set; }
+        public string UnternehmensnameKurz { get; set; }
         public dynamic VerwaltI { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic ZmsdNr { get; set; }
-        public ZentralerMdtParams(params object[] args) { }
+
+        public bool CreateSddIfNecessary { get; set; }
+        public bool UpdateIrwIfNecessary { get; set; }
+        public bool OnlyCaptureAnwSpezZmWithMatchingSddId { get; set; }
+
+        public bool LueBmExists { get; set; }
+        public bool LueZmExists { get; set; }
+        public bool LueOtherBm { get; set; }
+        public bool LueOtherZm { get; set; }
+        public bool NumzusBmExists { get; set; }
+        public bool NumzusZmExists { get; set; }
+        public bool NumzusOtherBm { get; set; }
+        public bool NumzusOtherZm { get; set; }
+        public bool NumzusBmAnwSpez { get; set; }
+        public bool NumzusIncomplete { get; set; }
+        public bool SddExists { get; set; }
+        public bool ValidZmDeleted { get; set; }
     }
 }

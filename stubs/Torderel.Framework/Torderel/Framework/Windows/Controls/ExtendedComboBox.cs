@@ -13,6 +13,7 @@ namespace Torderel.Framework.Windows.Controls
         public ExtendedComboBox()
         {
             captionSupport = new CaptionSupport(this);
+            DataBindings.CollectionChanged += delegate { FillFromDataelement(); };
         }
 
         public string Caption
@@ -85,6 +86,11 @@ namespace Torderel.Framework.Windows.Controls
         protected override void OnBindingContextChanged(System.EventArgs e)
         {
             base.OnBindingContextChanged(e);
+            FillFromDataelement();
+        }
+
+        private void FillFromDataelement()
+        {
             Binding binding = DataBindings["SelectedValue"];
             if (DataSource != null || Items.Count > 0 || binding == null || binding.DataSource == null)
             {

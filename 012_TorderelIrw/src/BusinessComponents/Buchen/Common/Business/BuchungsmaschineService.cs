@@ -1,0 +1,161 @@
+/*
+ * The central booking machine (IBuchungsmaschineService). For the machine type of the run it asks
+ * BuchungsmaschineServiceList which extender booking machines to call, resolves each by its interface
+ * name through the type catalog (as CheckService resolves its check plug-ins) and lets it post the
+ * batch; their errors and refresh infos are gathered into one result. A machine that cannot be found
+ * is traced and skipped. The automatic split goes through AutomAufteilenBusinessObject, which gets its
+ * services from the work item when it is needed (it uses this service's users in turn). As in the
+ * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
+ */
+using System;
+using System.Collections.Generic;
+using Torderel.Framework.Diagnostics;
+using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
+using Torderel.Framework.Validation;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+using Torderel.Irw.BusinessComponents.Common.Konten.Interface;
+using Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface;
+using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
+using Torderel.Irw.Kernel;
+using Torderel.Irw.SystemComponents.AppFrame.Interface;
+using Torderel.Irw.SystemComponents.Data.Interface;
+
+namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
+{
+	[Service(typeof(IBuchungsmaschineService), AddOnDemand = true)]
+	public class BuchungsmaschineService : ServiceBase, IBuchungsmaschineService
+	{
+		[ServiceDependency]
+		public WorkItem WorkItem { get; set; }
+
+		[ServiceDependency]
+		public IValidationManager ValidationManager { get; set; }
+
+		[ServiceDependency]
+		public IExtendedTypeCatalogService ExtendedTypeCatalogService { get; set; }
+
+		[ServiceDependency]
+		public IComBuchungsmodulService ComBumoService { get; set; }
+
+		public void PrepareBuchen(Context context)
+		{
+			ComBumoService.Activate(context);
+		}
+
+		public void ReleaseBuchen()
+		{
+			ComBumoService.Deactivate();
+		}
+
+		public ServiceResultValueErrorContainerBase<bool> PruefeAutomAufteilenUndGeneriereUstSchl(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+		{
+			throw new NotSupportedException("old method used");
+		}
+
+		public ServiceResultValueErrorContainerBase<bool> PruefeAutomAufteilenUndGeneriereUstSchl(Context context, BuchenParameter buchenParameter, TransferStapel transferStapel)
+		{
+			ServiceResultValueErrorContainerBase<bool> result = new ServiceResultValueErrorContainerBase<bool>(ValidationManager);
+			result.Value = CreateAutomAufteilen().IsAutomAufteilenNoetig(context, buchenParameter, transferStapel, result.ErrorContainer);
+			CopyErrors(GeneriereUstSchl(context, buchenParameter, transferStapel).ErrorContainer, result.ErrorContainer);
+			return result;
+		}
+
+		public ServiceResultErrorContainerBase GeneriereUstSchl(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+		{
+			throw new NotSupportedException("old method used");
+		}
+
+		public ServiceResultErrorContainerBase GeneriereUstSchl(Context context, BuchenParameter buchenParameter, TransferStapel transferStapel)
+		{
+			// The VAT keys are the Fibu machine's business; other machine types have none to generate.
+			IFibuBuchungsmaschineService fibu = WorkItem.Services.Get<IFibuBuchungsmaschineService>();
+			return fibu != null
+				? fibu.GeneriereUstSchl(context, buchenParameter, transferStapel)
+				: new ServiceResultErrorContainerBase(ValidationManager);
+		}
+
+		public ServiceResultErrorContainerRefreshInfoBase Buche(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+		{
+			throw new NotSupportedException("old method used");
+		}
+
+		public ServiceResultErrorContainerRefreshInfoBase Buche(Context context, BuchenParameter buchenParameter, TransferStapel transferStapel)
+		{
+			Guard.ArgumentNotNull(buchenParameter, "buchenParameter");
+			Guard.ArgumentNotNull(transferStapel, "transferStapel");
+			ServiceResultErrorContainerRefreshInfoBase result = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
+			foreach (KeyValuePair<string, string> entry in new BuchungsmaschineServiceList(buchenParameter.BuchMaschineTyp))
+			{
+				IExtenderBuchungsmaschineService machine = ExtendedTypeCatalogService.CreateInstance(entry.Value, null) as IExtenderBuchungsmaschineService;
+				if (machine == null)
+				{
+					Tracer.Error(TraceCategories.Default, "BuchungsmaschineService.Buche: Not found: %1", entry.Value);
+					continue;
+				}
+				ServiceResultErrorContainerRefreshInfoBase machineResult = machine.CreateBuchungen(context, buchenParameter, transferStapel, new TransferStapel());
+				CopyErrors(machineResult.ErrorContainer, result.ErrorContainer);
+				result.RefreshInfo.Add(machineResult.RefreshInfo);
+			}
+			return result;
+		}
+
+		public ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> BucheMitAutomAufteilen(Context context, BuchenParameter buchenParameter, IBuchenContainer buchenContainer)
+		{
+			throw new NotSupportedException("old method used");
+		}
+
+		public ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> BucheMitAutomAufteilen(Context context, BuchenParameter buchenParameter, TransferStapel inTfStapel)
+		{
+			ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> result = new ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis>(ValidationManager);
+			TransferStapel outTfStapel;
+			TransferStapel outTfStapelMitErgebnis;
+			ServiceResultValueErrorContainerBase<bool> aufteilen = CreateAutomAufteilen().MakeAutomAufteilen(context, buchenParameter, inTfStapel, out outTfStapel, out outTfStapelMitErgebnis);
+			CopyErrors(aufteilen.ErrorContainer, result.ErrorContainer);
+			if (result.ErrorContainer.Count == 0)
+			{
+				// The split batch is posted when the split took place, the batch as given otherwise.
+				ServiceResultErrorContainerRefreshInfoBase gebucht = Buche(context, buchenParameter, aufteilen.Value && outTfStapel != null ? outTfStapel : inTfStapel);
+				CopyErrors(gebucht.ErrorContainer, result.ErrorContainer);
+				result.RefreshInfo.Add(gebucht.RefreshInfo);
+			}
+			return result;
+		}
+
+		public ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> BucheOposeingabe(Context context, IOposEingabe oposeingabe)
+		{
+			throw new NotSupportedException("BucheOposeingabe: the open-item posting runs in the COM engine's OP module, not stood in");
+		}
+
+		public ServiceResultErrorContainerRefreshInfoBase Delete(Context contextIn, DeleteDataParams deleteparams)
+		{
+			throw new NotSupportedException("Delete: the booking database is not available here");
+		}
+
+		public ServiceResultValueBase<List<TransferBeleg>> GetFinreAufgeteilteBelege(Context context, List<FinreBuchungAufteilung> finreBuchungAufteilungs, TransferBeleg inTfBeleg)
+		{
+			return CreateAutomAufteilen().GetFinreAufgeteilteBelege(context, finreBuchungAufteilungs, inTfBeleg);
+		}
+
+		private AutomAufteilenBusinessObject CreateAutomAufteilen()
+		{
+			ServiceCollection services = WorkItem.Services;
+			return new AutomAufteilenBusinessObject(
+				services.Get<IDataAccessService>(true), services.Get<IExtendedSqlStatementService>(true), services.Get<IMdtDatenService>(true),
+				services.Get<IKontoInformationService>(true), services.Get<ICheckService>(true), ComBumoService,
+				services.Get<IBuchenContainerService>(true), services.Get<IBUSchluesselService>(true), services.Get<IFibuBuchenDataService>(true),
+				services.Get<ICurrencyCalculatorService>(true), ValidationManager, services.Get<IBuchenDataCachingService>(true),
+				services.Get<IBuchungsstammdatenService>(true), services.Get<IBuchungsbewegungsdatenService>(true), services.Get<IFinReInfoService>(true));
+		}
+
+		private static void CopyErrors(IValidationResultCollection from, IValidationResultCollection to)
+		{
+			foreach (IValidationResult error in from)
+			{
+				to.Add(error);
+			}
+		}
+	}
+}
