@@ -21,7 +21,7 @@ namespace Torderel.Irw.InventoryCheck
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm(configFile, true, caption));
+            Application.Run(new MainForm(configFile, false, caption));
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Torderel.Host
             if (args.Length < 2 || (args[0] != "service" && args[0] != "workitem"))
             {
                 Console.Error.WriteLine("usage: Torderel.Host.exe [--deny Component:Role:d1:d2...]... service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...");
-                Console.Error.WriteLine("       Torderel.Host.exe workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>]");
+                Console.Error.WriteLine("       Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>] [-- <Method> [args...]]");
                 return 2;
             }
             try

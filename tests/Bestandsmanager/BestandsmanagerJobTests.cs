@@ -149,5 +149,23 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Contains("CreateSelectStatement", ex.Message);
             Assert.Contains("DeltaAuftragCollection", ex.StackTrace);
         }
+
+        [Fact]
+        public void ContentListOfAPackageIsReadBackIntoTheParameters()
+        {
+            var ob = new Ordnungsbegriff(4711, 1, 20240101, 20241231, 340, 7, "ANL007");
+            ob.AddPositionInfo("BL=1;", "MdtId:5", "/tmp/p/0001.dat", "0001.dat", null);
+            var written = new OrdnungsbegriffCollection { ob, new Ordnungsbegriff(4711, 0) };
+
+            var read = new BestandsdiensteParams("ImportPC");
+            read.ReadFromDeltaMappe(written.GetForDeltaMappe(true));
+
+            Assert.Equal(2, read.Ordnungsbegriffe.Count);
+            Ordnungsbegriff back = read.Ordnungsbegriffe[0];
+            Assert.True(back.IsEqual(ob, Ordnungsbegriff.CompareMode.None));
+            Assert.True(back.IsAnlagenbuchfuehrung() && back.IsMandant());
+            Assert.Equal("0001.dat", back.PositionInfo.Single().RelativeFilename);
+            Assert.True(read.Ordnungsbegriffe[1].IsKanzlei());
+        }
     }
 }

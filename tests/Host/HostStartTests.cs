@@ -46,6 +46,30 @@ namespace Torderel.Tests.Host
         }
 
         [Fact]
+        public void Service_HandsAConfigurationSerializableClassTheSetupItsXmlFileHolds()
+        {
+            // 005's BestandsmanagerSetup is [ConfigurationSerializable(typeof(BestandsmanagerSetupXml))]:
+            // the configuration model reads the file as BestandsmanagerSetupXml and passes it to the
+            // constructor (object data).
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<BestandsmanagerSetup UseDBTransaction=\"true\"><Standarddaten>"
+                + "<VollstaendigArchivName>STD.dmt</VollstaendigArchivName></Standarddaten></BestandsmanagerSetup>");
+            try
+            {
+                string output;
+                int code = Run(out output, "service", "BestandsmanagerSetup", "@" + file, "--", "get_SetupXml");
+
+                Assert.Equal(0, code);
+                Assert.Contains("UseDBTransaction: True", output);
+                Assert.Contains("VollstaendigArchivName: STD.dmt", output);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void WorkItem_ShowsTheViewOfItsSmartPartKeyInAWindow_WhoseCloseActionEndsIt()
         {
             // Sdd's BereicheVerwaltenWorkItem shows the view registered under

@@ -11,7 +11,13 @@ namespace Torderel.Bestandsmanager.Services
     {
 
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IMetaDataService.GetDataelement<T>(dynamic a1) { throw new System.NotSupportedException("GetDataelement<T>"); }
+        /// <summary>The data element with the id from the project inventory (Buchen: value ranges); null when the inventory has none.</summary>
+        dynamic IMetaDataService.GetDataelement<T>(dynamic a1)
+        {
+            object element = Torderel.Framework.Dataelements.DataelementValueTypeConverter.DefaultDataelementManager
+                .GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement((int)a1);
+            return element is T ? (T)element : default(T);
+        }
         dynamic IMetaDataService.GetDataelementSingleValue(params object[] args) { throw new System.NotSupportedException("GetDataelementSingleValue"); }
         bool IMetaDataService.IsInitialDatapath(string datapath, string metaDataPath) { return false; }
         Torderel.Irw.Kernel.DatabaseInfo IMetaDataService.MetaDataPath { get { return null; } }

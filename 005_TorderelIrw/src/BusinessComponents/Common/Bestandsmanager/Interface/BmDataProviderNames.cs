@@ -1,16 +1,15 @@
 /*
- * BmDataProviderNames of the data-stock services, written from its callers in this part. Members that the
- * callers only pass on to stand-ins are typed dynamic.
+ * Names of the built-in data providers, as the metadata's DataProvider attributes give them.
  */
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
     public static class BmDataProviderNames
     {
-        public static dynamic BuiltInBusinessData { get; set; }
-        public static dynamic BuiltInPlugin { get; set; }
-        public static dynamic CsvStream { get; set; }
-        public static dynamic CsvStreamOnlyData { get; set; }
-        public static dynamic CsvStreamRz { get; set; }
-        public static dynamic Database { get; set; }
+        public const string Database = "Database";
+        public const string CsvStream = "CsvStream";
+        public const string CsvStreamOnlyData = "CsvStreamOnlyData";
+        public const string CsvStreamRz = "CsvStreamRz";
+        public const string BuiltInBusinessData = "BuiltInBusinessData";
+        public const string BuiltInPlugin = "BuiltInPlugin";
     }
 }

@@ -1,18 +1,20 @@
 /*
- * EBestandsdiensteOBTypen of the data-stock services, written from its callers in this part. Members that the
- * callers only pass on to stand-ins are typed dynamic.
+ * Data types (Ordnungsbegriff.Typ) of the standard-data objects that the data-stock services name
+ * directly: cost centres and cost units, report years, contribution margins, record sets, key
+ * numbers and the id objects. The numbers are the callers' Typ values and must match the VerwaltTyp
+ * of the metadata's selection lists.
  */
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public static class EBestandsdiensteOBTypen
+    public enum EBestandsdiensteOBTypen
     {
-        public static dynamic BerichtJahre { get; set; }
-        public static dynamic Bestandssatz { get; set; }
-        public static dynamic Deckungsbeitrag { get; set; }
-        public static dynamic GUID { get; set; }
-        public static dynamic KST { get; set; }
-        public static dynamic KTR { get; set; }
-        public static dynamic ORGID { get; set; }
-        public static dynamic Schluesselzahl { get; set; }
+        Bestandssatz = 200,
+        Schluesselzahl = 201,
+        GUID = 202,
+        ORGID = 203,
+        KST = 210,
+        KTR = 211,
+        BerichtJahre = 212,
+        Deckungsbeitrag = 213,
     }
 }

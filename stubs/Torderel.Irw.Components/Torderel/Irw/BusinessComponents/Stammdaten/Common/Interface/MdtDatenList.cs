@@ -9,7 +9,7 @@ using Torderel.Framework.Data.Daly.DataObjects;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public abstract class MdtDatenList<TItem, TObject> : DataObjectList, IList<TItem>, Torderel.Framework.Extenders.IExtendable, Torderel.Framework.Data.ICustomProperties
+    public abstract class MdtDatenList<TItem, TObject> : DataObjectList, IList<TItem>, IList, Torderel.Framework.Extenders.IExtendable, Torderel.Framework.Data.ICustomProperties
         where TObject : DataObject, TItem, new()
     {
         protected MdtDatenList(string tableName) : base(MdtDatenSchema.CreateTable(typeof(TItem), tableName))
@@ -109,6 +109,65 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         public IEnumerator<TItem> GetEnumerator()
         {
             return Items.Cast<TItem>().GetEnumerator();
+        }
+
+        // The non-generic list, so that Windows Forms binds to the list (combo boxes, grids).
+        object IList.this[int index]
+        {
+            get { return this[index]; }
+            set { throw new NotSupportedException(); }
+        }
+
+        bool IList.IsFixedSize
+        {
+            get { return false; }
+        }
+
+        int IList.Add(object value)
+        {
+            Add((TItem)value);
+            return IndexOf((TItem)value);
+        }
+
+        bool IList.Contains(object value)
+        {
+            return value is TItem && Contains((TItem)value);
+        }
+
+        int IList.IndexOf(object value)
+        {
+            return value is TItem ? IndexOf((TItem)value) : -1;
+        }
+
+        void IList.Insert(int index, object value)
+        {
+            Add((TItem)value);
+        }
+
+        void IList.Remove(object value)
+        {
+            if (value is TItem)
+            {
+                Remove((TItem)value);
+            }
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            foreach (TItem item in this)
+            {
+                array.SetValue(item, index++);
+            }
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
         }
     }
 }
