@@ -37,6 +37,34 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void EveryServiceOfThePart_IsBuiltByTheHostWithItsDependencies()
+        {
+            WorkItem root = Root();
+            var failed = new System.Collections.Generic.List<string>();
+            foreach (Type type in typeof(Torderel.Irw.BusinessComponents.Buchen.Common.Business.CheckService).Assembly.GetTypes())
+            {
+                // Its IKostCheckService (KostCheckService) is left out of the build (see the README).
+                if (type.Name == "KostBuchungsmaschineService")
+                {
+                    continue;
+                }
+
+                foreach (Torderel.Framework.PlugInModel.ServiceAttribute service in type.GetCustomAttributes(typeof(Torderel.Framework.PlugInModel.ServiceAttribute), false))
+                {
+                    try
+                    {
+                        Assert.IsAssignableFrom(type, root.Services.Get(service.RegisterAs, true));
+                    }
+                    catch (Exception ex)
+                    {
+                        failed.Add(type.Name + ": " + ex.GetBaseException().Message);
+                    }
+                }
+            }
+            Assert.Empty(failed);
+        }
+
+        [Fact]
         public void BUSchluessel_SetsAndClearsTheGeneralReversalByTheTensDigit_AndLeavesKeysFrom100Alone()
         {
             IBUSchluesselService service = Root().Services.Get<IBUSchluesselService>(true);

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Holds the description of a backup, which the export writes as XML ahead of the backed-up files,
  * and derives counts, lookups and reduced copies from it. The header carries version, application,
  * data server, database version and encryption flags, plus a list of OB entries that each own a

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Provides general data-store services. IsValidDir tests whether a folder is writable by creating
  * and then deleting a random file. CreateTmpImportDir builds temporary import folders under the
  * data path's IRWTrafoWin32 folder, and NormalizeTmpImportDir cuts that folder off the path again.

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Carries out data-store jobs for accounting clients. The main Execute overload checks the
  * parameters and then takes one of three paths: a path copy or transfer through a temporary
  * directory, a direct standard-data update, or handing the job unchanged to a

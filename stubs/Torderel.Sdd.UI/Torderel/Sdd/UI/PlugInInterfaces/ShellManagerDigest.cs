@@ -1,16 +1,38 @@
 // Stand-in for the SDD editor shell of the Sdd plug-ins.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Torderel.Sdd.UI.PlugInInterfaces
 {
     /// <summary>
     /// The editor shell as far as the Sdd plug-ins ask it: read-only mode and the current object.
-    /// The host registers one for the client it opens.
+    /// Like the editor, it keeps the plug-ins' data manager (the loaded ISddDataManager class,
+    /// built for an editor work item) in the root work item, where the plug-in screens find it.
     /// </summary>
     [Torderel.Framework.PlugInModel.Service(typeof(IShellManagerDigest), AddOnDemand = true)]
     public class ShellManagerDigest : IShellManagerDigest
     {
         private readonly Dictionary<string, string> submitted = new Dictionary<string, string>();
+
+        public ShellManagerDigest([Torderel.Framework.ServiceModel.ServiceDependency] Torderel.Framework.WorkItemModel.WorkItem workItem)
+        {
+            Torderel.Framework.WorkItemModel.WorkItem root = workItem == null ? null : workItem.RootWorkItem;
+            if (root == null || root.Services.Contains<Torderel.Irw.BusinessComponents.Sdd.Common.Interface.ISddDataManager>())
+            {
+                return;
+            }
+            System.Type managerType = System.AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(Torderel.Framework.WorkItemModel.AssemblyTypes.Get)
+                .FirstOrDefault(t => !t.IsAbstract && typeof(Torderel.Irw.BusinessComponents.Sdd.Common.Interface.ISddDataManager).IsAssignableFrom(t));
+            if (managerType != null)
+            {
+                // The editor's work item; the manager registers itself in the root (insertInRootWorkItem).
+                var editor = root.WorkItems.AddNew<Torderel.Framework.PresentationModel.UIWorkItem>();
+                System.Activator.CreateInstance(managerType, editor,
+                    root.Services.Get<Torderel.Irw.SystemComponents.AppFrame.Interface.IExtendedTypeCatalogService>(true),
+                    root.Services.Get<Torderel.Framework.Utility.ITokenReplacer>(true), true);
+            }
+        }
 
         public bool ReadOnlyMode { get; set; }
 

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Serves one node of the category tree that the COM data-management server walks. Each node holds
  * its display fields, its child categories and its attached file entries. Children are built
  * lazily by FillKategorie on the first GetFirstSubKategorie or GetSubKategorieIN call. A Typ 2 or

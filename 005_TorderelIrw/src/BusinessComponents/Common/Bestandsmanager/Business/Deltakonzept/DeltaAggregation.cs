@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Packs the change records of bookkeeping orders into fewer block records, and unpacks them again.
  * Aggregate groups the orders in dmappe by their clustered filing key and merges each group into
  * one new order. It then appends every valid position's header and data to a shared block

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Drives one run over an ordered list of per-client, per-year transfer jobs. Execute hands the
  * parameters to Prepare, which picks the database side and the temporary folders. It then either
  * builds jobs from the database (CreateAuftraege, PrepareOBZuordnungen), completes them and

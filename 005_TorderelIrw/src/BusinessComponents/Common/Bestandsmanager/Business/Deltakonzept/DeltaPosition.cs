@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Handles one position of a delta transfer order. The position's header is kept as a key/value
  * list. Object data is read from that header, or taken from the parent delta order when a key is
  * missing. Create fills the position in one of three ways: from a stored export entry, from a raw

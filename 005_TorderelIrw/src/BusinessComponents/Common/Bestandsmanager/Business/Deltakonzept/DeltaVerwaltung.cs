@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Tracks what has already been transferred to a destination so that exports only carry changes.
  * The read methods resolve an object id and the last object, send or transaction number from
  * delta-management rows. Those rows are loaded once per client through MatchingRows and then kept

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Runs export, import and deletion of one fiscal year's data set through an external plugin that
  * is chosen by the component IDs in a position entry's metadata. Each operation builds a failure
  * result, looks up the plugin in the loader and, only when a valid wrapper comes back, opens a

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Converts table rows into delimited (CSV) or fixed-width text, and reads such text back as an
  * IDataReader. Writing runs through Import, WriteCsv and InitCsv, then ExportRow for each visible
  * row of the source reader; each field is formatted, encoded and, when non-numeric, wrapped in the

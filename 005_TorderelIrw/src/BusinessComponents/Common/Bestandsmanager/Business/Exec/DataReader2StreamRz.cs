@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Exports database rows, or one whole file, into a length-prefixed transfer stream and imports
  * them back, layered over the base CSV reader and writer. InitCsv must run first: it picks the
  * encoding from the format code, finds the version columns, settles compression and blocking, and

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Brings a client's asset-accounting data in line with its accounting years.
  * CompleteOrReCreateAnlagTables first resolves the client id and then asks whether asset data
  * exists. If none exists and setup allows it, it deletes reporting data and derives a target-area

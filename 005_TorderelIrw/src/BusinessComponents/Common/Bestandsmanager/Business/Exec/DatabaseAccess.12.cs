@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Collects, for one client and fiscal year, the accounting areas and reporting purposes from five
  * sources and decides whether the reporting purpose counts as fixed. The current and historical
  * master-data queries each yield area/purpose pairs. Posting batches and fixed-asset data each

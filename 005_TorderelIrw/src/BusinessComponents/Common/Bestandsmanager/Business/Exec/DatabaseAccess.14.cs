@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Holds a partial data-access class that keeps per-run state while transfer data is analysed.
  * SaveAnwendungsversion collects the application versions it sees and rejects a mix of
  * incompatible version groups. Per-client dictionaries hold the sequence numbers, resolved column

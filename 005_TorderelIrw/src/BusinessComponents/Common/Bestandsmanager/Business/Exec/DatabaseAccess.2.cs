@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Imports the data rows of one delivered position into the office database and reports success
  * through a ServiceResult whose value stays false until a write path finishes. Import first
  * records delta-management header information and verifies columns. It then picks one write

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Removes and copies backup data for one job position and checks whether anything changed within a
  * range of transaction numbers. Delete picks one path by the entry's data type: file patterns go
  * to DeleteFilesAndDirectory, stored procedures run directly, and table entries get a DELETE whose

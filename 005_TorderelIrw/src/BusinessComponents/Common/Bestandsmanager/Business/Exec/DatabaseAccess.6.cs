@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Enriches a client or firm record with business details, decides from a stored-procedure bitmask
  * which data format version the target needs, and resolves internal client ids and their
  * recycle-bin state. SetAdditionalBusinessInfo builds one OrdnungsbegriffAddInfo and hands that

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Prepares one Ordnungsbegriff (OB) before an inventory job acts on it. It fills in the data path,
  * client ids, recycler directory, descriptions and fiscal-year ranges, and the storage context ids
  * OBId, ZmsdNr and SddId. PrepareOB shares state across calls: preparedOB holds every OB prepared

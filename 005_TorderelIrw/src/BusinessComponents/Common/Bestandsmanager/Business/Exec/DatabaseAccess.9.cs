@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Switches an imported client from the shadow stock into live use, writes a stock-status record,
  * and updates the single current metadata row per client. SwitchBM runs in a fixed order. It
  * resolves three client ids and their directories, and may move live cost directories to the

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Prepares a destination before data is imported or restored. CheckOrDeleteDestinationOB works out
  * which Ordnungsbegriff in the target database an incoming position touches and skips it if a
  * matching one was already checked. It then asks ExistOB whether the data exists and either

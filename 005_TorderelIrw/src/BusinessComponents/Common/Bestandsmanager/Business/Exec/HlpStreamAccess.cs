@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Writes and reads fixed-width numbers, length-prefixed text and framed records on streams, in one
  * of two encodings. An RzEncoding produces packed EBCDIC numbers and EBCDIC text, and a
  * System.Text.Encoding produces plain digit text. The encoding is passed as object, and each

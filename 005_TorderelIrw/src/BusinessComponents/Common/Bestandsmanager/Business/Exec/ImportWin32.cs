@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Converts exported client data into two new data folders. Execute splits the requested items into
  * a bookkeeping set imported under KR and a fixed-asset set imported under AN, and runs the second
  * only when the first reported no error. Both parts let DiensteService.Dimitra build the target

@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Describes how one table is selected for export and import, with its settings read from XML
  * attributes. Unset options fall back to a parent DnstMetadataSelectionList where one is attached.
  * Create must run before the select statement and field-based helpers are used: it fills the field

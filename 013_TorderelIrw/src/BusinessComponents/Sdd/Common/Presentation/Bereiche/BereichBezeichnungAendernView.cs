@@ -36,6 +36,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Bereiche
 
         public BereichBezeichnungAendernView()
         {
+            txtBezeichnung.Name = "txtBezeichnung";
+            btnOK.Name = "btnOK";
+            btnCancel.Name = "btnCancel";
             layout.ColumnCount = 2;
             layout.RowCount = 3;
             layout.Dock = DockStyle.Fill;

@@ -1,0 +1,99 @@
+// Runs the Sdd screens the way the example start (stubs/Torderel.Host) opens them, on a copy of the
+// stand-in client, and drives their windows from the message loop.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client;
+
+namespace Torderel.Tests.Sdd
+{
+    internal static class SddHost
+    {
+        public const string Prefix = "Torderel.Irw.BusinessComponents.Sdd.Common.";
+
+        /// <summary>A fresh copy of the stand-in client in its own data path.</summary>
+        public static string NewClient()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sddclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, MdtDatenStore.FileName), Path.Combine(folder, MdtDatenStore.FileName));
+            MdtDatenStore.Load(Path.Combine(folder, MdtDatenStore.FileName));
+            return folder;
+        }
+
+        /// <summary>Starts the work item with the example start, the steps acting on each window it opens in turn.</summary>
+        public static int RunWorkItem(string client, string workItem, string[] call, params Action<Form>[] steps)
+        {
+            var args = new List<string> { "workitem", Prefix + workItem, client, "4711", "1", "20240101" };
+            if (call != null)
+            {
+                args.Add("--");
+                args.AddRange(call);
+            }
+            var pending = new Queue<Action<Form>>(steps);
+            var seen = new HashSet<Form>();
+            Exception failure = null;
+            EventHandler idle = null;
+            idle = delegate
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (pending.Count == 0 || top == null || !seen.Add(top))
+                {
+                    return;
+                }
+                Action<Form> step = pending.Dequeue();
+                try
+                {
+                    step(top);
+                }
+                catch (Exception ex)
+                {
+                    failure = failure ?? ex;
+                    top.Close();
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                int exit = Torderel.Host.Program.Main(args.ToArray());
+                if (failure != null)
+                {
+                    throw new Exception("A window step failed.", failure);
+                }
+                Assert(pending.Count == 0, "Not every expected window opened.");
+                return exit;
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return root.Controls.Find(name, true).OfType<T>().First();
+        }
+
+        public static void Click(Control root, string name)
+        {
+            Find<Button>(root, name).PerformClick();
+        }
+
+        /// <summary>The rows of the client's table as it is stored now.</summary>
+        public static List<System.Data.DataRow> Stored(string client, string table)
+        {
+            MdtDatenStore.Load(Path.Combine(client, MdtDatenStore.FileName));
+            return MdtDatenStore.Data.Tables[table].Rows.Cast<System.Data.DataRow>().ToList();
+        }
+
+        private static void Assert(bool condition, string message)
+        {
+            if (!condition)
+            {
+                throw new Exception(message);
+            }
+        }
+    }
+}
