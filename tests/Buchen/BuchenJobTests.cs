@@ -43,12 +43,6 @@ namespace Torderel.Tests.Buchen
             var failed = new System.Collections.Generic.List<string>();
             foreach (Type type in typeof(Torderel.Irw.BusinessComponents.Buchen.Common.Business.CheckService).Assembly.GetTypes())
             {
-                // Its IKostCheckService (KostCheckService) is left out of the build (see the README).
-                if (type.Name == "KostBuchungsmaschineService")
-                {
-                    continue;
-                }
-
                 foreach (Torderel.Framework.PlugInModel.ServiceAttribute service in type.GetCustomAttributes(typeof(Torderel.Framework.PlugInModel.ServiceAttribute), false))
                 {
                     try
@@ -109,6 +103,14 @@ namespace Torderel.Tests.Buchen
             Assert.NotNull(result.Value.OutTransferStapel);
             Assert.Equal(2, result.Value.InpTransferStapel.belege.Count);
             Assert.All(result.Value.InpTransferStapel.belege, b => Assert.Equal(1, (int)b.beleg.Belegpruefstatus));
+        }
+
+        [Fact]
+        public void CheckServiceList_PicksThePlugInsOfTheMachineType_AndRejectsATypeWithNone()
+        {
+            Assert.Equal(new[] { "Fibu", "Opos", "Luf", "Wkb" }, new Torderel.Irw.BusinessComponents.Buchen.Common.Business.CheckServiceList(BuchungsmaschineTyp.WechselkursBuchung).Keys);
+            Assert.Equal(new[] { "Opos" }, new Torderel.Irw.BusinessComponents.Buchen.Common.Business.CheckServiceList(BuchungsmaschineTyp.Bezahlung).Keys);
+            Assert.Throws<BuchenException>(() => new Torderel.Irw.BusinessComponents.Buchen.Common.Business.CheckServiceList(BuchungsmaschineTyp.BumaStandardbuchen));
         }
     }
 }

@@ -76,6 +76,26 @@ namespace Torderel.Tests.Sdd
             return root.Controls.Find(name, true).OfType<T>().First();
         }
 
+        /// <summary>Enters the value as the user would: into the control and through its bindings.</summary>
+        public static void Enter(Control root, string name, string text)
+        {
+            Control control = root.Controls.Find(name, true).First();
+            control.Text = text;
+            foreach (Binding binding in control.DataBindings)
+            {
+                binding.WriteValue();
+            }
+        }
+
+        public static void Choose(ComboBox box, object value)
+        {
+            box.SelectedValue = value;
+            foreach (Binding binding in box.DataBindings)
+            {
+                binding.WriteValue();
+            }
+        }
+
         public static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();

@@ -1,12 +1,10 @@
-// Stands in for the class MixResult of the product outside the repository; only what the Buchen/Fibu parts use (a COM record, so a struct).
-using System;
-using System.Collections.Generic;
-
+// Stands in for the COM booking module's table-mixer result (KrFibuCom MixResult): error number (0 = done) and
+// the log file of the mix (a COM record, so a struct).
 namespace Torderel.Interop.KrFibuCom
 {
     public struct MixResult
     {
-        public dynamic errorNr { get; set; }
-        public dynamic logFile { get; set; }
+        public int errorNr;
+        public string logFile;
     }
 }

@@ -20,5 +20,8 @@ namespace Torderel.Framework.Dataelements
 
         /// <summary>The value with this internal value, or null.</summary>
         ISingleValue GetSingleValue(string internalValue);
+
+        /// <summary>Inserts a new value at the position (only while Extendable; Sdd 013).</summary>
+        ISingleValue InsertNewSingleValue(int index, int sortOrder, string internalValue, string meaningValue);
     }
 }

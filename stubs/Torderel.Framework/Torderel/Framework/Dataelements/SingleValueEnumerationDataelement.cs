@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Torderel.Framework.Dataelements
 {
-    public class SingleValueEnumerationDataelement : ISingleValueEnumerationDataelement
+    public class SingleValueEnumerationDataelement : ISingleValueEnumerationDataelement, ICopyable
     {
         private readonly List<ISingleValue> values;
 
@@ -56,6 +56,23 @@ namespace Torderel.Framework.Dataelements
         public ISingleValue GetSingleValue(string internalValue)
         {
             return values.FirstOrDefault(v => v.InternalValue == internalValue);
+        }
+
+        public ISingleValue InsertNewSingleValue(int index, int sortOrder, string internalValue, string meaningValue)
+        {
+            if (!Extendable)
+            {
+                throw new System.InvalidOperationException("The data element " + Id + " is not extendable.");
+            }
+            ISingleValue value = new SingleValue(internalValue, internalValue, meaningValue);
+            values.Insert(index, value);
+            return value;
+        }
+
+        /// <summary>A shallow copy has its own value list holding the same values; a deep one is not needed yet.</summary>
+        public object Copy(CopyMethods method)
+        {
+            return new SingleValueEnumerationDataelement(Id, values) { Extendable = Extendable };
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the framework's collections Items and WorkItems of a work item: objects added or
-// created here are built up in the owning work item (dependencies, state, event broker).
+// created here are built up in the owning work item (dependencies, state, event broker). Like the
+// framework's collection it enumerates its entries as id/item pairs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +9,7 @@ using Torderel.Framework.ObjectBuilder;
 
 namespace Torderel.Framework.WorkItemModel
 {
-    public class ManagedObjectCollection<TItem> : IEnumerable<TItem>
+    public class ManagedObjectCollection<TItem> : IEnumerable<KeyValuePair<string, TItem>>
     {
         private readonly WorkItem owner;
         private readonly List<KeyValuePair<string, TItem>> items = new List<KeyValuePair<string, TItem>>();
@@ -100,9 +101,9 @@ namespace Torderel.Framework.WorkItemModel
             return items.Select(p => p.Value).ToArray();
         }
 
-        public IEnumerator<TItem> GetEnumerator()
+        public IEnumerator<KeyValuePair<string, TItem>> GetEnumerator()
         {
-            return items.Select(p => p.Value).ToList().GetEnumerator();
+            return items.ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -28,7 +28,7 @@ namespace Torderel.Irw.Kernel
         /// <summary>True for the accounting (IRW) database of a data path.</summary>
         public bool IsIrwDatabase() { return string.IsNullOrEmpty(DatabaseName) || DatabaseName == DefaultDatabaseName; }
 
-        /// <summary>A transaction the accesses through this object run in (null: none).</summary>
-        public object TransactionInfo { get; set; }
+        /// <summary>A transaction the accesses through this object run in (null: none); callers read its TransactionNumber.</summary>
+        public dynamic TransactionInfo { get; set; }
     }
 }

@@ -16,5 +16,11 @@ namespace Torderel.Irw.Kernel
         }
 
         public T Value { get; set; }
+
+        /// <summary>The result as a plain value result (Buchen hands a write's count on as ServiceResultValueBase).</summary>
+        public static implicit operator ServiceResultValueBase<T>(ServiceResultValueRefreshInfoBase<T> result)
+        {
+            return result == null ? null : new ServiceResultValueBase<T>(result.Value);
+        }
     }
 }

@@ -19,6 +19,7 @@ using Torderel.Framework.WorkItemModel;
 
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.Kernel;
+using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation

@@ -46,10 +46,48 @@ namespace Torderel.Framework.Windows.Controls
 
         public event EventHandler<DoubleClickEventArgs> DoubleClickSelectedRow;
 
+        private object dataSource;
+
+        /// <summary>
+        /// The rows' objects: a list, or a BindingSource whose list the grid shows; a reset of the
+        /// BindingSource's list binds the grid anew from the first row.
+        /// </summary>
         public object DataSource
         {
-            get { return grid.DataSource; }
-            set { grid.DataSource = value; }
+            get { return dataSource; }
+            set
+            {
+                var previous = dataSource as BindingSource;
+                if (previous != null)
+                {
+                    previous.ListChanged -= OnSourceListChanged;
+                }
+                dataSource = value;
+                var source = value as BindingSource;
+                if (source != null)
+                {
+                    source.ListChanged += OnSourceListChanged;
+                    Rebind(source.List);
+                }
+                else
+                {
+                    Rebind(value);
+                }
+            }
+        }
+
+        private void OnSourceListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset)
+            {
+                Rebind(((BindingSource)sender).List);
+            }
+        }
+
+        private void Rebind(object list)
+        {
+            grid.DataSource = null;
+            grid.DataSource = list;
         }
 
         /// <summary>The grid control that shows the rows.</summary>

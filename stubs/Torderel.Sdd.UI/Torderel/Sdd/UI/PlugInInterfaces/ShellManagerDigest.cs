@@ -60,6 +60,23 @@ namespace Torderel.Sdd.UI.PlugInInterfaces
             sddId = SddId;
             name = Name;
             data = Data;
+            // The editor's current object is the client year whose data is open.
+            Torderel.Irw.Kernel.Context current = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.CurrentContext;
+            if (current != null && !data.ContainsKey("IRW"))
+            {
+                string prefix = sddId.ToString();
+                data = new Dictionary<string, object>(data)
+                {
+                    { "IRW", new Dictionary<string, object>
+                        {
+                            { prefix + "Datenpfad", current.DatabaseInfo == null ? null : current.DatabaseInfo.Datapath },
+                            { prefix + "Berater", current.Consult },
+                            { prefix + "Mandant", current.Client },
+                            { prefix + "BeginnWirtschaftsjahr", current.WjBegin }
+                        }
+                    }
+                };
+            }
         }
 
         public void SubmitInformationToClients(IDictionary<string, string> information)

@@ -50,6 +50,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Bereiche
             txtBereich.Width = 250;
             txtBezeichnung.Width = 250;
             txtBezeichnung.MaxLength = 40;
+            btnOK.AutoSize = true;
+            btnCancel.AutoSize = true;
             btnOK.Click += delegate { OnButtonOkClick(); };
             var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill, AutoSize = true };
             buttons.Controls.Add(btnCancel);

@@ -116,6 +116,17 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             item.DataObjectList = this;
         }
 
+        public void Add(IDataObject item)
+        {
+            Add((DataObject)item);
+        }
+
+        /// <summary>A new, empty list of the same type over a table of the same columns (the list type's DataTable constructor).</summary>
+        public virtual object Clone()
+        {
+            return Activator.CreateInstance(GetType(), table.Clone());
+        }
+
         public bool Remove(IDataObject item)
         {
             return Remove(item as DataObject);
@@ -129,6 +140,15 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             }
             item.Delete();
             return true;
+        }
+
+        /// <summary>Deletes every object of the list (AcceptChanges then removes their rows).</summary>
+        public void Clear()
+        {
+            foreach (DataObject item in Items)
+            {
+                item.Delete();
+            }
         }
 
         public void AcceptChanges()

@@ -1,8 +1,10 @@
 // Stand-in for the framework's list collection of a DataObjectSet: lists by table name; adding a
-// list moves its table into the set's DataSet.
+// list moves its table into the set's DataSet (a list of plain objects enters as a table of their values).
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 
 namespace Torderel.Framework.Data.Daly.DataObjects
 {
@@ -49,6 +51,43 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             lists.Add(list);
         }
 
+        /// <summary>
+        /// A list of plain objects (a generated list of smart objects, not a data object list): it enters the set
+        /// as a table named after the list type without its "List" suffix, with one column per public property
+        /// and one row per object, holding the values the objects have now.
+        /// </summary>
+        public void Add(IEnumerable list)
+        {
+            if (list == null)
+            {
+                return;
+            }
+            string name = list.GetType().Name;
+            DataTable table = new DataTable(name.EndsWith("List", StringComparison.Ordinal) ? name.Substring(0, name.Length - 4) : name);
+            foreach (object item in list)
+            {
+                var values = new List<KeyValuePair<string, object>>();
+                foreach (PropertyInfo property in item.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    if (property.CanRead && property.GetIndexParameters().Length == 0)
+                    {
+                        if (!table.Columns.Contains(property.Name))
+                        {
+                            table.Columns.Add(property.Name, typeof(object));
+                        }
+                        values.Add(new KeyValuePair<string, object>(property.Name, property.GetValue(item, null) ?? DBNull.Value));
+                    }
+                }
+                DataRow row = table.NewRow();
+                foreach (var value in values)
+                {
+                    row[value.Key] = value.Value;
+                }
+                table.Rows.Add(row);
+            }
+            Add(new ObjectTableList(table));
+        }
+
         public IEnumerator<IDataObjectCollection> GetEnumerator()
         {
             return lists.GetEnumerator();
@@ -57,6 +96,19 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+
+        /// <summary>The data object list over the table made from a list of plain objects.</summary>
+        private sealed class ObjectTableList : DataObjectList
+        {
+            public ObjectTableList(DataTable table) : base(table)
+            {
+            }
+
+            protected override DataObject NewObject()
+            {
+                return new DataObject();
+            }
         }
     }
 }

@@ -36,5 +36,8 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
         dynamic SaveTransaction(params object[] args);
         dynamic StartTransaction(params object[] args);
         ServiceResultValueRefreshInfoBase<int> Write<T>(Context context, T data) where T : IExtendedMappedDataObjectList;
+
+        /// <summary>Stores the changes of every list of the set.</summary>
+        ServiceResultValueRefreshInfoBase<int> Write(Context context, Torderel.Irw.Kernel.Kernel.MappedObjects.ExtendedDataObjectSet data);
     }
 }

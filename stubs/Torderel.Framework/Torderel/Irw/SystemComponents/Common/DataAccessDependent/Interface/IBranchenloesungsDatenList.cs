@@ -1,11 +1,9 @@
-// Stands in for the interface IBranchenloesungsDatenList of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
+// Stands in for the context service's list of industry-solution data (Branchenlösungsdaten) of a chart of accounts.
 using System.Collections.Generic;
 
 namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 {
-    public interface IBranchenloesungsDatenList
+    public interface IBranchenloesungsDatenList : IList<IBranchenloesungsDaten>
     {
-        dynamic Count { get; set; }
     }
 }

@@ -22,6 +22,12 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, string sddId, int wjBegin, ContextServiceMdtCreateParams parameters);
 
         /// <summary>The Context of the previous fiscal year, or null.</summary>
+        /// <summary>The Context of the client year (the newest year when wjBegin is null).</summary>
+        Context CreateContextBmj(DatabaseInfo databaseInfo, int consult, int client, int? wjBegin, ContextServiceMdtCreateParams parameters);
+
+        /// <summary>The Context of the client year the SDD object id names.</summary>
+        Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, System.Guid sddId, int wjBegin, ContextServiceMdtCreateParams parameters);
+
         Context CreateContextBmjVJ(Context context);
 
         bool ExistsBmjVJ(Context context);

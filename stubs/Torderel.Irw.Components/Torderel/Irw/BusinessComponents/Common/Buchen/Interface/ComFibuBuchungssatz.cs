@@ -1,18 +1,45 @@
-// Stands in for the class ComFibuBuchungssatz of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the booking components' ComFibuBuchungssatz: the Fibu booking record handed to the COM booking
+// module (voucher and booking line, the batch and voucher ids), with the message numbers the module reports back
+// as errors (FehlerListe) and hints (HinweisListe).
 using System;
 using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
+    [Serializable]
     public class ComFibuBuchungssatz
     {
+        private IBelegsatz belegsatz;
+
         public dynamic AktBelegId { get; set; }
+
         public dynamic AktStapelId { get; set; }
+
         public dynamic BelegsatzList { get; set; }
-        public dynamic FehlerListe { get; set; }
-        public dynamic GetTheBelegsatz() { throw new NotSupportedException("ComFibuBuchungssatz.GetTheBelegsatz: not stood in"); }
-        public dynamic HinweisListe { get; set; }
-        public dynamic SetBeleg(dynamic a1 = null, dynamic a2 = null) { throw new NotSupportedException("ComFibuBuchungssatz.SetBeleg: not stood in"); }
-        public dynamic SetBelegMitBuGenerierung(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null, dynamic a5 = null, dynamic a6 = null, dynamic a7 = null) { throw new NotSupportedException("ComFibuBuchungssatz.SetBelegMitBuGenerierung: not stood in"); }
+
+        public List<int> FehlerListe { get; } = new List<int>();
+
+        public List<int> HinweisListe { get; } = new List<int>();
+
+        public IBeleg Beleg { get; private set; }
+
+        public void SetBeleg(IBeleg beleg, IBelegsatz belegsatz)
+        {
+            Beleg = beleg;
+            this.belegsatz = belegsatz;
+            AktStapelId = beleg == null ? null : beleg.Stapelidentifikator;
+            AktBelegId = beleg == null ? null : beleg.Belegidentifikator;
+        }
+
+        /// <summary>As SetBeleg; the account roles given for the VAT key generation are the module's business.</summary>
+        public void SetBelegMitBuGenerierung(IBeleg beleg, IBelegsatz belegsatz, object a3, object a4, object kontotyp, object gegKtoTyp, object gegKtoFsde)
+        {
+            SetBeleg(beleg, belegsatz);
+        }
+
+        public IBelegsatz GetTheBelegsatz()
+        {
+            return belegsatz;
+        }
     }
 }

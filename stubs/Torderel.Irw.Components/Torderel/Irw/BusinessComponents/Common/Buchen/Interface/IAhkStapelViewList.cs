@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IAhkStapelViewList : IList<IAhkStapelView>
     {
+        /// <summary>The views of the list as the view class (what a foreach over the list yields).</summary>
+        new IEnumerator<AhkStapelView> GetEnumerator();
     }
 }

@@ -6,6 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchungsstapelViewList : IList<IBuchungsstapelView>
     {
+        /// <summary>The views of the list as the view class (what a foreach over the list yields).</summary>
+        new IEnumerator<BuchungsstapelView> GetEnumerator();
         dynamic NewBuchungsstapelView();
     }
 }

@@ -13,9 +13,9 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
 
         ServiceResultValueBase<bool> ExistsBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters);
 
-        ServiceResultValueBase<IStapelList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters);
+        ServiceResultValueBase<IAhkStapelViewList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters);
 
-        ServiceResultValueBase<IStapelList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters);
+        ServiceResultValueBase<INabuStapelViewList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters);
 
         ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters);
     }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
 {
     public interface INabuStapelViewList : IList<INabuStapelView>
     {
+        /// <summary>The views of the list as the view class (what a foreach over the list yields).</summary>
+        new IEnumerator<NabuStapelView> GetEnumerator();
     }
 }

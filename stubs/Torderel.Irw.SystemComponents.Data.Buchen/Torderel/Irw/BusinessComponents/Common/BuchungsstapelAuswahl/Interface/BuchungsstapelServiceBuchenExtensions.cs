@@ -1,7 +1,9 @@
 // Stands in for the members of the batch-selection service (IBuchungsstapelService) that only the Buchen/Fibu
-// parts call: batch status checks, moving vouchers, recurring-booking batch, new batch ids and voucher groups.
+// parts call: batch status checks, moving vouchers, recurring-booking batch, new batch ids and voucher groups,
+// writing batch headers.
 // They work on the booking database, which is not available here, and say so.
 using System;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
@@ -14,6 +16,11 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
         }
 
         public static ServiceResultValueErrorContainerRefreshInfoBase<int> Write(this IBuchungsstapelService service, Context context, object parameters, object list)
+        {
+            throw NoDatabase("Write");
+        }
+
+        public static ServiceResultValueErrorContainerRefreshInfoBase<IBuchungsstapelViewList> Write(this IBuchungsstapelService service, Context context, BuchungsstapelWriteParams parameters, IBuchungsstapelViewList list)
         {
             throw NoDatabase("Write");
         }
@@ -33,9 +40,18 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
             throw NoDatabase("GetWKBStapel");
         }
 
-        public static int GetNewStapelIdentifikator(this IBuchungsstapelService service, Context context)
+        public static ServiceResultValueErrorContainerBase<int> GetNewStapelIdentifikator(this IBuchungsstapelService service, Context context)
         {
             throw NoDatabase("GetNewStapelIdentifikator");
+        }
+
+        extension(IBuchungsstapelService service)
+        {
+            /// <summary>The dictation key of the logged-in user (from the user administration, not available here).</summary>
+            public string NukoDiktatkuerzel
+            {
+                get { throw new NotSupportedException("IBuchungsstapelService.NukoDiktatkuerzel: the user administration is not available here"); }
+            }
         }
 
         public static dynamic GetBeleggruppenList(this IBuchungsstapelService service, Context context, object parameter)

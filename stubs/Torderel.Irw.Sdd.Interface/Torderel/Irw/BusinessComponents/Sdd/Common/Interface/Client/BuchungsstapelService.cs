@@ -26,14 +26,14 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<bool>(GetStapelList(context, parameters).Value.Count > 0);
         }
 
-        public ServiceResultValueBase<IStapelList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters)
+        public ServiceResultValueBase<IAhkStapelViewList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters)
         {
-            return GetStapelList(context, parameters);
+            return new ServiceResultValueBase<IAhkStapelViewList>(new AhkStapelViewList());
         }
 
-        public ServiceResultValueBase<IStapelList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters)
+        public ServiceResultValueBase<INabuStapelViewList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters)
         {
-            return GetStapelList(context, parameters);
+            return new ServiceResultValueBase<INabuStapelViewList>(new NabuStapelViewList());
         }
 
         public ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters)

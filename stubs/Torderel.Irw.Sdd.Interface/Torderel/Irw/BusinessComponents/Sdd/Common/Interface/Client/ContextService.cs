@@ -51,6 +51,21 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return context;
         }
 
+        public Context CreateContextBmj(DatabaseInfo databaseInfo, int consult, int client, int? wjBegin, ContextServiceMdtCreateParams parameters)
+        {
+            IVerwaltI year = Select(consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
+            return CreateContext(databaseInfo, consult, client, wjBegin ?? (year == null ? 0 : year.WjBeg));
+        }
+
+        /// <summary>The stand-in client has one SDD object: its year of the open client.</summary>
+        public Context CreateContextBmj(DatabaseInfo databaseInfo, int? consult, Guid sddId, int wjBegin, ContextServiceMdtCreateParams parameters)
+        {
+            Context current = MdtDatenStore.CurrentContext;
+            Context context = CreateContext(databaseInfo, consult ?? (current == null ? 0 : current.Consult), current == null ? 0 : current.Client, wjBegin);
+            context.SddId = sddId;
+            return context;
+        }
+
         public Context CreateContextBmjVJ(Context context)
         {
             IVerwaltI previous = Select(context.Consult, context.Client, v => v.WjBeg < context.WjBegin).LastOrDefault();

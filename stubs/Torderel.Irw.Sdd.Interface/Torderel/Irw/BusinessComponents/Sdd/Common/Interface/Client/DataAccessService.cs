@@ -70,6 +70,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         dynamic IDataAccessService.SaveTransaction(params object[] args) { throw new System.NotSupportedException("SaveTransaction"); }
         dynamic IDataAccessService.StartTransaction(params object[] args) { throw new System.NotSupportedException("StartTransaction"); }
         ServiceResultValueRefreshInfoBase<int> IDataAccessService.Write<T>(Context context, T data) { throw new System.NotSupportedException("Write<T>"); }
+        ServiceResultValueRefreshInfoBase<int> IDataAccessService.Write(Context context, Torderel.Irw.Kernel.Kernel.MappedObjects.ExtendedDataObjectSet data) { throw new System.NotSupportedException("Write(ExtendedDataObjectSet)"); }
         T Torderel.Irw.SystemComponents.Data.Interface.IDataAccessService.Read<T>(params object[] args) { throw new System.NotSupportedException("Read"); }
     }
 }

@@ -64,9 +64,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             data = set;
         }
 
+        /// <summary>The client year last opened (the object the SDD editor has open).</summary>
+        public static Context CurrentContext { get; private set; }
+
         /// <summary>Uses the client of the Context's data path when one is there.</summary>
         public static void Open(Context context)
         {
+            if (context != null)
+            {
+                CurrentContext = context;
+            }
             string path = context == null || context.DatabaseInfo == null || string.IsNullOrEmpty(context.DatabaseInfo.Datapath)
                 ? null
                 : Path.Combine(context.DatabaseInfo.Datapath, FileName);

@@ -1,0 +1,138 @@
+// The area screens (Bereiche verwalten and its create, delete and rename dialogs) as the example
+// start opens them, on a copy of the stand-in client: areas 1 (Handelsrecht, from 2021) and 2
+// (free type 11 "Steuerbilanz", from 2023).
+using System.Linq;
+using System.Windows.Forms;
+using Torderel.Framework.Windows.Controls;
+using Xunit;
+
+namespace Torderel.Tests.Sdd
+{
+    [Collection("Console")]
+    public class BereicheTests
+    {
+        private const string Verwalten = "BereicheVerwaltenWorkItem";
+
+        private static void SelectArea(Form form, short bereichsId)
+        {
+            DataGridView grid = SddHost.Find<ExtendedGrid>(form, "bereichGrid").GridControl;
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (short)r.Cells["BereichsID"].Value == bereichsId);
+            grid.CurrentCell = row.Cells["BereichsID"];
+            row.Selected = true;
+        }
+
+        [Fact]
+        public void BereicheVerwalten_ShowsTheClientsAreas()
+        {
+            string client = SddHost.NewClient();
+            string[] shown = null;
+            int exit = SddHost.RunWorkItem(client, Verwalten, null, form =>
+            {
+                DataGridView grid = SddHost.Find<ExtendedGrid>(form, "bereichGrid").GridControl;
+                shown = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Bezeichnung"].Value).ToArray();
+                SddHost.Click(form, "btnClose");
+            });
+
+            Assert.Equal(0, exit);
+            Assert.Equal(new[] { "Handelsrecht", "Steuerbilanz" }, shown.OrderBy(s => s).ToArray());
+        }
+
+        [Fact]
+        public void BereichLoeschen_Ok_RemovesTheAreaFromTheChosenYearOn()
+        {
+            string client = SddHost.NewClient();
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SelectArea(form, 2);
+                    SddHost.Click(form, "btnBereichLoeschen");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    SddHost.Find<ComboBox>(dialog, "cboAbWirtschaftsjahr").SelectedValue = 20230101;
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.DoesNotContain(SddHost.Stored(client, "Bereich"), r => (short)r["BereichsID"] == 2);
+            Assert.DoesNotContain(SddHost.Stored(client, "MdtDatenImBereich"), r => (short)r["BereichsID"] == 2);
+        }
+
+        [Fact]
+        public void BereichLoeschen_Cancel_ClosesTheDialogAndKeepsTheArea()
+        {
+            string client = SddHost.NewClient();
+            bool stillOpen = false;
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SelectArea(form, 2);
+                    SddHost.Click(form, "btnBereichLoeschen");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    SddHost.Click(dialog, "btnCancel");
+                    // Cancel closes the dialog through its work item; should it stay, it is closed
+                    // here after a while so that the test ends.
+                    var timer = new Timer { Interval = 2000 };
+                    timer.Tick += delegate
+                    {
+                        timer.Stop();
+                        if (!dialog.IsDisposed && dialog.Visible)
+                        {
+                            stillOpen = true;
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                });
+
+            Assert.Equal(0, exit);
+            Assert.False(stillOpen, "Cancel did not reach the delete work item.");
+            Assert.Contains(SddHost.Stored(client, "Bereich"), r => (short)r["BereichsID"] == 2);
+        }
+
+        [Fact]
+        public void BereichBezeichnungAendern_Ok_StoresTheNewName()
+        {
+            string client = SddHost.NewClient();
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SelectArea(form, 2);
+                    SddHost.Click(form, "btnBezeichnungAendern");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    SddHost.Find<TextBox>(dialog, "txtBezeichnung").Text = "Steuerbilanz neu";
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal("Steuerbilanz neu", SddHost.Stored(client, "Bereich").Single(r => (short)r["BereichsID"] == 2)["BezBereichFrei"]);
+        }
+
+        [Fact]
+        public void BereichAnlegen_Ok_AddsAnAreaOfTheChosenPurpose()
+        {
+            string client = SddHost.NewClient();
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SddHost.Click(form, "btnBereichAnlegen");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    SddHost.Find<ComboBox>(dialog, "cboRechnungslegungszweckNeu").SelectedValue = (short)64;
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Contains(SddHost.Stored(client, "Bereich"), r => r["Rechnungslegungszweck"] is byte && (byte)r["Rechnungslegungszweck"] == 64);
+        }
+    }
+}
