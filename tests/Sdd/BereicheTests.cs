@@ -134,5 +134,47 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(0, exit);
             Assert.Contains(SddHost.Stored(client, "Bereich"), r => r["Rechnungslegungszweck"] is byte && (byte)r["Rechnungslegungszweck"] == 64);
         }
+
+        [Fact]
+        public void BereichEinstellungen_Ok_StoresTheChosenOpeningArea()
+        {
+            string client = SddHost.NewClient();
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SddHost.Click(form, "btnEinstellungen");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    // Area 2 has the free purpose 11; the client opened area 50 so far.
+                    SddHost.Choose(SddHost.Find<ComboBox>(dialog, "cboStandardBereich"), "11");
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal(11, System.Convert.ToInt32(SddHost.Stored(client, "MdtDatenNumZus").Single()["RLZDefault"]));
+        }
+
+        [Fact]
+        public void BereichAendern_Ok_GivesTheAreaTheNewPurpose()
+        {
+            string client = SddHost.NewClient();
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    SelectArea(form, 2);
+                    SddHost.Click(form, "btnBereichAendern");
+                    SddHost.Click(form, "btnClose");
+                },
+                dialog =>
+                {
+                    SddHost.Find<ComboBox>(dialog, "cboRechnungslegungszweck").SelectedValue = "12";
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal((byte)12, SddHost.Stored(client, "Bereich").Single(r => (short)r["BereichsID"] == 2)["Rechnungslegungszweck"]);
+        }
     }
 }

@@ -15,6 +15,12 @@ namespace Torderel.Framework.WorkItemModel
         private static readonly HashSet<Assembly> Scanned = new HashSet<Assembly>();
         private static int assembliesSeen;
 
+        // The runtime's one assembly for dynamic methods (made on the first use of dynamic code or compiled
+        // expressions) is made here, before any scan: under Mono a scan that races with its making sees it as a
+        // plain assembly, and GetTypes on it aborts the runtime.
+        private static readonly object DynamicMethodsAssembly =
+            new System.Reflection.Emit.DynamicMethod("ServiceCatalog", typeof(void), Type.EmptyTypes);
+
         /// <summary>The [Service] class registered as the type, or null.</summary>
         public static Type Find(Type serviceType)
         {

@@ -43,12 +43,13 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             lblBereich.Location = new System.Drawing.Point(12, 28);
             cboStandardBereich.Location = new System.Drawing.Point(200, 24);
             grpVerhalten.Location = new System.Drawing.Point(12, 12);
-            grpVerhalten.Size = new System.Drawing.Size(466, 64);
+            grpVerhalten.Size = new System.Drawing.Size(480, 64);
             grpVerhalten.Controls.Add(lblBereich);
             grpVerhalten.Controls.Add(cboStandardBereich);
-            btnOK.Location = new System.Drawing.Point(270, 88);
-            btnCancel.Location = new System.Drawing.Point(370, 88);
+            btnOK.Location = new System.Drawing.Point(256, 88);
+            btnCancel.Location = new System.Drawing.Point(366, 88);
             btnOK.MinimumSize = btnCancel.MinimumSize = new System.Drawing.Size(100, 23);
+            btnOK.AutoSize = btnCancel.AutoSize = true;
             Controls.Add(grpVerhalten);
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
