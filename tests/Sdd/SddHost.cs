@@ -26,7 +26,14 @@ namespace Torderel.Tests.Sdd
         /// <summary>Starts the work item with the example start, the steps acting on each window it opens in turn.</summary>
         public static int RunWorkItem(string client, string workItem, string[] call, params Action<Form>[] steps)
         {
+            return RunWorkItem(client, new string[0], workItem, call, steps);
+        }
+
+        /// <summary>The same, with further "Property=value" parts of the Context (e.g. "WjEnd=20241231").</summary>
+        public static int RunWorkItem(string client, string[] contextParts, string workItem, string[] call, params Action<Form>[] steps)
+        {
             var args = new List<string> { "workitem", Prefix + workItem, client, "4711", "1", "20240101" };
+            args.AddRange(contextParts);
             if (call != null)
             {
                 args.Add("--");

@@ -9,7 +9,7 @@ using Torderel.Irw.SystemComponents.Common.Interface;
 namespace Torderel.Bestandsmanager.Services
 {
     [Service(typeof(IEnvironmentService), AddOnDemand = true)]
-    public class EnvironmentService : IEnvironmentService, IExtendedEnvironmentService
+    public class EnvironmentService : IEnvironmentService, IExtendedEnvironmentService, ISpecificEnvironmentService
     {
 
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
@@ -29,7 +29,8 @@ namespace Torderel.Bestandsmanager.Services
         dynamic IEnvironmentService.GetProgPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetProgPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         bool IEnvironmentService.IsAltbestandDataPath(string datapath) { return false; }
-        dynamic IEnvironmentService.IsComponentInstalled(dynamic a1) { throw new System.NotSupportedException("IsComponentInstalled"); }
+        // No optional component is installed here (the Sdd data manager asks before it validates the areas).
+        dynamic IEnvironmentService.IsComponentInstalled(dynamic a1) { return false; }
         bool IEnvironmentService.IsDerivatKanzleiRechnungswesen() { return false; }
         bool IEnvironmentService.IsMittelstandspaket() { return false; }
 
@@ -40,5 +41,12 @@ namespace Torderel.Bestandsmanager.Services
         dynamic IExtendedEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IExtendedEnvironmentService.GetProgPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IExtendedEnvironmentService.GetBuildNumber(params object[] args) { throw new System.NotSupportedException("GetBuildNumber"); }
+    
+        // The same installation seen as the specific environment (the Sdd data manager and the Bestandsmanager cast to it).
+        string ISpecificEnvironmentService.GetCurrentDataPath() { throw new System.NotSupportedException("GetCurrentDataPath"); }
+        int ISpecificEnvironmentService.GetInstalledDerivat() { return 0; }
+        dynamic ISpecificEnvironmentService.GetComponentIdData(params object[] args) { throw new System.NotSupportedException("GetComponentIdData"); }
+        dynamic ISpecificEnvironmentService.GetComponentIdBasis(params object[] args) { throw new System.NotSupportedException("GetComponentIdBasis"); }
+        dynamic ISpecificEnvironmentService.GetProductVersionBasis(params object[] args) { throw new System.NotSupportedException("GetProductVersionBasis"); }
     }
 }

@@ -57,6 +57,21 @@ namespace Torderel.Framework.Dataelements
             return GetProjectInventory(name);
         }
 
+        public IDataelement GetAssignedDataelement(object dataObject, string propertyName)
+        {
+            if (dataObject == null)
+            {
+                return null;
+            }
+            Type type = dataObject.GetType();
+            var attribute = new[] { type }.Concat(type.GetInterfaces())
+                .Select(t => t.GetProperty(propertyName))
+                .Where(p => p != null)
+                .SelectMany(p => p.GetCustomAttributes(typeof(DataelementAttribute), true).Cast<DataelementAttribute>())
+                .FirstOrDefault();
+            return attribute == null ? null : GetProjectInventory(attribute.Inventory).GetDataelement(attribute.Id);
+        }
+
         private class ProjectInventory : IProjectInventory
         {
             private readonly Dictionary<int, IDataelement> elements = new Dictionary<int, IDataelement>();

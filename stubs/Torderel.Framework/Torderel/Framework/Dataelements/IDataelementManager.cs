@@ -10,5 +10,8 @@ namespace Torderel.Framework.Dataelements
         bool ContainsProjectInventory(string name);
 
         IProjectInventory AddNewProjectInventory(string name);
+
+        /// <summary>The data element that [Dataelement] ties to the named property of the object's type (or its interfaces), or null.</summary>
+        IDataelement GetAssignedDataelement(object dataObject, string propertyName);
     }
 }

@@ -6,5 +6,8 @@ namespace Torderel.Framework.Extenders
     public interface IExtendable
     {
         IEnumerable<T> GetActiveExtenders<T>();
+
+        /// <summary>Attaches an extender; it is active from then on.</summary>
+        void AddExtender(object extender);
     }
 }

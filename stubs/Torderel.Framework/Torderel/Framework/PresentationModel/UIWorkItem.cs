@@ -19,10 +19,19 @@ namespace Torderel.Framework.PresentationModel
             get { return Services.Get<IWorkspaceManager>(true); }
         }
 
-        /// <summary>The workspaces created in this work item.</summary>
-        public ICollection<IWorkspace> Workspaces
+        /// <summary>The workspaces created in this work item, then those of its parents (a lookup by key
+        /// finds a workspace of a parent's view too).</summary>
+        public WorkspaceCollection Workspaces
         {
-            get { return Items.FindByType<IWorkspace>(); }
+            get
+            {
+                var workspaces = new List<IWorkspace>();
+                for (WorkItem wi = this; wi != null; wi = wi.Parent)
+                {
+                    workspaces.AddRange(wi.Items.FindByType<IWorkspace>());
+                }
+                return new WorkspaceCollection(workspaces);
+            }
         }
     }
 }

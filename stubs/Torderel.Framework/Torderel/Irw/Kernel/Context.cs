@@ -65,6 +65,9 @@ namespace Torderel.Irw.Kernel
 
         public bool ReadOnly { get; set; }
 
+        /// <summary>The same flag as ReadOnly, under the name the Opos views read.</summary>
+        public bool IsReadOnly { get { return ReadOnly; } set { ReadOnly = value; } }
+
         public bool IsAltbestand { get; set; }
 
         /// <summary>Number the client is shown under (consultant and client number joined).</summary>
@@ -112,6 +115,12 @@ namespace Torderel.Irw.Kernel
         }
 
         /// <summary>Same client, fiscal year and database as the other context.</summary>
+        /// <summary>True when no consultant, client and client id are set (no client opened).</summary>
+        public bool IsEmpty()
+        {
+            return Consult == 0 && Client == 0 && MdtId == 0;
+        }
+
         public bool IsEqual(Context other)
         {
             return other != null && MdtId == other.MdtId && Consult == other.Consult && Client == other.Client && WjBegin == other.WjBegin

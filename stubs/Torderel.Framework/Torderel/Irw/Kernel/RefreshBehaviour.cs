@@ -8,6 +8,9 @@ namespace Torderel.Irw.Kernel
         Refresh,
 
         /// <summary>Reload on the next access.</summary>
-        Deferred
+        Deferred,
+
+        /// <summary>Keep the changes not yet saved (no reload of changed data).</summary>
+        KeepChanges
     }
 }

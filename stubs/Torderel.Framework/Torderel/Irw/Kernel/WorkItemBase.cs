@@ -14,6 +14,14 @@ namespace Torderel.Irw.Kernel
         /// <summary>The key of the workspace the work item shows its views in.</summary>
         public string DefaultWorkspaceKey { get; set; }
 
+        /// <summary>The synchronization context of the thread that created the work item (the UI thread).</summary>
+        public System.Threading.SynchronizationContext MainSynchronizationContext
+        {
+            get { return mainSynchronizationContext ?? (mainSynchronizationContext = new System.Windows.Forms.WindowsFormsSynchronizationContext()); }
+        }
+
+        private System.Threading.SynchronizationContext mainSynchronizationContext = System.Threading.SynchronizationContext.Current;
+
         // Read by the Buchen parts: the action that opened the work item and whether it is an entry point.
         public string ActionKey { get; set; }
 
@@ -60,6 +68,14 @@ namespace Torderel.Irw.Kernel
                     Terminate();
                 }
             };
+        }
+
+        private PresentationManager presentationManager;
+
+        /// <summary>Closes shell workspaces (the Opos dialogs' Close).</summary>
+        public PresentationManager PresentationManager
+        {
+            get { return presentationManager ?? (presentationManager = new PresentationManager()); }
         }
 
         protected void CloseShellWorkspace(IWorkspace workspace)

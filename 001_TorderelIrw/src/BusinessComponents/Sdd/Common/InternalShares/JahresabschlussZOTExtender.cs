@@ -56,6 +56,36 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
             return GetValidZotObjects(bereich).Any(z => zot.StartsWith(z.ZotName, StringComparison.Ordinal));
         }
 
+        /// <summary>
+        /// The text that names an area's assignment: the table's Bezeichnung where the client's
+        /// table Zot has one for that name and version, else the assignment itself (empty for none).
+        /// </summary>
+        public string GetDescription(string zot)
+        {
+            if (string.IsNullOrEmpty(zot))
+            {
+                return string.Empty;
+            }
+            DataTable table = MdtDatenStore.Data.Tables["Zot"];
+            if (table != null && table.Columns.Contains("Bezeichnung"))
+            {
+                DataRow row = table.Rows.Cast<DataRow>().FirstOrDefault(r => new ZotObject(Convert.ToString(r["ZotName"]), Convert.ToInt32(r["Version"])).FullName == zot);
+                if (row != null && !(row["Bezeichnung"] is DBNull))
+                {
+                    return Convert.ToString(row["Bezeichnung"]);
+                }
+            }
+            return zot;
+        }
+
+        /// <summary>
+        /// Forgets what the extender knows of the areas' assignments after they were changed; the
+        /// tables are read anew on every query, so nothing is held over.
+        /// </summary>
+        public void ResetZOTs()
+        {
+        }
+
         private static bool IsValidIn(DataRow row, int date)
         {
             int from = row.Table.Columns.Contains("GueltigVon") && !(row["GueltigVon"] is DBNull) ? Convert.ToInt32(row["GueltigVon"]) : 0;

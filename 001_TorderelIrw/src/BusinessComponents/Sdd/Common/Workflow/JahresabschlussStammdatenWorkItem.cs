@@ -7,7 +7,6 @@
  * created on first use and reused afterwards.
  */
 using System;
-using Torderel.Framework.ComponentModel;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PresentationModel;

@@ -12,7 +12,6 @@ using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.UIElements.WinForms;
 #endregion
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow

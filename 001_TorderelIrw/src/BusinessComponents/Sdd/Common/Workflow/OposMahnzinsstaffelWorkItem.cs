@@ -11,7 +11,6 @@ using Torderel.Framework;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.Workspaces;
-using Torderel.Framework.UIElements.WinForms;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 #endregion
 

@@ -14,7 +14,6 @@ using System.Linq;
 
 using Torderel.Framework;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.StateModel;
 using Torderel.Irw.Kernel;

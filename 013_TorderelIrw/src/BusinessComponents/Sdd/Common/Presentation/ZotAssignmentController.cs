@@ -9,7 +9,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.Help;
 using Torderel.Framework.StateModel;
-using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.StandardUI.Interface;
 using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
@@ -18,7 +17,6 @@ using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 using Torderel.Irw.Windows.Forms.ViewBinding;
-using Torderel.IrwBasis.Kernel;
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
 	public class ZotAssignmentController : AssignmentController

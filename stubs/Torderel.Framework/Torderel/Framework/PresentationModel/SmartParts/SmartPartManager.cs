@@ -20,12 +20,34 @@ namespace Torderel.Framework.PresentationModel.SmartParts
                 throw new ArgumentException("No view is registered with the key " + smartPartKey + ".", "smartPartKey");
             }
             object view = workItem.Items.AddNew(type, id);
+            RegisterWorkspaces(view as System.Windows.Forms.Control, workItem);
             var aware = view as IBuilderAware;
             if (aware != null)
             {
                 aware.OnBuiltUp(id);
             }
             return view as ISmartPart ?? new SmartPartAdapter(id, view);
+        }
+
+        /// <summary>
+        /// The workspaces a view holds (a TabWorkspace, a DeckWorkspace) join the work item under their
+        /// name, so that Workspaces[name] finds them.
+        /// </summary>
+        private static void RegisterWorkspaces(System.Windows.Forms.Control control, WorkItem workItem)
+        {
+            if (control == null)
+            {
+                return;
+            }
+            foreach (System.Windows.Forms.Control child in control.Controls)
+            {
+                var workspace = child as Workspaces.IWorkspace;
+                if (workspace != null && !string.IsNullOrEmpty(workspace.Key) && !workItem.Items.Contains(workspace))
+                {
+                    workItem.Items.Add(workspace, workspace.Key);
+                }
+                RegisterWorkspaces(child, workItem);
+            }
         }
 
         /// <summary>The class registered with [SmartPart(key)] in the loaded assemblies, or null.</summary>

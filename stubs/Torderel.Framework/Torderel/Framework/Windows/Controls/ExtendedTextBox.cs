@@ -44,5 +44,12 @@ namespace Torderel.Framework.Windows.Controls
         public bool AutoSetFormatType { get; set; }
 
         public WorkItem OwnerWorkItem { get; set; }
+
+        // Input format settings the Opos views set in their designers (kept; the stand-in box does not mask input).
+        public FormatType TorderelFormatType { get; set; }
+
+        public string FormatString { get; set; }
+
+        public string InputMask { get; set; }
     }
 }

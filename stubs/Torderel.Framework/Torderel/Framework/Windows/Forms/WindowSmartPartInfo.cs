@@ -41,8 +41,8 @@ namespace Torderel.Framework.Windows.Forms
         /// <summary>Whether the window stays above the application's others.</summary>
         public bool ApplicationTopMost { get; set; }
 
-        /// <summary>The window's size (empty: fitted to the view).</summary>
-        public System.Drawing.Size Size { get; set; }
+        /// <summary>The window's size (null or empty: fitted to the view).</summary>
+        public System.Drawing.Size? Size { get; set; }
 
         /// <summary>Applies the settings to the window that shows the view.</summary>
         public void ApplyTo(Form window)
@@ -59,9 +59,9 @@ namespace Torderel.Framework.Windows.Forms
             {
                 window.Icon = Icon;
             }
-            if (!Size.IsEmpty)
+            if (Size.HasValue && !Size.Value.IsEmpty)
             {
-                window.ClientSize = Size;
+                window.ClientSize = Size.Value;
             }
         }
     }

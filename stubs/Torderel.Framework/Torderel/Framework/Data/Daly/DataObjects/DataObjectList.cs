@@ -51,6 +51,33 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             IsBrowsable = value;
         }
 
+        /// <summary>The caption a column is shown with (the column's Caption).</summary>
+        public void SetDisplayName(string propertyName, string displayName)
+        {
+            if (table.Columns.Contains(propertyName))
+            {
+                table.Columns[propertyName].Caption = displayName;
+            }
+        }
+
+        /// <summary>The converter a column's values are shown and entered through (kept with the column).</summary>
+        public void SetConverter(string propertyName, System.ComponentModel.TypeConverter converter)
+        {
+            if (table.Columns.Contains(propertyName))
+            {
+                table.Columns[propertyName].ExtendedProperties["Converter"] = converter;
+            }
+        }
+
+        /// <summary>The type a column's values are shown as (kept with the column).</summary>
+        public void SetPropertyType(string propertyName, Type propertyType)
+        {
+            if (table.Columns.Contains(propertyName))
+            {
+                table.Columns[propertyName].ExtendedProperties["PropertyType"] = propertyType;
+            }
+        }
+
         /// <summary>The objects of the rows that are not deleted, in table order.</summary>
         protected IList<DataObject> Items
         {

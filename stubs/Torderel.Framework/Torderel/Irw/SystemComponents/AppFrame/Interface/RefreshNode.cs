@@ -14,6 +14,12 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 
         public bool HasChanged { get; private set; }
 
+        /// <summary>The number of keys added to the node.</summary>
+        public int Count
+        {
+            get { return Keys.Count; }
+        }
+
         public bool IsEmpty()
         {
             return !HasChanged && Keys.Count == 0;
@@ -46,6 +52,8 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 
         public RefreshNode StapelIds { get { return Named("StapelIds"); } }
 
+        public RefreshNode Zahlungsbedingungen { get { return Named("Zahlungsbedingungen"); } }
+
         public RefreshNode Beleggruppen { get { return Named("Beleggruppen"); } }
 
         public RefreshNode BelegIds { get { return Named("BelegIds"); } }
@@ -63,6 +71,8 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
         public RefreshNode SddKern { get { return Named("SddKern"); } }
 
         public RefreshNode Opos { get { return Named("Opos"); } }
+
+        public RefreshNode ZotZuordnung { get { return Named("ZotZuordnung"); } }
 
         public void Add(object key)
         {

@@ -12,17 +12,13 @@ using System.Collections.Generic;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Messages;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Utility;
-using Torderel.Framework.Types;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
-using Torderel.Irw.BusinessComponents.Stammdaten.Common.Common;
 using Torderel.Irw.Kernel;
-using Torderel.Irw.Kernel.Refresh;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.Assignment.SSFPAssignment
 {

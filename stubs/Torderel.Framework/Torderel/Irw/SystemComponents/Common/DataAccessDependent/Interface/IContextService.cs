@@ -10,6 +10,9 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 
         IVerwaltIList ReadBmjList(Context context, int consult, int client, int? wjVon);
 
+        /// <summary>The fiscal years of the context's consultant and client.</summary>
+        IVerwaltIList ReadBmjList(Context context);
+
         IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters);
 
         IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin);

@@ -9,5 +9,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic AlleBereiche { get; set; }
 
         public bool MitAbschlussbuchungen { get; set; }
+
+        /// <summary>Count only final (not provisional) entries.</summary>
+        public bool NurEndgueltig { get; set; }
     }
 }

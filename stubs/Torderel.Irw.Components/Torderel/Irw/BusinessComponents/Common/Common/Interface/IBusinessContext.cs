@@ -22,5 +22,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         dynamic AusgleichRnrFaelligkeit { get; set; }
         dynamic ForderungsartUnterstuetzenDeb { get; set; }
         dynamic GetVerwaltMdtBereichList();
+
+        // Read by the Sdd presentation (MandantDisplayInfoManager): the closing set up for the
+        // fiscal year, the area's administration record, separate processing and the Austrian Zession.
+        bool IsLeistungJahresabschlussAngelegt { get; }
+
+        Torderel.Irw.BusinessComponents.Sdd.Common.Interface.IVerwaltMdtBereich GetVerwaltMdtBereich(short bereichsId);
+
+        bool HasGetrennteBearbeitungAndIsCalledAsJahresabschluss { get; }
+
+        short? Zession { get; }
     }
 }

@@ -7,5 +7,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
     public interface IMainBusinessContextManager
     {
         dynamic MainBusinessContext { get; set; }
+
+        /// <summary>The business context of a client context (Sdd presentation).</summary>
+        IBusinessContext GetBusinessContextFromContext(Torderel.Irw.Kernel.Context context);
     }
 }

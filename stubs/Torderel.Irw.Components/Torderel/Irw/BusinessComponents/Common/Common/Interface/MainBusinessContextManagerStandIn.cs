@@ -11,5 +11,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
     public class MainBusinessContextManagerStandIn : IMainBusinessContextManager
     {
         public dynamic MainBusinessContext { get; set; }
+
+        public IBusinessContext GetBusinessContextFromContext(Torderel.Irw.Kernel.Context context)
+        {
+            throw new NotSupportedException("IMainBusinessContextManager.GetBusinessContextFromContext: the product component is not available here");
+        }
     }
 }

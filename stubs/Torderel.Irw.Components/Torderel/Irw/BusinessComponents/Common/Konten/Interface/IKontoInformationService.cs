@@ -7,6 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
     public interface IKontoInformationService
     {
         dynamic CreateFilter<T>();
+        dynamic CreateFilter<T>(object typeCatalogService);
         dynamic GetKontoInformationList(dynamic a1 = null, dynamic a2 = null);
         dynamic IsGeldKonto(dynamic a1 = null, dynamic a2 = null);
         dynamic IsKontokorrentDebitorKonto(dynamic a1 = null, dynamic a2 = null);

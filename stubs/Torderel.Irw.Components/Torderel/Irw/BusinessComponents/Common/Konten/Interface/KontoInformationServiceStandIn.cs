@@ -15,6 +15,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
             throw new NotSupportedException("IKontoInformationService.CreateFilter: the product component is not available here");
         }
 
+        public dynamic CreateFilter<T>(object typeCatalogService)
+        {
+            throw new NotSupportedException("IKontoInformationService.CreateFilter: the product component is not available here");
+        }
+
         public dynamic GetKontoInformationList(dynamic a1, dynamic a2)
         {
             throw new NotSupportedException("IKontoInformationService.GetKontoInformationList: the product component is not available here");

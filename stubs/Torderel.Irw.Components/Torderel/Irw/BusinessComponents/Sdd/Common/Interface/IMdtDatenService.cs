@@ -18,6 +18,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 
         ServiceResultValueBase<bool> ContainsAnlagData(Context context);
 
+        /// <summary>Whether the master data that the financial accounting (FiRe) needs are complete.</summary>
+        ServiceResultValueBase<bool> FiReStammdatenOk(Context context);
+
         ServiceResultValueBase<bool> ValidateSectionIntegrity(Context context);
 
         /// <summary>Restores a bank connection of the accounting that was deleted with its bank (KAM).</summary>

@@ -13,6 +13,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
         Mandantendaten,
         MdtBasisdaten,
         Opos,
-        Common
+        Common,
+        SddStamm
     }
 }

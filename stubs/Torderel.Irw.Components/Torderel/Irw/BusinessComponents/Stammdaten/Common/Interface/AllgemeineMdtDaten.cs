@@ -59,6 +59,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("NutzungAnspFktIndv", value); }
         }
 
+        public short? NutzungKanzKtoBeschrift
+        {
+            get { return GetValue<short?>("NutzungKanzKtoBeschrift"); }
+            set { SetValue("NutzungKanzKtoBeschrift", value); }
+        }
+
         public short? NutzungAnspFktKanz
         {
             get { return GetValue<short?>("NutzungAnspFktKanz"); }
@@ -107,9 +113,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("AnzahlBereiche", value); }
         }
 
-        public string KonsoliderungBilanzEmpfaenger
+        public short? KonsoliderungBilanzEmpfaenger
         {
-            get { return GetValue<string>("KonsoliderungBilanzEmpfaenger"); }
+            get { return GetValue<short?>("KonsoliderungBilanzEmpfaenger"); }
             set { SetValue("KonsoliderungBilanzEmpfaenger", value); }
         }
 
@@ -167,9 +173,15 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("NutzungSKRFolgejahr", value); }
         }
 
-        public bool NutzungKtoFktKanz
+        public char? ZMZeitraum
         {
-            get { return GetValue<bool>("NutzungKtoFktKanz"); }
+            get { return GetValue<char?>("ZMZeitraum"); }
+            set { SetValue("ZMZeitraum", value); }
+        }
+
+        public short? NutzungKtoFktKanz
+        {
+            get { return GetValue<short?>("NutzungKtoFktKanz"); }
             set { SetValue("NutzungKtoFktKanz", value); }
         }
 

@@ -11,6 +11,30 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("BankNrRW", value); }
         }
 
+        public int? bvDatumVon
+        {
+            get { return GetValue<int?>("bvDatumVon"); }
+            set { SetValue("bvDatumVon", value); }
+        }
+
+        public int? bvDatumBis
+        {
+            get { return GetValue<int?>("bvDatumBis"); }
+            set { SetValue("bvDatumBis", value); }
+        }
+
+        public short? bvBankNrRW
+        {
+            get { return GetValue<short?>("bvBankNrRW"); }
+            set { SetValue("bvBankNrRW", value); }
+        }
+
+        public short? BMELVCode
+        {
+            get { return GetValue<short?>("BMELVCode"); }
+            set { SetValue("BMELVCode", value); }
+        }
+
         public string BankBezeichnung
         {
             get { return GetValue<string>("BankBezeichnung"); }

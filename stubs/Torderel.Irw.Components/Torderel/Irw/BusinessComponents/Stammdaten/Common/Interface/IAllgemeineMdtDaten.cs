@@ -26,6 +26,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         short? NutzungAnspFktKanz { get; set; }
 
+        short? NutzungKanzKtoBeschrift { get; set; }
+
         short? NutzungAnspFktStand { get; set; }
 
         short? NutzungKtoFktIndiv { get; set; }
@@ -47,7 +49,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         short AnzahlBereiche { get; set; }
 
-        string KonsoliderungBilanzEmpfaenger { get; set; }
+        short? KonsoliderungBilanzEmpfaenger { get; set; }
 
         IAllgemeineMdtDaten Copy();
 
@@ -60,6 +62,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         short? NutzungFinanzrechnung { get; set; }
         short NutzungKtoUeberleitungVjKto { get; set; }
         short? NutzungSKRFolgejahr { get; set; }
-        bool NutzungKtoFktKanz { get; set; }
+        short? NutzungKtoFktKanz { get; set; }
+
+        /// <summary>The period of the recapitulative statement (data element 100025, e.g. '3' monthly).</summary>
+        char? ZMZeitraum { get; set; }
     }
 }

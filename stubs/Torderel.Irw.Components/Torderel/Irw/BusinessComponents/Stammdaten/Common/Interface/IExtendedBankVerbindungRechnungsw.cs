@@ -8,6 +8,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     {
         short? BankNrRW { get; set; }
 
+        /// <summary>The bank's reporting code (3920-7915), unique among the client's banks.</summary>
+        short? BMELVCode { get; set; }
+
         string BankBezeichnung { get; set; }
 
         string Bankkontonr { get; set; }
@@ -37,6 +40,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         int? bvMdtId { get; set; }
 
         System.Guid? bvBankverbId { get; set; }
+
+        int? bvDatumVon { get; set; }
+
+        int? bvDatumBis { get; set; }
+
+        short? bvBankNrRW { get; set; }
 
         decimal? Kreditlinie { get; set; }
 

@@ -20,6 +20,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         string ZuordnungstabJahresabschl { get; set; }
 
+        /// <summary>1: the year-end page offers every version of the assignment tables.</summary>
+        short? ZuordnungstabelleVersAnz { get; set; }
+
         string BeschreibenderTextBilanz { get; set; }
 
         IMdtDatenImBereich Copy();

@@ -8,5 +8,10 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         IMdtDatenImBereich NewMdtDatenImBereich();
 
         IMdtDatenImBereichList Copy();
+
+        // The ZOT assignment reads these on the list itself (MdtDatenList/DataObjectList implement them).
+        bool HasChanged { get; }
+
+        IEnumerable<T> GetActiveExtenders<T>();
     }
 }

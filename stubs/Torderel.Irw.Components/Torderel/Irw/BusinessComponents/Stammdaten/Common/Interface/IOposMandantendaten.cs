@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public interface IOposMandantendaten
     {
+        /// <summary>A detached copy holding the same values.</summary>
+        IOposMandantendaten Copy();
+
         dynamic AusgleichRnrFaelligkeit { get; set; }
         dynamic FaelligTageDeb { get; set; }
         dynamic FaelligkeitGutschriftDeb { get; set; }
@@ -32,5 +35,18 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic Zahlart5Tage { get; set; }
         dynamic ZahlbedNrDeb { get; set; }
         dynamic ZahlkondNrKred { get; set; }
+        dynamic OposNutzen { get; set; }
+        dynamic ZinsStaffel1GueltigAb { get; set; }
+        dynamic ZinsStaffel1Proz { get; set; }
+        dynamic ZinsStaffel2GueltigAb { get; set; }
+        dynamic ZinsStaffel2Proz { get; set; }
+        dynamic ZinsStaffel3GueltigAb { get; set; }
+        dynamic ZinsStaffel3Proz { get; set; }
+        dynamic ZinsStaffel4GueltigAb { get; set; }
+        dynamic ZinsStaffel4Proz { get; set; }
+        dynamic ZinsStaffel5GueltigAb { get; set; }
+        dynamic ZinsStaffel5Proz { get; set; }
+        dynamic ZinsStaffel6GueltigAb { get; set; }
+        dynamic ZinsStaffel6Proz { get; set; }
     }
 }

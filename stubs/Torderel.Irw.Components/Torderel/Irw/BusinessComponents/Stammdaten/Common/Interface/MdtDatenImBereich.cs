@@ -47,6 +47,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("ZuordnungstabJahresabschl", value); }
         }
 
+        public short? ZuordnungstabelleVersAnz
+        {
+            get { return GetValue<short?>("ZuordnungstabelleVersAnz"); }
+            set { SetValue("ZuordnungstabelleVersAnz", value); }
+        }
+
         public string BeschreibenderTextBilanz
         {
             get { return GetValue<string>("BeschreibenderTextBilanz"); }

@@ -34,6 +34,11 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             return extenders.OfType<T>().ToList();
         }
 
+        public void AddExtender(object extender)
+        {
+            extenders.Add(extender);
+        }
+
         public IDictionary<string, object> CustomProperties
         {
             get { return customProperties; }

@@ -1,36 +1,319 @@
-// Stands in for the class OposMandantendaten of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class OposMandantendaten of the product outside the repository: the client's open-item
+// (OPOS) settings as a data object whose values live in a row of the table OposMandantendaten.
 using System;
 using System.Collections.Generic;
+using System.Data;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public class OposMandantendaten : IOposMandantendaten
+    public class OposMandantendaten : MdtDatenObject<IOposMandantendaten>, IOposMandantendaten
     {
-        public dynamic AusgleichRnrFaelligkeit { get; set; }
-        public dynamic FaelligTageDeb { get; set; }
-        public dynamic FaelligkeitGutschriftDeb { get; set; }
-        public dynamic FaelligkeitGutschriftKred { get; set; }
-        public dynamic ForderungsartUnterstuetzenDeb { get; set; }
-        public dynamic OpKontengruppe1 { get; set; }
-        public dynamic OpKontengruppe2 { get; set; }
-        public dynamic OpKontengruppe3 { get; set; }
-        public dynamic OpKontengruppe4 { get; set; }
-        public dynamic OpKontengruppe5 { get; set; }
-        public dynamic OpKontengruppe6 { get; set; }
-        public dynamic OpKontengruppe7 { get; set; }
-        public dynamic OpKontengruppe8 { get; set; }
-        public dynamic OpKontengruppe9 { get; set; }
-        public dynamic SkontoProzDeb { get; set; }
-        public dynamic Zahlart1Skonto { get; set; }
-        public dynamic Zahlart1Tage { get; set; }
-        public dynamic Zahlart2Skonto { get; set; }
-        public dynamic Zahlart2Tage { get; set; }
-        public dynamic Zahlart3TageBrutto { get; set; }
-        public dynamic Zahlart4Skonto { get; set; }
-        public dynamic Zahlart4Tage { get; set; }
-        public dynamic Zahlart5Skonto { get; set; }
-        public dynamic Zahlart5Tage { get; set; }
-        public dynamic ZahlbedNrDeb { get; set; }
-        public dynamic ZahlkondNrKred { get; set; }
+        public OposMandantendaten()
+        {
+            // The properties are untyped (dynamic), so the table gets its typed columns here.
+            Attach(CreateTable().NewRow(), null);
+        }
+
+        IOposMandantendaten IOposMandantendaten.Copy()
+        {
+            var copy = new OposMandantendaten();
+            copy.CopyFrom(this);
+            return copy;
+        }
+
+        /// <summary>
+        /// Stores a value in the field's column. The fields are untyped, so a view bound to them hands
+        /// over the typed text: empty text is no value, other text is read in the column's type.
+        /// </summary>
+        private void Set(string name, object value)
+        {
+            var text = value as string;
+            if (text != null)
+            {
+                Type type = DataContainer.Table.Columns[name].DataType;
+                value = text.Trim().Length == 0 ? null : type == typeof(string) ? text : Convert.ChangeType(text, type, System.Globalization.CultureInfo.CurrentCulture);
+            }
+            SetValue(name, value);
+        }
+
+        /// <summary>The table of the open-item settings, one typed column per field.</summary>
+        public static DataTable CreateTable()
+        {
+            var table = new DataTable("OposMandantendaten");
+            table.Columns.Add("OposNutzen", typeof(short));
+            table.Columns.Add("OpKontengruppe1", typeof(bool));
+            table.Columns.Add("OpKontengruppe2", typeof(bool));
+            table.Columns.Add("OpKontengruppe3", typeof(bool));
+            table.Columns.Add("OpKontengruppe4", typeof(bool));
+            table.Columns.Add("OpKontengruppe5", typeof(bool));
+            table.Columns.Add("OpKontengruppe6", typeof(bool));
+            table.Columns.Add("OpKontengruppe7", typeof(bool));
+            table.Columns.Add("OpKontengruppe8", typeof(bool));
+            table.Columns.Add("OpKontengruppe9", typeof(bool));
+            table.Columns.Add("AusgleichRnrFaelligkeit", typeof(short));
+            table.Columns.Add("FaelligTageDeb", typeof(short));
+            table.Columns.Add("FaelligkeitGutschriftDeb", typeof(bool));
+            table.Columns.Add("FaelligkeitGutschriftKred", typeof(bool));
+            table.Columns.Add("ForderungsartUnterstuetzenDeb", typeof(bool));
+            table.Columns.Add("SkontoProzDeb", typeof(decimal));
+            table.Columns.Add("Zahlart1Skonto", typeof(decimal));
+            table.Columns.Add("Zahlart1Tage", typeof(short));
+            table.Columns.Add("Zahlart2Skonto", typeof(decimal));
+            table.Columns.Add("Zahlart2Tage", typeof(short));
+            table.Columns.Add("Zahlart3TageBrutto", typeof(short));
+            table.Columns.Add("Zahlart4Skonto", typeof(decimal));
+            table.Columns.Add("Zahlart4Tage", typeof(short));
+            table.Columns.Add("Zahlart5Skonto", typeof(decimal));
+            table.Columns.Add("Zahlart5Tage", typeof(short));
+            table.Columns.Add("ZahlbedNrDeb", typeof(int));
+            table.Columns.Add("ZahlkondNrKred", typeof(int));
+            table.Columns.Add("ZinsStaffel1GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel1Proz", typeof(decimal));
+            table.Columns.Add("ZinsStaffel2GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel2Proz", typeof(decimal));
+            table.Columns.Add("ZinsStaffel3GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel3Proz", typeof(decimal));
+            table.Columns.Add("ZinsStaffel4GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel4Proz", typeof(decimal));
+            table.Columns.Add("ZinsStaffel5GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel5Proz", typeof(decimal));
+            table.Columns.Add("ZinsStaffel6GueltigAb", typeof(DateTime));
+            table.Columns.Add("ZinsStaffel6Proz", typeof(decimal));
+            return table;
+        }
+
+        public dynamic OposNutzen
+        {
+            get { return this["OposNutzen"]; }
+            set { Set("OposNutzen", value); }
+        }
+
+        public dynamic OpKontengruppe1
+        {
+            get { return this["OpKontengruppe1"]; }
+            set { Set("OpKontengruppe1", value); }
+        }
+
+        public dynamic OpKontengruppe2
+        {
+            get { return this["OpKontengruppe2"]; }
+            set { Set("OpKontengruppe2", value); }
+        }
+
+        public dynamic OpKontengruppe3
+        {
+            get { return this["OpKontengruppe3"]; }
+            set { Set("OpKontengruppe3", value); }
+        }
+
+        public dynamic OpKontengruppe4
+        {
+            get { return this["OpKontengruppe4"]; }
+            set { Set("OpKontengruppe4", value); }
+        }
+
+        public dynamic OpKontengruppe5
+        {
+            get { return this["OpKontengruppe5"]; }
+            set { Set("OpKontengruppe5", value); }
+        }
+
+        public dynamic OpKontengruppe6
+        {
+            get { return this["OpKontengruppe6"]; }
+            set { Set("OpKontengruppe6", value); }
+        }
+
+        public dynamic OpKontengruppe7
+        {
+            get { return this["OpKontengruppe7"]; }
+            set { Set("OpKontengruppe7", value); }
+        }
+
+        public dynamic OpKontengruppe8
+        {
+            get { return this["OpKontengruppe8"]; }
+            set { Set("OpKontengruppe8", value); }
+        }
+
+        public dynamic OpKontengruppe9
+        {
+            get { return this["OpKontengruppe9"]; }
+            set { Set("OpKontengruppe9", value); }
+        }
+
+        public dynamic AusgleichRnrFaelligkeit
+        {
+            get { return this["AusgleichRnrFaelligkeit"]; }
+            set { Set("AusgleichRnrFaelligkeit", value); }
+        }
+
+        public dynamic FaelligTageDeb
+        {
+            get { return this["FaelligTageDeb"]; }
+            set { Set("FaelligTageDeb", value); }
+        }
+
+        public dynamic FaelligkeitGutschriftDeb
+        {
+            get { return this["FaelligkeitGutschriftDeb"]; }
+            set { Set("FaelligkeitGutschriftDeb", value); }
+        }
+
+        public dynamic FaelligkeitGutschriftKred
+        {
+            get { return this["FaelligkeitGutschriftKred"]; }
+            set { Set("FaelligkeitGutschriftKred", value); }
+        }
+
+        public dynamic ForderungsartUnterstuetzenDeb
+        {
+            get { return this["ForderungsartUnterstuetzenDeb"]; }
+            set { Set("ForderungsartUnterstuetzenDeb", value); }
+        }
+
+        public dynamic SkontoProzDeb
+        {
+            get { return this["SkontoProzDeb"]; }
+            set { Set("SkontoProzDeb", value); }
+        }
+
+        public dynamic Zahlart1Skonto
+        {
+            get { return this["Zahlart1Skonto"]; }
+            set { Set("Zahlart1Skonto", value); }
+        }
+
+        public dynamic Zahlart1Tage
+        {
+            get { return this["Zahlart1Tage"]; }
+            set { Set("Zahlart1Tage", value); }
+        }
+
+        public dynamic Zahlart2Skonto
+        {
+            get { return this["Zahlart2Skonto"]; }
+            set { Set("Zahlart2Skonto", value); }
+        }
+
+        public dynamic Zahlart2Tage
+        {
+            get { return this["Zahlart2Tage"]; }
+            set { Set("Zahlart2Tage", value); }
+        }
+
+        public dynamic Zahlart3TageBrutto
+        {
+            get { return this["Zahlart3TageBrutto"]; }
+            set { Set("Zahlart3TageBrutto", value); }
+        }
+
+        public dynamic Zahlart4Skonto
+        {
+            get { return this["Zahlart4Skonto"]; }
+            set { Set("Zahlart4Skonto", value); }
+        }
+
+        public dynamic Zahlart4Tage
+        {
+            get { return this["Zahlart4Tage"]; }
+            set { Set("Zahlart4Tage", value); }
+        }
+
+        public dynamic Zahlart5Skonto
+        {
+            get { return this["Zahlart5Skonto"]; }
+            set { Set("Zahlart5Skonto", value); }
+        }
+
+        public dynamic Zahlart5Tage
+        {
+            get { return this["Zahlart5Tage"]; }
+            set { Set("Zahlart5Tage", value); }
+        }
+
+        public dynamic ZahlbedNrDeb
+        {
+            get { return this["ZahlbedNrDeb"]; }
+            set { Set("ZahlbedNrDeb", value); }
+        }
+
+        public dynamic ZahlkondNrKred
+        {
+            get { return this["ZahlkondNrKred"]; }
+            set { Set("ZahlkondNrKred", value); }
+        }
+
+        public dynamic ZinsStaffel1GueltigAb
+        {
+            get { return this["ZinsStaffel1GueltigAb"]; }
+            set { Set("ZinsStaffel1GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel1Proz
+        {
+            get { return this["ZinsStaffel1Proz"]; }
+            set { Set("ZinsStaffel1Proz", value); }
+        }
+
+        public dynamic ZinsStaffel2GueltigAb
+        {
+            get { return this["ZinsStaffel2GueltigAb"]; }
+            set { Set("ZinsStaffel2GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel2Proz
+        {
+            get { return this["ZinsStaffel2Proz"]; }
+            set { Set("ZinsStaffel2Proz", value); }
+        }
+
+        public dynamic ZinsStaffel3GueltigAb
+        {
+            get { return this["ZinsStaffel3GueltigAb"]; }
+            set { Set("ZinsStaffel3GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel3Proz
+        {
+            get { return this["ZinsStaffel3Proz"]; }
+            set { Set("ZinsStaffel3Proz", value); }
+        }
+
+        public dynamic ZinsStaffel4GueltigAb
+        {
+            get { return this["ZinsStaffel4GueltigAb"]; }
+            set { Set("ZinsStaffel4GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel4Proz
+        {
+            get { return this["ZinsStaffel4Proz"]; }
+            set { Set("ZinsStaffel4Proz", value); }
+        }
+
+        public dynamic ZinsStaffel5GueltigAb
+        {
+            get { return this["ZinsStaffel5GueltigAb"]; }
+            set { Set("ZinsStaffel5GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel5Proz
+        {
+            get { return this["ZinsStaffel5Proz"]; }
+            set { Set("ZinsStaffel5Proz", value); }
+        }
+
+        public dynamic ZinsStaffel6GueltigAb
+        {
+            get { return this["ZinsStaffel6GueltigAb"]; }
+            set { Set("ZinsStaffel6GueltigAb", value); }
+        }
+
+        public dynamic ZinsStaffel6Proz
+        {
+            get { return this["ZinsStaffel6Proz"]; }
+            set { Set("ZinsStaffel6Proz", value); }
+        }
     }
 }

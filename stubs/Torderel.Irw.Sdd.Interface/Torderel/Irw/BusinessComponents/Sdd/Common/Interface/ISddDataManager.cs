@@ -27,11 +27,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 
         IDictionary<string, object> CustomParameters { get; }
 
-        RefreshBehaviour RefreshBehaviour { get; }
+        RefreshBehaviour RefreshBehaviour { get; set; }
 
         bool ShouldSave { get; set; }
 
-        bool ShowUnavailableZOTVersions { get; }
+        bool ShowUnavailableZOTVersions { get; set; }
 
         bool ValidationTypeHardAllgemeineMdtDaten { get; set; }
 

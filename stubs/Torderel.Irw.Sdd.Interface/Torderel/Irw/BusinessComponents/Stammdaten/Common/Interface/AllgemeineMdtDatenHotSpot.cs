@@ -25,6 +25,13 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             return Balances().Any(r => ToDate(r) >= begin);
         }
 
+        /// <summary>Balances from the begin of the fiscal year the client is open in.</summary>
+        public bool ExistsAccountBalancesFromWJBeginn(IAllgemeineMdtDaten allgemeineMdtDaten)
+        {
+            Context context = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.CurrentContext;
+            return context != null ? ExistsAccountBalancesFromWJBeginn(context) : Balances().Any();
+        }
+
         /// <summary>Whether the client's chart of accounts is known: set in its general data.</summary>
         public bool DoesSkrExistLocally(IAllgemeineMdtDaten allgemeineMdtDaten)
         {

@@ -24,6 +24,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
         }
 
+        public IVerwaltIList ReadBmjList(Context context)
+        {
+            return ReadBmjList(context, context.Consult, context.Client, null);
+        }
+
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
             return ReadBmjList(databaseInfo, parameters).LastOrDefault();

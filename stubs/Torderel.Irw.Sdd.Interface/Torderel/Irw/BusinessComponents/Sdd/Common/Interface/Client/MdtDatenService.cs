@@ -77,6 +77,15 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<bool>(table != null && table.Rows.Count > 0);
         }
 
+        /// <summary>The FiRe master data are complete when the client has its general data and an address.</summary>
+        public ServiceResultValueBase<bool> FiReStammdatenOk(Context context)
+        {
+            MdtDatenStore.Open(context);
+            DataTable allgemein = MdtDatenStore.Data.Tables["AllgemeineMdtDaten"];
+            DataTable adressat = MdtDatenStore.Data.Tables["AdressatIRWMdt"];
+            return new ServiceResultValueBase<bool>(allgemein != null && allgemein.Rows.Count > 0 && adressat != null && adressat.Rows.Count > 0);
+        }
+
         /// <summary>Every area starts before it ends, and the client has at least one area.</summary>
         public ServiceResultValueBase<bool> ValidateSectionIntegrity(Context context)
         {
