@@ -36,6 +36,7 @@ namespace Torderel.Bestandsmanager.Services
 
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
         string IEnvironmentService.GetComponentIdDerivat() { throw new System.NotSupportedException("GetComponentIdDerivat"); }
+        string ISpecificEnvironmentService.GetComponentIdDerivat() { throw new System.NotSupportedException("GetComponentIdDerivat"); }
 
         // The configuration and program paths of the extended environment: the program folder.
         dynamic IExtendedEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }

@@ -1,6 +1,7 @@
 // Stand-in for the framework's work item with a user interface: its workspaces and the managers
 // that create views and workspaces.
 using System.Collections.Generic;
+using System.Linq;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.WorkItemModel;
@@ -28,7 +29,8 @@ namespace Torderel.Framework.PresentationModel
                 var workspaces = new List<IWorkspace>();
                 for (WorkItem wi = this; wi != null; wi = wi.Parent)
                 {
-                    workspaces.AddRange(wi.Items.FindByType<IWorkspace>());
+                    // A workspace inside a view that was disposed (e.g. a tab host that was replaced) is gone.
+                    workspaces.AddRange(wi.Items.FindByType<IWorkspace>().Where(w => !(w is System.Windows.Forms.Control && ((System.Windows.Forms.Control)w).IsDisposed)));
                 }
                 return new WorkspaceCollection(workspaces);
             }

@@ -8,6 +8,12 @@ namespace Torderel.Irw.Kernel
     {
         public long TransactionNumber { get; set; }
 
+        /// <summary>How many versions it holds: one once a transaction number is set.</summary>
+        public int Count
+        {
+            get { return TransactionNumber != 0 ? 1 : 0; }
+        }
+
         /// <summary>Takes over the transaction number of the given version (Buchen/Fibu refresh infos).</summary>
         public void Set(TemporalDataVersion version)
         {

@@ -59,6 +59,14 @@ namespace Torderel.Irw.Kernel
         }
 
         /// <summary>When the view's window in the workspace closes, this work item terminates.</summary>
+        /// <summary>
+        /// Names the smart part whose user settings (size, columns) the work item keeps under the
+        /// key; the stand-in keeps no user settings, so there is nothing to register.
+        /// </summary>
+        protected void RegisterSettingsResponsibleSmartPart(object smartPart, string settingsKey)
+        {
+        }
+
         protected void RegisterTerminatingResponsibleItems(IWorkspace workspace, object smartPart)
         {
             workspace.SmartPartClosed += delegate(object sender, EventArgs e)

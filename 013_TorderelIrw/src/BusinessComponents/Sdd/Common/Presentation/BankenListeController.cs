@@ -10,8 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Security;
-using Torderel.Framework.Security.DataObjectLocking;
 using Torderel.Framework.StateModel;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;

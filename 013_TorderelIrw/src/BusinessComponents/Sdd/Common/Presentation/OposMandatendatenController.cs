@@ -14,13 +14,12 @@ using Torderel.Framework;
 using Torderel.Framework.ActionModel;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Interop;
 using Torderel.Framework.StateModel;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
-using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.Presentation;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {

@@ -21,9 +21,7 @@ using System.ComponentModel;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
-using Torderel.Arbeitsplatz.IEO.InstalledEnvironmentManager.Interface;
 using Torderel.Framework.Diagnostics;
-using Torderel.Irw.BusinessComponents.Common.Auswertungen.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
@@ -349,9 +347,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                         (short)Controller.AllgemeineMdtDaten.KonsoliderungBilanzEmpfaenger != 0 ||
                         !(Controller.SddPlausiChecker.HighestFibuYear <= ((ControllerBase)Controller).WorkItemBase.Context.WjBegin))
                             ? false
-                            : (!Controller.OposMandantendaten.OposNutzen.HasValue || Controller.OposMandantendaten.OposNutzen.Value == false)
+                            : (!Controller.OposMandantendaten.OposNutzen.HasValue || Controller.OposMandantendaten.OposNutzen.Value == 0)
                                 ? true
-                                : (Controller.OposMandantendaten.OposNutzen.Value == true)
+                                : (Controller.OposMandantendaten.OposNutzen.Value == 1)
                                     ? HasChanged(Controller.OposMandantendaten as IDataObject, "OposNutzen")
                                     : false;
         }
@@ -462,7 +460,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         /// </summary>
         private void OnFormatDateWJEnd(object sender, ConvertEventArgs e)
         {
-            var wjEnd = DateTimeHelper.ConvertTTMMToDateTime(((ControllerBase)Controller).WorkItemBase.Context, (short)e.Value);
+            var wjEnd = DateTimeHelper.ConvertTTMMToDateTime(((ControllerBase)Controller).WorkItemBase.Context, Convert.ToInt16(e.Value));
             var wjAnf = DateTimeHelper.ConvertTTMMToDateTime(((ControllerBase)Controller).WorkItemBase.Context, Controller.AllgemeineMdtDaten.WjAnf);
             if (wjAnf > wjEnd)
             {

@@ -1,7 +1,8 @@
-// Part of the host stand-in: an ISmartPart around a view that does not implement it.
+// Part of the host stand-in: an ISmartPart around a view that does not implement it; disposing the
+// adapter disposes the view.
 namespace Torderel.Framework.PresentationModel.SmartParts
 {
-    public class SmartPartAdapter : ISmartPart
+    public class SmartPartAdapter : ISmartPart, System.IDisposable
     {
         public SmartPartAdapter(string key, object view)
         {
@@ -17,5 +18,14 @@ namespace Torderel.Framework.PresentationModel.SmartParts
         }
 
         public object PlatformObject { get; private set; }
+
+        public void Dispose()
+        {
+            var disposable = PlatformObject as System.IDisposable;
+            if (disposable != null)
+            {
+                disposable.Dispose();
+            }
+        }
     }
 }

@@ -13,6 +13,23 @@ namespace Torderel.Framework.Windows.Controls
     /// </summary>
     public class ExtendedGrid : UserControl
     {
+        /// <summary>Colours used when UseDefaultColors is off.</summary>
+        public System.Drawing.Color BorderColor { get; set; }
+
+        public System.Drawing.Color GridLinesColor { get; set; }
+
+        public System.Drawing.Color HeadersBackColor { get; set; }
+
+        public System.Drawing.Color HeadersForeColor { get; set; }
+
+        public System.Drawing.Color RowAlternateBackColor { get; set; }
+
+        public System.Drawing.Color RowBackColor { get; set; }
+
+        public System.Drawing.Color SelectionBackColor { get; set; }
+
+        public System.Drawing.Color SelectionForeColor { get; set; }
+
         private readonly DataGridView grid;
         private readonly Dictionary<int, List<ColumnSort>> sortedColumns = new Dictionary<int, List<ColumnSort>>();
 

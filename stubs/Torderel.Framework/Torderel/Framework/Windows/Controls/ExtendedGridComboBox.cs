@@ -35,6 +35,16 @@ namespace Torderel.Framework.Windows.Controls
 
         public WorkItem OwnerWorkItem { get; set; }
 
+        /// <summary>
+        /// Whether the drop-down offers a row for a new entry (text AddNewRowPrompt); choosing it raises
+        /// AddNewClicked. The stand-in's drop-down is a plain list and offers no such row.
+        /// </summary>
+        public bool AddNewRow { get; set; }
+
+        public string AddNewRowPrompt { get; set; }
+
+        public event EventHandler<EventArgs> AddNewClicked;
+
         /// <summary>The row of the selected item (its object as BindedObject).</summary>
         public GridRow SelectedRow
         {

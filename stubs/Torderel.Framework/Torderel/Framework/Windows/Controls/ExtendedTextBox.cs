@@ -6,6 +6,14 @@ namespace Torderel.Framework.Windows.Controls
 {
     public class ExtendedTextBox : TextBox
     {
+        /// <summary>How the box validates on losing focus (a TextBox validates as its container says).</summary>
+        public AutoValidate AutoValidate { get; set; }
+
+        /// <summary>The project inventory and data element whose format the box takes (the caller sets both).</summary>
+        public string DEProjectInventoryKey { get; set; }
+
+        public long DataElementId { get; set; }
+
         private readonly CaptionSupport captionSupport;
 
         public ExtendedTextBox()

@@ -51,6 +51,15 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             IsBrowsable = value;
         }
 
+        /// <summary>Whether a column is shown in lists (kept with the column).</summary>
+        public void SetIsBrowsable(string propertyName, bool value)
+        {
+            if (table.Columns.Contains(propertyName))
+            {
+                table.Columns[propertyName].ExtendedProperties["IsBrowsable"] = value;
+            }
+        }
+
         /// <summary>The caption a column is shown with (the column's Caption).</summary>
         public void SetDisplayName(string propertyName, string displayName)
         {

@@ -13,7 +13,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 
         public dynamic PublishRefreshInfo(dynamic a1 = null, dynamic a2 = null)
         {
-            RefreshInfo refreshInfo = (a2 ?? a1) as RefreshInfo;
+            RefreshInfo refreshInfo = ((object)a2 ?? (object)a1) as RefreshInfo;
             LastRefreshInfo = refreshInfo;
             return null;
         }

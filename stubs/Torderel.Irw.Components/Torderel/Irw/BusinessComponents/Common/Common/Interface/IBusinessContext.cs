@@ -32,5 +32,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         bool HasGetrennteBearbeitungAndIsCalledAsJahresabschluss { get; }
 
         short? Zession { get; }
+
+        // Read by the Sdd OPOS settings: whether the fiscal year is kept in financial accounting, and the client number.
+        bool IsFibuWJ { get; }
+
+        int Client { get; }
     }
 }

@@ -29,6 +29,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("BLZ", value); }
         }
 
+        public dynamic BankBezeichnung
+        {
+            get { return Get("BankBezeichnung"); }
+            set { Set("BankBezeichnung", value); }
+        }
+
         public dynamic Bankkontonr
         {
             get { return Get("Bankkontonr"); }

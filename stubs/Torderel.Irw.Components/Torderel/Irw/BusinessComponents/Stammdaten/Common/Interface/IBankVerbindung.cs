@@ -7,6 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     public interface IBankVerbindung
     {
         dynamic BLZ { get; set; }
+        dynamic BankBezeichnung { get; set; }
         dynamic Bankkontonr { get; set; }
         dynamic LaenderKZ { get; set; }
     }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public interface IOposMandantendaten
+    public interface IOposMandantendaten : System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>A detached copy holding the same values.</summary>
         IOposMandantendaten Copy();
@@ -35,7 +35,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic Zahlart5Tage { get; set; }
         dynamic ZahlbedNrDeb { get; set; }
         dynamic ZahlkondNrKred { get; set; }
-        dynamic OposNutzen { get; set; }
+        // Typed: the Sdd views read HasValue/Value; "== 1" works on it as well.
+        short? OposNutzen { get; set; }
         dynamic ZinsStaffel1GueltigAb { get; set; }
         dynamic ZinsStaffel1Proz { get; set; }
         dynamic ZinsStaffel2GueltigAb { get; set; }

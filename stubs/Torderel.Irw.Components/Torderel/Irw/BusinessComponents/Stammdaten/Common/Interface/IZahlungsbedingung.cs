@@ -35,5 +35,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic Skonto2Tage { get; set; }
         dynamic ZahlBedNr { get; set; }
         dynamic ZahlBedTyp { get; set; }
+
+        /// <summary>A detached copy holding the same values.</summary>
+        IZahlungsbedingung Copy();
     }
 }

@@ -54,7 +54,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             table.Columns.Add("FaelligTageDeb", typeof(short));
             table.Columns.Add("FaelligkeitGutschriftDeb", typeof(bool));
             table.Columns.Add("FaelligkeitGutschriftKred", typeof(bool));
-            table.Columns.Add("ForderungsartUnterstuetzenDeb", typeof(bool));
+            table.Columns.Add("ForderungsartUnterstuetzenDeb", typeof(short));
             table.Columns.Add("SkontoProzDeb", typeof(decimal));
             table.Columns.Add("Zahlart1Skonto", typeof(decimal));
             table.Columns.Add("Zahlart1Tage", typeof(short));
@@ -65,8 +65,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             table.Columns.Add("Zahlart4Tage", typeof(short));
             table.Columns.Add("Zahlart5Skonto", typeof(decimal));
             table.Columns.Add("Zahlart5Tage", typeof(short));
-            table.Columns.Add("ZahlbedNrDeb", typeof(int));
-            table.Columns.Add("ZahlkondNrKred", typeof(int));
+            table.Columns.Add("ZahlbedNrDeb", typeof(short));
+            table.Columns.Add("ZahlkondNrKred", typeof(short));
             table.Columns.Add("ZinsStaffel1GueltigAb", typeof(DateTime));
             table.Columns.Add("ZinsStaffel1Proz", typeof(decimal));
             table.Columns.Add("ZinsStaffel2GueltigAb", typeof(DateTime));
@@ -79,12 +79,22 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             table.Columns.Add("ZinsStaffel5Proz", typeof(decimal));
             table.Columns.Add("ZinsStaffel6GueltigAb", typeof(DateTime));
             table.Columns.Add("ZinsStaffel6Proz", typeof(decimal));
+            // Read by the Sdd OPOS settings page (general).
+            table.Columns.Add("BlgNrGrossKlein", typeof(short));
+            table.Columns.Add("KleindiffBetrag", typeof(decimal));
+            table.Columns.Add("KleindiffProz", typeof(decimal));
+            table.Columns.Add("NullsaldoDeb", typeof(bool));
+            table.Columns.Add("NullsaldoKred", typeof(bool));
+            table.Columns.Add("RaffungGeneralumkehr", typeof(bool));
+            table.Columns.Add("RaffungHabenDeb", typeof(bool));
+            table.Columns.Add("RaffungSollKred", typeof(bool));
+            table.Columns.Add("RaffungSteuerrechnung", typeof(bool));
             return table;
         }
 
-        public dynamic OposNutzen
+        public short? OposNutzen
         {
-            get { return this["OposNutzen"]; }
+            get { return this["OposNutzen"] as short?; }
             set { Set("OposNutzen", value); }
         }
 
@@ -314,6 +324,59 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             get { return this["ZinsStaffel6Proz"]; }
             set { Set("ZinsStaffel6Proz", value); }
+        }
+            public dynamic BlgNrGrossKlein
+        {
+            get { return this["BlgNrGrossKlein"]; }
+            set { Set("BlgNrGrossKlein", value); }
+        }
+
+        public dynamic KleindiffBetrag
+        {
+            get { return this["KleindiffBetrag"]; }
+            set { Set("KleindiffBetrag", value); }
+        }
+
+        public dynamic KleindiffProz
+        {
+            get { return this["KleindiffProz"]; }
+            set { Set("KleindiffProz", value); }
+        }
+
+        public dynamic NullsaldoDeb
+        {
+            get { return this["NullsaldoDeb"]; }
+            set { Set("NullsaldoDeb", value); }
+        }
+
+        public dynamic NullsaldoKred
+        {
+            get { return this["NullsaldoKred"]; }
+            set { Set("NullsaldoKred", value); }
+        }
+
+        public dynamic RaffungGeneralumkehr
+        {
+            get { return this["RaffungGeneralumkehr"]; }
+            set { Set("RaffungGeneralumkehr", value); }
+        }
+
+        public dynamic RaffungHabenDeb
+        {
+            get { return this["RaffungHabenDeb"]; }
+            set { Set("RaffungHabenDeb", value); }
+        }
+
+        public dynamic RaffungSollKred
+        {
+            get { return this["RaffungSollKred"]; }
+            set { Set("RaffungSollKred", value); }
+        }
+
+        public dynamic RaffungSteuerrechnung
+        {
+            get { return this["RaffungSteuerrechnung"]; }
+            set { Set("RaffungSteuerrechnung", value); }
         }
     }
 }

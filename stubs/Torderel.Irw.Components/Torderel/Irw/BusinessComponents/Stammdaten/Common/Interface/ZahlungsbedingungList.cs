@@ -6,6 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public class ZahlungsbedingungList : List<IZahlungsbedingung>, Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface.IZahlungsbedingungList
     {
+        public IZahlungsbedingung NewZahlungsbedingung()
+        {
+            return new Zahlungsbedingung();
+        }
+
         public dynamic Dispose() { throw new NotSupportedException("ZahlungsbedingungList.Dispose: not stood in"); }
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface
 {
     public interface IZahlungsbedingungList : IList<Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IZahlungsbedingung>
     {
+        /// <summary>A new payment condition, not yet in the list.</summary>
+        Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IZahlungsbedingung NewZahlungsbedingung();
     }
 }

@@ -12,12 +12,18 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface
     {
         public dynamic Get<T>(dynamic a1, dynamic a2)
         {
+            // The payment conditions of the stand-in client (read by the Sdd OPOS settings): it keeps
+            // none of its own, so the list is empty.
+            if (typeof(T) == typeof(IZahlungsbedingungList))
+            {
+                return new Torderel.Irw.Kernel.ServiceResultValueBase<IZahlungsbedingungList>(new Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.ZahlungsbedingungList());
+            }
             throw new NotSupportedException("IOposStammdatenService.Get: the product component is not available here");
         }
 
         public dynamic GetServiceParams()
         {
-            throw new NotSupportedException("IOposStammdatenService.GetServiceParams: the product component is not available here");
+            return new OposStammdatenServiceParams();
         }
     }
 }

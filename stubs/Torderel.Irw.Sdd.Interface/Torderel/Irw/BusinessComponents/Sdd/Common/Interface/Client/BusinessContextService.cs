@@ -25,6 +25,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public IBusinessContext GetBusinessContextFromContext(Context context, bool refresh)
         {
             bool anlag = new MdtDatenService().ContainsAnlagData(context).Value;
+            var year = new ContextService().ReadBmj(context, context.Consult, context.Client, context.WjBegin);
+            bool fibuWj = year != null && year.FibuWJ > 0;
             // The business context has many more members (for other families); the stand-in
             // answers the ones it knows and the default of the member's type for the others.
             var values = new Dictionary<string, object>
@@ -33,7 +35,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 { "IsAnlagWJ", anlag },
                 { "IsKostInstalled", false },
                 { "IsKostWJ", false },
-                { "NutzungNaturalbuchfuehrung", false }
+                { "NutzungNaturalbuchfuehrung", false },
+                // Whether the context's fiscal year is kept in financial accounting (its VerwaltI FibuWJ).
+                { "IsFibuWJ", fibuWj },
+                { "Client", context.Client }
             };
             return (IBusinessContext)new ValueProxy(typeof(IBusinessContext), values).GetTransparentProxy();
         }

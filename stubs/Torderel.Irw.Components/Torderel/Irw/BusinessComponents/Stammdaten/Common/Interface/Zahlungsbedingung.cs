@@ -1,0 +1,42 @@
+// Stands in for the class Zahlungsbedingung of the product outside the repository: one payment
+// condition (number, name, due and discount terms).
+namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
+{
+    public class Zahlungsbedingung : IZahlungsbedingung
+    {
+        public dynamic Bezeichnung { get; set; }
+        public dynamic FaelligMonatF1 { get; set; }
+        public dynamic FaelligMonatF2 { get; set; }
+        public dynamic FaelligMonatF3 { get; set; }
+        public dynamic FaelligTagF1 { get; set; }
+        public dynamic FaelligTagF2 { get; set; }
+        public dynamic FaelligTagF3 { get; set; }
+        public dynamic FaelligTage { get; set; }
+        public dynamic RechDatumF1 { get; set; }
+        public dynamic RechDatumF2 { get; set; }
+        public dynamic RechDatumF3 { get; set; }
+        public dynamic Skonto1MonatF1 { get; set; }
+        public dynamic Skonto1MonatF2 { get; set; }
+        public dynamic Skonto1MonatF3 { get; set; }
+        public dynamic Skonto1Proz { get; set; }
+        public dynamic Skonto1TagF1 { get; set; }
+        public dynamic Skonto1TagF2 { get; set; }
+        public dynamic Skonto1TagF3 { get; set; }
+        public dynamic Skonto1Tage { get; set; }
+        public dynamic Skonto2MonatF1 { get; set; }
+        public dynamic Skonto2MonatF2 { get; set; }
+        public dynamic Skonto2MonatF3 { get; set; }
+        public dynamic Skonto2Proz { get; set; }
+        public dynamic Skonto2TagF1 { get; set; }
+        public dynamic Skonto2TagF2 { get; set; }
+        public dynamic Skonto2TagF3 { get; set; }
+        public dynamic Skonto2Tage { get; set; }
+        public dynamic ZahlBedNr { get; set; }
+        public dynamic ZahlBedTyp { get; set; }
+
+        public IZahlungsbedingung Copy()
+        {
+            return (IZahlungsbedingung)MemberwiseClone();
+        }
+    }
+}
