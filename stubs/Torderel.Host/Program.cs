@@ -257,6 +257,11 @@ namespace Torderel.Host
             {
                 workItemBase.Context = (Context)Convert(string.Join(",", contextArgs), typeof(Context));
             }
+            if (workItemBase != null && string.IsNullOrEmpty(workItemBase.DefaultWorkspaceKey))
+            {
+                // A page work item (SD1 bank list) is shown in the workspace its editor hands it: here a window.
+                workItemBase.DefaultWorkspaceKey = workItemBase.WorkspaceManager.AddNewWorkspace(Guid.NewGuid().ToString(), typeof(ISdiWorkspace), workItemBase).Key;
+            }
             dataRoot = root;
             dataContext = workItemBase == null ? null : workItemBase.Context;
             if (parts.Length > 1)

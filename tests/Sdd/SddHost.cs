@@ -40,7 +40,7 @@ namespace Torderel.Tests.Sdd
                 args.AddRange(call);
             }
             var pending = new Queue<Action<Form>>(steps);
-            var seen = new HashSet<Form>();
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception failure = null;
             EventHandler idle = null;
             idle = delegate

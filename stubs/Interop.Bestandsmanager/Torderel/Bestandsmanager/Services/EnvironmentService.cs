@@ -35,8 +35,9 @@ namespace Torderel.Bestandsmanager.Services
         bool IEnvironmentService.IsMittelstandspaket() { return false; }
 
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        string IEnvironmentService.GetComponentIdDerivat() { throw new System.NotSupportedException("GetComponentIdDerivat"); }
-        string ISpecificEnvironmentService.GetComponentIdDerivat() { throw new System.NotSupportedException("GetComponentIdDerivat"); }
+        // No derivative is installed (GetInstalledDerivat 0): the rights component is the product's own, IRW20000.
+        string IEnvironmentService.GetComponentIdDerivat() { return "IRW20000"; }
+        string ISpecificEnvironmentService.GetComponentIdDerivat() { return "IRW20000"; }
 
         // The configuration and program paths of the extended environment: the program folder.
         dynamic IExtendedEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }

@@ -6,5 +6,14 @@ namespace Torderel.Framework.PresentationModel.CommandBars
 {
     public interface ICommandBarControlTemplate
     {
+        string Key { get; }
+
+        string Text { get; set; }
+
+        bool BeginGroup { get; set; }
+
+        IList<ICommandBarControlTemplate> ControlTemplates { get; }
+
+        void AddControlTemplate(ICommandBarControlTemplate template);
     }
 }

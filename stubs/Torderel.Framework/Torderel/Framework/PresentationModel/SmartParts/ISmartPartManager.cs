@@ -7,5 +7,8 @@ namespace Torderel.Framework.PresentationModel.SmartParts
     public interface ISmartPartManager
     {
         ISmartPart AddNewSmartPart(string id, string smartPartKey, WorkItem workItem);
+
+        /// <summary>Creates the view class that implements T in the work item.</summary>
+        T AddNewSmartPart<T>(string id, WorkItem workItem);
     }
 }

@@ -29,6 +29,28 @@ namespace Torderel.Framework.PresentationModel.SmartParts
             return view as ISmartPart ?? new SmartPartAdapter(id, view);
         }
 
+        public T AddNewSmartPart<T>(string id, WorkItem workItem)
+        {
+            Type type = typeof(T);
+            if (type.IsInterface || type.IsAbstract)
+            {
+                type = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(AssemblyTypes.Get)
+                    .FirstOrDefault(t => typeof(T).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface);
+                if (type == null)
+                {
+                    throw new ArgumentException("No view implements " + typeof(T).FullName + ".");
+                }
+            }
+            object view = workItem.Items.AddNew(type, id);
+            RegisterWorkspaces(view as System.Windows.Forms.Control, workItem);
+            var aware = view as IBuilderAware;
+            if (aware != null)
+            {
+                aware.OnBuiltUp(id);
+            }
+            return (T)view;
+        }
+
         /// <summary>
         /// The workspaces a view holds (a TabWorkspace, a DeckWorkspace) join the work item under their
         /// name, so that Workspaces[name] finds them.

@@ -5,6 +5,7 @@ namespace Torderel.Framework.Windows.Controls
     public enum DataSourceChangedOptions
     {
         Rebuild_All_Columns,
-        Keep_Columns
+        Keep_Columns,
+        Header
     }
 }

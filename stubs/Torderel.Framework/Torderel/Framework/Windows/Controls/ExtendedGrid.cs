@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Torderel.Framework.PresentationModel.CommandBars;
 using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Framework.Windows.Controls
@@ -48,6 +49,7 @@ namespace Torderel.Framework.Windows.Controls
                 BindingContext = new BindingContext()
             };
             grid.SelectionChanged += delegate { OnSelectionChanged(); };
+            grid.MouseUp += OnGridMouseUp;
             grid.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e)
             {
                 var handler = DoubleClickSelectedRow;
@@ -172,7 +174,71 @@ namespace Torderel.Framework.Windows.Controls
 
         public CalcFrequency CalcFrequency { get; set; }
 
-        public object CommandBarHost { get; set; }
+        private ICommandBarHost commandBarHost = new CommandBarHost();
+
+        /// <summary>The menu templates; BodyContextMenuKey names the popup shown on a right click in the rows.</summary>
+        public ICommandBarHost CommandBarHost
+        {
+            get { return commandBarHost; }
+            set { commandBarHost = value; }
+        }
+
+        public DefaultSettingsLoadingOption DefaultSettingsLoadingOptions { get; set; }
+
+        public AutoFitStyle AutoFitStyle { get; set; }
+
+        private int updateLevel;
+
+        public void BeginUpdate()
+        {
+            if (updateLevel++ == 0)
+            {
+                SuspendLayout();
+            }
+        }
+
+        public void EndUpdate()
+        {
+            if (updateLevel > 0 && --updateLevel == 0)
+            {
+                ResumeLayout(true);
+            }
+        }
+
+        /// <summary>Builds the popup named by BodyContextMenuKey; an entry runs the action of its key in OwnerWorkItem.</summary>
+        private void OnGridMouseUp(object sender, MouseEventArgs e)
+        {
+            var popup = e.Button == MouseButtons.Right && commandBarHost != null ? commandBarHost.GetControlTemplate(BodyContextMenuKey) : null;
+            if (popup == null)
+            {
+                return;
+            }
+            var hit = grid.HitTest(e.X, e.Y);
+            if (hit.RowIndex >= 0)
+            {
+                grid.ClearSelection();
+                grid.Rows[hit.RowIndex].Selected = true;
+            }
+            var menu = new ContextMenuStrip();
+            foreach (ICommandBarControlTemplate template in popup.ControlTemplates)
+            {
+                if (template.BeginGroup && menu.Items.Count > 0)
+                {
+                    menu.Items.Add(new ToolStripSeparator());
+                }
+                string key = template.Key;
+                menu.Items.Add(template.Text, null, delegate
+                {
+                    var actionManager = OwnerWorkItem == null ? null : OwnerWorkItem.Services.Get<Torderel.Framework.ActionModel.IActionManager>();
+                    var action = actionManager == null ? null : actionManager.GetAction(key);
+                    if (action != null)
+                    {
+                        action.Execute();
+                    }
+                });
+            }
+            menu.Show(grid, e.Location);
+        }
 
         public DataSourceChangedOptions DataSourceChangedOption { get; set; }
 
