@@ -7,8 +7,12 @@ dotnet build Torderel.slnx -nologo -v q -clp:ErrorsOnly
 bash stubs/SqlServer/start.sh
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The tests run in the runner's own domain: Mono can crash unloading a test domain. The runner sits beside
+# them so that the tests' settings (Torderel.Tests.dll.config) are its own.
+cp "$(dirname "$runner")"/xunit.console.exe "$(dirname "$runner")"/xunit.runner.*.dll out/
+cp out/Torderel.Tests.dll.config out/xunit.console.exe.config
 status=0
-(cd out && xvfb-run -a mono "$runner" Torderel.Tests.dll -noshadow -xml test-results.xml) || status=$?
+(cd out && timeout -k 30 1800 xvfb-run -a mono xunit.console.exe Torderel.Tests.dll -noappdomain -xml test-results.xml) || status=$?
 # The plain closing line: counts from the runner's XML report.
 python3 - out/test-results.xml <<'PY' || true
 import sys, xml.etree.ElementTree as ET
