@@ -11,13 +11,22 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 # them so that the tests' settings (Torderel.Tests.dll.config) are its own.
 cp "$(dirname "$runner")"/xunit.console.exe "$(dirname "$runner")"/xunit.runner.*.dll out/
 cp out/Torderel.Tests.dll.config out/xunit.console.exe.config
+rm -f out/test-results.xml
 status=0
-(cd out && timeout -k 30 1800 xvfb-run -a mono xunit.console.exe Torderel.Tests.dll -noappdomain -xml test-results.xml) || status=$?
-# The plain closing line: counts from the runner's XML report.
-python3 - out/test-results.xml <<'PY' || true
+(cd out && timeout -k 30 1200 xvfb-run -a mono xunit.console.exe Torderel.Tests.dll -noappdomain -xml test-results.xml) || status=$?
+# The plain closing line: counts from the runner's XML report (written once every test has run).
+counts=0
+python3 - out/test-results.xml <<'PY' || counts=$?
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')
 n = lambda k: int(a.get(k) or 0)
 print('tests: %d passed, %d failed, %d skipped' % (n('passed'), n('failed') + n('errors'), n('skipped')))
+sys.exit(1 if n('failed') + n('errors') or not n('passed') else 0)
 PY
+# Once the report is written every test has run and it decides: Mono can abort or hang on its way out
+# after that (a fault of the runtime, not of a test), and the time limit ends such a hang.
+if [ -s out/test-results.xml ]; then
+  [ "$status" = "$counts" ] || [ "$counts" != 0 ] || echo "the test runner ended with status $status after its report"
+  status=$counts
+fi
 exit $status

@@ -288,11 +288,20 @@ namespace Torderel.Host
                     if (WindowWorkspace.OpenWindows.Count == 0)
                     {
                         timer.Stop();
+                        // Mono posts the loop's quit message to the main form's window, else to a hidden window of
+                        // the thread that first used WinForms: a hidden main form whose window is made here lets it
+                        // reach this thread's loop (which need not be that first thread, e.g. under a test runner).
+                        loop.MainForm = new Form();
+                        loop.MainForm.Handle.ToString();
                         loop.ExitThread();
                     }
                 };
                 timer.Start();
                 Application.Run(loop);
+                if (loop.MainForm != null)
+                {
+                    loop.MainForm.Dispose();
+                }
             }
             // The client data handed to the work item goes back into the client.
             foreach (object list in dataLists)

@@ -21,6 +21,20 @@ namespace Torderel.Tests.Sdd
             row.Selected = true;
         }
 
+        /// <summary>The list window's step: selects the area (when one is given), opens the dialog by its button and closes the list.</summary>
+        private static System.Action<Form> Open(string button, short area = 0)
+        {
+            return form =>
+            {
+                if (area != 0)
+                {
+                    SelectArea(form, area);
+                }
+                SddHost.Click(form, button);
+                SddHost.Click(form, "btnClose");
+            };
+        }
+
         [Fact]
         public void BereicheVerwalten_ShowsTheClientsAreas()
         {
@@ -42,12 +56,7 @@ namespace Torderel.Tests.Sdd
         {
             string client = SddHost.NewClient();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SelectArea(form, 2);
-                    SddHost.Click(form, "btnBereichLoeschen");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnBereichLoeschen", 2),
                 dialog =>
                 {
                     SddHost.Find<ComboBox>(dialog, "cboAbWirtschaftsjahr").SelectedValue = 20230101;
@@ -65,12 +74,7 @@ namespace Torderel.Tests.Sdd
             string client = SddHost.NewClient();
             bool stillOpen = false;
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SelectArea(form, 2);
-                    SddHost.Click(form, "btnBereichLoeschen");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnBereichLoeschen", 2),
                 dialog =>
                 {
                     SddHost.Click(dialog, "btnCancel");
@@ -99,12 +103,7 @@ namespace Torderel.Tests.Sdd
         {
             string client = SddHost.NewClient();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SelectArea(form, 2);
-                    SddHost.Click(form, "btnBezeichnungAendern");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnBezeichnungAendern", 2),
                 dialog =>
                 {
                     SddHost.Find<TextBox>(dialog, "txtBezeichnung").Text = "Steuerbilanz neu";
@@ -120,11 +119,7 @@ namespace Torderel.Tests.Sdd
         {
             string client = SddHost.NewClient();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SddHost.Click(form, "btnBereichAnlegen");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnBereichAnlegen"),
                 dialog =>
                 {
                     SddHost.Find<ComboBox>(dialog, "cboRechnungslegungszweckNeu").SelectedValue = (short)64;
@@ -140,11 +135,7 @@ namespace Torderel.Tests.Sdd
         {
             string client = SddHost.NewClient();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SddHost.Click(form, "btnEinstellungen");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnEinstellungen"),
                 dialog =>
                 {
                     // Area 2 has the free purpose 11; the client opened area 50 so far.
@@ -161,12 +152,7 @@ namespace Torderel.Tests.Sdd
         {
             string client = SddHost.NewClient();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                form =>
-                {
-                    SelectArea(form, 2);
-                    SddHost.Click(form, "btnBereichAendern");
-                    SddHost.Click(form, "btnClose");
-                },
+                Open("btnBereichAendern", 2),
                 dialog =>
                 {
                     SddHost.Find<ComboBox>(dialog, "cboRechnungslegungszweck").SelectedValue = "12";

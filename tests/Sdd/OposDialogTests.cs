@@ -36,10 +36,12 @@ namespace Torderel.Tests.Sdd
             item.Context = new Context(new DatabaseInfo(client, "(Irw)"), 1, 4711, 1, 20240101);
             bool acted = false;
             EventHandler idle = null;
+            // Only this thread's loop and windows (Mono raises Idle in every thread's loop).
+            System.Threading.Thread owner = System.Threading.Thread.CurrentThread;
             idle = delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                if (dialog == null)
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
+                if (dialog == null || System.Threading.Thread.CurrentThread != owner)
                 {
                     return;
                 }
@@ -51,7 +53,7 @@ namespace Torderel.Tests.Sdd
             item.Run();
             // A view whose window is not modal is still open when Run returns: it is driven in a
             // message loop of its own, as the host's loop would (given up after 10 s).
-            Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
             bool timedOut = false;
             if (!acted && open != null)
             {

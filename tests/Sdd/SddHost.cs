@@ -41,11 +41,20 @@ namespace Torderel.Tests.Sdd
             }
             var pending = new Queue<Action<Form>>(steps);
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var before = new HashSet<Form>(seen);
             Exception failure = null;
             EventHandler idle = null;
+            // Mono raises Application.Idle from the message loop of every thread and keeps one OpenForms
+            // list for all: the steps act only in this thread's loop, on this thread's windows (tests of
+            // other collections, the InventoryCheck program's, open theirs at the same time).
+            System.Threading.Thread owner = System.Threading.Thread.CurrentThread;
             idle = delegate
             {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (System.Threading.Thread.CurrentThread != owner)
+                {
+                    return;
+                }
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
                 if (pending.Count == 0 || top == null || !seen.Add(top))
                 {
                     return;
@@ -62,6 +71,17 @@ namespace Torderel.Tests.Sdd
                 }
             };
             Application.Idle += idle;
+            // A window that stays open fails the test after a minute instead of holding up the whole run.
+            var limit = new Timer { Interval = 60000 };
+            limit.Tick += delegate
+            {
+                failure = failure ?? new TimeoutException("A window stayed open.");
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired && !before.Contains(f)).Reverse().ToList())
+                {
+                    open.Close();
+                }
+            };
+            limit.Start();
             try
             {
                 int exit = Torderel.Host.Program.Main(args.ToArray());
@@ -74,6 +94,7 @@ namespace Torderel.Tests.Sdd
             }
             finally
             {
+                limit.Dispose();
                 Application.Idle -= idle;
             }
         }

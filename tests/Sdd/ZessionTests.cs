@@ -25,10 +25,12 @@ namespace Torderel.Tests.Sdd
             var zession = (WorkItemBase)root.Services.Get<IWorkItemManager>(true).GetWorkItem(root, SddHost.Prefix + "ZessionWorkItem");
             zession.Context = new Context(new DatabaseInfo(client, "(Irw)"), 1, 4711, 1, 20240101);
             System.EventHandler idle = null;
+            // Only this thread's loop and windows (Mono raises Idle in every thread's loop).
+            System.Threading.Thread owner = System.Threading.Thread.CurrentThread;
             idle = delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                if (dialog == null)
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
+                if (dialog == null || System.Threading.Thread.CurrentThread != owner)
                 {
                     return;
                 }

@@ -45,7 +45,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             // The fiscal year and the national law are fixed for the client year.
             boxes[0].ReadOnly = boxes[1].ReadOnly = boxes[5].ReadOnly = true;
             boxes[6].MaxLength = boxes[7].MaxLength = 1;
+            layout.RowCount = fields.Length + 1;
             Controls.Add(layout);
+            Size = new System.Drawing.Size(520, 300);
             Dock = DockStyle.Fill;
             infoProvider.Items.Add(windowSmartPartInfo);
         }

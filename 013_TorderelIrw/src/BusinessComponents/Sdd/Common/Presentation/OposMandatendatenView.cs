@@ -217,6 +217,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                  true,
                  DataSourceUpdateMode.OnPropertyChanged);
             
+            // Mono's Binding constructor drops formattingEnabled: set again, so that the radio's Enabled
+            // is not parsed back into the short field (a failed parse is then only reported).
+            binding.FormattingEnabled = true;
             binding.Format += OnFormatOposNutzen;
             rdoOposNutzen.DataBindings.Add(binding);
 
@@ -233,6 +236,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             
             // Both radios share the same format handler, so they are always enabled or disabled
             // together.
+            binding.FormattingEnabled = true;
             binding.Format += OnFormatOposNutzen;
             rdoOposNotNutzen.DataBindings.Add(binding);
 

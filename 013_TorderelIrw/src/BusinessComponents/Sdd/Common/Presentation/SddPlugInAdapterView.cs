@@ -15,7 +15,7 @@ using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
 	[SmartPart("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.SddPlugInAdapterView")]
-	public class SddPlugInAdapterView : UserControl, ISddPlugInAdapterView, ISmartPartInfoProvider
+	public class SddPlugInAdapterView : UserControl, ISddPlugInAdapterView, ISmartPartInfoProvider, ISmartPart, Torderel.Framework.ObjectBuilder.IBuilderAware
 	{
 		private readonly WindowSmartPartInfo windowSmartPartInfo = new WindowSmartPartInfo();
 		private readonly DeckWorkspace workspace = new DeckWorkspace();
@@ -58,6 +58,28 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 		public string WorkspaceKey
 		{
 			get { return workspace.Name; }
+		}
+
+		// A smart part of its own (as the product's views are), so that the work item gets this view, not an adapter, from AddNewSmartPart.
+		public string Key { get; private set; }
+
+		public bool IsAdapter
+		{
+			get { return false; }
+		}
+
+		public object PlatformObject
+		{
+			get { return this; }
+		}
+
+		void Torderel.Framework.ObjectBuilder.IBuilderAware.OnBuiltUp(string id)
+		{
+			Key = id;
+		}
+
+		void Torderel.Framework.ObjectBuilder.IBuilderAware.OnTearingDown()
+		{
 		}
 
 		public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)

@@ -52,6 +52,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Jahresabschlus
                 layout.Controls.Add(labels[i], 0, i);
                 layout.Controls.Add(fields[i], 1, i);
             }
+            layout.RowCount = fields.Length + 1;
             Controls.Add(layout);
             Dock = DockStyle.Fill;
             infoProvider.Items.Add(windowSmartPartInfo);

@@ -18,13 +18,14 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         short? LaengePersKtoNr { get; set; }
 
-        short LaengeSachKtoNr { get; set; }
-
         string NationalesRecht { get; set; }
 
         short? NutzungAnspFktIndv { get; set; }
 
         short? NutzungAnspFktKanz { get; set; }
+
+        // Column 9 of the generated row, as the general-data controller reads it by index.
+        short LaengeSachKtoNr { get; set; }
 
         short? NutzungKanzKtoBeschrift { get; set; }
 

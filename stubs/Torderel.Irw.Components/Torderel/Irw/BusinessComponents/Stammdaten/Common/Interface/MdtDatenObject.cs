@@ -8,12 +8,25 @@ using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public abstract class MdtDatenObject<TItem> : MappedDataObjectBase, IDataObject
+    public abstract class MdtDatenObject<TItem> : MappedDataObjectBase, IDataObject, Torderel.Framework.Extenders.IExtendable
     {
         protected MdtDatenObject()
         {
             Attach(MdtDatenSchema.CreateTable(typeof(TItem), typeof(TItem).Name.Substring(1)).NewRow(), null);
             TypeName = typeof(TItem).Name.Substring(1);
+        }
+
+        private readonly System.Collections.Generic.List<object> extenders = new System.Collections.Generic.List<object>();
+
+        /// <summary>The extenders attached to the object (none unless added).</summary>
+        public System.Collections.Generic.IEnumerable<T> GetActiveExtenders<T>()
+        {
+            return extenders.OfType<T>().ToList();
+        }
+
+        public void AddExtender(object extender)
+        {
+            extenders.Add(extender);
         }
 
         private DataRow Row

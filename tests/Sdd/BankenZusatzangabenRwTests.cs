@@ -1,0 +1,59 @@
+// The bank accounting extras (SD2) as the user reaches them from the bank list (SD1) started by
+// the example start: the list's entry "Zusatzangaben Rechnungswesen" on the selected bank opens the
+// adapter dialog with the bank's page; OK writes the changed ledger account into the client.
+using System.Linq;
+using System.Windows.Forms;
+using Torderel.Framework.ActionModel;
+using Torderel.Framework.Windows.Controls;
+using Xunit;
+
+namespace Torderel.Tests.Sdd
+{
+    [Collection("Console")]
+    public class BankenZusatzangabenRwTests
+    {
+        [Fact]
+        public void ZusatzangabenRw_Ok_WritesTheBanksNewLedgerAccount()
+        {
+            string client = SddHost.NewClient();
+            string shownAccount = null;
+            int exit = SddHost.RunWorkItem(client, "BankenListeWorkItem", null,
+                list =>
+                {
+                    ExtendedGrid grid = Grid(list);
+                    DataGridViewRow sparkasse = grid.GridControl.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["BankBezeichnung"].Value == "Sparkasse");
+                    grid.GridControl.ClearSelection();
+                    grid.GridControl.CurrentCell = sparkasse.Cells["BankBezeichnung"];
+                    sparkasse.Selected = true;
+                    // The entry of the grid's context menu runs this action.
+                    grid.OwnerWorkItem.Services.Get<IActionManager>(true).GetAction("Torderel.Irw.Fibu.Stammdaten.Banken.ZusatzangabenRechnungswesen").Execute();
+                    list.Close();
+                },
+                dialog =>
+                {
+                    shownAccount = SddHost.Find<TextBox>(dialog, "txtFibuKonto").Text;
+                    SddHost.Enter(dialog, "txtFibuKonto", "2820");
+                    SddHost.Click(dialog, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal("2810", shownAccount);
+            var banks = SddHost.Stored(client, "ExtendedBankVerbindungRechnungsw");
+            Assert.Equal(2820, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Sparkasse")["FIBUKonto"]);
+            Assert.Equal(2800, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Hausbank")["FIBUKonto"]);
+        }
+
+        private static ExtendedGrid Grid(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                ExtendedGrid grid = child as ExtendedGrid ?? Grid(child);
+                if (grid != null)
+                {
+                    return grid;
+                }
+            }
+            return null;
+        }
+    }
+}
