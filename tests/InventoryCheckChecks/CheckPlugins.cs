@@ -34,7 +34,8 @@ namespace Torderel.Tests.InventoryCheckChecks
             idle = (s, e) =>
             {
                 T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null || !dialog.Visible)
+                // Mono raises Idle from every thread's message loop: act in the dialog's own thread only.
+                if (dialog == null || !dialog.Visible || dialog.InvokeRequired)
                     return;
                 Application.Idle -= idle;
                 seen = true;
