@@ -256,6 +256,8 @@ namespace Torderel.Host
             if (workItemBase != null && contextArgs.Length >= 4)
             {
                 workItemBase.Context = (Context)Convert(string.Join(",", contextArgs), typeof(Context));
+                // The client the job is started for is the application's open client (main context).
+                root.Services.Get<Torderel.Irw.Kernel.IMainContextManager>(true).MainContext = workItemBase.Context;
             }
             if (workItemBase != null && string.IsNullOrEmpty(workItemBase.DefaultWorkspaceKey))
             {

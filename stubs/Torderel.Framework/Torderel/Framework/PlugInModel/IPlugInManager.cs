@@ -10,5 +10,7 @@ namespace Torderel.Framework.PlugInModel
         void LoadPlugIn(string name);
 
         void ActivatePlugIns();
+
+        void ActivatePlugIns(bool force);
     }
 }

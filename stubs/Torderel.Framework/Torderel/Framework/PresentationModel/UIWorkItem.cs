@@ -35,5 +35,18 @@ namespace Torderel.Framework.PresentationModel
                 return new WorkspaceCollection(workspaces);
             }
         }
+
+        /// <summary>A work item that ends takes its windows with it (its window workspaces close).</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (IShellWorkspace workspace in Items.FindByType<IShellWorkspace>())
+                {
+                    workspace.CloseWorkspace();
+                }
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -7,7 +7,13 @@ namespace Torderel.Irw.Kernel
     [Serializable]
     public class RefreshInfo
     {
-        public bool HasChanges { get; set; }
+        private bool changes;
+
+        /// <summary>Whether a change was recorded in the movement or master data, or merged in by Add.</summary>
+        public bool HasChanges()
+        {
+            return changes || !Bewegungsdaten.IsEmpty() || !Stammdaten.IsEmpty();
+        }
 
         public int MdtId { get; set; }
 
@@ -40,9 +46,9 @@ namespace Torderel.Irw.Kernel
             {
                 return;
             }
-            if (other.HasChanges)
+            if (other.HasChanges())
             {
-                HasChanges = true;
+                changes = true;
                 MdtId = other.MdtId;
                 WjBegin = other.WjBegin;
             }

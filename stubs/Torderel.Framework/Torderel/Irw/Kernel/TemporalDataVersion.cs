@@ -14,6 +14,15 @@ namespace Torderel.Irw.Kernel
             get { return TransactionNumber != 0 ? 1 : 0; }
         }
 
+        /// <summary>Adds the given version (the refresh info's): a later transaction number wins.</summary>
+        public void Add(TemporalDataVersion version)
+        {
+            if (version != null && version.TransactionNumber > TransactionNumber)
+            {
+                TransactionNumber = version.TransactionNumber;
+            }
+        }
+
         /// <summary>Takes over the transaction number of the given version (Buchen/Fibu refresh infos).</summary>
         public void Set(TemporalDataVersion version)
         {

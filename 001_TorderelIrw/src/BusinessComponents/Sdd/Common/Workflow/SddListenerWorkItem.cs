@@ -26,12 +26,10 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Common.ImportExport.Interface;
-using Torderel.Irw.BusinessComponents.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.Kernel.Refresh;
-using Torderel.Irw.MessageConstants;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
@@ -236,7 +234,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             this.BestandsdiensteService.GetHashValue(Context.DatabaseInfo, Context.MdtId, Context.ObId, Tables, currentStartTransactionNr, null, out startHashValue);
 
             object endHashValue;
-            bool? result = this.BestandsdiensteService.GetHashValue(Context.DatabaseInfo, Context.MdtId, Context.ObId, Tables, currentEndTransactionNr, startHashValue, out endHashValue);
+            bool? result = this.BestandsdiensteService.GetHashValue(Context.DatabaseInfo, Context.MdtId, Context.ObId, Tables, currentEndTransactionNr, startHashValue, out endHashValue).Value;
 
             return result.Value;
         }

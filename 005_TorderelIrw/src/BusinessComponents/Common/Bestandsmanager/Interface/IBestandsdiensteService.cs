@@ -27,5 +27,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         IBestandsmanagerSetup ReadSettings();
         ServiceResultBestandsdienste<bool> CheckForExistenceOfAnlagData(DatabaseInfo dbInfo, int bnr, int mnr);
         void UpdateLeistungsuebersicht(DatabaseInfo dbInfo, int bnr, int mnr, object info);
+        ServiceResultBestandsdienste<bool> GetHashValue(DatabaseInfo dbInfo, int mdtId, Guid? obId, KeyValueList tables, int? transNr, object hv1, out object hv2);
     }
 }

@@ -90,6 +90,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             }
         }
 
+        public KeyValue Add(string key)
+        {
+            return Add(new KeyValue(key, null, null));
+        }
+
         public KeyValue Add(string key, object value)
         {
             return Add(new KeyValue(key, null, value));

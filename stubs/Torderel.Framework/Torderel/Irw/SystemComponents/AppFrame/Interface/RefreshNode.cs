@@ -2,6 +2,7 @@
 // voucher groups, vouchers, accounts, months, ...), each node keyed (node[key]) and named (node.StapelIds),
 // with the keys added to it and a changed flag the views read to refresh themselves.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
@@ -22,7 +23,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 
         public bool IsEmpty()
         {
-            return !HasChanged && Keys.Count == 0;
+            return !HasChanged && Keys.Count == 0 && named.Values.All(node => node.IsEmpty());
         }
 
         public IEnumerator<object> GetEnumerator()

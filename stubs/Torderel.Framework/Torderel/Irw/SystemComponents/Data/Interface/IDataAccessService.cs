@@ -11,6 +11,9 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 
         long GetConsistentTransactionNumber(Context context);
 
+        /// <summary>The version (transaction number) of the context's data now, for a refresh info.</summary>
+        TemporalDataVersion GetTemporalDataVersionForRefreshInfo(Context context);
+
         /// <summary>All rows of the list type T (an I…List of data objects) of the client.</summary>
         T ReadAll<T>(Context context) where T : class;
 

@@ -13,6 +13,8 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         /// <summary>The fiscal years of the context's consultant and client.</summary>
         IVerwaltIList ReadBmjList(Context context);
 
+        IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, int consult, int client, int? wjVon);
+
         IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters);
 
         IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin);

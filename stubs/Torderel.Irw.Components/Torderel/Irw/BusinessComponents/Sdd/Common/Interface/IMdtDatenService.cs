@@ -10,6 +10,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
     {
         IMdtDatenServiceParams GetServiceParams();
 
+        /// <summary>The lists of the parameters' data group of the client.</summary>
+        ServiceResultValueBase<DataObjectSet> Get(Context context, IMdtDatenServiceParams serviceParams);
+
         /// <summary>The list of type T (an I…List of a master-data object) of the client.</summary>
         ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class;
 

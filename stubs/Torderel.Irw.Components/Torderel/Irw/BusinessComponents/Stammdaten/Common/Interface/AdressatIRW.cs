@@ -11,6 +11,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { SetValue("AdressatId", value); }
         }
 
+        public string NameBetrKurz
+        {
+            get { return GetValue<string>("NameBetrKurz"); }
+            set { SetValue("NameBetrKurz", value); }
+        }
+
         public IAdressatIRW Copy()
         {
             return (IAdressatIRW)CopyObject();

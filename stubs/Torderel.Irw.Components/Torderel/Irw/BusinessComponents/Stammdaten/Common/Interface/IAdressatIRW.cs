@@ -7,6 +7,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     {
         System.Guid AdressatId { get; set; }
 
+        string NameBetrKurz { get; set; }
+
         IAdressatIRW Copy();
 
         void CopyFrom(IDataObject source);

@@ -24,6 +24,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
         }
 
+        public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, int consult, int client, int? wjVon)
+        {
+            return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
+        }
+
         public IVerwaltIList ReadBmjList(Context context)
         {
             return ReadBmjList(context, context.Consult, context.Client, null);

@@ -21,6 +21,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return MdtDatenStore.TransactionNumber;
         }
 
+        public TemporalDataVersion GetTemporalDataVersionForRefreshInfo(Context context)
+        {
+            return new TemporalDataVersion { TransactionNumber = MdtDatenStore.TransactionNumber };
+        }
+
         public long GetConsistentTransactionNumber(Context context)
         {
             return MdtDatenStore.TransactionNumber;

@@ -21,6 +21,18 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new MdtDatenServiceParams { UseContextDates = true };
         }
 
+        /// <summary>The data group's list of the client (AdressatIrw: the AdressatIRW list).</summary>
+        public ServiceResultValueBase<DataObjectSet> Get(Context context, IMdtDatenServiceParams serviceParams)
+        {
+            MdtDatenStore.Open(context);
+            var set = new DataObjectSet();
+            if (serviceParams.DataGroup == MdtDataGroup.AdressatIrw)
+            {
+                set.DataObjectLists.Add((DataObjectList)Read(typeof(IAdressatIRWList)));
+            }
+            return new ServiceResultValueBase<DataObjectSet>(set);
+        }
+
         public ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class
         {
             MdtDatenStore.Open(context);

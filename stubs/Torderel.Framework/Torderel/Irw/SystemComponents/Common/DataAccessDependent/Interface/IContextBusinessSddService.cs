@@ -1,5 +1,6 @@
-// Stand-in for Torderel.Framework.ResourceDataModel.IContextBusinessSddService (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
-namespace Torderel.Framework.ResourceDataModel
+// Stand-in for IContextBusinessSddService (the product's framework/kernel): only what the Bestandsmanager (part 005)
+// and the Sdd central-client assignment (001) use; in the namespace both import (moved from stubs/Interop.Bestandsmanager).
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 {
     public interface IContextBusinessSddService
     {
