@@ -26,7 +26,7 @@ PY
 # Once the report is written every test has run and it decides: Mono can abort or hang on its way out
 # after that (a fault of the runtime, not of a test), and the time limit ends such a hang.
 if [ -s out/test-results.xml ]; then
-  [ "$status" = "$counts" ] || [ "$counts" != 0 ] || echo "the test runner ended with status $status after its report"
+  if [ "$status" != 0 ] && [ "$counts" = 0 ]; then echo "the test runner ended with status $status after its report"; fi
   status=$counts
 fi
 exit $status

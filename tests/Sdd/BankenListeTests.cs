@@ -17,25 +17,13 @@ namespace Torderel.Tests.Sdd
             string[] shown = null;
             int exit = SddHost.RunWorkItem(client, "BankenListeWorkItem", null, form =>
             {
-                DataGridView grid = Descendants(form).OfType<ExtendedGrid>().First().GridControl;
+                DataGridView grid = SddHost.First<ExtendedGrid>(form).GridControl;
                 shown = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["BankBezeichnung"].Value).ToArray();
                 form.Close();
             });
 
             Assert.Equal(0, exit);
             Assert.Equal(new[] { "Hausbank", "Sparkasse" }, shown.OrderBy(s => s).ToArray());
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
-        {
-            foreach (Control child in root.Controls)
-            {
-                yield return child;
-                foreach (Control inner in Descendants(child))
-                {
-                    yield return inner;
-                }
-            }
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Torderel.Tests.Sdd
             int exit = SddHost.RunWorkItem(client, "BankenListeWorkItem", null,
                 list =>
                 {
-                    ExtendedGrid grid = Grid(list);
+                    ExtendedGrid grid = SddHost.First<ExtendedGrid>(list);
                     DataGridViewRow sparkasse = grid.GridControl.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["BankBezeichnung"].Value == "Sparkasse");
                     grid.GridControl.ClearSelection();
                     grid.GridControl.CurrentCell = sparkasse.Cells["BankBezeichnung"];
@@ -41,19 +41,6 @@ namespace Torderel.Tests.Sdd
             var banks = SddHost.Stored(client, "ExtendedBankVerbindungRechnungsw");
             Assert.Equal(2820, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Sparkasse")["FIBUKonto"]);
             Assert.Equal(2800, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Hausbank")["FIBUKonto"]);
-        }
-
-        private static ExtendedGrid Grid(Control root)
-        {
-            foreach (Control child in root.Controls)
-            {
-                ExtendedGrid grid = child as ExtendedGrid ?? Grid(child);
-                if (grid != null)
-                {
-                    return grid;
-                }
-            }
-            return null;
         }
     }
 }

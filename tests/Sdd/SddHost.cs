@@ -104,6 +104,20 @@ namespace Torderel.Tests.Sdd
             return root.Controls.Find(name, true).OfType<T>().First();
         }
 
+        /// <summary>The first control of the type below the root (for controls without a name).</summary>
+        public static T First<T>(Control root) where T : Control
+        {
+            foreach (Control child in root.Controls)
+            {
+                T found = child as T ?? First<T>(child);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
         /// <summary>Enters the value as the user would: into the control and through its bindings.</summary>
         public static void Enter(Control root, string name, string text)
         {

@@ -21,7 +21,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
     [SmartPart("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.ZentralenMdtZuordnenSmartPart")]
     public class ZentralenMdtZuordnenView : UserControl, ISmartPartInfoProvider
     {
-        private ZentralenMdtZuordnenController controller;
         private readonly SmartPartInfoProvider infoProvider = new SmartPartInfoProvider();
         private readonly WindowSmartPartInfo windowSmartPartInfo = new WindowSmartPartInfo();
         private readonly TableLayoutPanel layout = new TableLayoutPanel();
@@ -93,11 +92,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         }
 
         [CreateNew]
-        public ZentralenMdtZuordnenController Controller
-        {
-            get { return controller; }
-            set { controller = value; }
-        }
+        public ZentralenMdtZuordnenController Controller { get; set; }
 
         public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
         {

@@ -58,9 +58,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Sdd.Interface
             {
                 proposal.ZmsdNr = central.ZmsdNr;
                 proposal.SddId = central.SddId;
-                proposal.MandantenName = central.MandantenName;
-                proposal.UnternehmensName = central.UnternehmensName;
-                proposal.UnternehmensNameKurz = central.UnternehmensNameKurz;
+                CopyNames(central, proposal);
                 proposal.ZmsdMdtVorhanden = 1;
             }
             return new ServiceResultValueErrorContainerBase<IZentraleMdtZuordnung>(ValidationManager, proposal);
@@ -91,9 +89,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Sdd.Interface
             central.SddId = zentraleMdtZuordnung.SddId;
             central.BeraterNr = zentraleMdtZuordnung.BeraterNr;
             central.MandantenNr = zentraleMdtZuordnung.MandantenNr;
-            central.MandantenName = zentraleMdtZuordnung.MandantenName;
-            central.UnternehmensName = zentraleMdtZuordnung.UnternehmensName;
-            central.UnternehmensNameKurz = zentraleMdtZuordnung.UnternehmensNameKurz;
+            CopyNames(zentraleMdtZuordnung, central);
             central.IstEOMandant = zentraleMdtZuordnung.IstEOMandant;
             central.AnwSpezMandant = zentraleMdtZuordnung.AnwSpezMandant;
             central.RWMdtVorhanden = 1;
@@ -121,11 +117,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Sdd.Interface
             IZentraleMdtZuordnung central = directory.FirstOrDefault(z => z.ZmsdNr == zentraleMdtZuordnung.ZmsdNr);
             if (central != null)
             {
-                central.MandantenName = zentraleMdtZuordnung.MandantenName;
-                central.UnternehmensName = zentraleMdtZuordnung.UnternehmensName;
-                central.UnternehmensNameKurz = zentraleMdtZuordnung.UnternehmensNameKurz;
+                CopyNames(zentraleMdtZuordnung, central);
                 MdtDatenStore.Write(directory.DataContainer);
             }
+        }
+
+        private static void CopyNames(IZentraleMdtZuordnung from, IZentraleMdtZuordnung to)
+        {
+            to.MandantenName = from.MandantenName;
+            to.UnternehmensName = from.UnternehmensName;
+            to.UnternehmensNameKurz = from.UnternehmensNameKurz;
         }
 
         private ZentraleMdtZuordnungList Read()
