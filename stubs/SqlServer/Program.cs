@@ -2,8 +2,8 @@
 // TdsSession that runs its T-SQL, translated, on PostgreSQL.
 // Settings (command line, else environment): --port (TORDEREL_TDS_PORT, default 14330) and
 // --postgres, the Npgsql connection string of the PostgreSQL server without a database
-// (TORDEREL_PG, default Host=127.0.0.1;Port=54330;Username=postgres); --names, a folder of the
-// schema's .sql files, whose spelling of names the columns of SELECT * get back.
+// (TORDEREL_PG, default Host=127.0.0.1;Port=54330;Username=postgres); --names, folders (separated by ':')
+// of the schema's .sql files, whose spelling of names the columns of SELECT * get back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,8 +21,8 @@ namespace SqlServerStandIn
             string postgres = Setting(args, "--postgres", "TORDEREL_PG", "Host=127.0.0.1;Port=54330;Username=postgres");
 
             string names = Setting(args, "--names", "TORDEREL_SQL_NAMES", null);
-            if (names != null && Directory.Exists(names))
-                foreach (string file in Directory.GetFiles(names, "*.sql"))
+            foreach (string folder in (names ?? "").Split(':'))
+                foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.sql") : new string[0])
                     TSqlTranslator.CollectSpellings(TSqlTranslator.Tokenize(File.ReadAllText(file)), ResultReader.SchemaSpellings, new HashSet<string>());
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);

@@ -5,9 +5,10 @@
 #   TORDEREL_TDS_PORT  port of the TDS endpoint (default 14330, the port of the programs' connection strings)
 #   TORDEREL_PG_PORT   port of PostgreSQL on 127.0.0.1 (default 54330)
 #   TORDEREL_PG_DIR    folder of the cluster, its socket and the logs (default /tmp/torderel-pg)
-# template1 carries the SQL Server built-ins (compat.sql) and the schema of the InventoryCheck and Anlag jobs
-# (010_TorderelIrwInventoryCheck/sql/*.sql, 011_TorderelIrw/sql/*.sql), so every database created afterwards
-# (CREATE DATABASE through the endpoint, or the database IRW made here) has them.
+# template1 carries the SQL Server built-ins (compat.sql) and the schema of the parts' jobs (each part's
+# sql/*.sql, in part order: 010 first, which creates the schema), so every database created afterwards
+# (CREATE DATABASE through the endpoint, or the database IRW made here) has them. When they change, the
+# databases made from the old ones are dropped (they hold only rows that tries and tests put there).
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
 root="$(cd "$here/../.." && pwd)"
@@ -35,11 +36,15 @@ if ! as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" status >/dev/null 2>&1; then
 fi
 
 # The model of new databases: built-ins and schema in template1, rebuilt when their files change.
-sql_files=("$here/compat.sql" "$root"/010_TorderelIrwInventoryCheck/sql/*.sql "$root"/011_TorderelIrw/sql/*.sql)
+sql_dirs=("$root"/010_TorderelIrwInventoryCheck/sql $(ls -d "$root"/0*/sql | grep -v /010_))
+sql_files=("$here/compat.sql")
+for d in "${sql_dirs[@]}"; do sql_files+=("$d"/*.sql); done
 sum="$(cat "${sql_files[@]}" | sha256sum | cut -c1-16)"
 if [ "$(cat "$pg_dir/template.sum" 2>/dev/null)" != "$sum" ]; then
   { echo "DROP SCHEMA IF EXISTS torderel CASCADE;"; cat "${sql_files[@]}"; } | psql_pg -d template1 -f -
-  psql_pg -d postgres -c "SELECT 1" >/dev/null
+  for db in $(psql_pg -d postgres -tAc "SELECT datname FROM pg_database WHERE NOT datistemplate AND datname <> 'postgres'"); do
+    psql_pg -d postgres -c "DROP DATABASE \"$db\" WITH (FORCE)"
+  done
   echo "$sum" >"$pg_dir/template.sum"
 fi
 # The database of the programs' default connection string (Initial Catalog=IRW).
@@ -69,7 +74,7 @@ if listening; then
 fi
 setsid nohup dotnet "$dll" --port "$tds_port" \
   --postgres "Host=127.0.0.1;Port=$pg_port;Username=postgres" \
-  --names "$root/010_TorderelIrwInventoryCheck/sql" \
+  --names "$(IFS=:; echo "${sql_dirs[*]}")" \
   >>"$pg_dir/sqlserver.log" 2>&1 </dev/null 9>&- &
 echo $! >"$pid_file"
 for _ in $(seq 1 100); do
