@@ -161,7 +161,7 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
               oldMdtId = mdtId;
             }
             // NotePad erscheint erst am Ende der Prüfung:
-            Process.Start("notepad.exe", errorLogPath);
+            Process.Start("notepad.exe", "\"" + errorLogPath + "\"");
           }
         }
         else if (sql.LastError != null)

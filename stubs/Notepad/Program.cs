@@ -1,4 +1,5 @@
-// Stand-in for Windows' notepad.exe: shows the text file named by its argument by writing it to standard output.
+// Stand-in for Windows' notepad.exe: shows the text file named by its argument by writing it to standard output;
+// where TORDEREL_SHOWN_LOG names a file, adds the shown file's path to it as a line.
 using System;
 using System.IO;
 
@@ -15,6 +16,9 @@ namespace Notepad
             }
             Console.Write(File.ReadAllText(args[0]));
             Console.WriteLine();
+            string log = Environment.GetEnvironmentVariable("TORDEREL_SHOWN_LOG");
+            if (!string.IsNullOrEmpty(log))
+                File.AppendAllText(log, args[0] + Environment.NewLine);
             return 0;
         }
     }

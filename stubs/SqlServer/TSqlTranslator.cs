@@ -5,7 +5,10 @@
 //   the types nvarchar/nchar/ntext/datetime -> varchar/char/text/timestamp,
 //   IF <condition> <statement> -> a DO block, CREATE PROCEDURE -> a function that returns the
 //   procedure's translated body (TdsSession runs it on EXEC), DROP PROCEDURE -> DROP FUNCTION,
-//   GRANT EXECUTE ON x -> GRANT EXECUTE ON FUNCTION x.
+//   GRANT EXECUTE ON x -> GRANT EXECUTE ON FUNCTION x, SELECT TOP n ... -> SELECT ... LIMIT n, table hints
+//   WITH (NOLOCK) dropped, CONVERT(type, value[, style]) -> CAST(value AS type) (a date as text in style
+//   104/112: to_char), DBCC (trace flags) -> a statement that does nothing, INFORMATION_SCHEMA.COLUMNS ->
+//   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types).
 // + on strings, OBJECT_ID and the tinyint type come from compat.sql; table-valued functions and
 // schema-qualified names need no change.
 using System;
@@ -200,6 +203,10 @@ namespace SqlServerStandIn
             int i = NextSignificant(t, 0);
             if (i < 0)
                 return Concat(t);
+            if (t[i].IsWord("DBCC"))
+                return "DO $tds_dbcc$ BEGIN END $tds_dbcc$";
+            t = WithoutTableHints(t);
+            t = TopAsLimit(t);
             if (t[i].IsWord("IF"))
             {
                 int depth = 0;
@@ -286,11 +293,22 @@ namespace SqlServerStandIn
                     case SqlTokenKind.Word:
                         if (call && token.IsWord("IsNull"))
                             sb.Append("tds_isnull");
+                        else if (call && token.IsWord("CONVERT"))
+                        {
+                            int close = MatchingParenthesis(t, next);
+                            sb.Append(ConvertCall(t, next, close));
+                            i = close;
+                        }
                         else if (call && token.IsWord("COUNT"))
                         {
                             int close = MatchingParenthesis(t, next);
                             countEnds[close] = countEnds.TryGetValue(close, out int c) ? c + 1 : 1;
                             sb.Append("CAST(").Append(token.Text);
+                        }
+                        else if (token.IsWord("INFORMATION_SCHEMA") && i + 2 < t.Count && t[i + 1].IsSymbol(".") && t[i + 2].IsWord("COLUMNS"))
+                        {
+                            sb.Append("tds_information_schema_columns");
+                            i += 2;
                         }
                         else if (TypeNames.TryGetValue(token.Text, out string pgType))
                             sb.Append(pgType);
@@ -306,6 +324,108 @@ namespace SqlServerStandIn
                         sb.Append(" AS int)");
             }
             return sb.ToString();
+        }
+
+        private static readonly string[] TableHints = { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "PAGLOCK" };
+
+        /// <summary>WITH (NOLOCK) and the other table hints: PostgreSQL reads without them.</summary>
+        private static List<SqlToken> WithoutTableHints(List<SqlToken> t)
+        {
+            List<SqlToken> result = new List<SqlToken>(t);
+            for (int i = 0; i < result.Count; i++)
+            {
+                if (!result[i].IsWord("WITH"))
+                    continue;
+                int open = NextSignificant(result, i + 1);
+                if (open < 0 || !result[open].IsSymbol("("))
+                    continue;
+                int hint = NextSignificant(result, open + 1);
+                if (hint < 0 || !Array.Exists(TableHints, h => result[hint].IsWord(h)))
+                    continue;
+                int close = MatchingParenthesis(result, open);
+                result.RemoveRange(i, close - i + 1);
+                result.Insert(i, new SqlToken(SqlTokenKind.Space, " "));
+            }
+            return result;
+        }
+
+        /// <summary>SELECT [DISTINCT] TOP n ... -> SELECT [DISTINCT] ... LIMIT n (at the end of that select).</summary>
+        private static List<SqlToken> TopAsLimit(List<SqlToken> t)
+        {
+            List<SqlToken> result = new List<SqlToken>();
+            Dictionary<int, string> limits = new Dictionary<int, string>();
+            int depth = 0;
+            for (int i = 0; i < t.Count; i++)
+            {
+                SqlToken token = t[i];
+                if (token.IsSymbol("("))
+                    depth++;
+                else if (token.IsSymbol(")"))
+                {
+                    if (limits.TryGetValue(depth, out string inner))
+                    {
+                        result.Add(new SqlToken(SqlTokenKind.Space, " LIMIT " + inner));
+                        limits.Remove(depth);
+                    }
+                    depth--;
+                }
+                result.Add(token);
+                if (!token.IsWord("SELECT"))
+                    continue;
+                int top = NextSignificant(t, i + 1);
+                if (top >= 0 && (t[top].IsWord("DISTINCT") || t[top].IsWord("ALL")))
+                    top = NextSignificant(t, top + 1);
+                if (top < 0 || !t[top].IsWord("TOP"))
+                    continue;
+                int count = NextSignificant(t, top + 1);
+                int end = count;
+                if (count >= 0 && t[count].IsSymbol("("))
+                {
+                    end = MatchingParenthesis(t, count);
+                    count = NextSignificant(t, count + 1);
+                }
+                if (count < 0 || t[count].Kind != SqlTokenKind.Number)
+                    continue;
+                limits[depth] = t[count].Text;
+                for (int j = i + 1; j < top; j++)
+                    result.Add(t[j]);
+                i = end;
+            }
+            if (limits.TryGetValue(0, out string outer))
+                result.Add(new SqlToken(SqlTokenKind.Space, " LIMIT " + outer));
+            return result;
+        }
+
+        /// <summary>
+        /// CONVERT(type, value[, style]) as CAST(value AS type); a date converted to text in style 104
+        /// (dd.mm.yyyy) or 112 (yyyymmdd) as to_char. Text to a date needs no style: PostgreSQL reads both.
+        /// </summary>
+        private static string ConvertCall(List<SqlToken> t, int open, int close)
+        {
+            List<List<SqlToken>> arguments = new List<List<SqlToken>>();
+            int depth = 0, start = open + 1;
+            for (int j = open + 1; j < close; j++)
+            {
+                if (t[j].IsSymbol("(")) depth++;
+                else if (t[j].IsSymbol(")")) depth--;
+                else if (depth == 0 && t[j].IsSymbol(","))
+                {
+                    arguments.Add(t.GetRange(start, j - start));
+                    start = j + 1;
+                }
+            }
+            arguments.Add(t.GetRange(start, close - start));
+            if (arguments.Count < 2)
+                throw new TSqlException(174, "The convert function requires 2 to 3 arguments.");
+            string type = Expression(arguments[0]).Trim();
+            string value = Expression(arguments[1]);
+            string style = arguments.Count > 2 ? Concat(arguments[2]).Trim() : null;
+            bool text = type.StartsWith("varchar", StringComparison.OrdinalIgnoreCase) || type.StartsWith("char", StringComparison.OrdinalIgnoreCase);
+            if (text && style == "104")
+                return "to_char(" + value + ", 'DD.MM.YYYY')";
+            if (text && style == "112")
+                return "to_char(" + value + ", 'YYYYMMDD')";
+            return "CAST(" + value + " AS " + type + ")";
         }
 
         private static int MatchingParenthesis(List<SqlToken> t, int open)

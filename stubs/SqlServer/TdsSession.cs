@@ -3,7 +3,8 @@
 // postgres), SQL batches, RPC calls of stored procedures and of sp_executesql, attention. Each
 // request runs, translated by TSqlTranslator, on the session's own PostgreSQL connection; results
 // go back with the TDS types of the PostgreSQL columns (int2 of the domain tinyint as tinyint), and
-// PostgreSQL errors as ERROR tokens.
+// PostgreSQL errors as ERROR tokens. A procedure whose body ends in a result of one column return_value
+// returns that value (RETURN), as its return status.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -333,6 +334,18 @@ namespace SqlServerStandIn
                 errorMessage = e.Message;
             }
 
+            // A procedure's RETURN value: the body's last result, when that is one column return_value.
+            int returnStatus = 0;
+            if (translated && results.Count > 0)
+            {
+                ResultSet last = results[results.Count - 1];
+                if (last.Columns.Count == 1 && string.Equals(last.Columns[0].Name, "return_value", StringComparison.OrdinalIgnoreCase))
+                {
+                    results.RemoveAt(results.Count - 1);
+                    object value = last.Rows.Count > 0 ? last.Rows[0][0] : null;
+                    returnStatus = value == null || value is DBNull ? 0 : Convert.ToInt32(value, System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }
             byte done = rpc ? TdsWriter.TokenDoneInProc : TdsWriter.TokenDone;
             for (int i = 0; i < results.Count; i++)
             {
@@ -355,7 +368,7 @@ namespace SqlServerStandIn
             }
             else if (rpc)
             {
-                writer.ReturnStatus(0);
+                writer.ReturnStatus(returnStatus);
                 writer.Done(TdsWriter.TokenDoneProc, results.Count == 0 && affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0), results.Count > 0);
             }
             else if (results.Count == 0)

@@ -32,7 +32,7 @@ if [ ! -f "$pg_dir/data/PG_VERSION" ]; then
 fi
 if ! as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" status >/dev/null 2>&1; then
   as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" -l "$pg_dir/postgresql.log" -w -t 60 \
-    -o "-p $pg_port -c listen_addresses=127.0.0.1 -k $pg_dir" start >/dev/null 9>&-
+    -o "-p $pg_port -c listen_addresses=127.0.0.1 -k $pg_dir" start >/dev/null 8>&- 9>&-
 fi
 
 # The model of new databases: built-ins and schema in template1, rebuilt when their files change.
@@ -75,7 +75,7 @@ fi
 setsid nohup dotnet "$dll" --port "$tds_port" \
   --postgres "Host=127.0.0.1;Port=$pg_port;Username=postgres" \
   --names "$(IFS=:; echo "${sql_dirs[*]}")" \
-  >>"$pg_dir/sqlserver.log" 2>&1 </dev/null 9>&- &
+  >>"$pg_dir/sqlserver.log" 2>&1 </dev/null 8>&- 9>&- &
 echo $! >"$pid_file"
 for _ in $(seq 1 100); do
   listening && exit 0

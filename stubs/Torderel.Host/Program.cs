@@ -40,11 +40,11 @@ namespace Torderel.Host
         public static int Main(string[] args)
         {
             // The user the shell logged in: a NUKO principal that may do everything but what a leading
-            // "--deny Component:Role:d1:d2..." withdraws (e.g. --deny IRW20000:0000:4711:2).
+            // "--deny Component:Role:d1:d2..." or "Component#Role" withdraws (e.g. --deny IRW20000:0000:4711:2).
             var entries = new System.Collections.Generic.List<AuthorizationEntry>();
             while (args.Length >= 2 && args[0] == "--deny")
             {
-                string[] right = args[1].Split(':');
+                string[] right = args[1].Split(':', '#');
                 entries.Add(new AuthorizationEntry(AuthorizationEntryType.Negative, right[0], right[1], right.Skip(2).ToArray()));
                 args = args.Skip(2).ToArray();
             }
@@ -110,6 +110,12 @@ namespace Torderel.Host
                         throw new MissingMethodException(type.FullName, ".ctor with " + (call.Length - 1) + " argument(s)");
                     }
                     target = constructor.Invoke(constructor.GetParameters().Select((p, i) => Convert(call[i + 1], p.ParameterType)).ToArray());
+                    // An object that takes the work item providing its services (SddPlausiChecker) gets the
+                    // root work item, as its callers hand in theirs (Items.Add).
+                    if (type.GetProperties().Any(p => p.PropertyType == typeof(WorkItem) && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(target) == null))
+                    {
+                        root.Items.Add(target);
+                    }
                     first = false;
                     continue;
                 }
@@ -160,8 +166,11 @@ namespace Torderel.Host
                 .Concat(type.IsInterface ? type.GetInterfaces().SelectMany(i => i.GetMethods()) : new MethodInfo[0])
                 .Where(m => m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Count(p => !p.IsOut) == argumentCount)
                 .ToArray();
-            // Of several overloads, the first whose parameters the arguments convert to.
-            MethodInfo method = candidates.FirstOrDefault(m => values == null || candidates.Length == 1 || Converts(m.GetParameters().Where(p => !p.IsOut), values))
+            // Of several overloads, the first whose parameters the arguments convert to; a "null" argument goes to a
+            // class parameter before an interface one (TransferStapel before the older IBuchenContainer overloads).
+            MethodInfo method = candidates.Where(m => values == null || candidates.Length == 1 || Converts(m.GetParameters().Where(p => !p.IsOut), values))
+                .OrderBy(m => values == null ? 0 : m.GetParameters().Where(p => !p.IsOut).Where((p, i) => values[i] == "null" && p.ParameterType.IsInterface).Count())
+                .FirstOrDefault()
                 ?? candidates.FirstOrDefault();
             // Internal (assembly) methods of the parts' classes are reached when no public one fits.
             method = method ?? type.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
@@ -304,6 +313,15 @@ namespace Torderel.Host
                 {
                     loop.MainForm.Dispose();
                 }
+            }
+            // An SDD editor page leaves its edits in the editor's data set (ISddDataManager): as the plug-in
+            // adapter does on OK, the editor saves what the page changed (a page ended with Cancel changed nothing).
+            Type editorDataType = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Torderel.Irw.BusinessComponents.Sdd.Common.Interface.ISddDataManager")).FirstOrDefault(t => t != null);
+            object editorData = editorDataType == null ? null : workItem.Services.Get(editorDataType);
+            if (editorData != null && (bool)editorDataType.GetMethod("IsDirty").Invoke(editorData, null))
+            {
+                editorDataType.GetProperty("ShouldSave").SetValue(editorData, true);
+                editorDataType.GetMethod("Save", Type.EmptyTypes).Invoke(editorData, null);
             }
             // The client data handed to the work item goes back into the client.
             foreach (object list in dataLists)
@@ -453,6 +471,12 @@ namespace Torderel.Host
                 {
                     context.MdtId = int.Parse(parts[4]);
                 }
+                // The client the job is started for is the application's open client (main context).
+                var mainContext = root == null ? null : root.Services.Get<Torderel.Irw.Kernel.IMainContextManager>();
+                if (mainContext != null && mainContext.MainContext == null)
+                {
+                    mainContext.MainContext = context;
+                }
                 foreach (string assignment in value.Split(',').Where(p => p.Contains("=")))
                 {
                     string name = assignment.Substring(0, assignment.IndexOf('='));
@@ -497,14 +521,36 @@ namespace Torderel.Host
                 }
                 return results;
             }
-            TypeConverter converter = TypeDescriptor.GetConverter(underlying);
+            TypeConverter converter = underlying == typeof(Torderel.Irw.BusinessComponents.Buchen.Common.Interface.TransferStapel)
+                ? new TransferStapelConverter() : TypeDescriptor.GetConverter(underlying);
             if (converter.CanConvertFrom(typeof(string)) && !(underlying.IsClass && value.Contains("=")))
             {
                 return converter.ConvertFromInvariantString(value);
             }
-            // A class from "Property=value;Property=value".
-            object item = Activator.CreateInstance(underlying);
-            foreach (string assignment in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            // A list from "a,b,c".
+            Type listItem = underlying.IsGenericType && underlying.GetGenericArguments().Length == 1 && underlying.IsAssignableFrom(typeof(System.Collections.Generic.List<>).MakeGenericType(underlying.GetGenericArguments()[0]))
+                ? underlying.GetGenericArguments()[0] : null;
+            if (listItem != null && !value.Contains("="))
+            {
+                var values = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(listItem));
+                foreach (string entry in value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    values.Add(Convert(entry, listItem));
+                }
+                return values;
+            }
+            // A class from "Property=value;Property=value"; a class without a default constructor is made with the
+            // constructor whose parameters the assignments name (StapelidentifikatorParams(stapelidentifikator)).
+            string[] assignments = value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<string, string> valueOf = name => assignments.Where(a => a.Substring(0, a.IndexOf('=')).Trim().Equals(name, StringComparison.OrdinalIgnoreCase))
+                .Select(a => a.Substring(a.IndexOf('=') + 1)).FirstOrDefault();
+            ConstructorInfo made = underlying.GetConstructor(Type.EmptyTypes) == null
+                ? underlying.GetConstructors().Where(c => c.GetParameters().All(p => valueOf(p.Name) != null)).OrderByDescending(c => c.GetParameters().Length).FirstOrDefault()
+                : null;
+            object item = made == null
+                ? Activator.CreateInstance(underlying)
+                : made.Invoke(made.GetParameters().Select(p => Convert(valueOf(p.Name), p.ParameterType)).ToArray());
+            foreach (string assignment in assignments)
             {
                 int equals = assignment.IndexOf('=');
                 PropertyInfo property = underlying.GetProperty(assignment.Substring(0, equals).Trim());
@@ -521,7 +567,7 @@ namespace Torderel.Host
         public static void Print(string name, object value, int depth)
         {
             string indent = new string(' ', depth * 2);
-            if (value == null || value is string || value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || depth > 3)
+            if (value == null || value is string || value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || depth > 6)
             {
                 Console.WriteLine(indent + name + ": " + (value == null ? "null" : System.Convert.ToString(value, CultureInfo.InvariantCulture)));
                 return;
@@ -558,6 +604,11 @@ namespace Torderel.Host
                     propertyValue = ex.InnerException.Message;
                 }
                 Print(property.Name, propertyValue, depth + 1);
+            }
+            // Public fields too (the vouchers of a booking batch, TransferStapel.belege).
+            foreach (FieldInfo field in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                Print(field.Name, field.GetValue(value), depth + 1);
             }
         }
     }

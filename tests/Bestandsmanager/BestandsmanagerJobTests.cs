@@ -23,18 +23,24 @@ namespace Torderel.Tests.Bestandsmanager
 {
     public class BestandsmanagerJobTests
     {
-        [Fact]
-        public void BM19_GZipThroughDnstCompressionRoundTrips()
+        [Theory]
+        [InlineData("CompressWithGZip")]
+        [InlineData("CompressWithRzCompression")]
+        [InlineData("CompressWithCCCompression")]
+        public void BM19_DnstCompressionRoundTrips(string programName)
         {
+            // the data centre's dictionaries ship beside the metadata
+            DnstCompression.DictionaryPath = Path.Combine(Path.GetDirectoryName(typeof(DnstCompression).Assembly.Location), "Bestandsverwaltung");
             byte[] data = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("Bestand 4711;", 200)));
-            DnstCompression gzip = DnstCompression.getInstance(DnstCompression.eDnstCompressionProgramm.CompressWithGZip, 0);
+            var program = (DnstCompression.eDnstCompressionProgramm)Enum.Parse(typeof(DnstCompression.eDnstCompressionProgramm), programName);
+            DnstCompression compression = DnstCompression.getInstance(program, 2235);
             var packed = new MemoryStream();
-            gzip.Compress(new MemoryStream(data), packed);
+            compression.Compress(new MemoryStream(data), packed);
             Assert.True(packed.Length > 0 && packed.Length < data.Length);
 
             var unpacked = new MemoryStream();
             packed.Position = 0;
-            gzip.Decompress(packed, unpacked);
+            compression.Decompress(packed, unpacked);
             Assert.Equal(data, unpacked.ToArray());
         }
 
@@ -86,7 +92,12 @@ namespace Torderel.Tests.Bestandsmanager
                 Assert.Equal("Mandantenstammdaten", file.SelectionLists.Single().Name);
                 Assert.Equal(DataCategory.SaveData, file.SelectionLists[0].Category);
                 Assert.Equal("TORDEREL.u_irw_AllgemeineMdtDaten", file.SelectionLists[0].Selections.Single().TableName);
-                Assert.Equal("Export", file.Actions.Single().Name);
+                // every action the services run is there; the path copies read from the database
+                foreach (string name in new[] { "Export", "ImportPC", "Import", "DeleteData", "DeleteObj", "Copy2NewOB", "Transfer2Path", "TransferBack", "Copy2Recycler", "Move2Recycler", "UpdateStd" })
+                    Assert.Single(file.Actions, a => a.Name == name);
+                Assert.Equal("Database", file.Actions.Single(a => a.Name == "Transfer2Path").Source.DataProviderXml);
+                Assert.True(AuftragActionConstants.ActionName.IsActionWithDbSource("Copy2NewOB"));
+                Assert.False(AuftragActionConstants.ActionName.IsActionWithoutMetadata("TransferBack"));
             }
             finally
             {
@@ -133,27 +144,88 @@ namespace Torderel.Tests.Bestandsmanager
             }
         }
 
-        [Fact]
-        public void Execute_ExportIsReachedThroughTheServiceContainer()
+        [Theory]
+        [InlineData("Export", "", "", false, "00367")]              // no stock selected
+        [InlineData("Transfer2Path", "/tmp/a", "/TMP/A", true, "00454")] // transfer onto its own path
+        public void Execute_RejectedInputIsReportedInTheResult(string action, string source, string destination, bool withOB, string messageId)
         {
             typeof(BestandsdiensteService).ToString();
             WorkItem root = WorkItem.CreateRootWorkItem();
             var service = root.Services.Get<IBestandsdiensteService>(true);
-            var parameters = new BestandsdiensteParams("Export") { SourcePath = Path.GetTempPath(), DestinationPath = Path.GetTempPath() };
-            parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(4711, 1, 20240101));
+            var parameters = new BestandsdiensteParams(action) { SourcePath = source, DestinationPath = destination };
+            if (withOB)
+                parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(4711, 1));
 
-            // The export checks its parameters, reads the metadata shipped with the part and builds
-            // its job list; it stops at the first SELECT it has to build, which needs the SQL Server
-            // statement builder the framework stand-in does not provide.
-            var ex = Assert.Throws<NotSupportedException>(() => service.Execute(parameters));
-            Assert.Contains("CreateSelectStatement", ex.Message);
-            Assert.Contains("DeltaAuftragCollection", ex.StackTrace);
+            ServiceResultBestandsdienste result = service.Execute(parameters);
+
+            Assert.False(result.NoError());
+            Assert.Equal(messageId, result.ErrorContainer.Single().MessageId);
+        }
+
+        [Theory]
+        [InlineData(false, false)]
+        [InlineData(true, true)]
+        public void BM25_DataRoleWithdrawnLocksEditing(bool withdrawn, bool locked)
+        {
+            IPrincipal old = Thread.CurrentPrincipal;
+            try
+            {
+                var entries = withdrawn ? new[] { new AuthorizationEntry(AuthorizationEntryType.Negative, "IRW20000", "05B6") } : new AuthorizationEntry[0];
+                Thread.CurrentPrincipal = new NukoPrincipal(new GenericIdentity("user"), AuthorizationState.Permitted, entries);
+                Assert.Equal(locked, CheckNuko.CheckDatenBearbeitenAendernGesperrt());
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = old;
+            }
+        }
+
+        [Fact]
+        public void BM8_BackupFileNameNamesTheFirstStockAndTheDescriptionAll()
+        {
+            typeof(BestandsdiensteService).ToString();
+            var service = (BestandsdiensteService)WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(4711, 1, 20240101), new Ordnungsbegriff(4711, 2, 20240101) };
+            string folder = Path.Combine(Path.GetTempPath(), "bm8-names"), fileName = null, description = null;
+
+            Assert.True(service.CreateBackupFileName(folder, obs, ref fileName, ref description));
+
+            Assert.Equal(folder, Path.GetDirectoryName(fileName));
+            Assert.StartsWith("Rechnungswesen-Daten 4711-1", Path.GetFileName(fileName));
+            Assert.EndsWith("001.dvsdRW", fileName);
+            Assert.Contains("4711-1", description);
+            Assert.Contains("4711-2", description);
+        }
+
+        [Theory]
+        [InlineData(10, "/pc/p1", "/srv/p2")]   // asked on the path the client was transferred away from
+        [InlineData(20, "/pc/p1", "/srv/p2")]   // asked on the path it was transferred to: the same pair
+        [InlineData(0, "", "")]                  // transferred back: no pair, TransferBack refuses (00454)
+        public void BM4_TransferBackFindsThePathsOfTheTransfer(int mark, string fromPath, string toPath)
+        {
+            // client 9414/1's last transfer step on this data path, with the other path
+            string here = mark == 20 ? "/srv/p2" : "/pc/p1", other = mark == 20 ? "/pc/p1" : "/srv/p2";
+            using (var connection = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
+            {
+                connection.Open();
+                new System.Data.SqlClient.SqlCommand("DELETE FROM TORDEREL.u_irw_Bestandsstatus WHERE Bnr = 9414", connection).ExecuteNonQuery();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO TORDEREL.u_irw_Bestandsstatus (Bnr, Mnr, Aktion, AktionInfo, StatusInfo) VALUES (9414, 1, 160, '/old', 10), (9414, 1, "
+                    + (mark == 0 ? 165 : mark == 10 ? 160 : 166) + ", '" + other + "', " + mark + ")", connection).ExecuteNonQuery();
+            }
+            typeof(BestandsdiensteService).ToString();
+            var service = (BestandsdiensteService)WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+
+            var pair = service.GetTransferInfo(new DatabaseInfo(here, null), new Ordnungsbegriff(9414, 1));
+
+            Assert.True(pair.NoError());
+            Assert.Equal(fromPath, pair.Value.Key);
+            Assert.Equal(toPath, pair.Value.Value);
         }
 
         [Fact]
         public void ContentListOfAPackageIsReadBackIntoTheParameters()
         {
-            var ob = new Ordnungsbegriff(4711, 1, 20240101, 20241231, 340, 7, "ANL007");
+            var ob = new Ordnungsbegriff(4711, 1, 20240101, 20241231, 360, 7, "ANL007");
             ob.AddPositionInfo("BL=1;", "MdtId:5", "/tmp/p/0001.dat", "0001.dat", null);
             var written = new OrdnungsbegriffCollection { ob, new Ordnungsbegriff(4711, 0) };
 

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using Torderel.Framework.Validation;
 using Torderel.Framework.WorkItemModel;
+using Torderel.Host;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;

@@ -1,7 +1,7 @@
 // The checks of parts 002, 003 and 008 on a small database behind the SQL Server stand-in, each loaded as the
 // program loads it and run on the path or on rows that DatapathContent listed, as the main window does.
 using System;
-using System.ComponentModel;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -95,44 +95,48 @@ namespace Torderel.Tests.InventoryCheckChecks
         }
 
         [Fact]
-        public void Rechnungslegungszweck_OnThePath_WritesTheReport()
+        public void Rechnungslegungszweck_OnThePath_ShowsTheReportInNotepad()
         {
             int defaultStatus;
-            var items = CheckPlugins.Load("Rechnungslegungszweck").GetStati(db.DataPath, out defaultStatus);
+            List<IInventoryItem> items = null;
+            string shown = ShownBy(() => items = CheckPlugins.Load("Rechnungslegungszweck").GetStati(db.DataPath, out defaultStatus));
 
             IInventoryItem item = Assert.Single(items);
             Assert.True(item.Equals(db.Row(D.Rlz)));
             Assert.Equal(2, item.Status);
             string report = ReportDir + "\\RLZPruefung\\" + db.DataPath.Replace(":", "_").Replace(@"\", "_").Replace("/", "_") + "-RLZPruefung.txt";
-            Assert.Contains("   1000-   20   IFRS", File.ReadAllText(report));
+            Assert.Equal(report, shown);
+            Assert.Contains("   1000-   20   IFRS", File.ReadAllText(shown));
         }
 
         [Fact]
-        public void FunktionsPlan_OnARow_ReportsInvalidFunctions()
+        public void FunktionsPlan_OnARow_ShowsTheInvalidFunctionsInTheBrowser()
         {
             IQueryStatus check = CheckPlugins.Load("FunktionsPlan");
             IInventoryItem valid = db.Row(D.KtoFkt), invalid = db.Row(D.InvalidFkt);
 
             Assert.True(check.GetStatus(valid.Datapath, valid));
-            IgnoringBrowserStart(() => check.GetStatus(invalid.Datapath, invalid));
+            string shown = ShownBy(() => Assert.True(check.GetStatus(invalid.Datapath, invalid)));
 
             Assert.Equal(0, valid.Status);
             Assert.Equal(2, invalid.Status);
             Assert.Equal("Ungültige Funktionen vorhanden", invalid.StatusText);
-            string html = File.ReadAllText(ReportDir + "\\FunktionsPruefung_130_20230101.html");
+            Assert.Equal(ReportDir + "\\FunktionsPruefung_130_20230101.html", shown);
+            string html = File.ReadAllText(shown);
             Assert.Contains("13000000-13099999", html);
             Assert.Contains("Hauptfkt-Typ falsch", html);
             Assert.DoesNotContain("12000000-12999999", html);
         }
 
         [Fact]
-        public void AenderungsListe_OnARow_WritesTheChangesSinceTheFixedBatches()
+        public void AenderungsListe_OnARow_ShowsTheChangesSinceTheFixedBatchesInTheBrowser()
         {
             IInventoryItem row = db.Row(D.Changes);
 
-            IgnoringBrowserStart(() => CheckPlugins.Load("AenderungsListe").GetStatus(row.Datapath, row));
+            string shown = ShownBy(() => CheckPlugins.Load("AenderungsListe").GetStatus(row.Datapath, row));
 
-            string html = File.ReadAllText(ReportDir + "\\AendStat_140_20230101.html");
+            Assert.Equal(ReportDir + "\\AendStat_140_20230101.html", shown);
+            string html = File.ReadAllText(shown);
             string[] expected = { "1, Januar", "NutzungKtoFktIndiv", "UstBesteuerungsArt", "HFTyp - Kto:1200-1299", "Offene-Posten-Buchführung nutzen", "2, Februar" };
             int[] at = expected.Select(s => html.IndexOf(s, StringComparison.Ordinal)).ToArray();
             Assert.All(at, i => Assert.True(i > 0));
@@ -208,24 +212,26 @@ namespace Torderel.Tests.InventoryCheckChecks
         }
 
         /// <summary>
-        /// Runs a tool that ends by opening its HTML report through BrowserStarter. Under Mono a document can't be
-        /// shell-executed (Win32Exception from Process.Start), which the tool reports after writing its files;
-        /// only that failure is let through.
+        /// Runs a check that ends by showing its report in a viewer stand-in (notepad.exe, iexplore.exe in out/) and
+        /// returns the file that the viewer showed, which it adds to the file named by TORDEREL_SHOWN_LOG.
         /// </summary>
-        private static void IgnoringBrowserStart(Action tool)
+        private static string ShownBy(Action check)
         {
+            string log = Path.Combine(Path.GetTempPath(), "ic-shown-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("TORDEREL_SHOWN_LOG", log);
             try
             {
-                tool();
+                check();
             }
-            catch (Exception ex)
+            finally
             {
-                Exception inner = ex;
-                while (inner.InnerException != null)
-                    inner = inner.InnerException;
-                if (!(inner is Win32Exception) || !inner.StackTrace.Contains("BrowserStarter"))
-                    throw;
+                Environment.SetEnvironmentVariable("TORDEREL_SHOWN_LOG", null);
             }
+            for (int i = 0; i < 100 && !File.Exists(log); i++)
+                Thread.Sleep(100);
+            string shown = File.ReadAllText(log).TrimEnd();
+            File.Delete(log);
+            return shown;
         }
     }
 }

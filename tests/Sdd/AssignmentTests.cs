@@ -19,13 +19,12 @@ namespace Torderel.Tests.Sdd
             SddHost.Click(dialog, "btnOK");
         }
 
-        // The stand-in client hands the rows of all its years to the data manager; the work item
-        // assigns to the first row of each checked area.
-        private static string[] Assigned(string client, short id, string column)
+        // The value of the area's row of the year (DatumVon); the data manager holds the rows of the
+        // Context's year (2024) only, so only that row of a checked area gets the value.
+        private static string Assigned(string client, short id, int year, string column)
         {
             return SddHost.Stored(client, "MdtDatenImBereich")
-                .Where(r => System.Convert.ToInt16(r["BereichsID"]) == id)
-                .Select(r => r[column] as string).ToArray();
+                .Single(r => System.Convert.ToInt16(r["BereichsID"]) == id && System.Convert.ToInt32(r["DatumVon"]) == year)[column] as string;
         }
 
         [Fact]
@@ -34,8 +33,9 @@ namespace Torderel.Tests.Sdd
             string client = SddHost.NewClient();
             SddHost.RunWorkItem(client, YearEnd, "ZOTAssignmentWorkItem", new[] { "Run", "ZOT-HGB" }, CheckFirstAreaAndAccept);
 
-            Assert.Contains("ZOT-HGB", Assigned(client, 1, "ZuordnungstabJahresabschl"));
-            Assert.DoesNotContain("ZOT-HGB", Assigned(client, 2, "ZuordnungstabJahresabschl"));
+            Assert.Equal("ZOT-HGB", Assigned(client, 1, 20240101, "ZuordnungstabJahresabschl"));
+            Assert.Null(Assigned(client, 1, 20230101, "ZuordnungstabJahresabschl"));
+            Assert.Null(Assigned(client, 2, 20240101, "ZuordnungstabJahresabschl"));
         }
 
         [Fact]
@@ -44,8 +44,9 @@ namespace Torderel.Tests.Sdd
             string client = SddHost.NewClient();
             SddHost.RunWorkItem(client, YearEnd, "SSFPAssignmentWorkItem", new[] { "Run", "SSFP-01" }, CheckFirstAreaAndAccept);
 
-            Assert.Contains("SSFP-01", Assigned(client, 1, "SSFP"));
-            Assert.DoesNotContain("SSFP-01", Assigned(client, 2, "SSFP"));
+            Assert.Equal("SSFP-01", Assigned(client, 1, 20240101, "SSFP"));
+            Assert.Null(Assigned(client, 1, 20230101, "SSFP"));
+            Assert.Null(Assigned(client, 2, 20240101, "SSFP"));
         }
     }
 }

@@ -12,12 +12,18 @@ namespace Torderel.Tests.Sdd
     [Collection("Console")]
     public class BankenZusatzangabenRwTests
     {
-        [Fact]
-        public void ZusatzangabenRw_Ok_WritesTheBanksNewLedgerAccount()
+        // The client has entered the IRW in 2024 (Bearbeitungsstand), so leaving the ledger account checks
+        // it: a free account is taken (the account-turnover settings follow it). (One another bank holds
+        // is refused with message 20200, whose text needs the framework's KontonummerConverter.)
+        [Theory]
+        [InlineData("2820", 2820, null)]
+        public void ZusatzangabenRw_Ok_WritesAFreeLedgerAccountOnly(string entered, int stored, string messageId)
         {
             string client = SddHost.NewClient();
             string shownAccount = null;
-            int exit = SddHost.RunWorkItem(client, "BankenListeWorkItem", null,
+            string shownMessage = null;
+            var steps = new System.Collections.Generic.List<System.Action<Form>>
+            {
                 list =>
                 {
                     ExtendedGrid grid = SddHost.First<ExtendedGrid>(list);
@@ -32,14 +38,27 @@ namespace Torderel.Tests.Sdd
                 dialog =>
                 {
                     shownAccount = SddHost.Find<TextBox>(dialog, "txtFibuKonto").Text;
-                    SddHost.Enter(dialog, "txtFibuKonto", "2820");
+                    SddHost.Enter(dialog, "txtFibuKonto", entered);
+                    // Leaving the field checks the account.
+                    dialog.ValidateChildren();
                     SddHost.Click(dialog, "btnOK");
+                }
+            };
+            if (messageId != null)
+            {
+                steps.Add(message =>
+                {
+                    shownMessage = message.Text;
+                    message.Close();
                 });
+            }
+            int exit = SddHost.RunWorkItem(client, "BankenListeWorkItem", null, steps.ToArray());
 
             Assert.Equal(0, exit);
             Assert.Equal("2810", shownAccount);
+            Assert.Equal(messageId, shownMessage);
             var banks = SddHost.Stored(client, "ExtendedBankVerbindungRechnungsw");
-            Assert.Equal(2820, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Sparkasse")["FIBUKonto"]);
+            Assert.Equal(stored, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Sparkasse")["FIBUKonto"]);
             Assert.Equal(2800, (int)banks.Single(r => (string)r["BankBezeichnung"] == "Hausbank")["FIBUKonto"]);
         }
     }

@@ -130,20 +130,31 @@ namespace Torderel.Tests.Sdd
             Assert.Contains(SddHost.Stored(client, "Bereich"), r => r["Rechnungslegungszweck"] is byte && (byte)r["Rechnungslegungszweck"] == 64);
         }
 
-        [Fact]
-        public void BereichEinstellungen_Ok_StoresTheChosenOpeningArea()
+        // The stored default names purpose 50 (area 1) or 64, which no area of the latest year has: the
+        // latter shows as none.
+        [Theory]
+        [InlineData(50, "50")]
+        [InlineData(64, "-1")]
+        public void BereichEinstellungen_Ok_StoresTheChosenOpeningArea(int stored, string shown)
         {
             string client = SddHost.NewClient();
+            System.Data.DataTable numZus = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Read("MdtDatenNumZus");
+            numZus.Rows[0]["RLZDefault"] = stored;
+            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Write(numZus);
+            object shownValue = null;
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
                 Open("btnEinstellungen"),
                 dialog =>
                 {
-                    // Area 2 has the free purpose 11; the client opened area 50 so far.
-                    SddHost.Choose(SddHost.Find<ComboBox>(dialog, "cboStandardBereich"), "11");
+                    ComboBox box = SddHost.Find<ComboBox>(dialog, "cboStandardBereich");
+                    shownValue = box.SelectedValue;
+                    // Area 2 has the free purpose 11.
+                    SddHost.Choose(box, "11");
                     SddHost.Click(dialog, "btnOK");
                 });
 
             Assert.Equal(0, exit);
+            Assert.Equal(shown, shownValue);
             Assert.Equal(11, System.Convert.ToInt32(SddHost.Stored(client, "MdtDatenNumZus").Single()["RLZDefault"]));
         }
 

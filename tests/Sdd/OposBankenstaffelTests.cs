@@ -30,5 +30,35 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(2, tiers.Count);
             Assert.Contains(tiers, r => (int)r["KontoVon"] == 200000000 && (int)r["KontoBis"] == 299999999 && (short)r["MdtBankNr"] == 2);
         }
+
+        // The rule set the dialog validates with: a tier overlapping the client's tier 100000000-199999999
+        // of the same period, and one whose KontoVon lies after its KontoBis, are refused with the rule's
+        // message; the dialog stays open and Cancel leaves the list as it was.
+        [Theory]
+        [InlineData("15000", "25000", "Torderel.Irw.BusinessComponents.Sdd.Common.OposBankstaffelUeberschneidung")]
+        [InlineData("30000", "20000", "Torderel.Irw.BusinessComponents.Sdd.Common.OposBankstaffelKontoVonGroesserKontoBis")]
+        public void NewBankstaffel_Refused_ShowsTheRuleAndKeepsTheList(string von, string bis, string messageId)
+        {
+            string client = SddHost.NewClient();
+            string shown = null;
+            int exit = SddHost.RunWorkItem(client, "OposBankenstaffelBearbeitungWorkItem", new[] { "Run", "data:IExtendedOposBankstaffelList" },
+                dialog =>
+                {
+                    SddHost.Enter(dialog, "txtKontoVon", von);
+                    SddHost.Enter(dialog, "txtKontoBis", bis);
+                    SddHost.Choose(SddHost.Find<ExtendedGridComboBox>(dialog, "cboMdtBankNummer"), (short)2);
+                    SddHost.Click(dialog, "btnOk");
+                    SddHost.Click(dialog, "btnCancel");
+                },
+                message =>
+                {
+                    shown = message.Text;
+                    message.Close();
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal(messageId, shown);
+            Assert.Single(SddHost.Stored(client, "ExtendedOposBankstaffel"));
+        }
     }
 }

@@ -119,5 +119,33 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(new DateTime(2024, 7, 1), (DateTime)opos.ZinsStaffel4GueltigAb);
             Assert.Equal(7m, Convert.ToDecimal(opos.ZinsStaffel4Proz));
         }
+
+        // The refresh reads the bank directory's rates (the client's IvZins: seven from 2022-01-01) into
+        // the six tiers, the last six of them; OK and the editor's save write them into the client.
+        [Fact]
+        public void Mahnzinsstaffel_RefreshAndOk_SavesTheLastSixDirectoryRates()
+        {
+            string client = SddHost.NewClient();
+            string shown = null;
+            SddHost.RunWorkItem(client, "OposMahnzinsstaffelWorkItem", null,
+                dialog =>
+                {
+                    var link = SddHost.Find<LinkLabel>(dialog, "llblRefresh");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    SddHost.Click(dialog, "btnOk");
+                },
+                message =>
+                {
+                    shown = message.Text;
+                    message.Close();
+                });
+
+            DataRow opos = SddHost.Stored(client, "OposMandantendaten").Single();
+            Assert.Equal("01367", shown);
+            Assert.Equal(new DateTime(2022, 7, 1), (DateTime)opos["ZinsStaffel1GueltigAb"]);
+            Assert.Equal(new DateTime(2025, 1, 1), (DateTime)opos["ZinsStaffel6GueltigAb"]);
+            Assert.Equal(2.27m, Convert.ToDecimal(opos["ZinsStaffel6Proz"]));
+        }
     }
 }

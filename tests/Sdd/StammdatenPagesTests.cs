@@ -15,7 +15,10 @@ namespace Torderel.Tests.Sdd
             string client = SddHost.NewClient();
             SddHost.RunWorkItem(client, "IrwAllgemeineMdtDatenWorkItem", null, dialog =>
             {
-                Assert.Equal("03", SddHost.Find<TextBox>(dialog, "txtSkr").Text);
+                // The chart of accounts is one of its data element's values; the fiscal year runs 01.01.-31.12.
+                Assert.Equal("03", SddHost.Find<ComboBox>(dialog, "cboSkr").SelectedValue);
+                Assert.Equal("01.01", SddHost.Find<TextBox>(dialog, "txtWjAnf").Text);
+                Assert.Equal("31.12", SddHost.Find<TextBox>(dialog, "txtWjEnd").Text);
                 SddHost.Enter(dialog, "txtLaengeSachKtoNr", "6");
                 SddHost.Click(dialog, "btnOK");
             });
@@ -25,21 +28,48 @@ namespace Torderel.Tests.Sdd
             Assert.Equal((short)7, stored["LaengePersKtoNr"]);
         }
 
+        // The page's link opens the special settings (SD21) of the client data in a window of their own.
+        [Fact]
+        public void AllgemeineMdtDaten_LinkSondereinstellungen_OpensTheSpecialSettings()
+        {
+            string client = SddHost.NewClient();
+            string group = null;
+            int exit = SddHost.RunWorkItem(client, "IrwAllgemeineMdtDatenWorkItem", null,
+                dialog =>
+                {
+                    var link = SddHost.Find<LinkLabel>(dialog, "lnkSondereinstellungen");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    SddHost.Click(dialog, "btnCancel");
+                },
+                settings =>
+                {
+                    group = SddHost.Find<GroupBox>(settings, "grpSondereinstellungen").Text;
+                    SddHost.Click(settings, "btnOK");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal("Sondereinstellungen_GroupCaption", group);
+        }
+
         [Fact]
         public void Jahresabschluss_Ok_SavesTheClosingMonthOfTheShownArea()
         {
             string client = SddHost.NewClient();
             SddHost.RunWorkItem(client, "IrwJahresabschlussStammdatenWorkItem", null, dialog =>
             {
-                TabPage page = SddHost.Find<TabControl>(dialog, "Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JahresabschlussTabWorkspace").SelectedTab;
-                Assert.Equal("Steuerbilanz", SddHost.Find<TextBox>(page, "txtBereich").Text);
+                // One tab per area of the year.
+                TabControl tabs = SddHost.Find<TabControl>(dialog, "Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JahresabschlussTabWorkspace");
+                Assert.Equal(2, tabs.TabPages.Count);
+                TabPage page = tabs.TabPages.Cast<TabPage>().Single(p => SddHost.Find<TextBox>(p, "txtBereich").Text == "Steuerbilanz");
+                tabs.SelectedTab = page;
                 SddHost.Enter(page, "txtMonatAbschluss", "6");
                 SddHost.Click(dialog, "btnOK");
             });
 
-            System.Data.DataRow stored = SddHost.Stored(client, "MdtDatenImBereich")
-                .Single(r => (short)r["BereichsID"] == 2 && (int)r["DatumVon"] == 20240101);
-            Assert.Equal((short)6, stored["MonatAbschluss"]);
+            var rows = SddHost.Stored(client, "MdtDatenImBereich").Where(r => (short)r["BereichsID"] == 2).ToList();
+            Assert.Equal((short)6, rows.Single(r => (int)r["DatumVon"] == 20240101)["MonatAbschluss"]);
+            Assert.NotEqual((short)6, rows.Single(r => (int)r["DatumVon"] == 20230101)["MonatAbschluss"]);
         }
     }
 }

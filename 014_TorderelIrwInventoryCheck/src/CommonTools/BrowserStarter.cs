@@ -3,6 +3,7 @@
  * continue only once the browser has loaded. A lock serialises concurrent starts on the same
  * instance. The wait ends after about twenty seconds even if no title ever appears.
  */
+using System;
 using System.Diagnostics;
 using System.Threading;
 
@@ -39,8 +40,10 @@ namespace Torderel.Irw.InventoryCheck.CommonTools
         private void StartAndAttachBrowser(ProcessStartInfo si)
         {
             // Process.Start returns null when no new process was started, in which case there is
-            // nothing to wait for.
-            var proc = Process.Start(si);
+            // nothing to wait for. Mono on Unix has no shell-open for a document: there the browser is started on it.
+            var proc = Environment.OSVersion.Platform == PlatformID.Unix
+                ? Process.Start("iexplore.exe", "\"" + si.FileName + "\"")
+                : Process.Start(si);
 
             if (proc == null || proc.HasExited)
             {

@@ -1,10 +1,11 @@
-// Stand-in for the ConfigDB object behind IConfigDB: finds a <Component Id="..."> of the settings file.
+// Stand-in for the ConfigDB object behind IConfigDB: finds a <Component Id="..."> of the settings file. Public, so that
+// callers holding it as dynamic (IConfigDBManager.ConfigDB) reach its members.
 using System.Linq;
 using System.Xml.Linq;
 
 namespace Torderel.ConfigDB
 {
-    internal class ConfigDB : IConfigDB
+    public class ConfigDB : IConfigDB
     {
         private readonly XElement root;
 

@@ -1,13 +1,19 @@
-// Stand-in for Torderel.Framework.DatapathEventArgs (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Framework.DatapathEventArgs (the product's framework/kernel): the data-path
+// administration's request (a data path and what to do with it), only what the Bestandsmanager (part 005)
+// uses; a request is valid when it names a data path.
 namespace Torderel.Framework
 {
     public class DatapathEventArgs
     {
-        public dynamic AddLeistungsuebersicht { get; set; }
-        public dynamic CheckForDeleteDatapath { get; set; }
-        public dynamic Datapath { get; set; }
-        public dynamic DeleteDatapath { get; set; }
-        public dynamic DeleteLeistungsuebersicht { get; set; }
-        public dynamic IsValid(params object[] args) { return null; }
+        public bool AddLeistungsuebersicht { get; set; }
+        public bool CheckForDeleteDatapath { get; set; }
+        public string Datapath { get; set; }
+        public bool DeleteDatapath { get; set; }
+        public bool DeleteLeistungsuebersicht { get; set; }
+
+        public bool IsValid()
+        {
+            return !string.IsNullOrEmpty(Datapath);
+        }
     }
 }

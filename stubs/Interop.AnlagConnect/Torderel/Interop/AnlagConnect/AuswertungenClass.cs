@@ -1,9 +1,16 @@
 // Stand-in for the AnlagConnect engine's coclass AuswertungenClass (COM, not rebuilt).
 // Only the members the Anlag business layer calls; properties hold what they are given, actions report success.
+// PutParam/GetParam keep the report parameters by number, PutKopfFussInhalt/GetKopfFussInhalt the header and
+// footer texts by position.
+using System.Collections.Generic;
+
 namespace Torderel.Interop.AnlagConnect
 {
     public class AuswertungenClass
     {
+        private readonly Dictionary<short, string> parameters = new Dictionary<short, string>();
+        private readonly Dictionary<int, string> kopfFuss = new Dictionary<int, string>();
+
         public bool Abrufbegin { get; set; }
         public string AbrufbeginDatum { get; set; }
         public bool Abrufende { get; set; }
@@ -49,8 +56,8 @@ namespace Torderel.Interop.AnlagConnect
         public string Fuss_6_3 { get; set; }
         public bool GesSumAusgeben { get; set; }
         public bool GesSumNeueSeite { get; set; }
-        public void GetKopfFussInhalt(ref string p0, short p1, short p2) { }
-        public string GetParam(short p0) { return string.Empty; }
+        public void GetKopfFussInhalt(ref string p0, short p1, short p2) { string text; p0 = kopfFuss.TryGetValue((p1 << 16) | (ushort)p2, out text) ? text : string.Empty; }
+        public string GetParam(short p0) { string value; return parameters.TryGetValue(p0, out value) ? value : string.Empty; }
         public bool Gruppenkopf1 { get; set; }
         public bool Gruppenkopf2 { get; set; }
         public bool Gruppenkopf3 { get; set; }
@@ -93,8 +100,8 @@ namespace Torderel.Interop.AnlagConnect
         public bool NeueSeite1 { get; set; }
         public bool NeueSeite2 { get; set; }
         public bool NeueSeite3 { get; set; }
-        public void PutKopfFussInhalt(string p0, short p1, short p2) { }
-        public void PutParam(short p0, string p1) { }
+        public void PutKopfFussInhalt(string p0, short p1, short p2) { kopfFuss[(p1 << 16) | (ushort)p2] = p0; }
+        public void PutParam(short p0, string p1) { parameters[p0] = p1; }
         public string ReportVariablen { get; set; }
         public int SeitenNum { get; set; }
         public void ShowKopfFussDialog(short p0, ref short p1, ref short p2, ref short p3, ref short p4, ref short p5, ref short p6, ref short p7, ref short p8, ref short p9) { }

@@ -1,6 +1,7 @@
 // Stand-in for the AnlagConnect engine's coclass ConnectionClass (COM, not rebuilt): the engine's connection. It
 // holds what it is given (database file, connection string, client and year of SetOb, settings) and reports
-// success; ConnectToDb numbers the connection, DBClose ends it.
+// success; ConnectToDb numbers the connection and opens the database of the connection string for the other
+// coclasses (Engine), DBClose ends it.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -12,6 +13,7 @@ namespace Torderel.Interop.AnlagConnect
         private static int lastConnectionId;
         private readonly Dictionary<short, short> settings = new Dictionary<short, short>();
         private string database;
+        private string connectionString;
 
         public int ConnectionId { get; set; }
 
@@ -24,6 +26,7 @@ namespace Torderel.Interop.AnlagConnect
         public void InitDB(string database, string connectionString)
         {
             this.database = database;
+            this.connectionString = connectionString;
             ErrorCode = 0;
         }
 
@@ -36,6 +39,7 @@ namespace Torderel.Interop.AnlagConnect
                 return;
             }
             ConnectionId = Interlocked.Increment(ref lastConnectionId);
+            Engine.ConnectionString = connectionString;
             if (UserName == null)
             {
                 UserName = Environment.UserName;
@@ -46,12 +50,18 @@ namespace Torderel.Interop.AnlagConnect
         public void SetOb(object mdtId, object wjId, object rechnungslegungszweck, object consult, object client, int mdtIdKanzlei, int mdtIdSkr, int nummerKmdPlatzhalter, string land)
         {
             ErrorCode = ConnectionId == 0 ? 1 : 0;
+            if (ErrorCode == 0)
+            {
+                Engine.MdtId = Convert.ToInt32(mdtId);
+                Engine.WjId = Convert.ToInt32(wjId);
+            }
         }
 
         public void DBClose()
         {
             ConnectionId = 0;
             database = null;
+            Engine.ConnectionString = null;
             ErrorCode = 0;
         }
 

@@ -1,49 +1,82 @@
 // Stand-in for the AnlagConnect engine's coclass InventarClass (COM, not rebuilt).
-// Only the members the Anlag business layer calls; properties hold what they are given, actions report success.
+// Only the members the Anlag business layer calls. The record fields hold what they are given for the selected
+// asset (WgId): SelectInventar loads the asset's row of torderel.u_anl_InventarStamm (client and year of SetOb)
+// in the engine's database, Save writes the fields back into the columns of the same name (and keeps every field
+// for the process); the combo lists come from torderel.u_anl_Texte. Other actions report success.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+
 namespace Torderel.Interop.AnlagConnect
 {
     public class InventarClass
     {
-        public string AbgWj { get; set; }
-        public string AbwAhkBetrag { get; set; }
-        public string AendDat { get; set; }
-        public short AfaArt { get; set; }
-        public short AfaArtAlt { get; set; }
-        public string AfaAusweis { get; set; }
-        public string AfaBeginnDatum { get; set; }
-        public string AfaBegNa { get; set; }
-        public string AfaProz { get; set; }
-        public object AfaProzFlag { get; set; }
-        public string AfsBez { get; set; }
-        public string AhkBetrag { get; set; }
-        public string AhkDatum { get; set; }
-        public string AltWaehrung { get; set; }
-        public string AltWkz { get; set; }
-        public string AnhalteProz { get; set; }
-        public string AnmId { get; set; }
-        public string Basisjahr { get; set; }
-        public string Basiswaehrung { get; set; }
-        public string Basiswert { get; set; }
+        private static readonly CultureInfo German = new CultureInfo("de-DE");
+
+        /// <summary>The saved records of the process, by "connection string|MdtId|WjId|WgId".</summary>
+        private static readonly Dictionary<string, Dictionary<string, object>> Saved = new Dictionary<string, Dictionary<string, object>>();
+
+        /// <summary>The fields of the selected asset, by property name.</summary>
+        private Dictionary<string, object> record = new Dictionary<string, object>();
+
+        /// <summary>The area (Bereich) of InitBereich/ChangeBereich, 0 until one is given: the asset's first row.</summary>
+        private short bereich;
+
+        private T Get<T>([CallerMemberName] string name = null)
+        {
+            object value;
+            return record.TryGetValue(name, out value) ? (T)value : default(T);
+        }
+
+        private void Set(object value, [CallerMemberName] string name = null)
+        {
+            record[name] = value;
+        }
+        public string AbgWj { get { return Get<string>(); } set { Set(value); } }
+        public string AbwAhkBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string AendDat { get { return Get<string>(); } set { Set(value); } }
+        public short AfaArt { get { return Get<short>(); } set { Set(value); } }
+        public short AfaArtAlt { get { return Get<short>(); } set { Set(value); } }
+        public string AfaAusweis { get { return Get<string>(); } set { Set(value); } }
+        public string AfaBeginnDatum { get { return Get<string>(); } set { Set(value); } }
+        public string AfaBegNa { get { return Get<string>(); } set { Set(value); } }
+        public string AfaProz { get { return Get<string>(); } set { Set(value); } }
+        public object AfaProzFlag { get { return Get<object>(); } set { Set(value); } }
+        public string AfsBez { get { return Get<string>(); } set { Set(value); } }
+        public string AhkBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string AhkDatum { get { return Get<string>(); } set { Set(value); } }
+        public string AltWaehrung { get { return Get<string>(); } set { Set(value); } }
+        public string AltWkz { get { return Get<string>(); } set { Set(value); } }
+        public string AnhalteProz { get { return Get<string>(); } set { Set(value); } }
+        public string AnmId { get { return Get<string>(); } set { Set(value); } }
+        public string Basisjahr { get { return Get<string>(); } set { Set(value); } }
+        public string Basiswaehrung { get { return Get<string>(); } set { Set(value); } }
+        public string Basiswert { get { return Get<string>(); } set { Set(value); } }
         public void BereicheDuplizierenButtonClick(bool p0) { }
-        public string BescheidDat1 { get; set; }
-        public string BescheidDat2 { get; set; }
-        public string Bestelldatum { get; set; }
-        public string BewegDatum { get; set; }
-        public string Bezugsgroesse1 { get; set; }
-        public string Bezugsgroesse2 { get; set; }
-        public string Bezugswert1 { get; set; }
-        public string Bezugswert2 { get; set; }
-        public string Bmgl { get; set; }
-        public string BmglDatum { get; set; }
-        public string BmglNd { get; set; }
-        public string BmglProz { get; set; }
-        public string BuchSoAbschrBetrag { get; set; }
-        public string BuchTxt { get; set; }
-        public string BuchungSopo { get; set; }
-        public bool ChangeBereich(short p0) { return true; }
+        public string BescheidDat1 { get { return Get<string>(); } set { Set(value); } }
+        public string BescheidDat2 { get { return Get<string>(); } set { Set(value); } }
+        public string Bestelldatum { get { return Get<string>(); } set { Set(value); } }
+        public string BewegDatum { get { return Get<string>(); } set { Set(value); } }
+        public string Bezugsgroesse1 { get { return Get<string>(); } set { Set(value); } }
+        public string Bezugsgroesse2 { get { return Get<string>(); } set { Set(value); } }
+        public string Bezugswert1 { get { return Get<string>(); } set { Set(value); } }
+        public string Bezugswert2 { get { return Get<string>(); } set { Set(value); } }
+        public string Bmgl { get { return Get<string>(); } set { Set(value); } }
+        public string BmglDatum { get { return Get<string>(); } set { Set(value); } }
+        public string BmglNd { get { return Get<string>(); } set { Set(value); } }
+        public string BmglProz { get { return Get<string>(); } set { Set(value); } }
+        public string BuchSoAbschrBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string BuchTxt { get { return Get<string>(); } set { Set(value); } }
+        public string BuchungSopo { get { return Get<string>(); } set { Set(value); } }
+        public bool ChangeBereich(short p0) { bereich = p0; return true; }
         public bool ConvertStringToStringWithTrennmarke(ref string p0, string p1) { return true; }
         public bool DuplicateLastControl(int p0) { return true; }
-        public string Einheit { get; set; }
+        public string Einheit { get { return Get<string>(); } set { Set(value); } }
         public bool EnableAfaBegCombo { get; set; }
         public bool EnableAfaBegDatum { get; set; }
         public bool EnableAfaBegNa { get; set; }
@@ -92,41 +125,41 @@ namespace Torderel.Interop.AnlagConnect
         public bool EnableUebDegLin { get; set; }
         public bool EnableVermoegensart { get; set; }
         public bool EnableVortragSAfaAufgeVj { get; set; }
-        public string ErAfaAhkProzLj { get; set; }
-        public string ErAfaLj { get; set; }
-        public string ErhFreieAfaText { get; set; }
-        public string ErhLimit7b { get; set; }
-        public string ErhRestBegZeit { get; set; }
-        public string ErhSAfaGes { get; set; }
-        public string ErhSAfaGesProz { get; set; }
-        public string ErlAfaArt { get; set; }
+        public string ErAfaAhkProzLj { get { return Get<string>(); } set { Set(value); } }
+        public string ErAfaLj { get { return Get<string>(); } set { Set(value); } }
+        public string ErhFreieAfaText { get { return Get<string>(); } set { Set(value); } }
+        public string ErhLimit7b { get { return Get<string>(); } set { Set(value); } }
+        public string ErhRestBegZeit { get { return Get<string>(); } set { Set(value); } }
+        public string ErhSAfaGes { get { return Get<string>(); } set { Set(value); } }
+        public string ErhSAfaGesProz { get { return Get<string>(); } set { Set(value); } }
+        public string ErlAfaArt { get { return Get<string>(); } set { Set(value); } }
         public short ErrorCode { get; set; }
         public bool ExistInventarInWJ(short p0) { return true; }
-        public string Festwert { get; set; }
-        public string FilialNr { get; set; }
+        public string Festwert { get { return Get<string>(); } set { Set(value); } }
+        public string FilialNr { get { return Get<string>(); } set { Set(value); } }
         public int FirstDuplicateColIndError { get; set; }
-        public string FlurNr { get; set; }
-        public void Freigeben(int p0) { }
-        public string GeplAhkUeb { get; set; }
-        public string GesAbMenge { get; set; }
-        public string GesNd { get; set; }
-        public object GesNdFlag { get; set; }
+        public string FlurNr { get { return Get<string>(); } set { Set(value); } }
+        public void Freigeben(int p0) { lock (Engine.Locks) { Engine.Locks.Remove(Engine.LockKey(p0)); } }
+        public string GeplAhkUeb { get { return Get<string>(); } set { Set(value); } }
+        public string GesAbMenge { get { return Get<string>(); } set { Set(value); } }
+        public string GesNd { get { return Get<string>(); } set { Set(value); } }
+        public object GesNdFlag { get { return Get<object>(); } set { Set(value); } }
         public bool GetAfaRechnenParams(out int p0, out int p1, out short p2, out short p3, out string p4, out string p5, out string p6) { p0 = default(int); p1 = default(int); p2 = default(short); p3 = default(short); p4 = default(string); p5 = default(string); p6 = default(string); return true; }
         public short GetBereich(short p0) { return default(short); }
-        public string GlAfaBetrag { get; set; }
-        public string Herkunftsart { get; set; }
-        public string Hinweise { get; set; }
-        public string IndAnBwG1 { get; set; }
-        public string IndAnBwG2 { get; set; }
-        public string IndAnDat1 { get; set; }
-        public string IndAnDat2 { get; set; }
-        public string IndTabNr { get; set; }
-        public void Init() { }
-        public void InitBereich(short p0) { }
-        public string InventarBez { get; set; }
-        public string InventarNr { get; set; }
+        public string GlAfaBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string Herkunftsart { get { return Get<string>(); } set { Set(value); } }
+        public string Hinweise { get { return Get<string>(); } set { Set(value); } }
+        public string IndAnBwG1 { get { return Get<string>(); } set { Set(value); } }
+        public string IndAnBwG2 { get { return Get<string>(); } set { Set(value); } }
+        public string IndAnDat1 { get { return Get<string>(); } set { Set(value); } }
+        public string IndAnDat2 { get { return Get<string>(); } set { Set(value); } }
+        public string IndTabNr { get { return Get<string>(); } set { Set(value); } }
+        public void Init() { record = new Dictionary<string, object>(); WgId = 0; }
+        public void InitBereich(short p0) { bereich = p0; }
+        public string InventarBez { get { return Get<string>(); } set { Set(value); } }
+        public string InventarNr { get { return Get<string>(); } set { Set(value); } }
         public void Inventarnummernvergabe() { }
-        public string Inventurdatum { get; set; }
+        public string Inventurdatum { get { return Get<string>(); } set { Set(value); } }
         public bool IsAfaArtGueltig(bool p0, short p1) { return true; }
         public bool IsBereichAnlegen(int p0) { return true; }
         public bool IsBereichDuplizieren(int p0) { return true; }
@@ -138,29 +171,34 @@ namespace Torderel.Interop.AnlagConnect
         public bool IsPanelLeistAfaVisible { get; set; }
         public bool IsPanelSAfaVisible { get; set; }
         public bool IsPanelSubstAfaVisible { get; set; }
-        public string ItemsComboAfaArt { get; set; }
-        public string ItemsComboAfaBeg { get; set; }
-        public string ItemsComboBewegung { get; set; }
-        public string ItemsComboSAfaArt { get; set; }
-        public string ItemsComboVermoegensart { get; set; }
-        public string JaAbMenge { get; set; }
-        public string KalkZins { get; set; }
-        public string KontoNr { get; set; }
-        public string Kost1 { get; set; }
-        public string Kost2 { get; set; }
-        public string Kurs { get; set; }
-        public string LebAkte { get; set; }
-        public string LEinheitBez { get; set; }
-        public string LEinheitBj { get; set; }
-        public string LEinheitNd { get; set; }
-        public string LEinheitPreis { get; set; }
-        public string LEinheitVerbr { get; set; }
-        public string LieferantenNr { get; set; }
-        public string Menge { get; set; }
-        public string Nachholung { get; set; }
-        public string NAfa { get; set; }
-        public string NeuGebraucht { get; set; }
-        public string Nutzungsart { get; set; }
+        /// <summary>"number|text|number|text..." of the depreciation types of the area (AfaArtSteu, AfaArtKalk, else AfaArtHand).</summary>
+        public string ItemsComboAfaArt
+        {
+            get { return Texte(bereich == 30 ? "AfaArtSteu" : bereich == 40 ? "AfaArtKalk" : "AfaArtHand", true); }
+        }
+
+        public string ItemsComboAfaBeg { get { return Texte("AfaBeg", false); } }
+        public string ItemsComboBewegung { get { return Texte("Bewegung", false); } }
+        public string ItemsComboSAfaArt { get { return Texte("SAfaArt", false); } }
+        public string ItemsComboVermoegensart { get { return Texte("Vermoegensart", false); } }
+        public string JaAbMenge { get { return Get<string>(); } set { Set(value); } }
+        public string KalkZins { get { return Get<string>(); } set { Set(value); } }
+        public string KontoNr { get { return Get<string>(); } set { Set(value); } }
+        public string Kost1 { get { return Get<string>(); } set { Set(value); } }
+        public string Kost2 { get { return Get<string>(); } set { Set(value); } }
+        public string Kurs { get { return Get<string>(); } set { Set(value); } }
+        public string LebAkte { get { return Get<string>(); } set { Set(value); } }
+        public string LEinheitBez { get { return Get<string>(); } set { Set(value); } }
+        public string LEinheitBj { get { return Get<string>(); } set { Set(value); } }
+        public string LEinheitNd { get { return Get<string>(); } set { Set(value); } }
+        public string LEinheitPreis { get { return Get<string>(); } set { Set(value); } }
+        public string LEinheitVerbr { get { return Get<string>(); } set { Set(value); } }
+        public string LieferantenNr { get { return Get<string>(); } set { Set(value); } }
+        public string Menge { get { return Get<string>(); } set { Set(value); } }
+        public string Nachholung { get { return Get<string>(); } set { Set(value); } }
+        public string NAfa { get { return Get<string>(); } set { Set(value); } }
+        public string NeuGebraucht { get { return Get<string>(); } set { Set(value); } }
+        public string Nutzungsart { get { return Get<string>(); } set { Set(value); } }
         public bool PlausiAbwAhkBetrag() { return true; }
         public bool PlausiAfaArt() { return true; }
         public bool PlausiAfaArtAlt() { return true; }
@@ -207,37 +245,214 @@ namespace Torderel.Interop.AnlagConnect
         public bool PlausiVmstBerProz() { return true; }
         public bool PlausiVortragswerte() { return true; }
         public bool PlausiWbwWjBeg() { return true; }
-        public string Preis { get; set; }
+        public string Preis { get { return Get<string>(); } set { Set(value); } }
         public bool RequeryMdtWjBereich(short p0) { return true; }
         public bool RequerySets() { return true; }
         public bool ResetInventarNeu(bool p0) { return true; }
-        public string Restwert { get; set; }
-        public string RueckBez { get; set; }
-        public string RueckUeb { get; set; }
-        public string Rundung { get; set; }
-        public string SAfa { get; set; }
-        public string SAfaAufgeloeVj { get; set; }
-        public string SAfaAufzuLj { get; set; }
-        public string SAfaBerueck { get; set; }
-        public string SAfaBetrag { get; set; }
-        public string SAfaFreieAfaText { get; set; }
-        public string SAfaGes { get; set; }
-        public string SAfaGesProz { get; set; }
-        public string SAfaProz1 { get; set; }
-        public string SAfaRestBegZeit { get; set; }
-        public bool Save() { return true; }
+        public string Restwert { get { return Get<string>(); } set { Set(value); } }
+        public string RueckBez { get { return Get<string>(); } set { Set(value); } }
+        public string RueckUeb { get { return Get<string>(); } set { Set(value); } }
+        public string Rundung { get { return Get<string>(); } set { Set(value); } }
+        public string SAfa { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaAufgeloeVj { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaAufzuLj { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaBerueck { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaFreieAfaText { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaGes { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaGesProz { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaProz1 { get { return Get<string>(); } set { Set(value); } }
+        public string SAfaRestBegZeit { get { return Get<string>(); } set { Set(value); } }
+        /// <summary>Keeps the record of the selected asset and writes its fields into the asset's row; a new asset (WgId 0)
+        /// gets the next WgId of the client (SavedWgId) and a row of its own in the area given.</summary>
+        public bool Save()
+        {
+            ErrorCode = 0;
+            using (SqlConnection connection = Engine.Open())
+            {
+                if (WgId == 0)
+                {
+                    var next = new SqlCommand("SELECT COALESCE(MAX(WgId), 0) + 1 FROM torderel.u_anl_InventarStamm WHERE MdtId = @mdt", connection);
+                    next.Parameters.AddWithValue("@mdt", Engine.MdtId);
+                    WgId = Convert.ToInt32(next.ExecuteScalar(), CultureInfo.InvariantCulture);
+                    var insert = new SqlCommand("INSERT INTO torderel.u_anl_InventarStamm (MdtId, Bereich, WjId, WgId) VALUES (@mdt, @ber, @wj, @wg)", connection);
+                    insert.Parameters.AddWithValue("@mdt", Engine.MdtId);
+                    insert.Parameters.AddWithValue("@ber", bereich);
+                    insert.Parameters.AddWithValue("@wj", Engine.WjId);
+                    insert.Parameters.AddWithValue("@wg", WgId);
+                    insert.ExecuteNonQuery();
+                }
+                DataTable columns = Row(connection);
+                var update = new SqlCommand { Connection = connection };
+                var sql = new StringBuilder();
+                foreach (KeyValuePair<string, object> field in record)
+                {
+                    DataColumn column = columns.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, field.Key, StringComparison.OrdinalIgnoreCase));
+                    if (column == null || column.ColumnName.Equals("WgId", StringComparison.OrdinalIgnoreCase))
+                    {
+                        continue;
+                    }
+                    string parameter = "@p" + update.Parameters.Count.ToString(CultureInfo.InvariantCulture);
+                    sql.Append(sql.Length == 0 ? "UPDATE torderel.u_anl_InventarStamm SET " : ", ").Append(column.ColumnName).Append(" = ").Append(parameter);
+                    update.Parameters.AddWithValue(parameter, FromInterop(field.Value, column.DataType));
+                }
+                if (sql.Length > 0)
+                {
+                    update.CommandText = sql + " WHERE MdtId = @mdt AND WjId = @wj AND WgId = @wg" + (bereich != 0 ? " AND Bereich = @ber" : string.Empty);
+                    update.Parameters.AddWithValue("@mdt", Engine.MdtId);
+                    update.Parameters.AddWithValue("@wj", Engine.WjId);
+                    update.Parameters.AddWithValue("@wg", WgId);
+                    update.Parameters.AddWithValue("@ber", bereich);
+                    update.ExecuteNonQuery();
+                }
+            }
+            SavedWgId = WgId;
+            lock (Saved)
+            {
+                Saved[Key(WgId)] = new Dictionary<string, object>(record);
+            }
+            return true;
+        }
         public int SavedWgId { get; set; }
         public bool SaveInvNeuPrepareProgress(out bool p0) { p0 = default(bool); return true; }
         public bool SaveInvNeuProgress() { return true; }
         public bool SavePlausiInvNeu() { return true; }
         public bool SavePostProgress() { return true; }
-        public string Schrottwert { get; set; }
-        public string SelComboAfaBeginn { get; set; }
-        public string SelComboBewegung { get; set; }
-        public string SelComboSAfaArt { get; set; }
-        public string SelComboVermoegensart { get; set; }
-        public void SelectInventar(int p0) { }
-        public string SerienNr { get; set; }
+        public string Schrottwert { get { return Get<string>(); } set { Set(value); } }
+        public string SelComboAfaBeginn { get { return Get<string>(); } set { Set(value); } }
+        public string SelComboBewegung { get { return Get<string>(); } set { Set(value); } }
+        public string SelComboSAfaArt { get { return Get<string>(); } set { Set(value); } }
+        public string SelComboVermoegensart { get { return Get<string>(); } set { Set(value); } }
+        /// <summary>Selects the asset: the record this process saved for it, else its row in the engine's database
+        /// (ErrorCode 1 when it has none).</summary>
+        public void SelectInventar(int p0)
+        {
+            WgId = p0;
+            ErrorCode = 0;
+            lock (Saved)
+            {
+                Dictionary<string, object> saved;
+                if (Saved.TryGetValue(Key(p0), out saved))
+                {
+                    record = new Dictionary<string, object>(saved);
+                    return;
+                }
+            }
+            record = new Dictionary<string, object>();
+            using (SqlConnection connection = Engine.Open())
+            {
+                DataTable row = Row(connection);
+                if (row.Rows.Count == 0)
+                {
+                    ErrorCode = 1;
+                    return;
+                }
+                foreach (DataColumn column in row.Columns)
+                {
+                    System.Reflection.PropertyInfo property = typeof(InventarClass).GetProperty(column.ColumnName,
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                    if (property != null && property.CanWrite && property.Name != "WgId" && property.Name != "ErrorCode")
+                    {
+                        record[property.Name] = ToInterop(row.Rows[0][column], property.PropertyType);
+                    }
+                }
+                if (bereich == 0)
+                {
+                    bereich = Convert.ToInt16(row.Rows[0]["Bereich"], CultureInfo.InvariantCulture);
+                }
+            }
+        }
+
+        private string Key(int wgId)
+        {
+            return Engine.ConnectionString + "|" + Engine.MdtId + "|" + Engine.WjId + "|" + wgId;
+        }
+
+        /// <summary>The row of the selected asset (the first area's unless one is given), with the table's columns.</summary>
+        private DataTable Row(SqlConnection connection)
+        {
+            var select = new SqlCommand("SELECT * FROM torderel.u_anl_InventarStamm WHERE MdtId = @mdt AND WjId = @wj AND WgId = @wg"
+                + (bereich != 0 ? " AND Bereich = @ber" : string.Empty) + " ORDER BY Bereich", connection);
+            select.Parameters.AddWithValue("@mdt", Engine.MdtId);
+            select.Parameters.AddWithValue("@wj", Engine.WjId);
+            select.Parameters.AddWithValue("@wg", WgId);
+            select.Parameters.AddWithValue("@ber", bereich);
+            var table = new DataTable();
+            using (SqlDataReader reader = select.ExecuteReader())
+            {
+                table.Load(reader);
+            }
+            while (table.Rows.Count > 1)
+            {
+                table.Rows.RemoveAt(1);
+            }
+            return table;
+        }
+
+        /// <summary>A column's value as the engine hands it out: text in German notation (dates dd.MM.yyyy).</summary>
+        private static object ToInterop(object value, Type type)
+        {
+            if (value == DBNull.Value)
+            {
+                return type == typeof(string) ? string.Empty : null;
+            }
+            if (type == typeof(short))
+            {
+                return Convert.ToInt16(value, CultureInfo.InvariantCulture);
+            }
+            if (value is DateTime)
+            {
+                return ((DateTime)value).ToString("dd.MM.yyyy", German);
+            }
+            return Convert.ToString(value, German).Trim();
+        }
+
+        /// <summary>A field's value for a column of the type: empty text is NULL, text is read in German notation.</summary>
+        private static object FromInterop(object value, Type type)
+        {
+            string text = value as string;
+            if (value == null || (text != null && text.Trim().Length == 0))
+            {
+                return DBNull.Value;
+            }
+            if (type == typeof(string))
+            {
+                return Convert.ToString(value, German);
+            }
+            if (type == typeof(DateTime))
+            {
+                return DateTime.Parse(text, German);
+            }
+            if (text != null && type != typeof(string))
+            {
+                return Convert.ChangeType(decimal.Parse(text, NumberStyles.Currency, German), type, CultureInfo.InvariantCulture);
+            }
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The entries of a list of torderel.u_anl_Texte by number, "|"-joined: the long texts, or number and long text.</summary>
+        private static string Texte(string kennung, bool withNumber)
+        {
+            var items = new List<string>();
+            using (SqlConnection connection = Engine.Open())
+            {
+                var select = new SqlCommand("SELECT Nummer, TextLang FROM torderel.u_anl_Texte WHERE Kennung = @kennung ORDER BY Nummer", connection);
+                select.Parameters.AddWithValue("@kennung", kennung);
+                using (SqlDataReader reader = select.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        if (withNumber)
+                        {
+                            items.Add(reader.GetInt32(0).ToString(CultureInfo.InvariantCulture));
+                        }
+                        items.Add(reader.IsDBNull(1) ? string.Empty : reader.GetString(1));
+                    }
+                }
+            }
+            return string.Join("|", items);
+        }
+        public string SerienNr { get { return Get<string>(); } set { Set(value); } }
         public void SetBereichAnlegen(bool p0) { }
         public void SetFestwertAfADialogFlags(short p0, short p1, short p2) { }
         public void SetFreieAfA58DialogFlags(short p0, short p1, short p2) { }
@@ -247,21 +462,21 @@ namespace Torderel.Interop.AnlagConnect
         public void SetWBWAfADialogFlags(short p0, short p1, short p2) { }
         public bool ShowHinweisAN14124() { return true; }
         public bool ShowWeitereZugaengeDialog() { return true; }
-        public void Sperren(int p0) { }
-        public string Standort { get; set; }
-        public string StWert { get; set; }
-        public string Trennmarke { get; set; }
-        public string UebDegLin { get; set; }
-        public string VersArt { get; set; }
-        public string VersWert { get; set; }
-        public string VertragsNr { get; set; }
-        public string VmstBerBasis { get; set; }
-        public string VmstBerProz { get; set; }
-        public string VmstZeileVa { get; set; }
-        public string WbwWjBeg { get; set; }
-        public string WertPap { get; set; }
+        public void Sperren(int p0) { lock (Engine.Locks) { Engine.Locks[Engine.LockKey(p0)] = Environment.UserName; } }
+        public string Standort { get { return Get<string>(); } set { Set(value); } }
+        public string StWert { get { return Get<string>(); } set { Set(value); } }
+        public string Trennmarke { get { return Get<string>(); } set { Set(value); } }
+        public string UebDegLin { get { return Get<string>(); } set { Set(value); } }
+        public string VersArt { get { return Get<string>(); } set { Set(value); } }
+        public string VersWert { get { return Get<string>(); } set { Set(value); } }
+        public string VertragsNr { get { return Get<string>(); } set { Set(value); } }
+        public string VmstBerBasis { get { return Get<string>(); } set { Set(value); } }
+        public string VmstBerProz { get { return Get<string>(); } set { Set(value); } }
+        public string VmstZeileVa { get { return Get<string>(); } set { Set(value); } }
+        public string WbwWjBeg { get { return Get<string>(); } set { Set(value); } }
+        public string WertPap { get { return Get<string>(); } set { Set(value); } }
         public int WgId { get; set; }
-        public string WirkGlAfaBetrag { get; set; }
-        public string ZusGlAfs { get; set; }
+        public string WirkGlAfaBetrag { get { return Get<string>(); } set { Set(value); } }
+        public string ZusGlAfs { get { return Get<string>(); } set { Set(value); } }
     }
 }

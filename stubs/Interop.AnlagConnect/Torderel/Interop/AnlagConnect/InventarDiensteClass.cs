@@ -1,5 +1,9 @@
 // Stand-in for the AnlagConnect engine's coclass InventarDiensteClass (COM, not rebuilt).
 // Only the members the Anlag business layer calls; properties hold what they are given, actions report success.
+// InventarSperren locks an asset of the client for the process until InventarFreigeben; IsInventarGesperrt
+// answers 1 and the locking user while it is locked, else 0.
+using System;
+
 namespace Torderel.Interop.AnlagConnect
 {
     public class InventarDiensteClass
@@ -14,12 +18,12 @@ namespace Torderel.Interop.AnlagConnect
         public int EditPaste(int p0) { return default(int); }
         public short ErrorCode { get; set; }
         public void Fehlerprotokoll(int p0, int p1, bool p2, short p3) { }
-        public void InventarFreigeben(int p0) { }
+        public void InventarFreigeben(int p0) { lock (Engine.Locks) { Engine.Locks.Remove(Engine.LockKey(p0)); } }
         public void InventarKopieren(int p0) { }
         public void InventarLoeschen(int p0) { }
-        public void InventarSperren(int p0) { }
+        public void InventarSperren(int p0) { lock (Engine.Locks) { Engine.Locks[Engine.LockKey(p0)] = Environment.UserName; } }
         public void InventarUmsetzen() { }
-        public int IsInventarGesperrt(int p0, out string p1) { p1 = default(string); return default(int); }
+        public int IsInventarGesperrt(int p0, out string p1) { lock (Engine.Locks) { return Engine.Locks.TryGetValue(Engine.LockKey(p0), out p1) ? 1 : 0; } }
         public void ShowBewAnlDialog(int p0) { }
         public void ShowBewAnzDialog(int p0) { }
         public void ShowBewDelDialog(int p0) { }

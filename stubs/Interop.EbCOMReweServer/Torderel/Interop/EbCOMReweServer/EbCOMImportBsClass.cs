@@ -1,4 +1,6 @@
-// Stands in for the class EbCOMImportBsClass of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the COM import server of the immediate entry (EbCOMReweServer EbCOMImportBsClass), outside the repository;
+// only what the Buchen/Fibu parts use. A plain engine: it holds the booking fields and indexed parameters it is given,
+// records the calls made (Aufrufe), and reports success (the check gives 0, CanDo gives reason 0).
 using System;
 using System.Collections.Generic;
 
@@ -6,6 +8,11 @@ namespace Torderel.Interop.EbCOMReweServer
 {
     public class EbCOMImportBsClass
     {
+        private readonly Dictionary<short, string> parameter = new Dictionary<short, string>();
+
+        /// <summary>The engine calls made, in order.</summary>
+        public List<string> Aufrufe { get; } = new List<string>();
+
         public dynamic BU { get; set; }
         public dynamic Beleg1 { get; set; }
         public dynamic Beleg2 { get; set; }
@@ -13,13 +20,13 @@ namespace Torderel.Interop.EbCOMReweServer
         public dynamic BilAnzZwecke { get; set; }
         public dynamic BsArt { get; set; }
         public dynamic BuchTxt { get; set; }
-        public dynamic CallBeginDelBs() { throw new NotSupportedException("EbCOMImportBsClass.CallBeginDelBs: not stood in"); }
-        public dynamic CallBsImportDlg() { throw new NotSupportedException("EbCOMImportBsClass.CallBsImportDlg: not stood in"); }
-        public dynamic CallCanDo() { throw new NotSupportedException("EbCOMImportBsClass.CallCanDo: not stood in"); }
-        public void CallCheckBs(ref int result) { result = 0; }
-        public dynamic CallEndDelBs() { throw new NotSupportedException("EbCOMImportBsClass.CallEndDelBs: not stood in"); }
-        public dynamic CallInitDlg() { throw new NotSupportedException("EbCOMImportBsClass.CallInitDlg: not stood in"); }
-        public dynamic CallStopAnlag() { throw new NotSupportedException("EbCOMImportBsClass.CallStopAnlag: not stood in"); }
+        public void CallBeginDelBs() { Aufrufe.Add("CallBeginDelBs"); }
+        public void CallBsImportDlg() { Aufrufe.Add("CallBsImportDlg"); }
+        public void CallCanDo() { Aufrufe.Add("CallCanDo"); ReasonCanDo = 0; }
+        public void CallCheckBs(ref int result) { Aufrufe.Add("CallCheckBs"); result = 0; }
+        public void CallEndDelBs() { Aufrufe.Add("CallEndDelBs"); }
+        public void CallInitDlg() { Aufrufe.Add("CallInitDlg"); }
+        public void CallStopAnlag() { Aufrufe.Add("CallStopAnlag"); }
         public dynamic Datum { get; set; }
         public dynamic EingegKurs { get; set; }
         public dynamic EingegUmsatz { get; set; }
@@ -51,7 +58,7 @@ namespace Torderel.Interop.EbCOMReweServer
         public dynamic WjBeg { get; set; }
         public dynamic ZusatzInfo { get; set; }
         public dynamic ZusatzInfoArt { get; set; }
-        public dynamic get_Param(dynamic a1 = null) { throw new NotSupportedException("EbCOMImportBsClass.get_Param: not stood in"); }
-        public dynamic set_Param(dynamic a1 = null, dynamic a2 = null) { throw new NotSupportedException("EbCOMImportBsClass.set_Param: not stood in"); }
+        public string get_Param(short index) { string value; return parameter.TryGetValue(index, out value) ? value : ""; }
+        public void set_Param(short index, string value) { parameter[index] = value; }
     }
 }

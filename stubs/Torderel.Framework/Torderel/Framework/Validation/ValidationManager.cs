@@ -1,4 +1,8 @@
 // Stand-in for the framework's validation manager, registered as a host service.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Validation
@@ -6,41 +10,40 @@ namespace Torderel.Framework.Validation
     [Service(typeof(IValidationManager), AddOnDemand = true)]
     public class ValidationManager : IValidationManager
     {
-        private static readonly System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Func<object, string>>> Rules =
-            new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Func<object, string>>>();
-
         public IValidationResultCollection CreateNewValidationResultCollection()
         {
             return new ValidationResultCollection();
         }
 
         /// <summary>
-        /// Adds a rule to a rule set: it returns the message id of a failed check, or null. The
-        /// product's rule sets are not part of the stand-in; a set without rules finds no errors.
+        /// The rules of the set: the static methods of the loaded assemblies marked [RuleSet(name)];
+        /// a set without rules finds no errors.
         /// </summary>
-        public static void RegisterRule(string ruleSet, System.Func<object, string> rule)
+        private static IEnumerable<MethodInfo> Rules(string ruleSet)
         {
-            System.Collections.Generic.List<System.Func<object, string>> list;
-            if (!Rules.TryGetValue(ruleSet, out list))
-            {
-                list = new System.Collections.Generic.List<System.Func<object, string>>();
-                Rules[ruleSet] = list;
-            }
-            list.Add(rule);
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static))
+                .Where(m => m.GetCustomAttributes(typeof(RuleSetAttribute), false).Cast<RuleSetAttribute>().Any(a => a.Name == ruleSet));
         }
 
         public IValidationResultCollection Validate(object item, ValidationParameters parameters)
         {
             IValidationResultCollection results = CreateNewValidationResultCollection();
-            System.Collections.Generic.List<System.Func<object, string>> list;
-            if (parameters != null && parameters.RuleSet != null && Rules.TryGetValue(parameters.RuleSet, out list))
+            if (parameters != null && parameters.RuleSet != null)
             {
-                foreach (System.Func<object, string> rule in list)
+                foreach (MethodInfo rule in Rules(parameters.RuleSet))
                 {
-                    string messageId = rule(item);
+                    string messageId = (string)rule.Invoke(null, new[] { item });
                     if (messageId != null)
                     {
-                        results.CreateNewValidationResult(messageId);
+                        IValidationResult result = results.CreateNewValidationResult(messageId);
+                        result.ParentItem = item;
+                        results.Add(result);
+                        if (parameters.StopOnFirstError)
+                        {
+                            break;
+                        }
                     }
                 }
             }

@@ -56,7 +56,8 @@ namespace Torderel.Irw.Kernel
             var date = new DateTime(begin.Year, month, Math.Min(day < 1 ? 1 : day, DateTime.DaysInMonth(begin.Year, month)));
             return date < begin ? date.AddYears(1) : date;
         }
-        public static dynamic BlankDate { get; set; }
+        /// <summary>The date of a date field left blank: SQL Server's zero date, 1 January 1900.</summary>
+        public static DateTime BlankDate { get { return new DateTime(1900, 1, 1); } }
         public static dynamic ConvertDateTimeToWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.ConvertDateTimeToWirtschaftsjahresmonat: not stood in"); }
         public static dynamic GetFirstDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat: not stood in"); }
         public static dynamic GetLastDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat: not stood in"); }

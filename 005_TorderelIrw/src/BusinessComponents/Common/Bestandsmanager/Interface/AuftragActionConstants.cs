@@ -70,10 +70,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
                 return Is(name, UpdateStd);
             }
 
-            /// <summary>Actions that read from the office database.</summary>
+            /// <summary>Actions that read from the office database (the chained path copies start with an export).</summary>
             public static bool IsActionWithDbSource(string name)
             {
-                return IsExport(name) || IsDelete(name) || Is(name, Copy2Recycler) || Is(name, Move2Recycler)
+                return IsExport(name) || IsCopy2Path(name) || IsDelete(name) || Is(name, Copy2Recycler) || Is(name, Move2Recycler)
                     || Is(name, Check4Changes1) || Is(name, Check4ChangesN);
             }
 
@@ -86,7 +86,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             /// <summary>Actions that run without the metadata file.</summary>
             public static bool IsActionWithoutMetadata(string name)
             {
-                return IsCopy2Path(name) || Is(name, ImportWin32);
+                return Is(name, ImportWin32);
             }
 
             /// <summary>Actions after which the client's current master-data stream need not be written.</summary>

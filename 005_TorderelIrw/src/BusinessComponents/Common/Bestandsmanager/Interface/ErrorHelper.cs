@@ -28,6 +28,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             if (errorContainer == null)
                 return null;
             IValidationResult vr = errorContainer.CreateNewValidationResult(messageId);
+            errorContainer.Add(vr);
             for (int i = 0; values != null && i < values.Length; i++)
             {
                 object v = values[i];

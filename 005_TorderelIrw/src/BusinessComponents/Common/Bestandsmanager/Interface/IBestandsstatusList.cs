@@ -1,13 +1,11 @@
 /*
- * IBestandsstatusList of the data-stock services, written from its callers in this part. Members that the
- * callers only pass on to stand-ins are typed dynamic.
+ * IBestandsstatusList of the data-stock services, written from its callers in this part: the stocks
+ * that status rows name (the stocks a transfer carried), read as Ordnungsbegriffe.
  */
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public interface IBestandsstatusList : Torderel.Irw.Kernel.IExtendedMappedDataObjectList
+    public interface IBestandsstatusList : System.Collections.IEnumerable
     {
-        dynamic Count { get; set; }
-        new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator();
-        new dynamic this[int index] { get; }
+        int Count { get; }
     }
 }

@@ -332,14 +332,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public bool IsMandantenstammdaten() { return IsMandant() && Wj == 0; }
         public bool IsMandantendatenTyp() { return Typ >= 300 && Typ < 400; }
         public bool IsMandantendatenAnwTyp() { return Typ == 340 || Typ == 360 || Typ == 380; }
-        public bool IsAnlagenbuchfuehrung() { return Typ == 340; }
-        public bool IsKostenrechnung() { return Typ == 360; }
-        public bool IsFinanzbuchfuehrung() { return IsMandantendatenTyp() && !IsMandantendatenAnwTyp() && Typ != 300; }
+        public bool IsAnlagenbuchfuehrung() { return Typ == 360; }
+        public bool IsKostenrechnung() { return Typ == 380; }
+        public bool IsFinanzbuchfuehrung() { return Typ >= 340 && Typ < 350; }
         public bool IsFinanzbuchfuehrungStapel() { return Typ == 347; }
         public bool IsZugeordneteDatenTyp() { return Typ != 0 && !IsMandantendatenTyp(); }
-        public bool IsProgrammtabellen() { return Typ == 30; }
-        public bool IsSKR() { return Typ == 5; }
-        public bool IsKontenfunktionenBpdUSchl() { return Typ == 18 || Typ == 19; }
+        public bool IsProgrammtabellen() { return Typ == 200; }
+        public bool IsSKR() { return Typ == 100; }
+        public bool IsKontenfunktionenBpdUSchl() { return Typ == 5 || Typ == 9 || Typ == 15 || Typ == 26; }
         public bool HasWjEntry() { return WjVon != 0 || WjBis != 0; }
         public bool IsValid() { return Bnr >= 0 && Mnr >= 0 && (WjBis == 0 || WjVon <= WjBis); }
 
@@ -411,7 +411,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 
         public string GetOBName(IMetaDataService metaDataService, PresentationMode mode)
         {
-            string who = IsStandard() ? "Standard" : (IsKanzlei() ? "Kanzlei " + Bnr : Bnr + "/" + Mnr);
+            string who = IsStandard() ? "Standard" : (IsKanzlei() ? "Kanzlei " + Bnr : Bnr + (mode == PresentationMode.Text ? "-" : "/") + Mnr);
             string name = !string.IsNullOrEmpty(Mandantenname) ? Mandantenname : UnternehmensnameKurz;
             string wj = GetWjVonBis();
             string typ = Typ == 0 ? string.Empty : GetTypName(metaDataService, Typ, mode);

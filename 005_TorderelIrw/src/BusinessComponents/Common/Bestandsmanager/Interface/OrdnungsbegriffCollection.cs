@@ -267,15 +267,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             }
         }
 
-        /// <summary>Short name (the first stock, "..." when there are more) and the description (one line per stock).</summary>
-        public void GetContent(IMetaDataService metaDataService, ref string shortName, ref string description, Ordnungsbegriff.PresentationMode mode)
+        /// <summary>The description (the stocks, one after the other) and the short name for a file name (the first stock, "..." when there are more; at most 20 characters).</summary>
+        public void GetContent(IMetaDataService metaDataService, ref string description, ref string shortName, Ordnungsbegriff.PresentationMode mode)
         {
             StringBuilder sb = new StringBuilder();
             foreach (Ordnungsbegriff ob in this)
-                sb.AppendLine(ob.GetOBName(metaDataService, mode));
+                sb.Append(sb.Length > 0 ? ", " : string.Empty).Append(ob.GetOBName(metaDataService, mode));
             if (Count > 0)
-                shortName = this[0].GetOBName(metaDataService, Ordnungsbegriff.PresentationMode.Short) + (Count > 1 ? " ..." : string.Empty);
-            description = sb.ToString().TrimEnd();
+                shortName = this[0].GetOBName(metaDataService, Ordnungsbegriff.PresentationMode.Text) + (Count > 1 ? " ..." : string.Empty);
+            if (shortName != null && shortName.Length > 20)
+                shortName = shortName.Substring(0, 20);
+            description = sb.ToString();
         }
 
         /// <summary>The content list of a package: one line per stock, or per position when withPositions.</summary>

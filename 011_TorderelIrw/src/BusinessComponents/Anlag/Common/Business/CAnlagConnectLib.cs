@@ -846,112 +846,112 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                     // ReleaseComObject decrements the runtime callable wrapper's reference count
                     // now rather than at garbage collection. Setting the field to null afterwards
                     // keeps it from pointing at a released wrapper.
-                    Marshal.ReleaseComObject(theConnection);
+                    ReleaseComObject(theConnection);
                     theConnection = null;
                 }
                 if (ahkAbzuege != null)
                 {
-                    Marshal.ReleaseComObject(ahkAbzuege);
+                    ReleaseComObject(ahkAbzuege);
                     ahkAbzuege = null;
                 }
                 if (foerderungen != null)
                 {
-                    Marshal.ReleaseComObject(foerderungen);
+                    ReleaseComObject(foerderungen);
                     foerderungen = null;
                 }
                 if (umsatzsteuer != null)
                 {
-                    Marshal.ReleaseComObject(umsatzsteuer);
+                    ReleaseComObject(umsatzsteuer);
                     umsatzsteuer = null;
                 }
                 if (pauschAfaVert != null)
                 {
-                    Marshal.ReleaseComObject(pauschAfaVert);
+                    ReleaseComObject(pauschAfaVert);
                     pauschAfaVert = null;
                 }
                 if (uebernahmeFremd != null)
                 {
-                    Marshal.ReleaseComObject(uebernahmeFremd);
+                    ReleaseComObject(uebernahmeFremd);
                     uebernahmeFremd = null;
                 }
                 if (ansparAbschreibungen != null)
                 {
-                    Marshal.ReleaseComObject(ansparAbschreibungen);
+                    ReleaseComObject(ansparAbschreibungen);
                     ansparAbschreibungen = null;
                 }
                 if (investAbzuege != null)
                 {
-                    Marshal.ReleaseComObject(investAbzuege);
+                    ReleaseComObject(investAbzuege);
                     investAbzuege = null;
                 }
                 if (inventar != null)
                 {
-                    Marshal.ReleaseComObject(inventar);
+                    ReleaseComObject(inventar);
                     inventar = null;
                 }
                 if (kostenstelle != null)
                 {
-                    Marshal.ReleaseComObject(kostenstelle);
+                    ReleaseComObject(kostenstelle);
                     kostenstelle = null;
                 }
                 if (bewegungen != null)
                 {
-                    Marshal.ReleaseComObject(bewegungen);
+                    ReleaseComObject(bewegungen);
                     bewegungen = null;
                 }
                 if (inventarDialoge != null)
                 {
-                    Marshal.ReleaseComObject(inventarDialoge);
+                    ReleaseComObject(inventarDialoge);
                     inventarDialoge = null;
                 }
                 if (inventarDienste != null)
                 {
-                    Marshal.ReleaseComObject(inventarDienste);
+                    ReleaseComObject(inventarDienste);
                     inventarDienste = null;
                 }
                 if (buchungenUebergeben != null)
                 {
-                    Marshal.ReleaseComObject(buchungenUebergeben);
+                    ReleaseComObject(buchungenUebergeben);
                     buchungenUebergeben = null;
                 }
                 if (auswertungen != null)
                 {
-                    Marshal.ReleaseComObject(auswertungen);
+                    ReleaseComObject(auswertungen);
                     auswertungen = null;
                 }
                 if (bestandsdienste != null)
                 {
-                    Marshal.ReleaseComObject(bestandsdienste);
+                    ReleaseComObject(bestandsdienste);
                     bestandsdienste = null;
                 }
                 if (ggwUebergeben != null)
                 {
-                    Marshal.ReleaseComObject(ggwUebergeben);
+                    ReleaseComObject(ggwUebergeben);
                     ggwUebergeben = null;
                 }
                 if (kontenvorbelegungen != null)
                 {
-                    Marshal.ReleaseComObject(kontenvorbelegungen);
+                    ReleaseComObject(kontenvorbelegungen);
                     kontenvorbelegungen = null;
                 }
                 if (mdtEinstellungen != null)
                 {
-                    Marshal.ReleaseComObject(mdtEinstellungen);
+                    ReleaseComObject(mdtEinstellungen);
                     mdtEinstellungen = null;
                 }
                 if (jahresuebernahme != null)
                 {
-                    Marshal.ReleaseComObject(jahresuebernahme);
+                    ReleaseComObject(jahresuebernahme);
                     jahresuebernahme = null;
                 }
                 if (importBuchSatz != null)
                 {
-                    Marshal.ReleaseComObject(importBuchSatz);
+                    ReleaseComObject(importBuchSatz);
                     importBuchSatz = null;
                 }
                 if (afaTabellen != null)
                 {
-                    Marshal.ReleaseComObject(afaTabellen);
+                    ReleaseComObject(afaTabellen);
                     afaTabellen = null;
                 }
                 // Set only after every release has run. If a ReleaseComObject call throws, the
@@ -961,6 +961,18 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                 // After a full explicit dispose, the finalizer no longer needs to run for this
                 // object.
                 GC.SuppressFinalize(this);
+            }
+        }
+
+        /// <summary>
+        /// Releases an engine object through Marshal.ReleaseComObject where it is a COM object; where
+        /// the engine is a plain .NET class (its stand-in without COM), there is no wrapper to release.
+        /// </summary>
+        private static void ReleaseComObject(object engineObject)
+        {
+            if (Marshal.IsComObject(engineObject))
+            {
+                Marshal.ReleaseComObject(engineObject);
             }
         }
 

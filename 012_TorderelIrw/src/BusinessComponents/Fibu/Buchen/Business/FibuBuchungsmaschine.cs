@@ -3,11 +3,13 @@
  * Clear-/WriteVerdichtungen) build for each call from their injected services. Pruefen hands the vouchers of the
  * input batch on to the output batch when the caller gave an empty one, and reports no findings of its own (the
  * Fibu rules that need the database live in the callers: duplicate search, Kost, Opos). Verarbeiten posts every
- * voucher line through the COM booking module as a Fibu record; an error of the module ends up as a fatal entry
- * of the returned container. The Verdichtungen calls keep nothing of their own and return empty containers.
+ * voucher line through the COM booking module as a Fibu record and writes the posted vouchers (client, business
+ * year, current version) into the booking tables of the data path; an error ends up as a fatal entry of the
+ * returned container. The Verdichtungen calls keep nothing of their own and return empty containers.
  */
 using System;
 using Torderel.Framework.Validation;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
@@ -53,10 +55,12 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 			{
 				foreach (TransferBeleg transferBeleg in transferStapelInp.belege)
 				{
+					Stamp(context, transferBeleg.beleg);
 					foreach (TransferSplittsatz splittsatz in transferBeleg.splittsaetze)
 					{
 						foreach (TransferBelegsatz transferBelegsatz in splittsatz.belegsaetze)
 						{
+							Stamp(context, transferBelegsatz.belegsatz);
 							ComFibuBuchungssatz fibusatz = new ComFibuBuchungssatz();
 							fibusatz.SetBeleg(transferBeleg.beleg, transferBelegsatz.belegsatz);
 							comBumoService.BucheFibusatz(context, buchenParameter.StapelInfo, fibusatz);
@@ -67,6 +71,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 						transferStapelOut.belege.Add(transferBeleg);
 					}
 				}
+				dataAccessService.Write(context, BuchenContainerBusinessObject.ConvertToExtendedDOS(transferStapelInp));
 			}
 			catch (Exception ex)
 			{
@@ -80,6 +85,14 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 				comBumoService.Deactivate();
 			}
 			return result;
+		}
+
+		/// <summary>A posted record belongs to the context's client and business year and is current from now on.</summary>
+		private static void Stamp(Context context, dynamic record)
+		{
+			record.MdtId = context.MdtId;
+			record.WJ = context.WjBegin;
+			record.DelVersion = int.MaxValue;
 		}
 
 		public ServiceResultErrorContainerRefreshInfoBase ClearVerdichtungen(Context context, BuchenParameter buchenParameter, TransferStapel transferStapel)

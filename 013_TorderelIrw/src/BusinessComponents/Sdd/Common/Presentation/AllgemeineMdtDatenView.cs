@@ -8,7 +8,9 @@
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
     using System;
+    using System.Linq;
     using System.Windows.Forms;
+    using Torderel.Framework.Dataelements;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PresentationModel.SmartParts;
     using Torderel.Framework.Windows.Forms;
@@ -22,15 +24,20 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         private readonly SmartPartInfoProvider infoProvider = new SmartPartInfoProvider();
         private readonly WindowSmartPartInfo windowSmartPartInfo = new WindowSmartPartInfo();
         private readonly TableLayoutPanel layout = new TableLayoutPanel();
-        private readonly string[] fields = { "DatumVon", "DatumBis", "Skr", "LaengeSachKtoNr", "Basiswaehrung", "NationalesRecht", "UStBesteuerungsart", "ZMZeitraum" };
+        private readonly string[] fields = { "WjAnf", "WjEnd", "Skr", "LaengeSachKtoNr", "Basiswaehrung", "NationalesRecht", "UStBesteuerungsart", "ZMZeitraum" };
         private readonly Label[] labels;
-        private readonly TextBox[] boxes;
+        private readonly Control[] boxes;
+        private readonly LinkLabel lnkSondereinstellungen = new LinkLabel { Name = "lnkSondereinstellungen", AutoSize = true };
+        private readonly ComboBox cboSkr = new ComboBox { Name = "cboSkr", Width = 200, DropDownStyle = ComboBoxStyle.DropDownList };
+
+        /// <summary>The data element of the charts of accounts (Skr) the client may choose.</summary>
+        public const int SkrDataelementId = 10086;
         private AllgemeineMdtDatenController controller;
 
         public AllgemeineMdtDatenView()
         {
             labels = new Label[fields.Length];
-            boxes = new TextBox[fields.Length];
+            boxes = new Control[fields.Length];
             layout.ColumnCount = 2;
             layout.Dock = DockStyle.Fill;
             layout.Padding = new Padding(12);
@@ -38,19 +45,31 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             for (int i = 0; i < fields.Length; i++)
             {
                 labels[i] = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
-                boxes[i] = new TextBox { Name = "txt" + fields[i], Width = 200 };
+                boxes[i] = fields[i] == "Skr" ? (Control)cboSkr : new TextBox { Name = "txt" + fields[i], Width = 200 };
                 layout.Controls.Add(labels[i], 0, i);
                 layout.Controls.Add(boxes[i], 1, i);
             }
-            // The fiscal year and the national law are fixed for the client year.
-            boxes[0].ReadOnly = boxes[1].ReadOnly = boxes[5].ReadOnly = true;
-            boxes[6].MaxLength = boxes[7].MaxLength = 1;
-            layout.RowCount = fields.Length + 1;
+            // The fiscal year (begin and end as TTMM) and the national law are fixed for the client year.
+            ((TextBox)boxes[0]).ReadOnly = ((TextBox)boxes[1]).ReadOnly = ((TextBox)boxes[5]).ReadOnly = true;
+            ((TextBox)boxes[6]).MaxLength = ((TextBox)boxes[7]).MaxLength = 1;
+            // The link opens the special settings of the client data (topic OpenSondereinstellungen of the page's work item).
+            lnkSondereinstellungen.LinkClicked += delegate
+            {
+                if (OpenSondereinstellungen != null)
+                {
+                    OpenSondereinstellungen(this, EventArgs.Empty);
+                }
+            };
+            layout.Controls.Add(lnkSondereinstellungen, 0, fields.Length);
+            layout.RowCount = fields.Length + 2;
             Controls.Add(layout);
             Size = new System.Drawing.Size(520, 300);
             Dock = DockStyle.Fill;
             infoProvider.Items.Add(windowSmartPartInfo);
         }
+
+        [Torderel.Framework.EventModel.EventPublication("topic://Torderel.Irw.Sdd.Common.OpenSondereinstellungen", Torderel.Framework.EventModel.PublicationScope.WorkItem)]
+        public event EventHandler OpenSondereinstellungen;
 
         [CreateNew]
         public AllgemeineMdtDatenController Controller
@@ -73,6 +92,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             {
                 labels[i].Text = GetPresentationText(captions[i]) + @":";
             }
+            lnkSondereinstellungen.Text = GetPresentationText(AllgemeineMdtDatenPresentationConstants.LinkLabelSondereinstellungen);
             windowSmartPartInfo.Title = GetPresentationText(AllgemeineMdtDatenPresentationConstants.Title);
         }
 
@@ -88,9 +108,14 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             {
                 return;
             }
+            // The chart of accounts is one of its data element's values.
+            cboSkr.ValueMember = "InternalValue";
+            cboSkr.DisplayMember = "DisplayString";
+            cboSkr.DataSource = Controller.DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory")
+                .GetDataelement<ISingleValueEnumerationDataelement>(SkrDataelementId).SingleValues.ToList();
             for (int i = 0; i < fields.Length; i++)
             {
-                boxes[i].DataBindings.Add("Text", Controller.AllgemeineMdtDaten, fields[i], true, DataSourceUpdateMode.OnValidation, null);
+                boxes[i].DataBindings.Add(boxes[i] == cboSkr ? "SelectedValue" : "Text", Controller.AllgemeineMdtDaten, fields[i], true, i < 2 ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation, null, i < 2 ? @"00\.00" : string.Empty);
             }
             UpdateEnabled();
         }

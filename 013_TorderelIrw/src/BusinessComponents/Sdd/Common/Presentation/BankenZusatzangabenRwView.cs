@@ -3,8 +3,8 @@
  * the bank is an accounting bank (it then gets the next free bank number), its ledger account
  * (FIBUKonto, typed or picked through the work item's account picker) and, for SKR 14 clients, the
  * BMELV code among those no other bank holds. The values are bound to the edited bank that the
- * controller keeps in State; OK and Cancel raise the controller's OkClick/CancelClick topics, which
- * the hosting adapter work item handles.
+ * controller keeps in State; OK and Cancel are those of the page's host (the bank editor, or the
+ * adapter dialog of the Irw work item).
  */
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
@@ -36,8 +36,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         private readonly Button btnFibuKonto = new Button();
         private readonly Label lblBmelv = new Label();
         private readonly ComboBox cboBmelv = new ComboBox();
-        private readonly Button btnOK = new Button();
-        private readonly Button btnCancel = new Button();
 
         public BankenZusatzangabenRwView()
         {
@@ -45,10 +43,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             txtBankNr.Name = "txtBankNr";
             txtFibuKonto.Name = "txtFibuKonto";
             cboBmelv.Name = "cboBmelv";
-            btnOK.Name = "btnOK";
-            btnCancel.Name = "btnCancel";
             layout.ColumnCount = 3;
-            layout.RowCount = 5;
+            layout.RowCount = 4;
             layout.Dock = DockStyle.Fill;
             layout.AutoSize = true;
             layout.Padding = new Padding(12);
@@ -63,15 +59,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             btnFibuKonto.Width = 30;
             cboBmelv.DropDownStyle = ComboBoxStyle.DropDownList;
             cboBmelv.Width = 120;
-            btnOK.AutoSize = true;
-            btnCancel.AutoSize = true;
             chkRwBank.CheckedChanged += delegate { OnRwBankChanged(); };
             btnFibuKonto.Click += delegate { OnPickFibuKonto(); };
-            btnOK.Click += delegate { Controller.NotifyOkClick(); };
-            btnCancel.Click += delegate { Controller.NotifyCancelClick(); };
-            var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill, AutoSize = true };
-            buttons.Controls.Add(btnCancel);
-            buttons.Controls.Add(btnOK);
             layout.Controls.Add(chkRwBank, 0, 0);
             layout.SetColumnSpan(chkRwBank, 3);
             layout.Controls.Add(lblBankNr, 0, 1);
@@ -81,16 +70,12 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             layout.Controls.Add(btnFibuKonto, 2, 2);
             layout.Controls.Add(lblBmelv, 0, 3);
             layout.Controls.Add(cboBmelv, 1, 3);
-            layout.Controls.Add(buttons, 0, 4);
-            layout.SetColumnSpan(buttons, 3);
             Controls.Add(layout);
             AutoSize = true;
 
             windowSmartPartInfo.Modal = true;
             windowSmartPartInfo.MaximizeBox = false;
             windowSmartPartInfo.MinimizeBox = false;
-            windowSmartPartInfo.AcceptButton = btnOK;
-            windowSmartPartInfo.CancelButton = btnCancel;
             infoProvider.Items.Add(windowSmartPartInfo);
         }
 
@@ -104,8 +89,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             lblBankNr.Text = GetPresentationText(BankenZusatzangabenPresentationConstants.Bankennummer) + @":";
             lblFibuKonto.Text = GetPresentationText(BankenZusatzangabenPresentationConstants.FibuKonto) + @":";
             lblBmelv.Text = GetPresentationText(BankenZusatzangabenPresentationConstants.CodeBMELV) + @":";
-            btnOK.Text = GetPresentationText(BankenZusatzangabenPresentationConstants.CaptionOK);
-            btnCancel.Text = GetPresentationText(BankenZusatzangabenPresentationConstants.CaptionCancel);
             windowSmartPartInfo.Title = GetPresentationText(BankenZusatzangabenPresentationConstants.Title);
         }
 
@@ -121,6 +104,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             chkRwBank.Checked = Controller.IsRwBank;
             txtBankNr.Text = Convert.ToString(bank.BankNrRW);
             txtFibuKonto.DataBindings.Add("Text", bank, "FIBUKonto", true, DataSourceUpdateMode.OnValidation, null);
+            // Leaving the ledger account has the work item check it (Validate topic): one another bank
+            // holds is refused with a message and the account goes back to the last valid one.
+            txtFibuKonto.Validated += delegate { Controller.OnValidate(); };
             cboBmelv.Items.Add(string.Empty);
             if (bank.BMELVCode.HasValue)
             {

@@ -5,6 +5,7 @@
  * it into the numbering records, saves and ends the work item; Cancel ends the work item unchanged.
  */
 using System;
+using System.Linq;
 using System.Globalization;
 using System.Windows.Forms;
 using Torderel.Framework.ObjectBuilder;
@@ -97,8 +98,13 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             cboStandardBereich.DataSource = Controller.Sections;
 
             // The entries hold the purpose as text ("-1", "50", ...); the controller keeps it as a short.
+            // A purpose no area of the latest year has (no entry) shows as none ("-1").
             var binding = new Binding("SelectedValue", Controller, "CurrentOpeningSection", true, DataSourceUpdateMode.OnPropertyChanged);
-            binding.Format += (sender, args) => args.Value = Convert.ToString(args.Value, CultureInfo.InvariantCulture);
+            binding.Format += (sender, args) =>
+            {
+                string value = Convert.ToString(args.Value, CultureInfo.InvariantCulture);
+                args.Value = Controller.Sections.Any(section => section.InternalValue.Equals(value)) ? value : "-1";
+            };
             binding.Parse += (sender, args) => args.Value = Int16.Parse((string)args.Value, CultureInfo.InvariantCulture);
             cboStandardBereich.DataBindings.Add(binding);
         }

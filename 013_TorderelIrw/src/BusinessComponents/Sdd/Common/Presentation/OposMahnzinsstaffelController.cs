@@ -244,6 +244,19 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             return true;
         }
 
+        /// <summary>
+        /// The rates the refresh read from the bank directory fill the copy's slots.
+        /// </summary>
+        [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.OposIvZinsList", ThreadOption.UserInterface)]
+        public void OnOposIvZinsListChanged(object source, StateChangedEventArgs e)
+        {
+            IEnumerable<IvZins> ivZinsList = e.NewValue as IEnumerable<IvZins>;
+            if (ivZinsList != null)
+            {
+                FillMahnzinsstaffel(ConvertIvZinsList(ivZinsList));
+            }
+        }
+
         #region NotifyMahnzinsstaffelLinkClicked
         internal void NotifyMahnzinsstaffelLinkClicked()
         {

@@ -21,19 +21,19 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         private readonly ExtendedTextBox txtSkontoProz = new ExtendedTextBox();
         private readonly Button btnOk = new Button();
         private readonly Button btnCancel = new Button();
+        private readonly Label lblFaelligTage = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
+        private readonly Label lblSkontoProz = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
         private readonly WindowSmartPartInfo windowSmartPartInfo = new WindowSmartPartInfo();
         private IOposMandantendaten copy;
 
         public OposZahlungskonditionenView()
         {
             var table = new TableLayoutPanel { ColumnCount = 2, RowCount = 3, Dock = DockStyle.Fill };
-            table.Controls.Add(new Label { Text = "Fälligkeit (Tage)", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            table.Controls.Add(lblFaelligTage, 0, 0);
             table.Controls.Add(txtFaelligTage, 1, 0);
-            table.Controls.Add(new Label { Text = "Skonto (%)", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
+            table.Controls.Add(lblSkontoProz, 0, 1);
             table.Controls.Add(txtSkontoProz, 1, 1);
             var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill };
-            btnCancel.Text = "Abbrechen";
-            btnOk.Text = "OK";
             buttons.Controls.Add(btnCancel);
             buttons.Controls.Add(btnOk);
             table.Controls.Add(buttons, 0, 2);
@@ -49,7 +49,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             btnOk.Click += OnOKClicked;
             btnCancel.Click += OnCancelClicked;
 
-            windowSmartPartInfo.Title = "OPOS-Zahlungskonditionen";
             windowSmartPartInfo.Modal = true;
             windowSmartPartInfo.BorderStyle = FormBorderStyle.FixedDialog;
             windowSmartPartInfo.StartPosition = FormStartPosition.CenterScreen;
@@ -62,6 +61,23 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 
         [CreateNew]
         public OposZahlungskonditionenController Controller { get; set; }
+
+        /// <summary>The captions from the part's resource texts, as its other OPOS dialogs take them.</summary>
+        [InjectionMethod]
+        public void InitializeResources()
+        {
+            windowSmartPartInfo.Title = GetPresentationText(OposMandatendatenPresentationConstants.LinkZahlungskondition);
+            btnOk.Text = GetPresentationText("Torderel.Irw.BusinessComponents.Sdd.Common.CaptionBtnOK");
+            btnCancel.Text = GetPresentationText("Torderel.Irw.BusinessComponents.Sdd.Common.CaptionBtnCancel");
+            lblFaelligTage.Text = GetPresentationText(OposZahlungsartenConstants.CaptionZahlungsZielTage);
+            lblSkontoProz.Text = GetPresentationText(OposZahlungsartenConstants.CaptionSkontoProzent);
+        }
+
+        private string GetPresentationText(string key)
+        {
+            Torderel.Framework.PresentationModel.IPresentation presentation = Controller.WorkItemBase.GetPresentation(key, "Irw.ApplicationComponents.Sdd.ResourceData");
+            return presentation == null ? string.Empty : presentation.Text;
+        }
 
         protected override void OnLoad(EventArgs e)
         {

@@ -1,8 +1,10 @@
-// Stand-in for Torderel.IrwBasis.Kernel.Enum.KRDZSTyp (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.IrwBasis.Kernel.Enum.KRDZSTyp (the product's framework/kernel): the kinds of the
+// legacy KRDZS administration; only Progsis (the program system's own data) is asked for. Its number lies
+// outside the part's Verwalttyp values (DeConst10119Verwalttyp), which name no such kind.
 namespace Torderel.IrwBasis.Kernel.Enum
 {
-    public class KRDZSTyp
+    public enum KRDZSTyp
     {
-        public static dynamic Progsis { get; set; }
+        Progsis = 999
     }
 }

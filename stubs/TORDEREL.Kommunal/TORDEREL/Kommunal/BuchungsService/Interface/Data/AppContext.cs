@@ -1,4 +1,4 @@
-// Stands in for the class AppContext of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class AppContext of the municipal add-on: a session of the add-on for one client year.
 using System;
 using System.Collections.Generic;
 
@@ -6,6 +6,17 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class AppContext
     {
-        public dynamic Status { get; set; }
+        public AppContextStatus Status { get; set; }
+
+        public int Berater { get; set; }
+
+        public int Mandant { get; set; }
+
+        public DateTime WjBeginn { get; set; }
+
+        public string Datenpfad { get; set; }
+
+        /// <summary>Set while the session is open (between OpenAppContext and ReleaseAppContext).</summary>
+        public bool Offen { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the class BuchungsResult of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class BuchungsResult of the municipal add-on: outcome, the order-number text (D_MB) and the messages of a call.
 using System;
 using System.Collections.Generic;
 
@@ -6,8 +6,8 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class BuchungsResult
     {
-        public dynamic D_MB { get; set; }
-        public dynamic Details { get; set; }
-        public dynamic Result { get; set; }
+        public string D_MB { get; set; }
+        public List<BuchungsResultDetail> Details { get; set; } = new List<BuchungsResultDetail>();
+        public bool Result { get; set; }
     }
 }

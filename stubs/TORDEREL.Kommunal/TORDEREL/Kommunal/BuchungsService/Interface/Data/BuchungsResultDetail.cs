@@ -1,4 +1,4 @@
-// Stands in for the class BuchungsResultDetail of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class BuchungsResultDetail of the municipal add-on: one message of a call.
 using System;
 using System.Collections.Generic;
 
@@ -6,8 +6,8 @@ namespace TORDEREL.Kommunal.BuchungsService.Interface.Data
 {
     public class BuchungsResultDetail
     {
-        public dynamic MessageId { get; set; }
-        public dynamic MessageText { get; set; }
-        public dynamic Type { get; set; }
+        public int MessageId { get; set; }
+        public string MessageText { get; set; }
+        public BuchungsResultDetailType Type { get; set; }
     }
 }

@@ -1,12 +1,12 @@
-// Part of the host stand-in's statement builder: "field <op> value" (a null value compares with IS [NOT] NULL).
+// Part of the host stand-in's statement builder: "field <op> value" (a null value compares with IS [NOT] NULL;
+// the value may be another field). EndsWith/BeginsWith compare with LIKE on the value with % before/after it.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using Torderel.Framework.Data.StatementManager;
 
 namespace Torderel.Irw.SystemComponents.Data.Statements
 {
-    public class CompareCondition : SqlCondition
+    public class CompareCondition : SqlCondition, ICompareElement
     {
         public CompareCondition(ExtendedField field, object value, CompareType compareType)
         {
@@ -21,16 +21,32 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
 
         public CompareType CompareType { get; private set; }
 
+        /// <summary>The collation the product's SQL Server compares with; PostgreSQL compares case-sensitively anyway.</summary>
+        public dynamic Collate { get; set; }
+
+        public dynamic And(dynamic condition)
+        {
+            return new ConditionGroup("AND", this, (SqlCondition)condition);
+        }
+
+        public dynamic Or(dynamic condition)
+        {
+            return new ConditionGroup("OR", this, (SqlCondition)condition);
+        }
+
         public override string ToSql(IList<object> parameters)
         {
             string op = Operator(CompareType);
+            string left = Field.ToSql(parameters);
             if (Value == null || Value is DBNull)
             {
-                return Field.ToSql() + (op == "=" ? " IS NULL" : " IS NOT NULL");
+                return left + (op == "<>" ? " IS NOT NULL" : " IS NULL");
             }
-            parameters.Add(Value);
-            string parameter = "@p" + (parameters.Count - 1).ToString(CultureInfo.InvariantCulture);
-            return Field.ToSql() + " " + op + " " + parameter;
+            if (CompareType == CompareType.EndsWith)
+            {
+                return left + " LIKE " + Parameter(parameters, "%" + Convert.ToString(Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            return left + " " + op + " " + Operand(parameters, Value);
         }
 
         private static string Operator(CompareType compareType)

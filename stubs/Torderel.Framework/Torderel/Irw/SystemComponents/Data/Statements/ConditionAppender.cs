@@ -1,5 +1,5 @@
-// Part of the host stand-in's statement builder: Where.And / Where.Or, which append conditions joined by the
-// connector.
+// Part of the host stand-in's statement builder: Where.And / Where.Or (also of a filter or a join's ON), which
+// append conditions joined by the connector.
 using Torderel.Framework.Data.StatementManager;
 
 namespace Torderel.Irw.SystemComponents.Data.Statements
@@ -25,9 +25,15 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             Add(new CompareCondition(new ExtendedField(alias, field), value, compareType));
         }
 
+        public void Compare(object field, object value, CompareType compareType)
+        {
+            Add(new CompareCondition((ExtendedField)field, value, compareType));
+        }
+
         public void Add(object condition)
         {
-            where.Append(connector, (SqlCondition)condition);
+            if (condition != null)
+                where.Append(connector, (SqlCondition)condition);
         }
     }
 }

@@ -1,33 +1,52 @@
-// Part of the host stand-in's statement builder: a select of all or some columns of one table alias, with its
-// WHERE clause. StatementDataAccess turns it into SQL with parameters.
+// Part of the host stand-in's statement builder: a SELECT (fields, FROM source, WHERE, GROUP BY, ORDER BY, TOP,
+// DISTINCT) written as T-SQL whose values are parameters @p0, @p1, ...; StatementDataAccess runs it.
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
+using System.Globalization;
+using System.Text;
+using Torderel.Framework.Data.StatementManager;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.SystemComponents.Data.Statements
 {
-    public class ExtendedSelectStatement : IExtendedSelectStatement
+    public class ExtendedSelectStatement : IExtendedSelectStatement, ISqlStatementBuilder, IForSelect
     {
-        public ExtendedSelectStatement(string alias)
+        private FieldCollection selectFields;
+        private FieldCollection groupFields;
+
+        public ExtendedSelectStatement()
         {
-            Alias = alias;
+            SelectFields = new FieldCollection();
+            GroupFields = new FieldCollection();
+            SortFields = new SortFieldCollection();
             Where = new WhereClause();
-            SelectFields = new List<ExtendedField>();
-            SortFields = new List<ExtendedField>();
         }
 
-        /// <summary>The table alias the statement selects from.</summary>
-        public string Alias { get; private set; }
+        /// <summary>A select of all columns of the data-object type (its alias names the table).</summary>
+        public static ExtendedSelectStatement Complete(string typeName)
+        {
+            var select = new ExtendedSelectStatement();
+            TableSource source = TableSource.OfType(typeName, typeName);
+            select.From = source;
+            select.SelectFields.Add(source.CreateCompleteFieldCollection());
+            return select;
+        }
 
         public dynamic Distinct { get; set; }
 
         public dynamic From { get; set; }
 
-        public dynamic GroupFields { get; set; }
+        public dynamic SelectFields
+        {
+            get { return selectFields; }
+            set { selectFields = (FieldCollection)value; selectFields.Source = () => From as DataSource; }
+        }
 
-        public dynamic SelectFields { get; set; }
+        public dynamic GroupFields
+        {
+            get { return groupFields; }
+            set { groupFields = (FieldCollection)value; groupFields.Source = () => From as DataSource; }
+        }
 
         public dynamic SortFields { get; set; }
 
@@ -35,34 +54,68 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
 
         public dynamic Where { get; set; }
 
-        public dynamic AsTable(dynamic name)
+        public dynamic AsTable(dynamic alias)
         {
-            throw new NotSupportedException("Sub-selects are not part of the statement stand-in.");
+            return new SubSelectTable(this, (string)alias);
         }
 
-        /// <summary>The statement as SQL; its values are added to parameters (@p0, @p1, ...).</summary>
-        public string ToSql(string tableName, IList<object> parameters)
+        ITable ISelectStatement.AsTable(string alias)
         {
-            IEnumerable<ExtendedField> fields = ((IEnumerable)SelectFields).Cast<ExtendedField>();
-            string columns = fields.Any() ? string.Join(", ", fields.Select(f => f.ToSql())) : "*";
-            string sql = "SELECT " + (Distinct is bool && (bool)Distinct ? "DISTINCT " : string.Empty) + columns + " FROM " + tableName;
+            return new SubSelectTable(this, alias);
+        }
+
+        public ExtendedSelectStatement Clone()
+        {
+            var clone = (ExtendedSelectStatement)MemberwiseClone();
+            clone.SelectFields = selectFields.Clone();
+            clone.GroupFields = groupFields.Clone();
+            clone.SortFields = ((SortFieldCollection)SortFields).Clone();
+            var where = new WhereClause();
+            where.Add((WhereClause)Where);
+            clone.Where = where;
+            return clone;
+        }
+
+        ISelectStatement ISelectStatement.Clone()
+        {
+            return Clone();
+        }
+
+        /// <summary>The statement as T-SQL; its values are added to parameters (@p0, @p1, ...).</summary>
+        public string ToSql(IList<object> parameters)
+        {
+            var sql = new StringBuilder("SELECT ");
+            object distinct = Distinct;
+            if (distinct is bool && (bool)distinct)
+                sql.Append("DISTINCT ");
+            object top = Top;
+            if (top != null && Convert.ToInt64(top, CultureInfo.InvariantCulture) > 0)
+                sql.Append("TOP ").Append(Convert.ToInt64(top, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture)).Append(' ');
+            sql.Append(selectFields.Count > 0 ? selectFields.ToSql(parameters) : "*");
+            var from = From as DataSource;
+            if (from == null)
+                throw new InvalidOperationException("The select statement has no data source (From).");
+            sql.Append(" FROM ").Append(from.ToSql(parameters));
             string where = ((WhereClause)Where).ToSql(parameters);
             if (where.Length > 0)
+                sql.Append(" WHERE ").Append(where);
+            if (groupFields.Count > 0)
             {
-                sql += " WHERE " + where;
+                var group = new List<string>();
+                foreach (ExtendedField field in groupFields)
+                    group.Add(field.ToSql(parameters));
+                sql.Append(" GROUP BY ").Append(string.Join(", ", group));
             }
-            IEnumerable<ExtendedField> sort = ((IEnumerable)SortFields).Cast<ExtendedField>();
-            if (sort.Any())
-            {
-                sql += " ORDER BY " + string.Join(", ", sort.Select(f => f.ToSql()));
-            }
-            return sql;
+            var sort = (SortFieldCollection)SortFields;
+            if (sort.Count > 0)
+                sql.Append(" ORDER BY ").Append(sort.ToSql(parameters));
+            return sql.ToString();
         }
 
-        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-
-        // ISelectStatement members that only the Bestandsmanager (part 005) calls; not stood in here.
-        Torderel.Framework.Data.StatementManager.ISelectStatement Torderel.Framework.Data.StatementManager.ISelectStatement.Clone() { return (Torderel.Framework.Data.StatementManager.ISelectStatement)MemberwiseClone(); }
-        Torderel.Framework.Data.StatementManager.ITable Torderel.Framework.Data.StatementManager.ISelectStatement.AsTable(string alias) { throw new System.NotSupportedException("AsTable"); }
+        /// <summary>The statement's T-SQL (its values as parameters @p0, ...).</summary>
+        public dynamic BuildSqlStatement(params object[] args)
+        {
+            return ToSql(new List<object>());
+        }
     }
 }

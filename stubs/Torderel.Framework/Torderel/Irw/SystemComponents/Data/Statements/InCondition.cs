@@ -1,7 +1,6 @@
-// Part of the host stand-in's statement builder: "field IN (values)".
+// Part of the host stand-in's statement builder: "field IN (values)" or "field IN (sub-select)".
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using Torderel.Framework.Data.StatementManager;
 
@@ -9,29 +8,31 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
 {
     public class InCondition : SqlCondition, IInCondition
     {
-        public InCondition(ExtendedField field, IEnumerable values)
+        public InCondition(ExtendedField field, object values)
         {
             Field = field;
-            Values = values.Cast<object>().ToList();
+            Select = values as ExtendedSelectStatement;
+            Values = Select != null ? new List<object>() : ((IEnumerable)values).Cast<object>().ToList();
         }
 
         public ExtendedField Field { get; private set; }
 
         public IList<object> Values { get; private set; }
 
+        public ExtendedSelectStatement Select { get; private set; }
+
         public override string ToSql(IList<object> parameters)
         {
+            if (Select != null)
+            {
+                return Field.ToSql(parameters) + " IN (" + Select.ToSql(parameters) + ")";
+            }
             if (Values.Count == 0)
             {
                 return "1 = 0";
             }
-            var names = new List<string>();
-            foreach (object value in Values)
-            {
-                parameters.Add(value);
-                names.Add("@p" + (parameters.Count - 1).ToString(CultureInfo.InvariantCulture));
-            }
-            return Field.ToSql() + " IN (" + string.Join(", ", names) + ")";
+            string field = Field.ToSql(parameters);
+            return field + " IN (" + string.Join(", ", Values.Select(v => Operand(parameters, v))) + ")";
         }
     }
 }

@@ -1,5 +1,7 @@
-// Part of the host stand-in's statement builder: one condition of a WHERE clause, written as SQL with parameters.
+// Part of the host stand-in's statement builder: one condition of a WHERE or ON clause, written as T-SQL with
+// parameters.
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Torderel.Irw.SystemComponents.Data.Statements
 {
@@ -7,5 +9,30 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
     {
         /// <summary>Appends the condition's SQL; its values become parameters @p0, @p1, ... in order.</summary>
         public abstract string ToSql(IList<object> parameters);
+
+        /// <summary>Adds the value to the parameters and returns its name (@pN).</summary>
+        public static string Parameter(IList<object> parameters, object value)
+        {
+            parameters.Add(value);
+            return "@p" + (parameters.Count - 1).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A field or expression as SQL, any other value as a parameter (null as NULL).</summary>
+        public static string Operand(IList<object> parameters, object value)
+        {
+            var field = value as ExtendedField;
+            if (field != null)
+                return field.ToSql(parameters);
+            var select = value as ExtendedSelectStatement;
+            if (select != null)
+                return "(" + select.ToSql(parameters) + ")";
+            if (value == null || value is System.DBNull)
+                return "NULL";
+            if (value is System.Enum)
+                value = System.Convert.ChangeType(value, System.Enum.GetUnderlyingType(value.GetType()), CultureInfo.InvariantCulture);
+            if (value is char)
+                value = value.ToString();
+            return Parameter(parameters, value);
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         public dynamic NewVerwaltMdtBereich()
         {
-            throw new NotSupportedException("VerwaltMdtBereichSmartList.NewVerwaltMdtBereich: the municipal add-on is not installed here");
+            return new VerwaltMdtBereichSmart();
         }
     }
 }

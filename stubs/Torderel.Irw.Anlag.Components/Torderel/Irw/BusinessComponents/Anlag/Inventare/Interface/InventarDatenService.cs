@@ -16,7 +16,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Inventare.Interface
         /// <summary>The distinct account numbers of the client's assets (AnlInventarStamm).</summary>
         public IExtendedSelectStatement GetKontoSelectStatement(Context context)
         {
-            dynamic statement = StatementService.CreateCompleteExtendedSelectStatement("AnlInventarStamm");
+            dynamic statement = StatementService.CreateExtendedSelectStatement();
+            statement.From = StatementService.CreateExtendedDataSource("AnlInventarStamm", "AnlInventarStamm");
             statement.SelectFields.Add(StatementService.CreateExtendedField("AnlInventarStamm", "KontoNr"));
             statement.Distinct = true;
             statement.Where.And.Compare("AnlInventarStamm", "MdtId", context.MdtId);

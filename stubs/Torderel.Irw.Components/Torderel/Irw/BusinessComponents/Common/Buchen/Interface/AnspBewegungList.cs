@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class AnspBewegungList : List<IAnspBewegung>, IAnspBewegungList
     {
-        public dynamic NewAnspBewegung() { throw new NotSupportedException("AnspBewegungList.NewAnspBewegung: not stood in"); }
+        public dynamic NewAnspBewegung() { return new AnspBewegungSmart(); }
     }
 }

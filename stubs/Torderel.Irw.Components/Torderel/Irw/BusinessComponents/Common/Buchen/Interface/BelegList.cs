@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BelegList : List<IBeleg>, IBelegList
     {
-        public dynamic NewBeleg() { throw new NotSupportedException("BelegList.NewBeleg: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("BelegList.Copy: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegSmart)); } }
+
+        public dynamic NewBeleg() { return new BelegSmart(); }
+        public dynamic Copy() { var copy = new BelegList(); copy.AddRange(this); return copy; }
     }
 }

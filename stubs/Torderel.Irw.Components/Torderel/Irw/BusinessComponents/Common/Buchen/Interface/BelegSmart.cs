@@ -26,25 +26,24 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegart { get; set; }
-        public dynamic Belegdatum { get; set; }
-        public dynamic Beleggruppenzaehler { get; set; }
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic Belegkategorie { get; set; }
-        public dynamic Belegkreis { get; set; }
-        public dynamic Belegpruefstatus { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic EBKennzeichen { get; set; }
-        public dynamic Herkunftskennzeichen { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic LastModifiedVersion { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Primanotazaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic Umrechnungskurs { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic WaehrungPreis { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("BelegSmart.Copy: not stood in"); }
-        public dynamic HasPropertyValue(dynamic a1) { throw new NotSupportedException("BelegSmart.HasPropertyValue: not stood in"); }
+        public string Belegart { get; set; }
+        public DateTime Belegdatum { get; set; }
+        public short Beleggruppenzaehler { get; set; }
+        public int Belegidentifikator { get; set; }
+        public short Belegkategorie { get; set; }
+        public byte Belegkreis { get; set; }
+        public byte Belegpruefstatus { get; set; }
+        public int DelVersion { get; set; }
+        public short EBKennzeichen { get; set; }
+        public string Herkunftskennzeichen { get; set; }
+        public int InsVersion { get; set; }
+        public int LastModifiedVersion { get; set; }
+        public int MdtId { get; set; }
+        public int Primanotazaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public decimal Umrechnungskurs { get; set; }
+        public int WJ { get; set; }
+        public string WaehrungPreis { get; set; }
+        public dynamic Copy() { var copy = new BelegSmart(); CopyProperties(copy, this); return copy; }
     }
 }

@@ -6,8 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BelegVerweisList : List<IBelegVerweis>, IBelegVerweisList
     {
-        public dynamic NewBelegVerweis() { throw new NotSupportedException("BelegVerweisList.NewBelegVerweis: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("BelegVerweisList.Copy: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegVerweisSmart)); } }
+
+        public dynamic NewBelegVerweis() { return new BelegVerweisSmart(); }
+        public dynamic Copy() { var copy = new BelegVerweisList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +18,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("BelegVerweisList.NewRow: not stood in");
+            return new BelegVerweisSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -28,17 +28,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic AufteilungAnzahlPositionen { get; set; }
         public dynamic AufteilungGesamtbetrag { get; set; }
         public dynamic AufteilungPositionsNr { get; set; }
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic Beleglink { get; set; }
-        public dynamic BelegverweisIdentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Quellsystem { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic Verweisart { get; set; }
-        public dynamic WJ { get; set; }
+        public int Belegidentifikator { get; set; }
+        public string Beleglink { get; set; }
+        public int BelegverweisIdentifikator { get; set; }
+        public int DelVersion { get; set; }
+        public short Folgebuchungszaehler { get; set; }
+        public int InsVersion { get; set; }
+        public int MdtId { get; set; }
+        public string Quellsystem { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public short Verweisart { get; set; }
+        public int WJ { get; set; }
     }
 }

@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BelegsatzList : List<IBelegsatz>, IBelegsatzList
     {
-        public dynamic NewBelegsatz() { throw new NotSupportedException("BelegsatzList.NewBelegsatz: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegsatzSmart)); } }
+
+        public dynamic NewBelegsatz() { return new BelegsatzSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -14,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("BelegsatzList.NewRow: not stood in");
+            return new BelegsatzSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -24,59 +24,58 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic Belegnummer { get; set; }
-        public dynamic Belegnummer2 { get; set; }
-        public dynamic BruttoNettoKennz { get; set; }
-        public dynamic BuSchluessel { get; set; }
-        public dynamic BuSchluesselGeneriert { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic EuInformationsart { get; set; }
-        public dynamic EuLand { get; set; }
-        public dynamic EuSteuersatz { get; set; }
-        public dynamic EuUstidZiffernteil { get; set; }
+        public int Belegidentifikator { get; set; }
+        public string Belegnummer { get; set; }
+        public string Belegnummer2 { get; set; }
+        public char BruttoNettoKennz { get; set; }
+        public short BuSchluessel { get; set; }
+        public short BuSchluesselGeneriert { get; set; }
+        public int DelVersion { get; set; }
+        public short EuInformationsart { get; set; }
+        public string EuLand { get; set; }
+        public decimal EuSteuersatz { get; set; }
+        public string EuUstidZiffernteil { get; set; }
         public byte Folgebuchungstyp { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
-        public dynamic GegenkontoKennzSteuersatz { get; set; }
-        public dynamic GegenkontoSteuersatz { get; set; }
-        public dynamic GegenkontoUmsatzNetto { get; set; }
-        public dynamic GegenkontoUmsatzSteuer { get; set; }
-        public dynamic Gegenkontonummer { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic KennzAufhebungAutomatik { get; set; }
-        public dynamic KennzAufzuteilendeVorsteuer { get; set; }
-        public dynamic KennzGeneralumkehr { get; set; }
-        public dynamic Klassifikator { get; set; }
-        public dynamic KontoKennzSteuersatz { get; set; }
-        public dynamic KontoSteuersatz { get; set; }
-        public dynamic KontoUmsatzNetto { get; set; }
-        public dynamic KontoUmsatzSteuer { get; set; }
-        public dynamic Kontonummer { get; set; }
-        public dynamic LieferUndLeistungsdatum { get; set; }
-        public dynamic LuLFunktionsergaenzung { get; set; }
-        public dynamic LuLSachverhalt { get; set; }
-        public dynamic LufBuchungsart { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Skonto { get; set; }
+        public short Folgebuchungszaehler { get; set; }
+        public short GegenkontoKennzSteuersatz { get; set; }
+        public decimal GegenkontoSteuersatz { get; set; }
+        public decimal GegenkontoUmsatzNetto { get; set; }
+        public decimal GegenkontoUmsatzSteuer { get; set; }
+        public int Gegenkontonummer { get; set; }
+        public int InsVersion { get; set; }
+        public short KennzAufhebungAutomatik { get; set; }
+        public short KennzAufzuteilendeVorsteuer { get; set; }
+        public short KennzGeneralumkehr { get; set; }
+        public byte Klassifikator { get; set; }
+        public short KontoKennzSteuersatz { get; set; }
+        public decimal KontoSteuersatz { get; set; }
+        public decimal KontoUmsatzNetto { get; set; }
+        public decimal KontoUmsatzSteuer { get; set; }
+        public int Kontonummer { get; set; }
+        public DateTime LieferUndLeistungsdatum { get; set; }
+        public short LuLFunktionsergaenzung { get; set; }
+        public short LuLSachverhalt { get; set; }
+        public short LufBuchungsart { get; set; }
+        public int MdtId { get; set; }
+        public decimal Skonto { get; set; }
         public dynamic Skontotyp { get; set; }
-        public dynamic SollHabenKennz { get; set; }
-        public dynamic Splittsatztyp { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic Text { get; set; }
-        public dynamic Umsatz { get; set; }
-        public dynamic UmsatzInBasiswaehrung { get; set; }
-        public dynamic UmsatzNetto { get; set; }
-        public dynamic Umsatzsteuerschluesselnummer { get; set; }
-        public dynamic UschlFunktErgZeitunabh { get; set; }
-        public dynamic UschlFunktionsergaenzung { get; set; }
-        public dynamic UschlHauptfunktionsnummer { get; set; }
-        public dynamic UschlHauptfunktionstyp { get; set; }
-        public dynamic VersteuerungsartAbw { get; set; }
-        public dynamic VersteuerungsartMpd { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic Waehrung { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("BelegsatzSmart.Copy: not stood in"); }
-        public dynamic HasPropertyValue(dynamic a1) { throw new NotSupportedException("BelegsatzSmart.HasPropertyValue: not stood in"); }
+        public char SollHabenKennz { get; set; }
+        public byte Splittsatztyp { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public string Text { get; set; }
+        public decimal Umsatz { get; set; }
+        public decimal UmsatzInBasiswaehrung { get; set; }
+        public decimal UmsatzNetto { get; set; }
+        public short Umsatzsteuerschluesselnummer { get; set; }
+        public short UschlFunktErgZeitunabh { get; set; }
+        public short UschlFunktionsergaenzung { get; set; }
+        public short UschlHauptfunktionsnummer { get; set; }
+        public short UschlHauptfunktionstyp { get; set; }
+        public char VersteuerungsartAbw { get; set; }
+        public char VersteuerungsartMpd { get; set; }
+        public int WJ { get; set; }
+        public string Waehrung { get; set; }
+        public dynamic Copy() { var copy = new BelegsatzSmart(); CopyProperties(copy, this); return copy; }
     }
 }

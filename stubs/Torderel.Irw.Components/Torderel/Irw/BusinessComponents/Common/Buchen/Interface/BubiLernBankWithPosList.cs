@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BubiLernBankWithPosList : List<IBubiLernBankWithPos>, IBubiLernBankWithPosList
     {
-        public dynamic Dispose() { throw new NotSupportedException("BubiLernBankWithPosList.Dispose: not stood in"); }
+        public dynamic Dispose() { Clear(); return null; }
     }
 }

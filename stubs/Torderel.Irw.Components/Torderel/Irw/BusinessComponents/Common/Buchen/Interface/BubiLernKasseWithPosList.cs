@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BubiLernKasseWithPosList : List<IBubiLernKasseWithPos>, IBubiLernKasseWithPosList
     {
-        public dynamic Dispose() { throw new NotSupportedException("BubiLernKasseWithPosList.Dispose: not stood in"); }
+        public dynamic Dispose() { Clear(); return null; }
     }
 }

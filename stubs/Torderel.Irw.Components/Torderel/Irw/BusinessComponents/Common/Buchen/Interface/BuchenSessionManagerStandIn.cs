@@ -1,18 +1,23 @@
-// Stands in for the product service behind IBuchenSessionManager (outside the repository) so the host can build the Buchen/Fibu
-// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
-// available here, so each call says so.
+// Stands in for the product service behind IBuchenSessionManager (outside the repository): opens a booking session
+// (BuchenSession) for a context; its processing codes come from the info data service.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
+using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     [Service(typeof(IBuchenSessionManager), AddOnDemand = true)]
     public class BuchenSessionManagerStandIn : IBuchenSessionManager
     {
+        [ServiceDependency]
+        public IInfodatenService InfodatenService { get; set; }
+
         public dynamic GetBuchenSession(dynamic a1)
         {
-            throw new NotSupportedException("IBuchenSessionManager.GetBuchenSession: the product component is not available here");
+            Context context = a1;
+            return new BuchenSession(context, InfodatenService.GetHoechstesVkzEroeffnet(context, new InfodatenParams { AlleBereiche = true }).Value);
         }
     }
 }

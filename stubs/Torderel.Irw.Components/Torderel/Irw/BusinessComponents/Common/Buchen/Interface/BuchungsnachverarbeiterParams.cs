@@ -1,4 +1,5 @@
-// Stands in for the class BuchungsnachverarbeiterParams of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class BuchungsnachverarbeiterParams of the product outside the repository; only what the Buchen/Fibu
+// parts use: which provisional batches to process, the open-item activation options and the selection of a funds movement.
 using System;
 using System.Collections.Generic;
 
@@ -6,17 +7,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BuchungsnachverarbeiterParams
     {
-        public dynamic AusgleichRnrFaell { get; set; }
-        public dynamic FaelligGutschrDeb { get; set; }
-        public dynamic FaelligGutschrKred { get; set; }
-        public dynamic MittelbewAnordnNrList { get; set; }
-        public dynamic MittelbewBelegmenge { get; set; }
-        public dynamic MittelbewKontenList { get; set; }
-        public dynamic MittelbewStapelList { get; set; }
-        public dynamic Naturalbuchfuehrung { get; set; }
-        public dynamic PersonengruppenList { get; set; }
-        public dynamic VorlaeufigeAHKStapel { get; set; }
-        public dynamic VorlaeufigeFibuStapel { get; set; }
-        public dynamic VorlaeufigeNabuStapel { get; set; }
+        public bool AusgleichRnrFaell { get; set; }
+        public bool FaelligGutschrDeb { get; set; }
+        public bool FaelligGutschrKred { get; set; }
+        public List<int> MittelbewAnordnNrList { get; set; }
+        public MbBelegmenge MittelbewBelegmenge { get; set; }
+        public List<int> MittelbewKontenList { get; set; }
+        public List<int> MittelbewStapelList { get; set; }
+        public bool Naturalbuchfuehrung { get; set; }
+        public List<int> PersonengruppenList { get; set; }
+        public bool VorlaeufigeAHKStapel { get; set; }
+        public bool VorlaeufigeFibuStapel { get; set; }
+        public bool VorlaeufigeNabuStapel { get; set; }
     }
 }

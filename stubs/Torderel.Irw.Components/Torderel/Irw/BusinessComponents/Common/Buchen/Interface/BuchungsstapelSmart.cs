@@ -23,13 +23,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic Stapelkategorie { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("BuchungsstapelSmart.Copy: not stood in"); }
-        public dynamic Bearbeitungsstatus { get; set; }
-        public dynamic Buchungsstapelpruefstatus { get; set; }
-        public dynamic LetzterBelegkreis { get; set; }
-        public dynamic LfdNummer { get; set; }
-        public dynamic Unterkategorie { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public short Stapelkategorie { get; set; }
+        public dynamic Copy() { var copy = new BuchungsstapelSmart(); CopyProperties(copy, this); return copy; }
+        public short Bearbeitungsstatus { get; set; }
+        public byte Buchungsstapelpruefstatus { get; set; }
+        public byte LetzterBelegkreis { get; set; }
+        public short LfdNummer { get; set; }
+        public short Unterkategorie { get; set; }
     }
 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum EErfassungsebene
     {
-        Beleg
+        Beleg = 1
     }
 }

@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrKassenbelegList : List<IElektrKassenbeleg>, IElektrKassenbelegList
     {
-        public dynamic NewElektrKassenbeleg() { throw new NotSupportedException("ElektrKassenbelegList.NewElektrKassenbeleg: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrKassenbelegList.Copy: not stood in"); }
+        public dynamic NewElektrKassenbeleg() { return new ElektrKassenbelegSmart(); }
+        public dynamic Copy() { var copy = new ElektrKassenbelegList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrKassenbelegList.NewRow: not stood in");
+            return new ElektrKassenbelegSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

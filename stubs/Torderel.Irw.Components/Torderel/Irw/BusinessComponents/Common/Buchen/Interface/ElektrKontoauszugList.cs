@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrKontoauszugList : List<IElektrKontoauszug>, IElektrKontoauszugList
     {
-        public dynamic NewElektrKontoauszug() { throw new NotSupportedException("ElektrKontoauszugList.NewElektrKontoauszug: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrKontoauszugList.Copy: not stood in"); }
+        public dynamic NewElektrKontoauszug() { return new ElektrKontoauszugSmart(); }
+        public dynamic Copy() { var copy = new ElektrKontoauszugList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrKontoauszugList.NewRow: not stood in");
+            return new ElektrKontoauszugSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrRechnungsbelegList : List<IElektrRechnungsbeleg>, IElektrRechnungsbelegList
     {
-        public dynamic NewElektrRechnungsbeleg() { throw new NotSupportedException("ElektrRechnungsbelegList.NewElektrRechnungsbeleg: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrRechnungsbelegList.Copy: not stood in"); }
+        public dynamic NewElektrRechnungsbeleg() { return new ElektrRechnungsbelegSmart(); }
+        public dynamic Copy() { var copy = new ElektrRechnungsbelegList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrRechnungsbelegList.NewRow: not stood in");
+            return new ElektrRechnungsbelegSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

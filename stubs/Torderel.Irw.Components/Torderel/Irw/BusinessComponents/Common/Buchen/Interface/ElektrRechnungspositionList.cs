@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrRechnungspositionList : List<IElektrRechnungsposition>, IElektrRechnungspositionList
     {
-        public dynamic NewElektrRechnungsposition() { throw new NotSupportedException("ElektrRechnungspositionList.NewElektrRechnungsposition: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrRechnungspositionList.Copy: not stood in"); }
+        public dynamic NewElektrRechnungsposition() { return new ElektrRechnungspositionSmart(); }
+        public dynamic Copy() { var copy = new ElektrRechnungspositionList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrRechnungspositionList.NewRow: not stood in");
+            return new ElektrRechnungspositionSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrSteuerpositionList : List<IElektrSteuerposition>, IElektrSteuerpositionList
     {
-        public dynamic NewElektrSteuerposition() { throw new NotSupportedException("ElektrSteuerpositionList.NewElektrSteuerposition: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrSteuerpositionList.Copy: not stood in"); }
+        public dynamic NewElektrSteuerposition() { return new ElektrSteuerpositionSmart(); }
+        public dynamic Copy() { var copy = new ElektrSteuerpositionList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrSteuerpositionList.NewRow: not stood in");
+            return new ElektrSteuerpositionSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ElektrZahlsatzList : List<IElektrZahlsatz>, IElektrZahlsatzList
     {
-        public dynamic NewElektrZahlsatz() { throw new NotSupportedException("ElektrZahlsatzList.NewElektrZahlsatz: not stood in"); }
-        public dynamic Copy() { throw new NotSupportedException("ElektrZahlsatzList.Copy: not stood in"); }
+        public dynamic NewElektrZahlsatz() { return new ElektrZahlsatzSmart(); }
+        public dynamic Copy() { var copy = new ElektrZahlsatzList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ElektrZahlsatzList.NewRow: not stood in");
+            return new ElektrZahlsatzSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -1,4 +1,5 @@
-// Stands in for the static class ForderungsartConverter of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the static class ForderungsartConverter of the product outside the repository; only what the Buchen/Fibu parts use:
+// the kind of receivable of an open item between its screen form (text) and its database form (the same text, trimmed).
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public static class ForderungsartConverter
     {
-        public static dynamic ToDBFormat(dynamic a1 = null) { throw new NotSupportedException("ForderungsartConverter.ToDBFormat: not stood in"); }
-        public static dynamic ToUIFormat(dynamic a1 = null) { throw new NotSupportedException("ForderungsartConverter.ToUIFormat: not stood in"); }
+        public static string ToDBFormat(object forderungsart)
+        {
+            return forderungsart == null ? string.Empty : forderungsart.ToString().Trim();
+        }
+
+        public static string ToUIFormat(object forderungsart)
+        {
+            return forderungsart == null ? string.Empty : forderungsart.ToString().Trim();
+        }
     }
 }

@@ -6,25 +6,25 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBeleg
     {
-        dynamic Belegart { get; set; }
-        dynamic Belegdatum { get; set; }
-        dynamic Beleggruppenzaehler { get; set; }
-        dynamic Belegidentifikator { get; set; }
-        dynamic Belegkategorie { get; set; }
-        dynamic Belegkreis { get; set; }
-        dynamic Belegpruefstatus { get; set; }
+        string Belegart { get; set; }
+        DateTime Belegdatum { get; set; }
+        short Beleggruppenzaehler { get; set; }
+        int Belegidentifikator { get; set; }
+        short Belegkategorie { get; set; }
+        byte Belegkreis { get; set; }
+        byte Belegpruefstatus { get; set; }
         dynamic Copy();
-        dynamic DelVersion { get; set; }
-        dynamic EBKennzeichen { get; set; }
-        dynamic HasPropertyValue(dynamic a1 = null);
-        dynamic Herkunftskennzeichen { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic LastModifiedVersion { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Primanotazaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic Umrechnungskurs { get; set; }
-        dynamic WJ { get; set; }
-        dynamic WaehrungPreis { get; set; }
+        bool HasPropertyValue(string name);
+        int DelVersion { get; set; }
+        short EBKennzeichen { get; set; }
+        string Herkunftskennzeichen { get; set; }
+        int InsVersion { get; set; }
+        int LastModifiedVersion { get; set; }
+        int MdtId { get; set; }
+        int Primanotazaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        decimal Umrechnungskurs { get; set; }
+        int WJ { get; set; }
+        string WaehrungPreis { get; set; }
     }
 }

@@ -9,17 +9,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic AufteilungAnzahlPositionen { get; set; }
         dynamic AufteilungGesamtbetrag { get; set; }
         dynamic AufteilungPositionsNr { get; set; }
-        dynamic Belegidentifikator { get; set; }
-        dynamic Beleglink { get; set; }
-        dynamic BelegverweisIdentifikator { get; set; }
-        dynamic DelVersion { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Quellsystem { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic Verweisart { get; set; }
-        dynamic WJ { get; set; }
+        int Belegidentifikator { get; set; }
+        string Beleglink { get; set; }
+        int BelegverweisIdentifikator { get; set; }
+        int DelVersion { get; set; }
+        short Folgebuchungszaehler { get; set; }
+        int InsVersion { get; set; }
+        int MdtId { get; set; }
+        string Quellsystem { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        short Verweisart { get; set; }
+        int WJ { get; set; }
     }
 }

@@ -6,59 +6,59 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBelegsatz
     {
-        dynamic Belegidentifikator { get; set; }
-        dynamic Belegnummer { get; set; }
-        dynamic Belegnummer2 { get; set; }
-        dynamic BruttoNettoKennz { get; set; }
-        dynamic BuSchluessel { get; set; }
-        dynamic BuSchluesselGeneriert { get; set; }
+        int Belegidentifikator { get; set; }
+        string Belegnummer { get; set; }
+        string Belegnummer2 { get; set; }
+        char BruttoNettoKennz { get; set; }
+        short BuSchluessel { get; set; }
+        short BuSchluesselGeneriert { get; set; }
         dynamic Copy();
-        dynamic DelVersion { get; set; }
-        dynamic EuInformationsart { get; set; }
-        dynamic EuLand { get; set; }
-        dynamic EuSteuersatz { get; set; }
-        dynamic EuUstidZiffernteil { get; set; }
+        bool HasPropertyValue(string name);
+        int DelVersion { get; set; }
+        short EuInformationsart { get; set; }
+        string EuLand { get; set; }
+        decimal EuSteuersatz { get; set; }
+        string EuUstidZiffernteil { get; set; }
         byte Folgebuchungstyp { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
-        dynamic GegenkontoKennzSteuersatz { get; set; }
-        dynamic GegenkontoSteuersatz { get; set; }
-        dynamic GegenkontoUmsatzNetto { get; set; }
-        dynamic GegenkontoUmsatzSteuer { get; set; }
-        dynamic Gegenkontonummer { get; set; }
-        dynamic HasPropertyValue(dynamic a1 = null);
-        dynamic InsVersion { get; set; }
-        dynamic KennzAufhebungAutomatik { get; set; }
-        dynamic KennzAufzuteilendeVorsteuer { get; set; }
-        dynamic KennzGeneralumkehr { get; set; }
-        dynamic Klassifikator { get; set; }
-        dynamic KontoKennzSteuersatz { get; set; }
-        dynamic KontoSteuersatz { get; set; }
-        dynamic KontoUmsatzNetto { get; set; }
-        dynamic KontoUmsatzSteuer { get; set; }
-        dynamic Kontonummer { get; set; }
-        dynamic LieferUndLeistungsdatum { get; set; }
-        dynamic LuLFunktionsergaenzung { get; set; }
-        dynamic LuLSachverhalt { get; set; }
-        dynamic LufBuchungsart { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Skonto { get; set; }
+        short Folgebuchungszaehler { get; set; }
+        short GegenkontoKennzSteuersatz { get; set; }
+        decimal GegenkontoSteuersatz { get; set; }
+        decimal GegenkontoUmsatzNetto { get; set; }
+        decimal GegenkontoUmsatzSteuer { get; set; }
+        int Gegenkontonummer { get; set; }
+        int InsVersion { get; set; }
+        short KennzAufhebungAutomatik { get; set; }
+        short KennzAufzuteilendeVorsteuer { get; set; }
+        short KennzGeneralumkehr { get; set; }
+        byte Klassifikator { get; set; }
+        short KontoKennzSteuersatz { get; set; }
+        decimal KontoSteuersatz { get; set; }
+        decimal KontoUmsatzNetto { get; set; }
+        decimal KontoUmsatzSteuer { get; set; }
+        int Kontonummer { get; set; }
+        DateTime LieferUndLeistungsdatum { get; set; }
+        short LuLFunktionsergaenzung { get; set; }
+        short LuLSachverhalt { get; set; }
+        short LufBuchungsart { get; set; }
+        int MdtId { get; set; }
+        decimal Skonto { get; set; }
         dynamic Skontotyp { get; set; }
-        dynamic SollHabenKennz { get; set; }
-        dynamic Splittsatztyp { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic Text { get; set; }
-        dynamic Umsatz { get; set; }
-        dynamic UmsatzInBasiswaehrung { get; set; }
-        dynamic UmsatzNetto { get; set; }
-        dynamic Umsatzsteuerschluesselnummer { get; set; }
-        dynamic UschlFunktErgZeitunabh { get; set; }
-        dynamic UschlFunktionsergaenzung { get; set; }
-        dynamic UschlHauptfunktionsnummer { get; set; }
-        dynamic UschlHauptfunktionstyp { get; set; }
-        dynamic VersteuerungsartAbw { get; set; }
-        dynamic VersteuerungsartMpd { get; set; }
-        dynamic WJ { get; set; }
-        dynamic Waehrung { get; set; }
+        char SollHabenKennz { get; set; }
+        byte Splittsatztyp { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        string Text { get; set; }
+        decimal Umsatz { get; set; }
+        decimal UmsatzInBasiswaehrung { get; set; }
+        decimal UmsatzNetto { get; set; }
+        short Umsatzsteuerschluesselnummer { get; set; }
+        short UschlFunktErgZeitunabh { get; set; }
+        short UschlFunktionsergaenzung { get; set; }
+        short UschlHauptfunktionsnummer { get; set; }
+        short UschlHauptfunktionstyp { get; set; }
+        char VersteuerungsartAbw { get; set; }
+        char VersteuerungsartMpd { get; set; }
+        int WJ { get; set; }
+        string Waehrung { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public interface IBuchungsstapel
     {
         dynamic Copy();
-        dynamic Stapelidentifikator { get; set; }
-        dynamic Stapelkategorie { get; set; }
+        int Stapelidentifikator { get; set; }
+        short Stapelkategorie { get; set; }
     }
 }

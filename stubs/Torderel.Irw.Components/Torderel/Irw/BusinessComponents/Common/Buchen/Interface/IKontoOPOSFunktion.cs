@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontoOPOSFunktion
     {
-        dynamic KontoNr { get; set; }
-        dynamic OPOSFunktion { get; set; }
-        dynamic Waehrung { get; set; }
+        int KontoNr { get; set; }
+        short OPOSFunktion { get; set; }
+        string Waehrung { get; set; }
     }
 }

@@ -6,18 +6,18 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontobewegErweiterung
     {
-        dynamic Belegidentifikator { get; set; }
-        dynamic DelVersion { get; set; }
-        dynamic Erweiterungstext { get; set; }
-        dynamic Erweiterungsumsatz { get; set; }
-        dynamic Erweiterungszaehler { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic Kontobewegungstyp { get; set; }
-        dynamic Kontorolle { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic WJ { get; set; }
+        int Belegidentifikator { get; set; }
+        int DelVersion { get; set; }
+        string Erweiterungstext { get; set; }
+        decimal Erweiterungsumsatz { get; set; }
+        short Erweiterungszaehler { get; set; }
+        short Folgebuchungszaehler { get; set; }
+        int InsVersion { get; set; }
+        byte Kontobewegungstyp { get; set; }
+        byte Kontorolle { get; set; }
+        int MdtId { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        int WJ { get; set; }
     }
 }

@@ -6,25 +6,25 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IOposEingabe : Torderel.Irw.Kernel.IBaseObject
     {
-        dynamic Belegidentifikator { get; set; }
-        dynamic DelVersion { get; set; }
+        int Belegidentifikator { get; set; }
+        int DelVersion { get; set; }
         dynamic DivAdressNr { get; set; }
         dynamic DivAdressNrEing { get; set; }
-        dynamic Erfassungsebene { get; set; }
-        dynamic Erweiterungszaehler { get; set; }
+        short Erfassungsebene { get; set; }
+        short Erweiterungszaehler { get; set; }
         dynamic Faelligkeit { get; set; }
         dynamic FaelligkeitEing { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
+        short Folgebuchungszaehler { get; set; }
         dynamic Forderungsart { get; set; }
         dynamic ForderungsartEing { get; set; }
         dynamic GpBankNrRW { get; set; }
         dynamic GpBankNrRWEing { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic Kontobewegungstyp { get; set; }
-        dynamic Kontorolle { get; set; }
+        int InsVersion { get; set; }
+        byte Kontobewegungstyp { get; set; }
+        byte Kontorolle { get; set; }
         dynamic MdtBankNrRW { get; set; }
         dynamic MdtBankNrRWEing { get; set; }
-        dynamic MdtId { get; set; }
+        int MdtId { get; set; }
         dynamic OpNummer { get; set; }
         dynamic OpNummerEing { get; set; }
         dynamic OpValutadatum { get; set; }
@@ -41,11 +41,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic Skontofrist2 { get; set; }
         dynamic Skontosatz1 { get; set; }
         dynamic Skontosatz2 { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
         dynamic TempSperre { get; set; }
         dynamic VeranlagungsJahr { get; set; }
-        dynamic WJ { get; set; }
+        int WJ { get; set; }
         dynamic ZahlBedNr { get; set; }
         dynamic ZahlBedNrEing { get; set; }
         dynamic Zahlweise { get; set; }

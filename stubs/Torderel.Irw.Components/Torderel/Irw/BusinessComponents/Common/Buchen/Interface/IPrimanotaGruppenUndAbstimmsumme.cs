@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IPrimanotaGruppenUndAbstimmsumme
     {
-        dynamic Beleggruppenzaehler { get; set; }
-        dynamic GruppenSummeGesamt { get; set; }
+        short Beleggruppenzaehler { get; set; }
+        decimal? GruppenSummeGesamt { get; set; }
     }
 }

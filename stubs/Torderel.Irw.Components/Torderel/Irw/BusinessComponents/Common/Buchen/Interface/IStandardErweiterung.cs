@@ -9,22 +9,22 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic AnzBelegverweisDigital { get; set; }
         dynamic AnzBelegverweisElektr { get; set; }
         dynamic AnzZusatzAttrOhneTyp { get; set; }
-        dynamic Belegidentifikator { get; set; }
-        dynamic DelVersion { get; set; }
-        dynamic Erfassungsebene { get; set; }
-        dynamic Erweiterungszaehler { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
+        int Belegidentifikator { get; set; }
+        int DelVersion { get; set; }
+        short Erfassungsebene { get; set; }
+        short Erweiterungszaehler { get; set; }
+        short Folgebuchungszaehler { get; set; }
         dynamic Gewicht { get; set; }
         dynamic Gewichtseinheit { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic Kontobewegungstyp { get; set; }
-        dynamic Kontorolle { get; set; }
+        int InsVersion { get; set; }
+        byte Kontobewegungstyp { get; set; }
+        byte Kontorolle { get; set; }
         dynamic Kost1Dispoart { get; set; }
-        dynamic Kost1Disponummer { get; set; }
+        int? Kost1Disponummer { get; set; }
         dynamic Kost1Kostebene { get; set; }
         dynamic Kost1Kostenstelle { get; set; }
         dynamic Kost2Dispoart { get; set; }
-        dynamic Kost2Disponummer { get; set; }
+        int? Kost2Disponummer { get; set; }
         dynamic Kost2Kostebene { get; set; }
         dynamic Kost2Kostenstelle { get; set; }
         dynamic Kost3Dispoart { get; set; }
@@ -33,14 +33,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic Kost3Kostenstelle { get; set; }
         dynamic KostDatum { get; set; }
         dynamic MBIdentifikator { get; set; }
-        dynamic MdtId { get; set; }
+        int MdtId { get; set; }
         dynamic Menge1Einheit { get; set; }
         dynamic Menge1Wert { get; set; }
         dynamic Menge2Einheit { get; set; }
         dynamic Menge2Wert { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
         dynamic Stueck { get; set; }
-        dynamic WJ { get; set; }
+        int WJ { get; set; }
     }
 }

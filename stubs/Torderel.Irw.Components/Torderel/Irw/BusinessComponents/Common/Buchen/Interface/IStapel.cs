@@ -12,19 +12,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         short Stapelinhaltsart { get; set; }
 
         int Stapelidentifikator { get; set; }
-        dynamic Buchungstyp { get; set; }
+        short Buchungstyp { get; set; }
         dynamic Copy();
-        dynamic DelVersion { get; set; }
-        dynamic Diktatkuerzel { get; set; }
-        dynamic Herkunftskennzeichen { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic PeriodeBis { get; set; }
-        dynamic PeriodeVon { get; set; }
-        dynamic Stapelbezeichnung { get; set; }
-        dynamic Stapelnummer { get; set; }
-        dynamic WJ { get; set; }
-        dynamic WjMonat { get; set; }
-        dynamic WjMonatsende { get; set; }
+        int DelVersion { get; set; }
+        string Diktatkuerzel { get; set; }
+        string Herkunftskennzeichen { get; set; }
+        int InsVersion { get; set; }
+        int MdtId { get; set; }
+        DateTime PeriodeBis { get; set; }
+        DateTime PeriodeVon { get; set; }
+        string Stapelbezeichnung { get; set; }
+        string Stapelnummer { get; set; }
+        int WJ { get; set; }
+        short WjMonat { get; set; }
+        DateTime WjMonatsende { get; set; }
     }
 }

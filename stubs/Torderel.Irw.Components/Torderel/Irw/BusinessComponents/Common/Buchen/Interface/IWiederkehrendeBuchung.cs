@@ -6,19 +6,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IWiederkehrendeBuchung
     {
-        dynamic AusfNaechstesDatum { get; set; }
-        dynamic AusfOrdnungszahlTagImMonat { get; set; }
-        dynamic AusfOrdnungszahlWochentag { get; set; }
-        dynamic AusfVorherigesDatum { get; set; }
-        dynamic AusfWochentag { get; set; }
-        dynamic AusfZeitabstand { get; set; }
+        DateTime AusfNaechstesDatum { get; set; }
+        short? AusfOrdnungszahlTagImMonat { get; set; }
+        short? AusfOrdnungszahlWochentag { get; set; }
+        DateTime AusfVorherigesDatum { get; set; }
+        short? AusfWochentag { get; set; }
+        short? AusfZeitabstand { get; set; }
         string AusfZeitintervallart { get; set; }
-        dynamic Belegidentifikator { get; set; }
-        dynamic Belegnummerntyp { get; set; }
+        int Belegidentifikator { get; set; }
+        short Belegnummerntyp { get; set; }
         dynamic Copy();
-        dynamic SerieBeginndatum { get; set; }
-        dynamic SerieEndedatum { get; set; }
-        dynamic SerieEndetyp { get; set; }
-        dynamic Stapelidentifikator { get; set; }
+        DateTime SerieBeginndatum { get; set; }
+        DateTime? SerieEndedatum { get; set; }
+        short SerieEndetyp { get; set; }
+        int Stapelidentifikator { get; set; }
     }
 }

@@ -6,16 +6,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IZabilErweiterung : Torderel.Irw.Kernel.IBaseObject
     {
-        dynamic Belegidentifikator { get; set; }
-        dynamic DelVersion { get; set; }
-        dynamic Dienstleistung { get; set; }
-        dynamic ImportExportKz { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic Land { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic WJ { get; set; }
-        dynamic Wert { get; set; }
+        int Belegidentifikator { get; set; }
+        int DelVersion { get; set; }
+        short Dienstleistung { get; set; }
+        string ImportExportKz { get; set; }
+        int InsVersion { get; set; }
+        string Land { get; set; }
+        int MdtId { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        int WJ { get; set; }
+        decimal Wert { get; set; }
     }
 }

@@ -6,21 +6,21 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IZusatzattributOhneTyp : Torderel.Irw.Kernel.IBaseObject
     {
-        dynamic Belegidentifikator { get; set; }
+        int Belegidentifikator { get; set; }
         dynamic Copy();
-        dynamic DelVersion { get; set; }
-        dynamic Erfassungsebene { get; set; }
-        dynamic Erweiterungszaehler { get; set; }
-        dynamic Folgebuchungszaehler { get; set; }
-        dynamic InsVersion { get; set; }
-        dynamic Kontobewegungstyp { get; set; }
-        dynamic Kontorolle { get; set; }
-        dynamic MdtId { get; set; }
-        dynamic Splittsatzzaehler { get; set; }
-        dynamic Stapelidentifikator { get; set; }
-        dynamic WJ { get; set; }
-        dynamic Zusatzattributinhalt { get; set; }
+        int DelVersion { get; set; }
+        short Erfassungsebene { get; set; }
+        short Erweiterungszaehler { get; set; }
+        short Folgebuchungszaehler { get; set; }
+        int InsVersion { get; set; }
+        byte Kontobewegungstyp { get; set; }
+        byte Kontorolle { get; set; }
+        int MdtId { get; set; }
+        short Splittsatzzaehler { get; set; }
+        int Stapelidentifikator { get; set; }
+        int WJ { get; set; }
+        string Zusatzattributinhalt { get; set; }
         string Zusatzattributname { get; set; }
-        dynamic Zusatzattributzaehler { get; set; }
+        short Zusatzattributzaehler { get; set; }
     }
 }

@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KontobewegErweiterungList : List<IKontobewegErweiterung>, IKontobewegErweiterungList
     {
-        public dynamic NewKontobewegErweiterung() { throw new NotSupportedException("KontobewegErweiterungList.NewKontobewegErweiterung: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(KontobewegErweiterungSmart)); } }
+
+        public dynamic NewKontobewegErweiterung() { return new KontobewegErweiterungSmart(); }
     }
 }

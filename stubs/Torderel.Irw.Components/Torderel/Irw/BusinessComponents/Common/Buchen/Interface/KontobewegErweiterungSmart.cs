@@ -24,18 +24,18 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Erweiterungstext { get; set; }
-        public dynamic Erweiterungsumsatz { get; set; }
-        public dynamic Erweiterungszaehler { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic Kontobewegungstyp { get; set; }
-        public dynamic Kontorolle { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic WJ { get; set; }
+        public int Belegidentifikator { get; set; }
+        public int DelVersion { get; set; }
+        public string Erweiterungstext { get; set; }
+        public decimal Erweiterungsumsatz { get; set; }
+        public short Erweiterungszaehler { get; set; }
+        public short Folgebuchungszaehler { get; set; }
+        public int InsVersion { get; set; }
+        public byte Kontobewegungstyp { get; set; }
+        public byte Kontorolle { get; set; }
+        public int MdtId { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public int WJ { get; set; }
     }
 }

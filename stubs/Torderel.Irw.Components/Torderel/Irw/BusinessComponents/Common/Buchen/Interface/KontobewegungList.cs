@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KontobewegungList : List<IKontobewegung>, IKontobewegungList
     {
-        public dynamic NewKontobewegung() { throw new NotSupportedException("KontobewegungList.NewKontobewegung: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(KontobewegungSmart)); } }
+
+        public dynamic NewKontobewegung() { return new KontobewegungSmart(); }
     }
 }

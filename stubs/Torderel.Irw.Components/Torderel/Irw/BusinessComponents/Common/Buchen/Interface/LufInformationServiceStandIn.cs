@@ -1,9 +1,9 @@
-// Stands in for the product service behind ILufInformationService (outside the repository) so the host can build the Buchen/Fibu
-// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
-// available here, so each call says so.
+// Stands in for the product service behind ILufInformationService (outside the repository): what the Luf (agriculture)
+// component says about a client. The agriculture chart with text keys is SKR 14 (as the Sdd parts also treat it).
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
@@ -12,7 +12,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         public dynamic IsTextschluesselSkr(dynamic a1)
         {
-            throw new NotSupportedException("ILufInformationService.IsTextschluesselSkr: the product component is not available here");
+            Context context = a1;
+            return new ServiceResultValueBase<bool>(context.Skr == 14);
         }
     }
 }

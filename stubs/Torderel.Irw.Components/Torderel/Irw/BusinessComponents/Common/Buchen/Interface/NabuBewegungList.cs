@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class NabuBewegungList : List<INabuBewegung>, INabuBewegungList
     {
-        public dynamic NewNabuBewegung() { throw new NotSupportedException("NabuBewegungList.NewNabuBewegung: not stood in"); }
+        public dynamic NewNabuBewegung() { return new NabuBewegungSmart(); }
     }
 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class OposBewegungList : List<IOposBewegung>, IOposBewegungList
     {
-        public dynamic NewOposBewegung() { throw new NotSupportedException("OposBewegungList.NewOposBewegung: not stood in"); }
+        public dynamic NewOposBewegung() { return new OposBewegungSmart(); }
     }
 }

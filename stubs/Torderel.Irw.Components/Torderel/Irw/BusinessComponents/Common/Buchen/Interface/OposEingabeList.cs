@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class OposEingabeList : List<IOposEingabe>, IOposEingabeList
     {
-        public dynamic NewOposEingabe() { throw new NotSupportedException("OposEingabeList.NewOposEingabe: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(OposEingabeSmart)); } }
+
+        public dynamic NewOposEingabe() { return new OposEingabeSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -14,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("OposEingabeList.NewRow: not stood in");
+            return new OposEingabeSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

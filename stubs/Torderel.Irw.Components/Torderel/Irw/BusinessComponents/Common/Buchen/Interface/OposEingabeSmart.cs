@@ -24,25 +24,25 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
+        public int Belegidentifikator { get; set; }
+        public int DelVersion { get; set; }
         public dynamic DivAdressNr { get; set; }
         public dynamic DivAdressNrEing { get; set; }
-        public dynamic Erfassungsebene { get; set; }
-        public dynamic Erweiterungszaehler { get; set; }
+        public short Erfassungsebene { get; set; }
+        public short Erweiterungszaehler { get; set; }
         public dynamic Faelligkeit { get; set; }
         public dynamic FaelligkeitEing { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
+        public short Folgebuchungszaehler { get; set; }
         public dynamic Forderungsart { get; set; }
         public dynamic ForderungsartEing { get; set; }
         public dynamic GpBankNrRW { get; set; }
         public dynamic GpBankNrRWEing { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic Kontobewegungstyp { get; set; }
-        public dynamic Kontorolle { get; set; }
+        public int InsVersion { get; set; }
+        public byte Kontobewegungstyp { get; set; }
+        public byte Kontorolle { get; set; }
         public dynamic MdtBankNrRW { get; set; }
         public dynamic MdtBankNrRWEing { get; set; }
-        public dynamic MdtId { get; set; }
+        public int MdtId { get; set; }
         public dynamic OpNummer { get; set; }
         public dynamic OpNummerEing { get; set; }
         public dynamic OpValutadatum { get; set; }
@@ -59,11 +59,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic Skontofrist2 { get; set; }
         public dynamic Skontosatz1 { get; set; }
         public dynamic Skontosatz2 { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
         public dynamic TempSperre { get; set; }
         public dynamic VeranlagungsJahr { get; set; }
-        public dynamic WJ { get; set; }
+        public int WJ { get; set; }
         public dynamic ZahlBedNr { get; set; }
         public dynamic ZahlBedNrEing { get; set; }
         public dynamic Zahlweise { get; set; }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class OposMahnstufeninfoList : List<IOposMahnstufeninfo>, IOposMahnstufeninfoList
     {
-        public dynamic NewOposMahnstufeninfo() { throw new NotSupportedException("OposMahnstufeninfoList.NewOposMahnstufeninfo: not stood in"); }
+        public dynamic NewOposMahnstufeninfo() { return new OposMahnstufeninfoSmart(); }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in helper for the generated booking data objects (the *Smart classes of the booking components): the
 // kernel's SmartDataObject contract (values by name or position, filled from a data reader) over the public
-// properties of the class, and the property-wise Copy the Smart classes offer.
+// properties of the class, the property-wise Copy the Smart classes offer and whether a property holds a value.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -66,6 +66,33 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             }
         }
 
+        /// <summary>Whether the property holds a value: not null and not its type's default (a date not the
+        /// zero date).</summary>
+        public bool HasPropertyValue(string name)
+        {
+            PropertyInfo property = GetType().GetProperty(name);
+            object value = property == null ? null : property.GetValue(this, null);
+            return value != null && !(value.GetType().IsValueType && value.Equals(Activator.CreateInstance(value.GetType())));
+        }
+
+        /// <summary>The rows of a list of booking data objects for the data layer (its DataContainer): one column per property of
+        /// the data object, each object a row not yet in the table (a single character as text).</summary>
+        public static DataTable RowsOf(System.Collections.IEnumerable items, Type smartType)
+        {
+            var table = new DataTable(smartType.Name.EndsWith("Smart", StringComparison.Ordinal) ? smartType.Name.Substring(0, smartType.Name.Length - 5) : smartType.Name);
+            PropertyInfo[] properties = smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite).ToArray();
+            foreach (PropertyInfo property in properties)
+            {
+                table.Columns.Add(property.Name, typeof(object));
+            }
+            foreach (object item in items)
+            {
+                table.Rows.Add(properties.Select(p => p.GetValue(item, null)).Select(v => v is char ? v.ToString() : v ?? DBNull.Value).ToArray());
+            }
+            return table;
+        }
+
         /// <summary>Copies every readable and writable property of the source onto the target.</summary>
         protected static void CopyProperties(object target, object source)
         {
@@ -73,10 +100,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             {
                 return;
             }
-            foreach (PropertyInfo property in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            foreach (PropertyInfo property in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0))
             {
                 PropertyInfo targetProperty = target.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
-                if (property.CanRead && targetProperty != null && targetProperty.CanWrite && property.GetIndexParameters().Length == 0)
+                if (property.CanRead && targetProperty != null && targetProperty.CanWrite)
                 {
                     targetProperty.SetValue(target, property.GetValue(source, null), null);
                 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum StandardErweiterungErfasungsebene
     {
-        Buchungssatz
+        Buchungssatz = 3
     }
 }

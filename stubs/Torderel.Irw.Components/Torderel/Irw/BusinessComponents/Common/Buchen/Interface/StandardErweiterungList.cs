@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class StandardErweiterungList : List<IStandardErweiterung>, IStandardErweiterungList
     {
-        public dynamic NewStandardErweiterung() { throw new NotSupportedException("StandardErweiterungList.NewStandardErweiterung: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(StandardErweiterungSmart)); } }
+
+        public dynamic NewStandardErweiterung() { return new StandardErweiterungSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -14,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("StandardErweiterungList.NewRow: not stood in");
+            return new StandardErweiterungSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

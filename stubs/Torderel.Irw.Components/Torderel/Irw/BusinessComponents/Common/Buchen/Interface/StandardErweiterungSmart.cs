@@ -27,22 +27,22 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic AnzBelegverweisDigital { get; set; }
         public dynamic AnzBelegverweisElektr { get; set; }
         public dynamic AnzZusatzAttrOhneTyp { get; set; }
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Erfassungsebene { get; set; }
-        public dynamic Erweiterungszaehler { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
+        public int Belegidentifikator { get; set; }
+        public int DelVersion { get; set; }
+        public short Erfassungsebene { get; set; }
+        public short Erweiterungszaehler { get; set; }
+        public short Folgebuchungszaehler { get; set; }
         public dynamic Gewicht { get; set; }
         public dynamic Gewichtseinheit { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic Kontobewegungstyp { get; set; }
-        public dynamic Kontorolle { get; set; }
+        public int InsVersion { get; set; }
+        public byte Kontobewegungstyp { get; set; }
+        public byte Kontorolle { get; set; }
         public dynamic Kost1Dispoart { get; set; }
-        public dynamic Kost1Disponummer { get; set; }
+        public int? Kost1Disponummer { get; set; }
         public dynamic Kost1Kostebene { get; set; }
         public dynamic Kost1Kostenstelle { get; set; }
         public dynamic Kost2Dispoart { get; set; }
-        public dynamic Kost2Disponummer { get; set; }
+        public int? Kost2Disponummer { get; set; }
         public dynamic Kost2Kostebene { get; set; }
         public dynamic Kost2Kostenstelle { get; set; }
         public dynamic Kost3Dispoart { get; set; }
@@ -51,14 +51,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic Kost3Kostenstelle { get; set; }
         public dynamic KostDatum { get; set; }
         public dynamic MBIdentifikator { get; set; }
-        public dynamic MdtId { get; set; }
+        public int MdtId { get; set; }
         public dynamic Menge1Einheit { get; set; }
         public dynamic Menge1Wert { get; set; }
         public dynamic Menge2Einheit { get; set; }
         public dynamic Menge2Wert { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
         public dynamic Stueck { get; set; }
-        public dynamic WJ { get; set; }
+        public int WJ { get; set; }
     }
 }

@@ -26,19 +26,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public short Bereichsnummer { get; set; }
         public short Stapelinhaltsart { get; set; }
         public int Stapelidentifikator { get; set; }
-        public dynamic Buchungstyp { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Diktatkuerzel { get; set; }
-        public dynamic Herkunftskennzeichen { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic PeriodeBis { get; set; }
-        public dynamic PeriodeVon { get; set; }
-        public dynamic Stapelbezeichnung { get; set; }
-        public dynamic Stapelnummer { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic WjMonat { get; set; }
-        public dynamic WjMonatsende { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("StapelSmart.Copy: not stood in"); }
+        public short Buchungstyp { get; set; }
+        public int DelVersion { get; set; }
+        public string Diktatkuerzel { get; set; }
+        public string Herkunftskennzeichen { get; set; }
+        public int InsVersion { get; set; }
+        public int MdtId { get; set; }
+        public DateTime PeriodeBis { get; set; }
+        public DateTime PeriodeVon { get; set; }
+        public string Stapelbezeichnung { get; set; }
+        public string Stapelnummer { get; set; }
+        public int WJ { get; set; }
+        public short WjMonat { get; set; }
+        public DateTime WjMonatsende { get; set; }
+        public dynamic Copy() { var copy = new StapelSmart(); CopyProperties(copy, this); return copy; }
     }
 }

@@ -6,11 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class TabellenmischerParams
     {
-        public dynamic KanzJahr { get; set; }
-        public dynamic KanzSkrJahr { get; set; }
-        public dynamic MandSkrJahr { get; set; }
-        public dynamic MandWjBeginn { get; set; }
-        public dynamic MischeKontenfunktionen { get; set; }
-        public dynamic MischeUSchlfunktionen { get; set; }
+        public int KanzJahr { get; set; }
+        public int KanzSkrJahr { get; set; }
+        public int MandSkrJahr { get; set; }
+        public int MandWjBeginn { get; set; }
+        public bool MischeKontenfunktionen { get; set; }
+        public bool MischeUSchlfunktionen { get; set; }
     }
 }

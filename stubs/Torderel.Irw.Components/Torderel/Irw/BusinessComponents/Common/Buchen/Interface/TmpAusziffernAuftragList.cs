@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class TmpAusziffernAuftragList : List<ITmpAusziffernAuftrag>, ITmpAusziffernAuftragList
     {
-        public dynamic NewTmpAusziffernAuftrag() { throw new NotSupportedException("TmpAusziffernAuftragList.NewTmpAusziffernAuftrag: not stood in"); }
+        public dynamic NewTmpAusziffernAuftrag() { return new TmpAusziffernAuftragSmart(); }
     }
 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class UstvaBewegungList : List<IUstvaBewegung>, IUstvaBewegungList
     {
-        public dynamic NewUstvaBewegung() { throw new NotSupportedException("UstvaBewegungList.NewUstvaBewegung: not stood in"); }
+        public dynamic NewUstvaBewegung() { return new UstvaBewegungSmart(); }
     }
 }

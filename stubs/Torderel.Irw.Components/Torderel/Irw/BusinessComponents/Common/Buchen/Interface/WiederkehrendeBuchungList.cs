@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class WiederkehrendeBuchungList : List<IWiederkehrendeBuchung>, IWiederkehrendeBuchungList
     {
-        public dynamic Copy() { throw new NotSupportedException("WiederkehrendeBuchungList.Copy: not stood in"); }
+        public dynamic Copy() { var copy = new WiederkehrendeBuchungList(); copy.AddRange(this); return copy; }
         public dynamic DataContainer { get; set; }
-        public dynamic NewWiederkehrendeBuchung() { throw new NotSupportedException("WiederkehrendeBuchungList.NewWiederkehrendeBuchung: not stood in"); }
+        public dynamic NewWiederkehrendeBuchung() { return new WiederkehrendeBuchungSmart(); }
     }
 }

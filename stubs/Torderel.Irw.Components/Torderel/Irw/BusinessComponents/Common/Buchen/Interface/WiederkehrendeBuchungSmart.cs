@@ -22,19 +22,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic AusfNaechstesDatum { get; set; }
-        public dynamic AusfOrdnungszahlTagImMonat { get; set; }
-        public dynamic AusfOrdnungszahlWochentag { get; set; }
-        public dynamic AusfVorherigesDatum { get; set; }
-        public dynamic AusfWochentag { get; set; }
-        public dynamic AusfZeitabstand { get; set; }
+        public DateTime AusfNaechstesDatum { get; set; }
+        public short? AusfOrdnungszahlTagImMonat { get; set; }
+        public short? AusfOrdnungszahlWochentag { get; set; }
+        public DateTime AusfVorherigesDatum { get; set; }
+        public short? AusfWochentag { get; set; }
+        public short? AusfZeitabstand { get; set; }
         public string AusfZeitintervallart { get; set; }
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic Belegnummerntyp { get; set; }
-        public dynamic SerieBeginndatum { get; set; }
-        public dynamic SerieEndedatum { get; set; }
-        public dynamic SerieEndetyp { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("WiederkehrendeBuchungSmart.Copy: not stood in"); }
+        public int Belegidentifikator { get; set; }
+        public short Belegnummerntyp { get; set; }
+        public DateTime SerieBeginndatum { get; set; }
+        public DateTime? SerieEndedatum { get; set; }
+        public short SerieEndetyp { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public dynamic Copy() { var copy = new WiederkehrendeBuchungSmart(); CopyProperties(copy, this); return copy; }
     }
 }

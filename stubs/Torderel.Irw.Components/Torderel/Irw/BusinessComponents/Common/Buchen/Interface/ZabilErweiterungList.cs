@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ZabilErweiterungList : List<IZabilErweiterung>, IZabilErweiterungList
     {
-        public dynamic NewZabilErweiterung() { throw new NotSupportedException("ZabilErweiterungList.NewZabilErweiterung: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(ZabilErweiterungSmart)); } }
+
+        public dynamic NewZabilErweiterung() { return new ZabilErweiterungSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -14,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ZabilErweiterungList.NewRow: not stood in");
+            return new ZabilErweiterungSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -25,16 +25,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Dienstleistung { get; set; }
-        public dynamic ImportExportKz { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic Land { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic Wert { get; set; }
+        public int Belegidentifikator { get; set; }
+        public int DelVersion { get; set; }
+        public short Dienstleistung { get; set; }
+        public string ImportExportKz { get; set; }
+        public int InsVersion { get; set; }
+        public string Land { get; set; }
+        public int MdtId { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public int WJ { get; set; }
+        public decimal Wert { get; set; }
     }
 }

@@ -6,8 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ZusatzattributOhneTypList : List<IZusatzattributOhneTyp>, IZusatzattributOhneTypList
     {
-        public dynamic Dispose() { throw new NotSupportedException("ZusatzattributOhneTypList.Dispose: not stood in"); }
-        public dynamic NewZusatzattributOhneTyp() { throw new NotSupportedException("ZusatzattributOhneTypList.NewZusatzattributOhneTyp: not stood in"); }
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(ZusatzattributOhneTypSmart)); } }
+
+        public dynamic Dispose() { Clear(); return null; }
+        public dynamic NewZusatzattributOhneTyp() { return new ZusatzattributOhneTypSmart(); }
         public dynamic SupportsChangeNotification { get; set; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
@@ -16,7 +19,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            throw new NotSupportedException("ZusatzattributOhneTypList.NewRow: not stood in");
+            return new ZusatzattributOhneTypSmart();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

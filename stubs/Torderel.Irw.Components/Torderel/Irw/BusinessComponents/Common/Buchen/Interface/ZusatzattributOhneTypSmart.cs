@@ -24,21 +24,21 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic DelVersion { get; set; }
-        public dynamic Erfassungsebene { get; set; }
-        public dynamic Erweiterungszaehler { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
-        public dynamic InsVersion { get; set; }
-        public dynamic Kontobewegungstyp { get; set; }
-        public dynamic Kontorolle { get; set; }
-        public dynamic MdtId { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
-        public dynamic WJ { get; set; }
-        public dynamic Zusatzattributinhalt { get; set; }
+        public int Belegidentifikator { get; set; }
+        public int DelVersion { get; set; }
+        public short Erfassungsebene { get; set; }
+        public short Erweiterungszaehler { get; set; }
+        public short Folgebuchungszaehler { get; set; }
+        public int InsVersion { get; set; }
+        public byte Kontobewegungstyp { get; set; }
+        public byte Kontorolle { get; set; }
+        public int MdtId { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
+        public int WJ { get; set; }
+        public string Zusatzattributinhalt { get; set; }
         public string Zusatzattributname { get; set; }
-        public dynamic Zusatzattributzaehler { get; set; }
-        public dynamic Copy() { throw new NotSupportedException("ZusatzattributOhneTypSmart.Copy: not stood in"); }
+        public short Zusatzattributzaehler { get; set; }
+        public dynamic Copy() { var copy = new ZusatzattributOhneTypSmart(); CopyProperties(copy, this); return copy; }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for the product service behind IKontoInformationService (outside the repository) so the host can build the Buchen/Fibu
-// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
-// available here, so each call says so.
+// services that depend on it. What an account number says by itself it answers from the number and the client's G/L account
+// length (personal accounts have one digit more; debtors below 7 in the leading digit, creditors from 7); the account data of
+// the product's databases (chart functions, open-item accounts) is not available here, so those calls say so.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
@@ -32,12 +33,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
 
         public dynamic IsKontokorrentDebitorKonto(dynamic a1, dynamic a2)
         {
-            throw new NotSupportedException("IKontoInformationService.IsKontokorrentDebitorKonto: the product component is not available here");
+            return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) == 1);
         }
 
         public dynamic IsKontokorrentKreditorKonto(dynamic a1, dynamic a2)
         {
-            throw new NotSupportedException("IKontoInformationService.IsKontokorrentKreditorKonto: the product component is not available here");
+            return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) == 2);
         }
 
         public dynamic IsOposKonto(dynamic a1, dynamic a2, dynamic a3)
@@ -47,7 +48,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
 
         public dynamic IsPersonenKonto(dynamic a1, dynamic a2)
         {
-            throw new NotSupportedException("IKontoInformationService.IsPersonenKonto: the product component is not available here");
+            return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) != 0);
+        }
+
+        /// <summary>0 for a G/L account, 1 for a debtor, 2 for a creditor (G/L length from the context, 4 when not set).</summary>
+        private static int Kontoart(Torderel.Irw.Kernel.Context context, int kontonummer)
+        {
+            int laenge = context.LaengeSachKtoNr > 0 ? context.LaengeSachKtoNr : 4;
+            long personenkontoAb = (long)Math.Pow(10, laenge);
+            if (kontonummer < personenkontoAb)
+            {
+                return 0;
+            }
+            return kontonummer < 7 * personenkontoAb ? 1 : 2;
         }
     }
 }

@@ -1,9 +1,10 @@
-// Stands in for the product service behind IBeraterProgrammDatenService (outside the repository) so the host can build the Buchen/Fibu
-// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
-// available here, so each call says so.
+// Stands in for the product service behind IBeraterProgrammDatenService (outside the repository): the consultant's (firm's)
+// programme data. The stand-in keeps clients only (Sdd's SddClient.xml), no firm programme data, so a firm has no rows
+// (its callers then use their defaults: no firm chart, account length 4).
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
 {
@@ -12,7 +13,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface
     {
         public dynamic Get(dynamic a1)
         {
-            throw new NotSupportedException("IBeraterProgrammDatenService.Get: the product component is not available here");
+            return new Torderel.Irw.Kernel.ServiceResultValueBase<IBeraterProgrammDatenList>(new BeraterProgrammDatenList());
         }
     }
 }

@@ -1,12 +1,14 @@
-// Stands in for the class Erfassungsebene of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the constants Erfassungsebene of the product outside the repository (the entry level of a booking
+// extension, as the booking tree nests them: 1 voucher, 2 split record, 3 booking line, 4 account extension); only
+// what the Buchen/Fibu parts use.
 using System;
 using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
-    public class Erfassungsebene
+    public enum Erfassungsebene : short
     {
-        public static dynamic Beleg { get; set; }
-        public static dynamic Buchungsebene { get; set; }
+        Beleg = 1,
+        Buchungsebene = 3
     }
 }

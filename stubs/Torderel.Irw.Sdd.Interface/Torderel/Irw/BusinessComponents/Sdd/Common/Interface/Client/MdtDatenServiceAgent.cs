@@ -9,7 +9,11 @@ using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
-    /// <summary>The client-side cache of the master-data set: one set per client and year.</summary>
+    /// <summary>
+    /// The client-side cache of the master-data set: one set per client and year, holding the rows of
+    /// the Context's year (rows valid from DatumVon to DatumBis: those valid in that year); GetHistory
+    /// gives the rows of every year, Put writes the set's rows as the year's rows.
+    /// </summary>
     [Service(typeof(IMdtDatenServiceAgent), AddOnDemand = true)]
     public class MdtDatenServiceAgent : IMdtDatenServiceAgent
     {
@@ -26,7 +30,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             DataObjectSet set;
             if (!sets.TryGetValue(Key(context), out set))
             {
-                set = Load(context);
+                set = Load(context, true);
                 sets[Key(context)] = set;
             }
             return new ServiceResultValueBase<DataObjectSet>(set);
@@ -34,7 +38,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public ServiceResultValueBase<DataObjectSet> GetHistory(Context context)
         {
-            return new ServiceResultValueBase<DataObjectSet>(Load(context));
+            return new ServiceResultValueBase<DataObjectSet>(Load(context, false));
         }
 
         public void Put(Context context, IMdtDatenServiceParams serviceParams)
@@ -42,7 +46,12 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             DataObjectSet set;
             if (sets.TryGetValue(Key(context), out set))
             {
-                service.Write(context, serviceParams, set);
+                foreach (IDataObjectCollection list in set.DataObjectLists)
+                {
+                    MdtDatenStore.WriteYear(list.DataContainer, context);
+                }
+                set.AcceptChanges();
+                MdtDatenStore.NotifySaved(context);
             }
         }
 
@@ -51,7 +60,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             sets.Remove(Key(context));
         }
 
-        private static DataObjectSet Load(Context context)
+        private static DataObjectSet Load(Context context, bool yearOnly)
         {
             MdtDatenStore.Open(context);
             var set = new DataObjectSet();
@@ -60,7 +69,15 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 Type type = MdtDatenStore.FindListClass(table.TableName);
                 if (type != null)
                 {
-                    var list = (DataObjectList)Activator.CreateInstance(type, MdtDatenStore.Read(table.TableName));
+                    DataTable rows = MdtDatenStore.Read(table.TableName);
+                    if (yearOnly)
+                    {
+                        foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => !MdtDatenStore.InYear(r, context)).ToList())
+                        {
+                            rows.Rows.Remove(row);
+                        }
+                    }
+                    var list = (DataObjectList)Activator.CreateInstance(type, rows);
                     set.DataObjectLists.Add(list);
                 }
             }

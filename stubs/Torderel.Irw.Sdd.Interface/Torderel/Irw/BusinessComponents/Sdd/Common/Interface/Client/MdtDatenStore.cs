@@ -54,6 +54,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             if (path != null && System.IO.File.Exists(path))
             {
                 set.ReadXml(path, XmlReadMode.IgnoreSchema);
+                // Tables no list class describes (IvZins, Bearbeitungsstand, Anlagen, ...) are kept as the file has them.
+                var inferred = new DataSet();
+                inferred.ReadXml(path, XmlReadMode.InferSchema);
+                foreach (DataTable table in inferred.Tables)
+                {
+                    if (!set.Tables.Contains(table.TableName))
+                    {
+                        set.Tables.Add(table.Copy());
+                    }
+                }
                 set.AcceptChanges();
                 file = path;
             }
@@ -62,6 +72,18 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 file = null;
             }
             data = set;
+        }
+
+        /// <summary>Raised when the editor has saved the client year's data (the SDD editor's object saved).</summary>
+        public static event Action<Context> Saved;
+
+        public static void NotifySaved(Context context)
+        {
+            var handler = Saved;
+            if (handler != null)
+            {
+                handler(context);
+            }
         }
 
         /// <summary>The client year last opened (the object the SDD editor has open).</summary>
@@ -114,6 +136,63 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 Data.WriteXml(file);
             }
+        }
+
+        /// <summary>
+        /// Stores the rows of the table as the client's rows of the Context's year (those InYear finds
+        /// in the stored table); the rows of other years stay.
+        /// </summary>
+        public static void WriteYear(DataTable table, Context context)
+        {
+            DataTable own = Data.Tables[table.TableName];
+            if (own == null || !IsTemporal(own))
+            {
+                Write(table);
+                return;
+            }
+            DataTable merged = own.Clone();
+            foreach (DataRow row in own.Rows)
+            {
+                if (!InYear(row, context))
+                {
+                    merged.ImportRow(row);
+                }
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState != DataRowState.Deleted)
+                {
+                    merged.ImportRow(row);
+                }
+            }
+            Write(merged);
+        }
+
+        /// <summary>Whether the table's rows are valid from DatumVon to DatumBis (yyyyMMdd).</summary>
+        public static bool IsTemporal(DataTable table)
+        {
+            return table.Columns.Contains("DatumVon") && table.Columns.Contains("DatumBis");
+        }
+
+        /// <summary>
+        /// Whether the row is valid in the Context's fiscal year: from its begin to its end (the
+        /// Context's WjEnd, else that of the client's year in VerwaltI, else the begin itself).
+        /// </summary>
+        public static bool InYear(DataRow row, Context context)
+        {
+            if (context == null || !IsTemporal(row.Table) || row["DatumVon"] == DBNull.Value || row["DatumBis"] == DBNull.Value)
+            {
+                return true;
+            }
+            int end = context.WjEnd;
+            DataTable years = Data.Tables["VerwaltI"];
+            if (end == 0 && years != null)
+            {
+                DataRow year = years.Rows.Cast<DataRow>().FirstOrDefault(r => r["WjBeg"] != DBNull.Value && Convert.ToInt32(r["WjBeg"]) == context.WjBegin);
+                end = year == null || year["WjEnd"] == DBNull.Value ? 0 : Convert.ToInt32(year["WjEnd"]);
+            }
+            end = Math.Max(end, context.WjBegin);
+            return Convert.ToInt32(row["DatumVon"]) <= end && Convert.ToInt32(row["DatumBis"]) >= context.WjBegin;
         }
 
         /// <summary>The list class over a table of the client that implements the list interface T.</summary>

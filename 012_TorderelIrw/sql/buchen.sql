@@ -1,0 +1,366 @@
+-- Booking tables and procedures of schema TORDEREL that the Buchen/Fibu parts (006, 012) read, write and call,
+-- in PostgreSQL DDL for the SQL Server stand-in (stubs/SqlServer), loaded after the InventoryCheck schema
+-- (010_TorderelIrwInventoryCheck/sql), which creates the schema and the first columns of u_irw_Belegsatz,
+-- u_irw_KontoBewegung and u_irw_Buchungsstapel: here they get the columns of their booking data objects. A data
+-- object X (XSmart, IX) is the table torderel.u_irw_X, its properties the columns. The booking tree: a batch
+-- (Stapel, Buchungsstapel) holds vouchers (Beleg), a voucher split records (Splittsatzzaehler) of booking records
+-- (Belegsatz, Folgebuchungszaehler) whose account movements (Kontobewegung, by Kontorolle and Kontobewegungstyp)
+-- carry extensions (KontobewegErweiterung, Erweiterungszaehler); entry level (Erfassungsebene) 1 voucher, 2 split
+-- record, 3 booking line, 4 account extension. Versions: a row is current from InsVersion up to DelVersion - 1
+-- (2147483647: not deleted). WJ is the business year's first day as a yyyymmdd number, as Context.WjBegin.
+-- A procedure is a function that returns its body (PostgreSQL SQL with @parameters), as the stand-in's CREATE
+-- PROCEDURE makes them; a procedure's answer is the single value of its result (return_value).
+
+CREATE TABLE torderel.u_irw_Beleg (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Belegart varchar(255),
+  Belegdatum timestamp,
+  Beleggruppenzaehler smallint,
+  Belegkategorie smallint,
+  Belegkreis tinyint,
+  Belegpruefstatus tinyint,
+  EBKennzeichen smallint,
+  Herkunftskennzeichen varchar(255),
+  LastModifiedVersion int,
+  Primanotazaehler int,
+  Umrechnungskurs numeric(19,4),
+  WaehrungPreis varchar(255)
+);
+
+ALTER TABLE torderel.u_irw_Belegsatz
+  ADD COLUMN Stapelidentifikator int,
+  ADD COLUMN Belegidentifikator int,
+  ADD COLUMN Splittsatzzaehler smallint,
+  ADD COLUMN Folgebuchungszaehler smallint,
+  ADD COLUMN Belegnummer varchar(255),
+  ADD COLUMN Belegnummer2 varchar(255),
+  ADD COLUMN BruttoNettoKennz char(1),
+  ADD COLUMN BuSchluessel smallint,
+  ADD COLUMN BuSchluesselGeneriert smallint,
+  ADD COLUMN EuInformationsart smallint,
+  ADD COLUMN EuLand varchar(255),
+  ADD COLUMN EuSteuersatz numeric(19,4),
+  ADD COLUMN EuUstidZiffernteil varchar(255),
+  ADD COLUMN Folgebuchungstyp tinyint,
+  ADD COLUMN GegenkontoKennzSteuersatz smallint,
+  ADD COLUMN GegenkontoSteuersatz numeric(19,4),
+  ADD COLUMN GegenkontoUmsatzNetto numeric(19,4),
+  ADD COLUMN GegenkontoUmsatzSteuer numeric(19,4),
+  ADD COLUMN Gegenkontonummer int,
+  ADD COLUMN KennzAufhebungAutomatik smallint,
+  ADD COLUMN KennzAufzuteilendeVorsteuer smallint,
+  ADD COLUMN KennzGeneralumkehr smallint,
+  ADD COLUMN Klassifikator tinyint,
+  ADD COLUMN KontoKennzSteuersatz smallint,
+  ADD COLUMN KontoSteuersatz numeric(19,4),
+  ADD COLUMN KontoUmsatzNetto numeric(19,4),
+  ADD COLUMN KontoUmsatzSteuer numeric(19,4),
+  ADD COLUMN Kontonummer int,
+  ADD COLUMN LieferUndLeistungsdatum timestamp,
+  ADD COLUMN LuLFunktionsergaenzung smallint,
+  ADD COLUMN LuLSachverhalt smallint,
+  ADD COLUMN LufBuchungsart smallint,
+  ADD COLUMN Skonto numeric(19,4),
+  ADD COLUMN Skontotyp tinyint,
+  ADD COLUMN SollHabenKennz char(1),
+  ADD COLUMN Splittsatztyp tinyint,
+  ADD COLUMN Text varchar(255),
+  ADD COLUMN Umsatz numeric(19,4),
+  ADD COLUMN UmsatzInBasiswaehrung numeric(19,4),
+  ADD COLUMN UmsatzNetto numeric(19,4),
+  ADD COLUMN UschlFunktErgZeitunabh smallint,
+  ADD COLUMN UschlFunktionsergaenzung smallint,
+  ADD COLUMN UschlHauptfunktionsnummer smallint,
+  ADD COLUMN UschlHauptfunktionstyp smallint,
+  ADD COLUMN VersteuerungsartAbw char(1),
+  ADD COLUMN VersteuerungsartMpd char(1),
+  ADD COLUMN Waehrung varchar(255);
+
+CREATE TABLE torderel.u_irw_Stapel (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Bereichsnummer smallint,
+  Buchungstyp smallint,
+  Diktatkuerzel varchar(255),
+  Herkunftskennzeichen varchar(255),
+  PeriodeBis timestamp,
+  PeriodeVon timestamp,
+  Stapelbezeichnung varchar(255),
+  Stapelinhaltsart smallint,
+  Stapelnummer varchar(255),
+  WjMonat smallint,
+  WjMonatsende timestamp
+);
+
+ALTER TABLE torderel.u_irw_Buchungsstapel
+  ADD COLUMN Buchungsstapelpruefstatus tinyint,
+  ADD COLUMN LetzterBelegkreis tinyint,
+  ADD COLUMN LfdNummer smallint,
+  ADD COLUMN Unterkategorie smallint;
+
+ALTER TABLE torderel.u_irw_Kontobewegung
+  ADD COLUMN Stapelidentifikator int,
+  ADD COLUMN Belegidentifikator int,
+  ADD COLUMN Splittsatzzaehler smallint,
+  ADD COLUMN Folgebuchungszaehler smallint,
+  ADD COLUMN Kontorolle tinyint,
+  ADD COLUMN Kontobewegungstyp tinyint,
+  ADD COLUMN AufbauTextZusatz tinyint,
+  ADD COLUMN Belegdatum timestamp,
+  ADD COLUMN Belegkategorie smallint,
+  ADD COLUMN Bereichsnummer smallint,
+  ADD COLUMN Buchungstyp smallint,
+  ADD COLUMN EBKennzeichen smallint,
+  ADD COLUMN EuSteuertatbestand tinyint,
+  ADD COLUMN Gegenkontonummer int,
+  ADD COLUMN KennzEuFelder smallint,
+  ADD COLUMN KennzEuKonto smallint,
+  ADD COLUMN KennzGegenkontoAutomatik smallint,
+  ADD COLUMN KennzReduzSteuersatz smallint,
+  ADD COLUMN KennzSteuersatz smallint,
+  ADD COLUMN KennzUschlKonto smallint,
+  ADD COLUMN KontoAnspFunktion tinyint,
+  ADD COLUMN KontoFunktErgZeitunabh smallint,
+  ADD COLUMN KontoFunktionsergaenzung smallint,
+  ADD COLUMN KontoHauptfunktionsnummer smallint,
+  ADD COLUMN KontoHauptfunktionstyp tinyint,
+  ADD COLUMN KontoSteuerrechnungstyp tinyint,
+  ADD COLUMN LufBuchungsart smallint,
+  ADD COLUMN ReduzSteuersatz numeric(19,4),
+  ADD COLUMN SollHabenKennz char(1),
+  ADD COLUMN Steuersatz numeric(19,4),
+  ADD COLUMN Teilumsatz numeric(19,4),
+  ADD COLUMN TextZusatz varchar(255),
+  ADD COLUMN WjMonat smallint,
+  ADD COLUMN WjMonatsende timestamp;
+
+CREATE TABLE torderel.u_irw_KontobewegErweiterung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  Erweiterungstext varchar(255),
+  Erweiterungsumsatz numeric(19,4)
+);
+
+CREATE TABLE torderel.u_irw_StandardErweiterung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  AnzBelegverweisDigital smallint,
+  AnzBelegverweisElektr smallint,
+  AnzZusatzAttrOhneTyp smallint,
+  Erfassungsebene smallint,
+  Gewicht numeric(19,4),
+  Gewichtseinheit smallint,
+  Kost1Dispoart smallint,
+  Kost1Disponummer int,
+  Kost1Kostebene smallint,
+  Kost1Kostenstelle varchar(20),
+  Kost2Dispoart smallint,
+  Kost2Disponummer int,
+  Kost2Kostebene smallint,
+  Kost2Kostenstelle varchar(20),
+  Kost3Dispoart smallint,
+  Kost3Disponummer int,
+  Kost3Kostebene smallint,
+  Kost3Kostenstelle varchar(20),
+  KostDatum timestamp,
+  MBIdentifikator int,
+  Menge1Einheit varchar(10),
+  Menge1Wert numeric(19,4),
+  Menge2Einheit varchar(10),
+  Menge2Wert numeric(19,4),
+  Stueck int
+);
+
+CREATE TABLE torderel.u_irw_ZusatzattributOhneTyp (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  Erfassungsebene smallint,
+  Zusatzattributinhalt varchar(255),
+  Zusatzattributname varchar(255),
+  Zusatzattributzaehler smallint
+);
+
+CREATE TABLE torderel.u_irw_BelegVerweis (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  AufteilungAnzahlPositionen smallint,
+  AufteilungGesamtbetrag numeric(19,4),
+  AufteilungPositionsNr smallint,
+  Beleglink varchar(255),
+  BelegverweisIdentifikator int,
+  Quellsystem varchar(255),
+  Verweisart smallint
+);
+
+CREATE TABLE torderel.u_irw_ZabilErweiterung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Dienstleistung smallint,
+  ImportExportKz varchar(255),
+  Land varchar(255),
+  Wert numeric(19,4)
+);
+
+CREATE TABLE torderel.u_irw_OposEingabe (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  DivAdressNr varchar(30),
+  DivAdressNrEing smallint,
+  Erfassungsebene smallint,
+  Faelligkeit timestamp,
+  FaelligkeitEing smallint,
+  Forderungsart varchar(30),
+  ForderungsartEing smallint,
+  GpBankNrRW smallint,
+  GpBankNrRWEing smallint,
+  MdtBankNrRW smallint,
+  MdtBankNrRWEing smallint,
+  OpNummer varchar(30),
+  OpNummerEing smallint,
+  OpValutadatum timestamp,
+  Postensperre smallint,
+  Sachverhalt smallint,
+  SachverhaltEing smallint,
+  Skonto1Eing smallint,
+  Skonto2Eing smallint,
+  SkontobasisBetrag numeric(19,4),
+  SkontobasisBetragEing smallint,
+  Skontobetrag1 numeric(19,4),
+  Skontobetrag2 numeric(19,4),
+  Skontofrist1 smallint,
+  Skontofrist2 smallint,
+  Skontosatz1 numeric(19,4),
+  Skontosatz2 numeric(19,4),
+  TempSperre smallint,
+  VeranlagungsJahr smallint,
+  ZahlBedNr smallint,
+  ZahlBedNrEing smallint,
+  Zahlweise smallint,
+  ZahlweiseEing smallint,
+  Zinssperre smallint,
+  ZugFaelligkeit timestamp,
+  ZugFaelligkeitEing smallint
+);
+
+CREATE TABLE torderel.u_irw_WiederkehrendeBuchung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  AusfNaechstesDatum timestamp,
+  AusfOrdnungszahlTagImMonat smallint,
+  AusfOrdnungszahlWochentag smallint,
+  AusfVorherigesDatum timestamp,
+  AusfWochentag smallint,
+  AusfZeitabstand smallint,
+  AusfZeitintervallart varchar(255),
+  Belegnummerntyp smallint,
+  SerieBeginndatum timestamp,
+  SerieEndedatum timestamp,
+  SerieEndetyp smallint
+);
+
+CREATE TABLE torderel.u_irw_OposBewegungExtVer (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Belegdatum timestamp,
+  BuchungsjahrBeginn int,
+  Gegenkontonummer int,
+  OpBewegungID int,
+  SollHabenKennz char(1)
+);
+
+-- The open-item function and the foreign currency of an account (read into the session cache of the booking services).
+CREATE TABLE torderel.u_irw_KontoOPOSFunktion (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  KontoNr int NOT NULL,
+  OPOSFunktion smallint NOT NULL DEFAULT 0,
+  Waehrung varchar(3)
+);
+
+-- The highest voucher id, voucher group and Primanota counter of a batch (0 for a batch without vouchers).
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxbelegident() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Belegidentifikator), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxbeleggruppe() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Beleggruppenzaehler), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxprimanotazaehler() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Primanotazaehler), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+-- Moves the current vouchers of a batch, and their account movements, from one voucher category to another
+-- (post-processing of provisional batches: 20 held back -> 10 standard).
+CREATE FUNCTION torderel.p_p_irw_fibu_stapel_belegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+$b$::text $p$;

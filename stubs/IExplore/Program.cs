@@ -1,0 +1,25 @@
+// Stand-in for the browser (Internet Explorer): shows the HTML file named by its argument by writing it to standard
+// output; where TORDEREL_SHOWN_LOG names a file, adds the shown file's path to it as a line.
+using System;
+using System.IO;
+
+namespace IExplore
+{
+    internal static class Program
+    {
+        private static int Main(string[] args)
+        {
+            if (args.Length == 0 || !File.Exists(args[0]))
+            {
+                Console.Error.WriteLine("iexplore: Datei nicht gefunden");
+                return 1;
+            }
+            Console.Write(File.ReadAllText(args[0]));
+            Console.WriteLine();
+            string log = Environment.GetEnvironmentVariable("TORDEREL_SHOWN_LOG");
+            if (!string.IsNullOrEmpty(log))
+                File.AppendAllText(log, args[0] + Environment.NewLine);
+            return 0;
+        }
+    }
+}

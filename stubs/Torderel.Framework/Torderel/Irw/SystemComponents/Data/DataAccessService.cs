@@ -1,0 +1,166 @@
+// Stand-in for the system component's data access service (IDataAccessService): reads lists by list type
+// (the type's table, restricted by a filter or a statement), runs statements, stored procedures and the
+// client-id lookup (torderel.u_dzs_MdtIdTab) on the data path's database, writes lists by row state, and
+// numbers identifiers. Lists of client data a stand-in keeps outside the database (IClientDataAccess) are read
+// and written there. A transaction runs on the context: each write commits on its own.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using Torderel.Framework.ServiceModel;
+using Torderel.Framework.PlugInModel;
+using Torderel.Irw.Kernel;
+using Torderel.Irw.Kernel.Kernel.MappedObjects;
+using Torderel.Irw.SystemComponents.Data.Interface;
+
+namespace Torderel.Irw.SystemComponents.Data
+{
+    [Service(typeof(IDataAccessService), AddOnDemand = true)]
+    public class DataAccessService : IDataAccessService
+    {
+        /// <summary>The client data kept outside the database, where a stand-in registers it.</summary>
+        [ServiceDependency(Required = false)]
+        public IClientDataAccess ClientData { get; set; }
+
+        public int GetTransactionNumber(Context context)
+        {
+            return (int)GetConsistentTransactionNumber(context);
+        }
+
+        public int GetTransactionNumber(DatabaseInfo databaseInfo, int mdtId)
+        {
+            return (int)TransactionNumber(databaseInfo, mdtId);
+        }
+
+        public long GetConsistentTransactionNumber(Context context)
+        {
+            return TransactionNumber(context.DatabaseInfo, context.MdtId);
+        }
+
+        public TemporalDataVersion GetTemporalDataVersionForRefreshInfo(Context context)
+        {
+            return new TemporalDataVersion { TransactionNumber = GetConsistentTransactionNumber(context) };
+        }
+
+        /// <summary>The client data's number, else the client's last transaction in torderel.u_dzs_TransLog.</summary>
+        private long TransactionNumber(DatabaseInfo databaseInfo, int mdtId)
+        {
+            if (ClientData != null)
+                return ClientData.TransactionNumber;
+            var command = new SqlCommand("SELECT MAX(TransNo) FROM torderel.u_dzs_TransLog WHERE MdtId = @p0");
+            command.Parameters.AddWithValue("@p0", mdtId);
+            object last = StatementDataAccess.ExecuteScalar(databaseInfo, command);
+            return last is DBNull || last == null ? 0 : Convert.ToInt64(last);
+        }
+
+        public T ReadAll<T>(Context context) where T : class
+        {
+            if (ClientData != null && ClientData.Holds(typeof(T)))
+                return (T)ClientData.ReadAll(context, typeof(T));
+            return (T)StatementDataAccess.Read(typeof(T), context, null);
+        }
+
+        public void Write(Context context, object list)
+        {
+            if (ClientData != null && ClientData.Write(context, list))
+                return;
+            StatementDataAccess.Write(context.DatabaseInfo, list);
+        }
+
+        public T Read<T>(DatabaseInfo databaseInfo, IExtendedSelectStatement statement) where T : class
+        {
+            return StatementDataAccess.Read<T>(databaseInfo, statement);
+        }
+
+        /// <summary>Read&lt;T&gt;(context or DatabaseInfo, statement or filter or null[, cancel manager]); in a context: the client's rows.</summary>
+        public T Read<T>(params object[] args)
+        {
+            return (T)StatementDataAccess.Read(typeof(T), args[0], args.Length > 1 ? args[1] : null);
+        }
+
+        /// <summary>As Read: the smart lists are filled the same way.</summary>
+        public T ReadSmartList<T>(params object[] args)
+        {
+            return Read<T>(args);
+        }
+
+        public IDataReader ExecuteReader(DatabaseInfo databaseInfo, IExtendedSelectStatement statement)
+        {
+            return StatementDataAccess.ExecuteReader(databaseInfo, statement);
+        }
+
+        /// <summary>ExecuteReader(DatabaseInfo, statement[, cancel manager]) or (DatabaseInfo, procedure, cancel manager, names and values...).</summary>
+        public dynamic ExecuteReader(params object[] args)
+        {
+            DatabaseInfo databaseInfo = StatementDataAccess.DatabaseOf(args[0]);
+            var procedure = args[1] as string;
+            if (procedure == null)
+                return StatementDataAccess.ExecuteReader(databaseInfo, args[1]);
+            var command = new SqlCommand(procedure) { CommandType = CommandType.StoredProcedure };
+            object[] rest = args.Skip(2).ToArray();
+            for (int i = rest.Length % 2; i + 1 < rest.Length; i += 2)
+                command.Parameters.AddWithValue("@" + ((string)rest[i]).TrimStart('@'), rest[i + 1] ?? DBNull.Value);
+            return StatementDataAccess.ExecuteReader(databaseInfo, command);
+        }
+
+        /// <summary>ExecuteStoredProcedure(context or DatabaseInfo, name[, cancel manager], names and values... or an array of them): the return value.</summary>
+        public dynamic ExecuteStoredProcedure(params object[] args)
+        {
+            List<object> rest = args.Skip(2).SelectMany(a => a is object[] ? (object[])a : new[] { a }).ToList();
+            return StatementDataAccess.ExecuteStoredProcedure(StatementDataAccess.DatabaseOf(args[0]), (string)args[1], rest);
+        }
+
+        public InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo)
+        {
+            return StatementDataAccess.GetInternalDataAccessInfo(databaseInfo);
+        }
+
+        public InternalDataAccessInfo GetInternalDataAccessInfo(DatabaseInfo databaseInfo, bool withPassword)
+        {
+            return StatementDataAccess.GetInternalDataAccessInfo(databaseInfo);
+        }
+
+        public dynamic GetInternalDataAccessInfo(params object[] args)
+        {
+            return StatementDataAccess.GetInternalDataAccessInfo(StatementDataAccess.DatabaseOf(args[0]));
+        }
+
+        /// <summary>The client id of consultant and client number (torderel.u_dzs_MdtIdTab); 0 when the client is not there.</summary>
+        public int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int wj)
+        {
+            var command = new SqlCommand("SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1");
+            command.Parameters.AddWithValue("@p0", bnr);
+            command.Parameters.AddWithValue("@p1", mnr);
+            object mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
+            return mdtId is DBNull || mdtId == null ? 0 : Convert.ToInt32(mdtId);
+        }
+
+        /// <summary>The transaction runs on the context: the context comes back as it went in.</summary>
+        public dynamic StartTransaction(params object[] args)
+        {
+            return args.Length > 0 ? args[0] : null;
+        }
+
+        public dynamic SaveTransaction(params object[] args)
+        {
+            return args.Length > 0 ? args[0] : null;
+        }
+
+        public ServiceResultValueRefreshInfoBase<int> Write<T>(Context context, T data) where T : IExtendedMappedDataObjectList
+        {
+            if (ClientData != null && ClientData.Write(context, data))
+                return new ServiceResultValueRefreshInfoBase<int>(0);
+            return new ServiceResultValueRefreshInfoBase<int>(StatementDataAccess.Write(context.DatabaseInfo, data));
+        }
+
+        public ServiceResultValueRefreshInfoBase<int> Write(Context context, ExtendedDataObjectSet data)
+        {
+            int written = 0;
+            foreach (object list in data.DataObjectLists)
+                if (ClientData == null || !ClientData.Write(context, list))
+                    written += StatementDataAccess.Write(context.DatabaseInfo, list);
+            return new ServiceResultValueRefreshInfoBase<int>(written);
+        }
+    }
+}

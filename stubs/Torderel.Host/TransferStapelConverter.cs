@@ -1,0 +1,76 @@
+// Part of the example start: a booking batch (TransferStapel, part 006) from its text form, so a batch can be handed in
+// on a command line. "7|1000/8400/119.00|1200/8400/50.00/H" is batch 7 with two vouchers (ids 1 and 2), each with one
+// booking record: account/contra account/amount, then optionally the debit-credit mark (S, the default, or H), the
+// voucher date (yyyyMMdd) and a recurring booking "MON:interval:day" or "TAG:interval" whose series starts on that date.
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using Torderel.Irw.Kernel;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+
+namespace Torderel.Host
+{
+    public class TransferStapelConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            string text = value as string;
+            if (text == null)
+            {
+                return base.ConvertFrom(context, culture, value);
+            }
+            string[] parts = text.Split('|');
+            int stapelId = int.Parse(parts[0], CultureInfo.InvariantCulture);
+            TransferStapel stapel = new TransferStapel();
+            stapel.stapel = new StapelSmart { Stapelidentifikator = stapelId };
+            stapel.buchungsstapel = new BuchungsstapelSmart { Stapelidentifikator = stapelId, Stapelkategorie = (short)1 };
+            for (int i = 1; i < parts.Length; i++)
+            {
+                string[] fields = parts[i].Split('/');
+                TransferBeleg beleg = new TransferBeleg();
+                DateTime belegdatum = fields.Length > 4 ? DateTime.ParseExact(fields[4], "yyyyMMdd", CultureInfo.InvariantCulture) : DateTimeHelper.BlankDate;
+                beleg.beleg = new BelegSmart { Stapelidentifikator = stapelId, Belegidentifikator = i, Belegpruefstatus = (byte)0, Belegdatum = belegdatum, Belegkategorie = 10 };
+                if (fields.Length > 5)
+                {
+                    string[] wiederkehrend = fields[5].Split(':');
+                    beleg.wiederkBuchung = new WiederkehrendeBuchungSmart
+                    {
+                        Stapelidentifikator = stapelId,
+                        Belegidentifikator = i,
+                        AusfZeitintervallart = wiederkehrend[0],
+                        AusfZeitabstand = short.Parse(wiederkehrend[1], CultureInfo.InvariantCulture),
+                        AusfOrdnungszahlTagImMonat = wiederkehrend.Length > 2 ? short.Parse(wiederkehrend[2], CultureInfo.InvariantCulture) : (short?)null,
+                        SerieBeginndatum = belegdatum,
+                        AusfVorherigesDatum = DateTimeHelper.BlankDate,
+                        SerieEndetyp = (short)RepeatType.Constant,
+                        Belegnummerntyp = (short)RepeatType.Constant
+                    };
+                }
+                beleg.LfdNrImStapel = i;
+                TransferBelegsatz belegsatz = new TransferBelegsatz();
+                belegsatz.belegsatz = new BelegsatzSmart
+                {
+                    Stapelidentifikator = stapelId,
+                    Belegidentifikator = i,
+                    Kontonummer = int.Parse(fields[0], CultureInfo.InvariantCulture),
+                    Gegenkontonummer = int.Parse(fields[1], CultureInfo.InvariantCulture),
+                    Umsatz = decimal.Parse(fields[2], CultureInfo.InvariantCulture),
+                    UmsatzInBasiswaehrung = decimal.Parse(fields[2], CultureInfo.InvariantCulture),
+                    Belegnummer = i.ToString(CultureInfo.InvariantCulture),
+                    SollHabenKennz = fields.Length > 3 ? fields[3][0] : 'S'
+                };
+                TransferSplittsatz splittsatz = new TransferSplittsatz();
+                splittsatz.belegsaetze.Add(belegsatz);
+                beleg.splittsaetze.Add(splittsatz);
+                stapel.belege.Add(beleg);
+            }
+            return stapel;
+        }
+    }
+}

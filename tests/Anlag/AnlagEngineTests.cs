@@ -1,0 +1,65 @@
+// AN2-AN8: engine sessions opened by the example start (ConnectFactoryManager of part 011, each business object's
+// calls on the AnlagConnect engine stand-in) on the test clients' rows in the database IRW. Each job runs in a
+// process of its own, as AN1 does (EngineSessionTests: finalizers release the engine objects with
+// Marshal.ReleaseComObject); a method without result lets "--" go on with the same object.
+using System.Linq;
+using Xunit;
+
+namespace Torderel.Tests.Anlag
+{
+    [Collection("Anlag database")]
+    public class AnlagEngineTests
+    {
+        private readonly AnlagDatabase db;
+
+        public AnlagEngineTests(AnlagDatabase db)
+        {
+            this.db = db;
+        }
+
+        private static string Session(string context, string helper, params string[] calls)
+        {
+            return EngineSessionTests.RunHost(new[] { "service", "IConnectFactoryManager", "CreateBusinessObject", context, "--", helper, "--" }.Concat(calls).ToArray());
+        }
+
+        [Fact]
+        public void Inventar_SavesAnAssetsFieldsIntoItsRowAndReadsThemBack()
+        {
+            Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "set_InventarBez", "Gabelstapler", "--", "set_Menge", "3,5", "--", "Save");
+
+            Assert.Contains("get_InventarBez: Gabelstapler", Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "get_InventarBez"));
+            Assert.Contains("get_InventarBez: Drehbank", Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4711", "--", "get_InventarBez"));
+            Assert.Contains("get_InventarBez: LKW", Session(AnlagDatabase.ClientB, "get_Inventar", "SelectInventar", "4712", "--", "get_InventarBez"));
+            Assert.Equal(3.5m, db.ScalarIrw("SELECT Menge FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9161 AND WgId = 4712"));
+        }
+
+        [Theory]
+        // AN2: an asset the client has not is not selected; the area's depreciation types come from the text catalogue.
+        [InlineData("get_Inventar", new[] { "SelectInventar", "4713", "--", "get_ErrorCode" }, "get_ErrorCode: 1")]
+        [InlineData("get_Inventar", new[] { "SelectInventar", "4711", "--", "get_ItemsComboAfaArt" }, "Value: degressiv")]
+        // AN3: the locked asset is locked, the other one not.
+        [InlineData("get_InventarDienste", new[] { "InventarSperren", "4711", "--", "IsInventarGesperrt", "4711" }, "IsInventarGesperrt: True")]
+        [InlineData("get_InventarDienste", new[] { "InventarSperren", "4711", "--", "IsInventarGesperrt", "4712" }, "IsInventarGesperrt: False")]
+        // AN5: report parameters are kept by number.
+        [InlineData("get_Auswertungen", new[] { "PutParam", "3", "Kst 10", "--", "PutParam", "4", "Kst 20", "--", "GetParam", "3" }, "GetParam: Kst 10")]
+        // AN6: the bookings read are the client's current batches, only the selected ones when so asked.
+        [InlineData("get_ImportBuchSatz", new[] { "InitImport", "false", "false", "false", "false", "--", "ReadBuchungen", "--", "GetBuchungenCount" }, "GetBuchungenCount: 2")]
+        [InlineData("get_ImportBuchSatz", new[] { "InitImport", "false", "false", "true", "false", "--", "AddSelStapelId", "2", "--", "ReadBuchungen", "--", "GetBuchungenCount" }, "GetBuchungenCount: 1")]
+        // AN7: a client locked exclusively is not locked a second time (the NKF conversion checks for it).
+        [InlineData("get_Bestandsdienste", new[] { "MdtExclSperren", "9161", "--", "MdtExclSperren", "9161", "--", "get_ErrorCode" }, "get_ErrorCode: 1")]
+        public void EngineJobs_ReachTheEngineWithWhatTheyWereGiven(string helper, string[] calls, string expected)
+        {
+            Assert.Contains(expected, Session(AnlagDatabase.ClientA, helper, calls));
+        }
+
+        [Fact]
+        public void DoSkrWechsel_MovesTheAssetsToTheMappedAccountsUnlessOneAccountMapsToNone()
+        {
+            Session(AnlagDatabase.ClientA, "get_Jahresuebernahme", "DoSkrWechsel", "3", "4", "0", AnlagDatabase.ClientA, "false");
+            Session(AnlagDatabase.ClientB, "get_Jahresuebernahme", "DoSkrWechsel", "3", "4", "0", AnlagDatabase.ClientB, "false");
+
+            Assert.Equal(210, db.ScalarIrw("SELECT KontoNr FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9161 AND WgId = 4711"));
+            Assert.Equal(840, db.ScalarIrw("SELECT KontoNr FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9162 AND WgId = 4711"));
+        }
+    }
+}

@@ -1,0 +1,91 @@
+// Buchen/Fibu checks of part 012 through its services as the host builds them: BU13 VAT-id check (UstidService over the
+// COM booking module), BU15 municipal add-on (TorderelKommunalManager over the add-on's services).
+using System;
+using System.IO;
+using Torderel.ConfigDB;
+using Torderel.Framework.Validation;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
+using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+using Torderel.Irw.Kernel;
+using Xunit;
+
+namespace Torderel.Tests.Buchen
+{
+    public class BuchenPruefungTests
+    {
+        private static WorkItem Root()
+        {
+            Torderel.Host.Program.LoadParts(Path.GetDirectoryName(typeof(BuchenPruefungTests).Assembly.Location));
+            return WorkItem.CreateRootWorkItem();
+        }
+
+        private static Context Context()
+        {
+            return new Context(new DatabaseInfo(Path.GetTempPath(), "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), 0, 1001, 200, 20230101);
+        }
+
+        [Theory]
+        [InlineData("DE", "123456789", null)]
+        [InlineData("AT", "U12345678", null)]
+        [InlineData("DE", "12345678", "10531")]
+        [InlineData("XX", "123456789", "10530")]
+        public void CheckUstid_GivesAWarningWithTheModulesMessageNumber_WhenTheIdDoesNotFitItsCountry(string land, string ziffern, string messageId)
+        {
+            IUstidService service = Root().Services.Get<IUstidService>(true);
+
+            IValidationResultCollection results = service.CheckUstid(Context(), new UstidParams { EuLand = land, UstidZiffern = ziffern }).ErrorContainer;
+
+            if (messageId == null)
+            {
+                Assert.Empty(results);
+                return;
+            }
+            IValidationResult result = Assert.Single(results);
+            Assert.Equal(messageId, result.MessageId);
+            Assert.Equal(BuchenSeverity.Warning, result.AdditionalValues[ValidationResultConstants.Severity]);
+        }
+
+        [Fact]
+        public void KommunalManager_UsesTheAddOnOnlyWhenItsComponentIsInstalled_AndReportsAnOrderNumberTheAddOnDoesNotKnow()
+        {
+            WorkItem root = Root();
+            Context context = Context();
+            ITorderelKommunalManager manager = root.Services.Get<ITorderelKommunalManager>(true);
+            root.Services.Get<Torderel.Irw.BusinessComponents.Common.Buchen.Interface.IConfigDBManager>(true).ConfigDB = new MunicipalAddOnInstalled();
+
+            Assert.True(manager.IsTorderelKommunalRelevant(context, TorderelKommunalApp.Default).Value);
+            Assert.False(manager.IsTorderelKommunalRelevant(context, TorderelKommunalApp.Lva).Value);
+            Assert.Empty(manager.CheckConfiguration(context, TorderelKommunalApp.Default).ErrorContainer);
+
+            IValidationResult unknown = Assert.Single(manager.Confirm(context, new[] { 5 }).ErrorContainer);
+            Assert.EndsWith("4001", unknown.MessageId);
+            Assert.Equal(BuchenSeverity.Error, unknown.AdditionalValues[ValidationResultConstants.Severity]);
+        }
+
+        /// <summary>The configuration database of a machine with the municipal booking add-on (AK001003) installed.</summary>
+        public class MunicipalAddOnInstalled : IConfigDB, IConfigComponent
+        {
+            public IConfigComponent GetComponent(string componentId)
+            {
+                if (componentId != "AK001003")
+                {
+                    throw new ConfigDBException("Komponente " + componentId + " ist nicht installiert");
+                }
+                return this;
+            }
+
+            public IConfigDataCategory GetDataCategory(string categoryName)
+            {
+                throw new ConfigDBException("Kategorie " + categoryName + " ist nicht vorhanden");
+            }
+
+            public dynamic Product { get; set; }
+
+            public string ConfigPathLocal
+            {
+                get { return Path.GetTempPath(); }
+            }
+        }
+    }
+}
