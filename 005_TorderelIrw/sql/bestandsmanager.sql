@@ -90,9 +90,9 @@ SELECT m.MdtId, coalesce(@WJ, 0), @Typ, coalesce(@Nr::bigint, 0), coalesce(@Name
 $b$::text $p$;
 
 -- The tables of the metadata by their alias (DnstMetadataSelection reads the columns of a selection's
--- table through it when the selection names the alias).
+-- table through it when the selection names the alias). Names compare without case (tds_ci, compat.sql).
 CREATE VIEW torderel.v_irw_Metadata_TableInfo AS
-SELECT c.relname::varchar AS TABLENAME, substring(c.relname from '^[uv]_[a-z]+_(.*)$')::varchar AS ALIASNAME
+SELECT c.relname::varchar COLLATE tds_ci AS TABLENAME, substring(c.relname from '^[uv]_[a-z]+_(.*)$')::varchar COLLATE tds_ci AS ALIASNAME
   FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
  WHERE n.nspname = 'torderel' AND c.relkind IN ('r', 'v');
 
@@ -117,3 +117,85 @@ CREATE FUNCTION torderel.p_p_irw_bestandsdienste_checkexistencebm() RETURNS text
 SELECT CASE WHEN EXISTS (SELECT 1 FROM torderel.u_dzs_MdtIdTab m JOIN torderel.v_irw_VerwaltI v ON v.MdtId = m.MdtId
                          WHERE m.BerNr = @bnr AND m.MdtNr = @mnr AND m.RecyclerNr = 0) THEN -1 ELSE 0 END AS return_value
 $b$::text $p$;
+
+-- Copies the stock of client bnr/mnr (MdtIdAlt) to the client id MdtIdNeu (a copy in the recycle bin,
+-- RecyclerNr 1, or a restore point): its administration rows, master data and object rows.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_copybm() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr, RecyclerNr)
+SELECT @MdtIdNeu::int, @bnr::int, @mnr::int, 1 WHERE @MdtIdNeu::int <> @MdtIdAlt::int
+   AND NOT EXISTS (SELECT 1 FROM torderel.u_dzs_MdtIdTab WHERE MdtId = @MdtIdNeu::int);
+DELETE FROM torderel.v_irw_VerwaltI WHERE MdtId = @MdtIdNeu::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+INSERT INTO torderel.v_irw_VerwaltI SELECT (jsonb_populate_record(NULL::torderel.v_irw_VerwaltI, to_jsonb(t) || jsonb_build_object('mdtid', @MdtIdNeu::int, 'recyclernr', 1))).*
+  FROM torderel.v_irw_VerwaltI t WHERE MdtId = @MdtIdAlt::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+DELETE FROM torderel.u_irw_AllgemeineMdtDaten WHERE MdtId = @MdtIdNeu::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+INSERT INTO torderel.u_irw_AllgemeineMdtDaten SELECT (jsonb_populate_record(NULL::torderel.u_irw_AllgemeineMdtDaten, to_jsonb(t) || jsonb_build_object('mdtid', @MdtIdNeu::int))).*
+  FROM torderel.u_irw_AllgemeineMdtDaten t WHERE MdtId = @MdtIdAlt::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+DELETE FROM torderel.u_irw_MdtDatenNumZus WHERE MdtId = @MdtIdNeu::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+INSERT INTO torderel.u_irw_MdtDatenNumZus SELECT (jsonb_populate_record(NULL::torderel.u_irw_MdtDatenNumZus, to_jsonb(t) || jsonb_build_object('mdtid', @MdtIdNeu::int))).*
+  FROM torderel.u_irw_MdtDatenNumZus t WHERE MdtId = @MdtIdAlt::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+DELETE FROM torderel.u_irw_VerwaltSKI WHERE MdtId = @MdtIdNeu::int AND @MdtIdNeu::int <> @MdtIdAlt::int;
+INSERT INTO torderel.u_irw_VerwaltSKI SELECT (jsonb_populate_record(NULL::torderel.u_irw_VerwaltSKI, to_jsonb(t) || jsonb_build_object('mdtid', @MdtIdNeu::int))).*
+  FROM torderel.u_irw_VerwaltSKI t WHERE MdtId = @MdtIdAlt::int AND @MdtIdNeu::int <> @MdtIdAlt::int
+$b$::text $p$;
+
+-- Deletes a client-year (WJ) of client id MdtId; with deleteStammdaten 1 also the master data of that year.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_deletebmj() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_VerwaltSKI WHERE MdtId = @MdtId::int AND WJ = @WJ::int;
+DELETE FROM torderel.u_irw_AllgemeineMdtDaten WHERE MdtId = @MdtId::int AND DatumVon = @WJ::int AND coalesce(@deleteStammdaten::int, 0) = 1;
+DELETE FROM torderel.v_irw_VerwaltI WHERE MdtId = @MdtId::int AND WJ = @WJ::int
+$b$::text $p$;
+
+-- Deletes the whole stock of client id MdtId.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_deletebm() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_VerwaltSKI WHERE MdtId = @MdtId::int;
+DELETE FROM torderel.u_irw_MdtDatenNumZus WHERE MdtId = @MdtId::int;
+DELETE FROM torderel.u_irw_AllgemeineMdtDaten WHERE MdtId = @MdtId::int;
+DELETE FROM torderel.u_irw_OposMandantendaten WHERE MdtId = @MdtId::int;
+DELETE FROM torderel.v_irw_VerwaltI WHERE MdtId = @MdtId::int;
+DELETE FROM torderel.u_dzs_MdtIdTab WHERE MdtId = @MdtId::int
+$b$::text $p$;
+
+-- The administered objects of a client (MdtId, or bnr/mnr), as the table function the export's stock listing reads.
+CREATE FUNCTION torderel.f_irw_verwaltski(p_mdtid int, p_bnr int, p_mnr int, p_wj int, p_typ int, p_name varchar)
+RETURNS TABLE (MdtId int, RecyclerNr int, BerNr int, MandNr int, WJ int, Typ int, Nr bigint, Name varchar, Berechnungsvorschriftid int)
+LANGUAGE sql AS $f$
+SELECT s.MdtId, m.RecyclerNr, m.BerNr, m.MdtNr, s.WJ, s.Typ, s.Nr, s.Name, 0
+  FROM torderel.u_irw_VerwaltSKI s JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = s.MdtId
+ WHERE s.DelVersion = 2147483647 AND (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr))
+   AND (p_wj IS NULL OR s.WJ = p_wj) AND (p_typ IS NULL OR s.Typ = p_typ) AND (p_name IS NULL OR s.Name = p_name)
+$f$;
+
+-- The years of a client (MdtId, or bnr/mnr): FibuWJ 1 for every year, AnlagWJ 1 where the client has asset data.
+CREATE FUNCTION torderel.f_irw_verwalti(p_mdtid int, p_bnr int, p_mnr int, p_wj int)
+RETURNS TABLE (MdtId int, RecyclerNr int, BerNr int, MandNr int, WJ int, WjId int, FibuWJ int, AnlagWJ int)
+LANGUAGE sql AS $f$
+SELECT v.MdtId, m.RecyclerNr, m.BerNr, m.MdtNr, v.WJ, v.WJ, 1,
+       CASE WHEN EXISTS (SELECT 1 FROM torderel.u_anl_MdtNumZus a WHERE a.MdtId = v.MdtId) THEN 1 ELSE 0 END
+  FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId
+ WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR v.WJ = p_wj)
+$f$;
+
+-- Cost-accounting systems of a client-year (Kost): the system number and its data folders.
+CREATE TABLE torderel.u_irw_VerwaltMdtKostWJ (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  KostSystemNr int NOT NULL,
+  FMDir varchar(64),
+  FNDir varchar(64),
+  PRIMARY KEY (MdtId, WJ, KostSystemNr)
+);
+
+CREATE FUNCTION torderel.f_irw_VerwaltMdtKostWJ(p_mdtid int, p_bnr int, p_mnr int, p_wj int)
+RETURNS TABLE (MdtId int, RecyclerNr int, BerNr int, MandNr int, WJ int, KostSystemNr int, FMDir varchar, FNDir varchar)
+LANGUAGE sql AS $f$
+SELECT k.MdtId, m.RecyclerNr, m.BerNr, m.MdtNr, k.WJ, k.KostSystemNr, k.FMDir, k.FNDir
+  FROM torderel.u_irw_VerwaltMdtKostWJ k JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = k.MdtId
+ WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR k.WJ = p_wj)
+$f$;
+
+-- Consolidated clients of the cost-accounting module (KRW table 2410): the client-years a consolidation includes.
+CREATE TABLE torderel.u_krw_2410 (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  PRIMARY KEY (MdtId, WJ)
+);

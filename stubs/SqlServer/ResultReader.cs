@@ -1,7 +1,8 @@
 // Reads a PostgreSQL result set whole and gives each column the SQL Server name and TDS type that
 // SqlClient hands on: int2/int4/int8 -> smallint/int/bigint (int2 of the domain tinyint -> tinyint),
 // bool -> bit, numeric -> decimal, float -> float, timestamp/date -> datetime, text -> nvarchar,
-// bytea -> varbinary, uuid -> uniqueidentifier, anything else -> nvarchar of its text.
+// bytea -> varbinary, uuid -> uniqueidentifier, anything else -> nvarchar of its text (nvarchar(4000), or
+// nvarchar(max) where a value is longer).
 // Names get back their case from the SQL text (or the shipped schema), and a column PostgreSQL
 // names after an expression ("?column?", "count", ...) gets no name, as in SQL Server.
 using System;
@@ -55,7 +56,7 @@ namespace SqlServerStandIn
                 else if (t == typeof(DateTime) || t == typeof(DateOnly) || t == typeof(DateTimeOffset)) { c.Type = TdsType.DateTimeN; c.Length = 8; }
                 else if (t == typeof(byte[])) { c.Type = TdsType.BigVarBinary; }
                 else if (t == typeof(Guid)) { c.Type = TdsType.Guid; c.Length = 16; }
-                else { c.Type = TdsType.NVarChar; }
+                else { c.Type = TdsType.NVarChar; c.Length = 8000; }
                 rs.Columns.Add(c);
             }
             while (reader.Read())

@@ -310,6 +310,8 @@ namespace SqlServerStandIn
                             sb.Append("tds_information_schema_columns");
                             i += 2;
                         }
+                        else if (token.IsWord("@@SPID"))
+                            sb.Append("pg_backend_pid()");
                         else if (TypeNames.TryGetValue(token.Text, out string pgType))
                             sb.Append(pgType);
                         else

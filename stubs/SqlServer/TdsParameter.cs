@@ -143,6 +143,18 @@ namespace SqlServerStandIn
                             : type == TdsType.NVarChar || type == TdsType.NChar ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
                     }
                     break;
+                case TdsType.NText: case TdsType.Text:
+                    // Maximum length and collation, then the value's length (0xFFFFFFFF: NULL) and the value.
+                    p += 4 + 5;
+                    int textLength = BitConverter.ToInt32(m, p);
+                    p += 4;
+                    result.Type = NpgsqlDbType.Unknown;
+                    if (textLength >= 0)
+                    {
+                        result.Value = type == TdsType.NText ? Encoding.Unicode.GetString(m, p, textLength) : Encoding.Latin1.GetString(m, p, textLength);
+                        p += textLength;
+                    }
+                    break;
                 default:
                     throw new TSqlException(8016, "The parameter " + result.Name + " has a type (0x" + type.ToString("X2") + ") that the SQL Server stand-in does not take.");
             }

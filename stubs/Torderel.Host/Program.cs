@@ -11,8 +11,10 @@
 // converted to the parameter types:
 // "null"; "service" = the host's service of an interface parameter; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
 // ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; an Encoding by name; a DatabaseInfo from
-// its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]"; enums by name; other
-// classes from "Property=value;Property=value".
+// its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]" (the first one is the main context); enums by
+// name; a booking batch from its text form (TransferStapelConverter); a list from "a,b,c"; other classes from
+// "Property=value;Property=value" (without a default constructor: through the constructor whose parameters they name).
+// Results are printed with their public properties and fields.
 using System;
 using System.Collections;
 using System.ComponentModel;

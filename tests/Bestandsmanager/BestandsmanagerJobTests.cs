@@ -222,6 +222,26 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal(toPath, pair.Value.Value);
         }
 
+        [Theory]
+        [InlineData(1, true)]
+        [InlineData(9, false)]   // a client the data path does not hold
+        public void BM13_CheckForExistenceFindsTheClientsOfTheDataPath(int mnr, bool exists)
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
+            {
+                connection.Open();
+                new System.Data.SqlClient.SqlCommand("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9415; DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9415", connection).ExecuteNonQuery();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9501, 9415, 1); "
+                    + "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9501, 9415, 1, 20240101, 'Muster GmbH')", connection).ExecuteNonQuery();
+            }
+            typeof(BestandsdiensteService).ToString();
+            var service = (BestandsdiensteService)WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+
+            var result = service.CheckForExistence(new DatabaseInfo("/tmp/bm13", null), new Ordnungsbegriff(9415, mnr), false);
+
+            Assert.Equal(exists, result.Value);
+        }
+
         [Fact]
         public void ContentListOfAPackageIsReadBackIntoTheParameters()
         {

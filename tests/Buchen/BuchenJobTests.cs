@@ -12,6 +12,8 @@ using Xunit;
 
 namespace Torderel.Tests.Buchen
 {
+    // The Buchen tests share the host's services and booking tables: one at a time.
+    [Collection("Buchen")]
     public class BuchenJobTests
     {
         private static WorkItem Root()

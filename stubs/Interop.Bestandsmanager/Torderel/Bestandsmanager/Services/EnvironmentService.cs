@@ -1,7 +1,7 @@
 // Stand-in for the application's IEnvironmentService service as the Bestandsmanager (part 005) needs it from the
-// container: registered for the host; members whose answer needs the product's databases or
-// programs report NotSupportedException; paths are the program folder, and no derivative or
-// old-stock data path is installed.
+// container: registered for the host; product name, component ids and versions are the plain values of
+// Environment.settings beside the assembly (lines Name=value); paths are the program folder, and no
+// derivative or old-stock data path is installed.
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
@@ -11,21 +11,35 @@ namespace Torderel.Bestandsmanager.Services
     [Service(typeof(IEnvironmentService), AddOnDemand = true)]
     public class EnvironmentService : IEnvironmentService, IExtendedEnvironmentService, ISpecificEnvironmentService
     {
+        /// <summary>The value of name in Environment.settings beside this assembly (component values: name.component first).</summary>
+        private static string Setting(string name, params object[] component)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(EnvironmentService).Assembly.Location), "Environment.settings");
+            var values = new System.Collections.Generic.Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+            foreach (string line in System.IO.File.ReadAllLines(file))
+                if (line.IndexOf('=') > 0)
+                    values[line.Substring(0, line.IndexOf('=')).Trim()] = line.Substring(line.IndexOf('=') + 1).Trim();
+            string value;
+            if (component.Length > 0 && component[0] != null && values.TryGetValue(name + "." + component[0], out value))
+                return value;
+            if (values.TryGetValue(name, out value))
+                return value;
+            throw new System.Collections.Generic.KeyNotFoundException(name + " is not in " + file);
+        }
 
-        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IEnvironmentService.GetCompVersionBasis(params object[] args) { throw new System.NotSupportedException("GetCompVersionBasis"); }
-        dynamic IEnvironmentService.GetCompVersionData(params object[] args) { throw new System.NotSupportedException("GetCompVersionData"); }
-        dynamic IEnvironmentService.GetComponentId(params object[] args) { throw new System.NotSupportedException("GetComponentId"); }
-        dynamic IEnvironmentService.GetComponentIdData(params object[] args) { throw new System.NotSupportedException("GetComponentIdData"); }
+        dynamic IEnvironmentService.GetCompVersionBasis(params object[] args) { return Setting("CompVersionBasis", args); }
+        dynamic IEnvironmentService.GetCompVersionData(params object[] args) { return Setting("CompVersionData", args); }
+        dynamic IEnvironmentService.GetComponentId(params object[] args) { return Setting("ComponentId", args); }
+        dynamic IEnvironmentService.GetComponentIdData(params object[] args) { return Setting("ComponentIdData", args); }
         dynamic IEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetConfigPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
-        dynamic IEnvironmentService.GetDataCategory(params object[] args) { throw new System.NotSupportedException("GetDataCategory"); }
+        dynamic IEnvironmentService.GetDataCategory(params object[] args) { return Setting("DataCategory", args); }
         dynamic IEnvironmentService.GetDataPathInfoList { get { throw new System.NotSupportedException("GetDataPathInfoList"); } }
-        dynamic IEnvironmentService.GetGeneralizedVersionRz(params object[] args) { throw new System.NotSupportedException("GetGeneralizedVersionRz"); }
+        dynamic IEnvironmentService.GetGeneralizedVersionRz(params object[] args) { return Setting("GeneralizedVersionRz", args); }
         int IEnvironmentService.GetInstalledDerivat() { return 0; }
-        dynamic IEnvironmentService.GetMainVersionBasis(params object[] args) { throw new System.NotSupportedException("GetMainVersionBasis"); }
-        dynamic IEnvironmentService.GetProductName(params object[] args) { throw new System.NotSupportedException("GetProductName"); }
-        dynamic IEnvironmentService.GetProductVersionBasis(params object[] args) { throw new System.NotSupportedException("GetProductVersionBasis"); }
+        dynamic IEnvironmentService.GetMainVersionBasis(params object[] args) { return Setting("MainVersionBasis", args); }
+        dynamic IEnvironmentService.GetProductName(params object[] args) { return Setting("ProductName", args); }
+        dynamic IEnvironmentService.GetProductVersionBasis(params object[] args) { return Setting("ProductVersionBasis", args); }
         dynamic IEnvironmentService.GetProgPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetProgPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         bool IEnvironmentService.IsAltbestandDataPath(string datapath) { return false; }
@@ -42,13 +56,13 @@ namespace Torderel.Bestandsmanager.Services
         // The configuration and program paths of the extended environment: the program folder.
         dynamic IExtendedEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IExtendedEnvironmentService.GetProgPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
-        dynamic IExtendedEnvironmentService.GetBuildNumber(params object[] args) { throw new System.NotSupportedException("GetBuildNumber"); }
+        dynamic IExtendedEnvironmentService.GetBuildNumber(params object[] args) { return Setting("BuildNumber", args); }
     
         // The same installation seen as the specific environment (the Sdd data manager and the Bestandsmanager cast to it).
         string ISpecificEnvironmentService.GetCurrentDataPath() { throw new System.NotSupportedException("GetCurrentDataPath"); }
         int ISpecificEnvironmentService.GetInstalledDerivat() { return 0; }
-        dynamic ISpecificEnvironmentService.GetComponentIdData(params object[] args) { throw new System.NotSupportedException("GetComponentIdData"); }
-        dynamic ISpecificEnvironmentService.GetComponentIdBasis(params object[] args) { throw new System.NotSupportedException("GetComponentIdBasis"); }
-        dynamic ISpecificEnvironmentService.GetProductVersionBasis(params object[] args) { throw new System.NotSupportedException("GetProductVersionBasis"); }
+        dynamic ISpecificEnvironmentService.GetComponentIdData(params object[] args) { return Setting("ComponentIdData", args); }
+        dynamic ISpecificEnvironmentService.GetComponentIdBasis(params object[] args) { return Setting("ComponentIdBasis", args); }
+        dynamic ISpecificEnvironmentService.GetProductVersionBasis(params object[] args) { return Setting("ProductVersionBasis", args); }
     }
 }

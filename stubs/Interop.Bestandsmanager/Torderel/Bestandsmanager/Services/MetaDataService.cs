@@ -21,6 +21,8 @@ namespace Torderel.Bestandsmanager.Services
         dynamic IMetaDataService.GetDataelementSingleValue(params object[] args) { throw new System.NotSupportedException("GetDataelementSingleValue"); }
         bool IMetaDataService.IsInitialDatapath(string datapath, string metaDataPath) { return false; }
         Torderel.Irw.Kernel.DatabaseInfo IMetaDataService.MetaDataPath { get { return null; } }
-        dynamic IMetaDataService.Table(params object[] args) { throw new System.NotSupportedException("Table"); }
+        /// <summary>The table's entry of the product's metadata (data dictionary), which is not shipped: every table is
+        /// unknown to it (null), and the callers go on without (005 reads the columns from the database's schema).</summary>
+        dynamic IMetaDataService.Table(params object[] args) { return null; }
     }
 }

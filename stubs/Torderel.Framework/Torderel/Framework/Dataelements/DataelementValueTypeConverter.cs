@@ -24,6 +24,7 @@ namespace Torderel.Framework.Dataelements
         }
         /// <summary>The manager the value type converters use when none is handed to them (Buchen).</summary>
         public static IDataelementManager DefaultDataelementManager { get; set; } = new DataelementManager();
-        public static dynamic DefaultResourceDataManager { get; set; }
+        /// <summary>The resource manager for callers without one (Bestandsmanager texts): the key where no text exists.</summary>
+        public static Torderel.Framework.ResourceDataModel.IResourceDataManager DefaultResourceDataManager { get; set; } = new Torderel.Framework.ResourceDataModel.ResourceDataManager();
     }
 }

@@ -13,6 +13,7 @@ namespace Torderel.Irw.Kernel
         {
             Datapath = datapath;
             SpecificServiceComponentName = specificServiceComponentName;
+            DatabaseName = DefaultDatabaseName;
         }
 
         public string Datapath { get; set; }

@@ -258,7 +258,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             {
                 if (IsAnlagenbuchfuehrung()) return "ANL";
                 if (IsKostenrechnung()) return "KOST";
-                if (Typ == 380) return "KRW";
+                if (Typ == 340) return "KRW";
                 if (IsFinanzbuchfuehrung()) return "FIBU";
                 return Typ.ToString(CultureInfo.InvariantCulture);
             }
@@ -523,6 +523,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
                 properties.Add("MandNr", Mnr);
                 properties.Add("WjBeg", Wj);
                 properties.Add("MdtId", MdtId);
+                properties.Add("VerwaltTyp", Typ);
             }
             return properties;
         }

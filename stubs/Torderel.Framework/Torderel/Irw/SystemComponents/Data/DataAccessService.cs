@@ -99,6 +99,8 @@ namespace Torderel.Irw.SystemComponents.Data
                 return StatementDataAccess.ExecuteReader(databaseInfo, args[1]);
             var command = new SqlCommand(procedure) { CommandType = CommandType.StoredProcedure };
             object[] rest = args.Skip(2).ToArray();
+            if (rest.Length == 2 && rest[1] is object[])
+                rest = (object[])rest[1];   // the names and values as one array
             for (int i = rest.Length % 2; i + 1 < rest.Length; i += 2)
                 command.Parameters.AddWithValue("@" + ((string)rest[i]).TrimStart('@'), rest[i + 1] ?? DBNull.Value);
             return StatementDataAccess.ExecuteReader(databaseInfo, command);
@@ -126,12 +128,14 @@ namespace Torderel.Irw.SystemComponents.Data
             return StatementDataAccess.GetInternalDataAccessInfo(StatementDataAccess.DatabaseOf(args[0]));
         }
 
-        /// <summary>The client id of consultant and client number (torderel.u_dzs_MdtIdTab); 0 when the client is not there.</summary>
-        public int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int wj)
+        /// <summary>The client id of bnr/mnr in recycle bin recyclerNr (0: the client itself); a bin not yet used gets a new id.</summary>
+        public int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int recyclerNr)
         {
-            var command = new SqlCommand("SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1");
+            var command = new SqlCommand("SELECT coalesce((SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1 AND RecyclerNr = @p2),"
+                + " CASE WHEN @p2 > 0 THEN (SELECT max(MdtId) + @p2 FROM torderel.u_dzs_MdtIdTab) END)");
             command.Parameters.AddWithValue("@p0", bnr);
             command.Parameters.AddWithValue("@p1", mnr);
+            command.Parameters.AddWithValue("@p2", recyclerNr);
             object mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
             return mdtId is DBNull || mdtId == null ? 0 : Convert.ToInt32(mdtId);
         }

@@ -58,12 +58,15 @@ namespace Torderel.Irw.SystemComponents.Data
             return p;
         }
 
-        /// <summary>Adds the given parameters to the command and returns its return-value parameter.</summary>
+        /// <summary>Adds the given parameters (SqlParameters or name/value pairs) to the command and returns its return-value parameter.</summary>
         public System.Data.SqlClient.SqlParameter CreateParameter(System.Data.SqlClient.SqlCommand command, params object[] parameters)
         {
-            foreach (object o in parameters ?? new object[0])
+            parameters = parameters ?? new object[0];
+            for (int i = 0; i < parameters.Length; i++)
             {
-                var p = o as System.Data.SqlClient.SqlParameter;
+                var p = parameters[i] as System.Data.SqlClient.SqlParameter;
+                if (p == null && parameters[i] is string && i + 1 < parameters.Length)
+                    p = new System.Data.SqlClient.SqlParameter((string)parameters[i], parameters[++i] ?? DBNull.Value);   // a name, then its value
                 if (p != null)
                     command.Parameters.Add(p);
             }

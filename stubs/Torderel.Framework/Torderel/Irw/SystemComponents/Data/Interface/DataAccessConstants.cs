@@ -3,7 +3,8 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 {
     public class DataAccessConstants
     {
-        public static dynamic MaxDelVersionValue { get; set; }
+        /// <summary>The DelVersion of a current row (2147483647).</summary>
+        public static readonly dynamic MaxDelVersionValue = int.MaxValue;
 
         /// <summary>Whether the field is kept by the data access itself (versions, transaction), not by the user (Sdd).</summary>
         public static bool IsTechnicalDatabaseField(string propertyName)

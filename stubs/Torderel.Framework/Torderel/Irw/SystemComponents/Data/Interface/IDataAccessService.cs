@@ -33,7 +33,7 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
         dynamic ExecuteReader(params object[] args);
         dynamic ExecuteStoredProcedure(params object[] args);
         dynamic GetInternalDataAccessInfo(params object[] args);
-        int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int wj);
+        int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int recyclerNr);
         T Read<T>(params object[] args);
         T ReadSmartList<T>(params object[] args);
         dynamic SaveTransaction(params object[] args);

@@ -14,9 +14,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         [ServiceDependency]
         public IInfodatenService InfodatenService { get; set; }
 
-        public dynamic GetBuchenSession(dynamic a1)
+        public IBuchenSession GetBuchenSession(Context context)
         {
-            Context context = a1;
             return new BuchenSession(context, InfodatenService.GetHoechstesVkzEroeffnet(context, new InfodatenParams { AlleBereiche = true }).Value);
         }
     }

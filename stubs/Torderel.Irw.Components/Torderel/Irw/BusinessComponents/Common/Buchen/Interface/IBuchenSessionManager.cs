@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBuchenSessionManager
     {
-        dynamic GetBuchenSession(dynamic a1 = null);
+        IBuchenSession GetBuchenSession(Torderel.Irw.Kernel.Context context);
     }
 }

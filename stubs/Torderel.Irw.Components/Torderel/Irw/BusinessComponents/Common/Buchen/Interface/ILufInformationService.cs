@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface ILufInformationService
     {
-        dynamic IsTextschluesselSkr(dynamic a1 = null);
+        Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsTextschluesselSkr(Torderel.Irw.Kernel.Context context);
     }
 }

@@ -1,4 +1,5 @@
-// Stands in for the class KontoBereich of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class KontoBereich of the product outside the repository; only what the Buchen/Fibu parts use: an
+// account range KontoVon..KontoBis (one account: both the same).
 using System;
 using System.Collections.Generic;
 
@@ -10,14 +11,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public KontoBereich(object a1)
+        public KontoBereich(object konto) : this(konto, konto)
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public KontoBereich(object a1, object a2)
+        public KontoBereich(object kontoVon, object kontoBis)
         {
+            KontoVon = kontoVon == null ? (int?)null : Convert.ToInt32(kontoVon);
+            KontoBis = kontoBis == null ? (int?)null : Convert.ToInt32(kontoBis);
         }
 
         public dynamic KontoBis { get; set; }

@@ -10,9 +10,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     [Service(typeof(ILufInformationService), AddOnDemand = true)]
     public class LufInformationServiceStandIn : ILufInformationService
     {
-        public dynamic IsTextschluesselSkr(dynamic a1)
+        public ServiceResultValueBase<bool> IsTextschluesselSkr(Context context)
         {
-            Context context = a1;
             return new ServiceResultValueBase<bool>(context.Skr == 14);
         }
     }

@@ -10,9 +10,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
         dynamic CreateFilter<T>(object typeCatalogService);
         dynamic GetKontoInformationList(dynamic a1 = null, dynamic a2 = null);
         dynamic IsGeldKonto(dynamic a1 = null, dynamic a2 = null);
-        dynamic IsKontokorrentDebitorKonto(dynamic a1 = null, dynamic a2 = null);
-        dynamic IsKontokorrentKreditorKonto(dynamic a1 = null, dynamic a2 = null);
+        Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsKontokorrentDebitorKonto(Torderel.Irw.Kernel.Context context, int kontonummer);
+        Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsKontokorrentKreditorKonto(Torderel.Irw.Kernel.Context context, int kontonummer);
         dynamic IsOposKonto(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null);
-        dynamic IsPersonenKonto(dynamic a1 = null, dynamic a2 = null);
+        Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsPersonenKonto(Torderel.Irw.Kernel.Context context, int kontonummer);
     }
 }

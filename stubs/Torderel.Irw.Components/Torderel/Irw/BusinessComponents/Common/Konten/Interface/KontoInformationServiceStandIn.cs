@@ -31,12 +31,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
             throw new NotSupportedException("IKontoInformationService.IsGeldKonto: the product component is not available here");
         }
 
-        public dynamic IsKontokorrentDebitorKonto(dynamic a1, dynamic a2)
+        public Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsKontokorrentDebitorKonto(Torderel.Irw.Kernel.Context a1, int a2)
         {
             return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) == 1);
         }
 
-        public dynamic IsKontokorrentKreditorKonto(dynamic a1, dynamic a2)
+        public Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsKontokorrentKreditorKonto(Torderel.Irw.Kernel.Context a1, int a2)
         {
             return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) == 2);
         }
@@ -46,7 +46,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
             throw new NotSupportedException("IKontoInformationService.IsOposKonto: the product component is not available here");
         }
 
-        public dynamic IsPersonenKonto(dynamic a1, dynamic a2)
+        public Torderel.Irw.Kernel.ServiceResultValueBase<bool> IsPersonenKonto(Torderel.Irw.Kernel.Context a1, int a2)
         {
             return new Torderel.Irw.Kernel.ServiceResultValueBase<bool>(Kontoart(a1, a2) != 0);
         }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     public class KontoFunktionenParams
     {
-        public dynamic AccountInfo { get; set; }
+        public Torderel.Irw.BusinessComponents.Common.Buchen.Interface.AccountInfo AccountInfo { get; set; } = new Torderel.Irw.BusinessComponents.Common.Buchen.Interface.AccountInfo();
 
         /// <summary>Which account-function levels count (Sdd sets Kanzlei, Mandant, ...).</summary>
         public SKIStatusFlags SKIStatus { get; } = new SKIStatusFlags();
@@ -19,6 +19,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
             public bool Standard { get; set; }
         }
-        public dynamic KontonummerArten { get; set; }
+        /// <summary>The kinds of account numbers asked for ('K': personal accounts); none: any.</summary>
+        public List<char> KontonummerArten { get; set; } = new List<char>();
     }
 }

@@ -104,6 +104,40 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<IList<IVerwaltS>>(new List<IVerwaltS>());
         }
 
+        /// <summary>
+        /// The clients (stocks) on the data path's database: ReadBmList(databaseInfo, ContextServiceBmjReadParams) or
+        /// ReadBmList(databaseInfo, _, _, bnr, mnr); consultant/client 0 = all, recycle bin 0 unless the parameters name one.
+        /// </summary>
+        public ServiceResultValueBase<VerwaltBMList> ReadBmList(params object[] args)
+        {
+            var parameters = args.Length > 1 ? args[1] as ContextServiceBmjReadParams : null;
+            int bnr = parameters != null ? parameters.Bnr : args.Length > 4 ? System.Convert.ToInt32(args[3]) : 0;
+            int mnr = parameters != null ? parameters.Mnr : args.Length > 4 ? System.Convert.ToInt32(args[4]) : 0;
+            var command = new System.Data.SqlClient.SqlCommand("SELECT m.MdtId, m.BerNr, m.MdtNr, m.RecyclerNr, max(v.Name), min(v.WJ), max(v.WJ)"
+                + " FROM torderel.u_dzs_MdtIdTab m JOIN torderel.v_irw_VerwaltI v ON v.MdtId = m.MdtId"
+                + " WHERE (@p0 = 0 OR m.BerNr = @p0) AND (@p1 = 0 OR m.MdtNr = @p1) AND m.RecyclerNr = @p2"
+                + " GROUP BY m.MdtId, m.BerNr, m.MdtNr, m.RecyclerNr ORDER BY m.BerNr, m.MdtNr");
+            command.Parameters.AddWithValue("@p0", bnr);
+            command.Parameters.AddWithValue("@p1", mnr);
+            command.Parameters.AddWithValue("@p2", parameters != null ? parameters.RecyclerNr : 0);
+            var list = new VerwaltBMList();
+            using (System.Data.IDataReader reader = Torderel.Irw.SystemComponents.Data.StatementDataAccess.ExecuteReader((DatabaseInfo)args[0], command))
+            {
+                while (reader.Read())
+                    list.Add(new VerwaltBM
+                    {
+                        MdtId = reader.GetInt32(0), BerNr = reader.GetInt32(1), MandNr = reader.GetInt32(2), RecyclerNr = reader.GetInt32(3),
+                        Name = reader.IsDBNull(4) ? string.Empty : reader.GetString(4), WjVonBis = reader.GetInt32(5) + "-" + reader.GetInt32(6)
+                    });
+            }
+            return new ServiceResultValueBase<VerwaltBMList>(list);
+        }
+
+        dynamic IContextService.ReadBmList(params object[] args)
+        {
+            return ReadBmList(args);
+        }
+
         private static Context CreateContext(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
         {
             IVerwaltI year = Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
@@ -127,7 +161,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         }
 
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IContextService.ReadBmList(params object[] args) { throw new System.NotSupportedException("ReadBmList"); }
         IVerwaltI IContextService.ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin) { throw new System.NotSupportedException("ReadBmj"); }
         dynamic IContextService.ReadBmjBereiche(params object[] args) { throw new System.NotSupportedException("ReadBmjBereiche"); }
         dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args) { throw new System.NotSupportedException("ReadBmjBusinessContextInfoList"); }

@@ -106,6 +106,33 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             bool valid = table.Rows.Count > 0 && table.Rows.Cast<DataRow>().All(r => (int)r["DatumVon"] <= (int)r["DatumBis"]);
             return new ServiceResultValueBase<bool>(valid);
         }
-        ServiceResultErrorContainerRefreshInfoBase IMdtDatenService.Write(Context context, IMdtDatenServiceParams serviceParams, Torderel.Framework.Data.Daly.DataObjects.DataObjectList dataObjectList) { throw new System.NotSupportedException("Write"); }
+        /// <summary>
+        /// Writes the changes of a list (it may hold a part of the client's table): a deleted or changed
+        /// row replaces the stored row equal to its original values, an added or changed row is stored.
+        /// </summary>
+        ServiceResultErrorContainerRefreshInfoBase IMdtDatenService.Write(Context context, IMdtDatenServiceParams serviceParams, DataObjectList dataObjectList)
+        {
+            MdtDatenStore.Open(context);
+            DataTable stored = MdtDatenStore.Read(dataObjectList.DataContainer.TableName);
+            foreach (DataRow row in dataObjectList.DataContainer.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Modified)
+                {
+                    DataRow original = stored.Rows.Cast<DataRow>().FirstOrDefault(r => stored.Columns.Cast<DataColumn>()
+                        .All(c => !row.Table.Columns.Contains(c.ColumnName) || Equals(r[c], row[c.ColumnName, DataRowVersion.Original])));
+                    if (original != null)
+                    {
+                        stored.Rows.Remove(original);
+                    }
+                }
+                if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
+                {
+                    stored.ImportRow(row);
+                }
+            }
+            MdtDatenStore.Write(stored);
+            dataObjectList.AcceptChanges();
+            return new ServiceResultErrorContainerRefreshInfoBase(new Torderel.Framework.Validation.ValidationManager());
+        }
     }
 }

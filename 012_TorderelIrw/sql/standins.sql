@@ -1,0 +1,14 @@
+-- Tables that only the stand-ins of outside services read for the Buchen/Fibu jobs of part 012 (the product keeps
+-- them in components outside the repository): the reference-table assignments of a client year (RefSysRefTab:
+-- account ranges of a reference number, read by the Referenztabellen service stand-in). Columns as the data
+-- objects' properties; a row is current while DelVersion is 2147483647.
+
+CREATE TABLE torderel.u_irw_RefSysRefTab (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  RefNr int NOT NULL,
+  KontoVon int NOT NULL,
+  KontoBis int NOT NULL
+);

@@ -1,0 +1,13 @@
+// Stand-in for Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IVerwaltBMList (the product's kernel): the clients of a data path.
+using System.Collections.Generic;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
+{
+    public interface IVerwaltBMList : IEnumerable<IVerwaltBM>
+    {
+        int Count { get; }
+        /// <summary>The entry at the index (read dynamically by the Bestandsmanager: ObId, LetzteSicherung, CCTimestamp, ...).</summary>
+        dynamic this[int index] { get; }
+    }
+}
