@@ -1,5 +1,6 @@
-// Stand-in for Windows' notepad.exe: shows the text file named by its argument by writing it to standard output;
-// where TORDEREL_SHOWN_LOG names a file, adds the shown file's path to it as a line.
+// Stand-in for Windows' notepad.exe, and (built again as iexplore.exe by stubs/IExplore) for the browser: shows the
+// file named by its argument by writing it to standard output; where TORDEREL_SHOWN_LOG names a file, adds the
+// shown file's path to it as a line.
 using System;
 using System.IO;
 
@@ -11,7 +12,7 @@ namespace Notepad
         {
             if (args.Length == 0 || !File.Exists(args[0]))
             {
-                Console.Error.WriteLine("notepad: Datei nicht gefunden");
+                Console.Error.WriteLine(typeof(Program).Assembly.GetName().Name + ": Datei nicht gefunden");
                 return 1;
             }
             Console.Write(File.ReadAllText(args[0]));
