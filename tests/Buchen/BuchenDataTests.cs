@@ -44,19 +44,10 @@ namespace Torderel.Tests.Buchen
             Assert.Null(service.ConvertToExtendedDataObjectSet(batch).Value);
         }
 
-        private static void ExecuteIrw(string sql)
-        {
-            using (var connection = new SqlConnection(ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
-            {
-                connection.Open();
-                new SqlCommand(sql, connection).ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void GetStapelinfo_ReadsABatchOncePerClient_AndGivesNoneForBatchZero()
         {
-            ExecuteIrw("DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9153; INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, PeriodeVon, PeriodeBis, WjMonat, Buchungstyp) VALUES (9153, 20230101, 31, '20230301', '20230331', 3, 1)");
+            BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9153; INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, PeriodeVon, PeriodeBis, WjMonat, Buchungstyp) VALUES (9153, 20230101, 31, '20230301', '20230331', 3, 1)");
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenDataTests).Assembly.Location));
             IBuchenDataCachingService cache = WorkItem.CreateRootWorkItem().Services.Get<IBuchenDataCachingService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101);
@@ -65,7 +56,7 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(new System.DateTime(2023, 3, 1), info.PeriodeVon);
             Assert.Equal((short)3, info.WjMonat);
 
-            ExecuteIrw("DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9153");
+            BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9153");
             Assert.Same(info, cache.GetStapelinfo(context, 31).Value);
             Assert.Null(cache.GetStapelinfo(new Context(context.DatabaseInfo, 9154, 1001, 201, 20230101), 31).Value);
             Assert.Null(cache.GetStapelinfo(context, 0).Value);
@@ -74,7 +65,7 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void AccountFacts_ComeFromTheClientsOpenItemFunctionRows()
         {
-            ExecuteIrw("DELETE FROM TORDEREL.u_irw_KontoOPOSFunktion WHERE MdtId = 9153; INSERT INTO TORDEREL.u_irw_KontoOPOSFunktion (MdtId, WJ, KontoNr, OPOSFunktion, Waehrung) VALUES (9153, 20230101, 1200, 0, 'USD'), (9153, 20230101, 1400, 1, NULL)");
+            BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_irw_KontoOPOSFunktion WHERE MdtId = 9153; INSERT INTO TORDEREL.u_irw_KontoOPOSFunktion (MdtId, WJ, KontoNr, OPOSFunktion, Waehrung) VALUES (9153, 20230101, 1200, 0, 'USD'), (9153, 20230101, 1400, 1, NULL)");
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenDataTests).Assembly.Location));
             IBuchenDataCachingService cache = WorkItem.CreateRootWorkItem().Services.Get<IBuchenDataCachingService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101);

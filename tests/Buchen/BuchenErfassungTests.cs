@@ -15,36 +15,19 @@ using Xunit;
 
 namespace Torderel.Tests.Buchen
 {
+    [Collection("Buchen")]
     public class BuchenErfassungTests
     {
-        private static WorkItem Root()
-        {
-            Torderel.Host.Program.LoadParts(Path.GetDirectoryName(typeof(BuchenErfassungTests).Assembly.Location));
-            return WorkItem.CreateRootWorkItem();
-        }
-
-        private static void ExecuteIrw(params string[] statements)
-        {
-            using (var connection = new SqlConnection(ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
-            {
-                connection.Open();
-                foreach (string sql in statements)
-                {
-                    new SqlCommand(sql, connection).ExecuteNonQuery();
-                }
-            }
-        }
-
         [Fact]
         public void InfoZeile_GivesTheJournalNumberAndTheSumOfTheVouchersGroup_DebitAsS()
         {
             // Batch 9151: group 1 holds a debit of 119.00 and a credit of 50.00, group 2 a credit of 80.00.
-            ExecuteIrw(
+            BuchenJobTests.ExecuteIrw(
                 "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9151",
                 "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9151",
                 "INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Beleggruppenzaehler, Primanotazaehler) VALUES (9151, 20230101, 9151, 1, 1, 11), (9151, 20230101, 9151, 2, 1, 12), (9151, 20230101, 9151, 3, 2, 13)",
                 "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz) VALUES (9151, 20230101, 9151, 1, 1000, 8400, 119, 'S'), (9151, 20230101, 9151, 2, 1200, 8400, 50, 'H'), (9151, 20230101, 9151, 3, 1000, 8400, 80, 'H')");
-            IInfoZeileService service = Root().Services.Get<IInfoZeileService>(true);
+            IInfoZeileService service = BuchenJobTests.Root().Services.Get<IInfoZeileService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9151, 1001, 200, 20230101);
 
             IBasisInfos info = service.GetBasisInfos(context, new BelegKey { Stapelidentifikator = 9151, Belegidentifikator = 2 }, true).Value;
@@ -58,10 +41,10 @@ namespace Torderel.Tests.Buchen
         public void KostDispositionen_CollectsTheDispositionNumbersPerCostField_OfTheLineLevelOfTheGivenVouchers()
         {
             // Voucher 3 is not asked for; the row of entry level 1 is no line's.
-            ExecuteIrw(
+            BuchenJobTests.ExecuteIrw(
                 "DELETE FROM TORDEREL.u_irw_StandardErweiterung WHERE MdtId = 9152",
                 "INSERT INTO TORDEREL.u_irw_StandardErweiterung (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Erfassungsebene, Kost1Disponummer, Kost2Disponummer) VALUES (9152, 20230101, 9152, 1, 4, 31, 0), (9152, 20230101, 9152, 2, 4, 32, 41), (9152, 20230101, 9152, 3, 4, 33, 0), (9152, 20230101, 9152, 1, 1, 99, 99)");
-            IBuchenKostService service = Root().Services.Get<IBuchenKostService>(true);
+            IBuchenKostService service = BuchenJobTests.Root().Services.Get<IBuchenKostService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9152, 1001, 200, 20230101);
 
             Dictionary<short, List<string>> dispositionen = service.GetDispositionen(context, new BelegKeyList { new BelegKey(9152, 1), new BelegKey(9152, 2) }).Value;
@@ -73,10 +56,10 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void Soforterfassung_ReadsTheAccountMovementsOfTheVouchersLine()
         {
-            ExecuteIrw(
+            BuchenJobTests.ExecuteIrw(
                 "DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9153",
                 "INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontobewegungstyp, Kontorolle) VALUES (9153, 20230101, 1000, 9153, 1, 1, 0, 1, 1), (9153, 20230101, 1200, 9153, 2, 1, 0, 1, 1)");
-            IEstSoforterfassungService service = Root().Services.Get<IEstSoforterfassungService>(true);
+            IEstSoforterfassungService service = BuchenJobTests.Root().Services.Get<IEstSoforterfassungService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101);
 
             IKontobewegungList bewegungen = service.GetKontobewegungList(context, new EstSoforterfassungParams { Stapelidentifikator = 9153, Belegidentifikator = 1, Splittsatzzaehler = 1, Kontobewegungstyp = 1 }).Value;
@@ -87,7 +70,7 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void KontenauswahlManager_GivesTheAccountPickerWithTheCallersContext_AndTheSameOneWhileItIsOpen()
         {
-            WorkItem root = Root();
+            WorkItem root = BuchenJobTests.Root();
             var caller = root.WorkItems.AddNew<WorkItemBase>();
             caller.Context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9151, 1001, 200, 20230101);
             IBuchenKontenauswahlManager manager = root.Services.Get<IBuchenKontenauswahlManager>(true);

@@ -1,6 +1,8 @@
 // The Buchen/Fibu jobs that run here (parts 006 and 012), through the parts' own services as the host builds them
 // from the part assemblies: BU8 posting-key general reversal, BU7 error-list analysis, BU1 batch check.
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.IO;
 using Torderel.Framework.Validation;
 using Torderel.Framework.WorkItemModel;
@@ -16,13 +18,25 @@ namespace Torderel.Tests.Buchen
     [Collection("Buchen")]
     public class BuchenJobTests
     {
-        private static WorkItem Root()
+        internal static WorkItem Root()
         {
             Torderel.Host.Program.LoadParts(Path.GetDirectoryName(typeof(BuchenJobTests).Assembly.Location));
             return WorkItem.CreateRootWorkItem();
         }
 
-        private static Context Context()
+        internal static void ExecuteIrw(params string[] statements)
+        {
+            using (var connection = new SqlConnection(ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
+            {
+                connection.Open();
+                foreach (string sql in statements)
+                {
+                    new SqlCommand(sql, connection).ExecuteNonQuery();
+                }
+            }
+        }
+
+        internal static Context Context()
         {
             return new Context(new DatabaseInfo(Path.GetTempPath(), "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), 0, 1001, 200, 20230101);
         }

@@ -12,19 +12,9 @@ using Xunit;
 
 namespace Torderel.Tests.Buchen
 {
+    [Collection("Buchen")]
     public class BuchenPruefungTests
     {
-        private static WorkItem Root()
-        {
-            Torderel.Host.Program.LoadParts(Path.GetDirectoryName(typeof(BuchenPruefungTests).Assembly.Location));
-            return WorkItem.CreateRootWorkItem();
-        }
-
-        private static Context Context()
-        {
-            return new Context(new DatabaseInfo(Path.GetTempPath(), "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), 0, 1001, 200, 20230101);
-        }
-
         [Theory]
         [InlineData("DE", "123456789", null)]
         [InlineData("AT", "U12345678", null)]
@@ -32,9 +22,9 @@ namespace Torderel.Tests.Buchen
         [InlineData("XX", "123456789", "10530")]
         public void CheckUstid_GivesAWarningWithTheModulesMessageNumber_WhenTheIdDoesNotFitItsCountry(string land, string ziffern, string messageId)
         {
-            IUstidService service = Root().Services.Get<IUstidService>(true);
+            IUstidService service = BuchenJobTests.Root().Services.Get<IUstidService>(true);
 
-            IValidationResultCollection results = service.CheckUstid(Context(), new UstidParams { EuLand = land, UstidZiffern = ziffern }).ErrorContainer;
+            IValidationResultCollection results = service.CheckUstid(BuchenJobTests.Context(), new UstidParams { EuLand = land, UstidZiffern = ziffern }).ErrorContainer;
 
             if (messageId == null)
             {
@@ -49,8 +39,8 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void KommunalManager_UsesTheAddOnOnlyWhenItsComponentIsInstalled_AndReportsAnOrderNumberTheAddOnDoesNotKnow()
         {
-            WorkItem root = Root();
-            Context context = Context();
+            WorkItem root = BuchenJobTests.Root();
+            Context context = BuchenJobTests.Context();
             ITorderelKommunalManager manager = root.Services.Get<ITorderelKommunalManager>(true);
             root.Services.Get<Torderel.Irw.BusinessComponents.Common.Buchen.Interface.IConfigDBManager>(true).ConfigDB = new MunicipalAddOnInstalled();
 
