@@ -199,3 +199,58 @@ CREATE TABLE torderel.u_krw_2410 (
   WJ int NOT NULL,
   PRIMARY KEY (MdtId, WJ)
 );
+
+-- The ids of the delta objects of a client-year (Typ/Nr/Name: the administered object; ObjektName: the
+-- object's file name), by which the data centre and other data paths recognise them.
+CREATE TABLE torderel.u_irw_DeltaVerwaltNr (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  Typ int NOT NULL DEFAULT 0,
+  Nr bigint NOT NULL DEFAULT 0,
+  Name varchar(60) NOT NULL DEFAULT '',
+  ObjektId uuid NOT NULL,
+  ObjektName varchar(60) NOT NULL DEFAULT ''
+);
+
+-- The id of a delta object: the one kept for it, or a new one (Overwrite 1: always a new one).
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_getobjektid() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_DeltaVerwaltNr
+ WHERE MdtId = @MdtId::int AND WJ = @WJ::int AND Typ = @Typ::int AND Nr = @LocalNr::bigint
+   AND Name = coalesce(@LocalName::varchar, '') AND ObjektName = coalesce(@ObjektName::varchar, '') AND @Overwrite::int = 1;
+INSERT INTO torderel.u_irw_DeltaVerwaltNr (MdtId, WJ, Typ, Nr, Name, ObjektId, ObjektName)
+SELECT @MdtId::int, @WJ::int, @Typ::int, @LocalNr::bigint, coalesce(@LocalName::varchar, ''), gen_random_uuid(), coalesce(@ObjektName::varchar, '')
+ WHERE NOT EXISTS (SELECT 1 FROM torderel.u_irw_DeltaVerwaltNr WHERE MdtId = @MdtId::int AND WJ = @WJ::int AND Typ = @Typ::int
+   AND Nr = @LocalNr::bigint AND Name = coalesce(@LocalName::varchar, '') AND ObjektName = coalesce(@ObjektName::varchar, ''));
+SELECT ObjektId FROM torderel.u_irw_DeltaVerwaltNr WHERE MdtId = @MdtId::int AND WJ = @WJ::int AND Typ = @Typ::int
+   AND Nr = @LocalNr::bigint AND Name = coalesce(@LocalName::varchar, '') AND ObjektName = coalesce(@ObjektName::varchar, '')
+$b$::text $p$;
+
+-- What a data path has sent of a client's delta objects, one row per object and delivery (SendeNrBm: the
+-- delivery's number, SendePosition: its order, TransactionNr/Min: the range of changes it carried).
+CREATE TABLE torderel.u_irw_DeltaVerwaltPC (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  DbLocalNr int NOT NULL DEFAULT 0,
+  DestinationNr int NOT NULL DEFAULT 0,
+  ObjektId uuid,
+  ObjektName varchar(60) NOT NULL DEFAULT '',
+  ObjektNr int NOT NULL DEFAULT 0,
+  Satzart int NOT NULL DEFAULT 0,
+  SendeNrBm int NOT NULL DEFAULT 0,
+  SendePosition int NOT NULL DEFAULT 0,
+  TransactionNr int NOT NULL DEFAULT 0,
+  TransactionNrMin int NOT NULL DEFAULT 0,
+  AdditionalInfo int,
+  AdditionalInfo2 varchar(260),
+  CCItem varchar(260),
+  CCTimestamp varchar(60),
+  VersionInfo varchar(60)
+);
+
+-- The rows of a client (MdtId, or bnr/mnr), a year (WJ) and a destination (0: every one).
+CREATE FUNCTION torderel.f_irw_Bestandsdienste_GetLastDeltaVerwaltPC(p_mdtid int, p_bnr int, p_mnr int, p_wj int, p_destinationnr int)
+RETURNS SETOF torderel.u_irw_DeltaVerwaltPC LANGUAGE sql AS $f$
+SELECT d.* FROM torderel.u_irw_DeltaVerwaltPC d JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = d.MdtId
+ WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR d.WJ = p_wj)
+   AND (coalesce(p_destinationnr, 0) = 0 OR d.DestinationNr = p_destinationnr)
+$f$;

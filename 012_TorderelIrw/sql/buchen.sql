@@ -131,7 +131,7 @@ ALTER TABLE torderel.u_irw_Kontobewegung
   ADD COLUMN KontoFunktErgZeitunabh smallint,
   ADD COLUMN KontoFunktionsergaenzung smallint,
   ADD COLUMN KontoHauptfunktionsnummer smallint,
-  ADD COLUMN KontoHauptfunktionstyp tinyint,
+  ADD COLUMN KontoHauptfunktionstyp smallint,  -- smallint: the movement-data reads take it as Int16
   ADD COLUMN KontoSteuerrechnungstyp tinyint,
   ADD COLUMN LufBuchungsart smallint,
   ADD COLUMN ReduzSteuersatz numeric(19,4),
@@ -247,6 +247,25 @@ CREATE TABLE torderel.u_irw_ZabilErweiterung (
   Wert numeric(19,4)
 );
 
+-- The codes a Zabil entry names: the service kinds (ADL codes) and the countries of a client year.
+CREATE TABLE torderel.u_irw_WtkAdlCodes (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Code smallint NOT NULL,
+  Dienstleistungsart varchar(255)
+);
+
+CREATE TABLE torderel.u_irw_WtkLaenderCodes (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Code varchar(3) NOT NULL,
+  Land varchar(255)
+);
+
 CREATE TABLE torderel.u_irw_OposEingabe (
   MdtId int NOT NULL,
   WJ int NOT NULL,
@@ -331,6 +350,18 @@ CREATE TABLE torderel.u_irw_OposBewegungExtVer (
   SollHabenKennz char(1)
 );
 
+-- The posted booking lines with their voucher's date, journal number and EB mark and their batch's number (Buchungssatz: the
+-- duplicate-booking search of the Fibu check).
+CREATE VIEW torderel.u_irw_Buchungssatz AS
+SELECT s.MdtId, s.WJ, s.InsVersion, s.DelVersion, s.Stapelidentifikator, s.Belegidentifikator, s.Splittsatzzaehler,
+       s.Kontonummer, s.Gegenkontonummer, s.SollHabenKennz, s.Umsatz, s.Belegnummer, b.Belegdatum, b.EBKennzeichen,
+       b.Primanotazaehler, h.Stapelnummer
+FROM torderel.u_irw_Belegsatz s
+JOIN torderel.u_irw_Beleg b ON b.MdtId = s.MdtId AND b.WJ = s.WJ AND b.Stapelidentifikator = s.Stapelidentifikator
+  AND b.Belegidentifikator = s.Belegidentifikator AND b.DelVersion = s.DelVersion
+LEFT JOIN torderel.u_irw_Buchungsstapel h ON h.MdtId = s.MdtId AND h.WJ = s.WJ AND h.StapelIdentifikator = s.Stapelidentifikator
+  AND h.DelVersion = 2147483647;
+
 -- The open-item function and the foreign currency of an account (read into the session cache of the booking services).
 CREATE TABLE torderel.u_irw_KontoOPOSFunktion (
   MdtId int NOT NULL,
@@ -340,18 +371,51 @@ CREATE TABLE torderel.u_irw_KontoOPOSFunktion (
   Waehrung varchar(3)
 );
 
--- The highest voucher id, voucher group and Primanota counter of a batch (0 for a batch without vouchers).
+-- The functions of a client's account ranges (account function AnspFkt: 40000 asset accounts, 10000 money accounts).
+CREATE TABLE torderel.u_irw_KrwTmpKtoFkt (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  KtoVon int NOT NULL,
+  KtoBis int NOT NULL,
+  AnspFkt int,
+  FE smallint,
+  HFNr int,
+  HFTyp smallint,
+  SkiKtoFkt char(1),
+  F2Kto1 int,
+  F2Kto2 int
+);
+
+-- The highest voucher id, voucher group (of its vouchers and groups) and Primanota counter of a batch (0 for a batch without vouchers).
 CREATE FUNCTION torderel.p_p_irw_fibu_getmaxbelegident() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 SELECT coalesce(max(Belegidentifikator), 0) AS return_value FROM torderel.u_irw_Beleg
 WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
 $b$::text $p$;
 
 CREATE FUNCTION torderel.p_p_irw_fibu_getmaxbeleggruppe() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
-SELECT coalesce(max(Beleggruppenzaehler), 0) AS return_value FROM torderel.u_irw_Beleg
-WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+SELECT coalesce(max(z), 0) AS return_value FROM (
+  SELECT Beleggruppenzaehler AS z FROM torderel.u_irw_Beleg WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+  UNION ALL
+  SELECT Beleggruppenzaehler FROM torderel.u_irw_Beleggruppe WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent) g
 $b$::text $p$;
 
 CREATE FUNCTION torderel.p_p_irw_fibu_getmaxprimanotazaehler() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Primanotazaehler), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+-- The same for the vouchers of a fixed-asset (AHK) and a natural-bookkeeping (Nabu) batch, which are vouchers of their batch too.
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxahkbelegident() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Belegidentifikator), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxnabubelegident() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce(max(Belegidentifikator), 0) AS return_value FROM torderel.u_irw_Beleg
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
+$b$::text $p$;
+
+CREATE FUNCTION torderel.p_p_irw_fibu_getmaxahkprimanotazaehler() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 SELECT coalesce(max(Primanotazaehler), 0) AS return_value FROM torderel.u_irw_Beleg
 WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
 $b$::text $p$;
@@ -363,4 +427,28 @@ UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
 WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
 UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
 WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+$b$::text $p$;
+
+-- The same for a held-back fixed-asset (AHK) batch and a natural-bookkeeping (Nabu) batch.
+CREATE FUNCTION torderel.p_p_irw_fibu_stapel_ahkbelegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+$b$::text $p$;
+
+CREATE FUNCTION torderel.p_p_irw_fibu_stapel_nabubelegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
+WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+$b$::text $p$;
+
+-- Settles, after a batch's vouchers became standard vouchers, the open items its vouchers clear by invoice number: the
+-- batch's open-item movements (OposBewegungExtVer) take the voucher date of the batch's vouchers; answers how many.
+CREATE FUNCTION torderel.p_p_irw_opos_rechnungsnummernausgleichs_belege() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_OposBewegungExtVer o SET Belegdatum = b.Belegdatum FROM torderel.u_irw_Beleg b
+WHERE o.Stapelidentifikator = @Stapelidentifikator AND b.MdtId = o.MdtId AND b.WJ = o.WJ AND b.Stapelidentifikator = o.Stapelidentifikator
+  AND b.Belegidentifikator = o.Belegidentifikator AND b.DelVersion = 2147483647 AND o.DelVersion = 2147483647;
+SELECT count(*) AS return_value FROM torderel.u_irw_OposBewegungExtVer WHERE Stapelidentifikator = @Stapelidentifikator AND DelVersion = 2147483647
 $b$::text $p$;

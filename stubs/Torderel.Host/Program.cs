@@ -542,7 +542,8 @@ namespace Torderel.Host
                 return values;
             }
             // A class from "Property=value;Property=value"; a class without a default constructor is made with the
-            // constructor whose parameters the assignments name (StapelidentifikatorParams(stapelidentifikator)).
+            // constructor whose parameters the assignments name (StapelidentifikatorParams(stapelidentifikator)); a data
+            // object's interface (IBubiLernBankWithPos) with the data layer's class for it.
             string[] assignments = value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
             Func<string, string> valueOf = name => assignments.Where(a => a.Substring(0, a.IndexOf('=')).Trim().Equals(name, StringComparison.OrdinalIgnoreCase))
                 .Select(a => a.Substring(a.IndexOf('=') + 1)).FirstOrDefault();
@@ -550,7 +551,7 @@ namespace Torderel.Host
                 ? underlying.GetConstructors().Where(c => c.GetParameters().All(p => valueOf(p.Name) != null)).OrderByDescending(c => c.GetParameters().Length).FirstOrDefault()
                 : null;
             object item = made == null
-                ? Activator.CreateInstance(underlying)
+                ? Activator.CreateInstance(underlying.IsInterface ? Torderel.Irw.SystemComponents.Data.DataObjectTypes.ClassOf(underlying) : underlying)
                 : made.Invoke(made.GetParameters().Select(p => Convert(valueOf(p.Name), p.ParameterType)).ToArray());
             foreach (string assignment in assignments)
             {

@@ -2,6 +2,8 @@
 // on a command line. "7|1000/8400/119.00|1200/8400/50.00/H" is batch 7 with two vouchers (ids 1 and 2), each with one
 // booking record: account/contra account/amount, then optionally the debit-credit mark (S, the default, or H), the
 // voucher date (yyyyMMdd) and a recurring booking "MON:interval:day" or "TAG:interval" whose series starts on that date.
+// Each voucher has its standard extension (entry level 1). A last field "ZI:Name:Inhalt" (after the voucher date or the
+// recurring booking) is an additional attribute of the voucher (ZusatzattributOhneTyp, entry level 1).
 using System;
 using System.ComponentModel;
 using System.Globalization;
@@ -36,7 +38,7 @@ namespace Torderel.Host
                 TransferBeleg beleg = new TransferBeleg();
                 DateTime belegdatum = fields.Length > 4 ? DateTime.ParseExact(fields[4], "yyyyMMdd", CultureInfo.InvariantCulture) : DateTimeHelper.BlankDate;
                 beleg.beleg = new BelegSmart { Stapelidentifikator = stapelId, Belegidentifikator = i, Belegpruefstatus = (byte)0, Belegdatum = belegdatum, Belegkategorie = 10 };
-                if (fields.Length > 5)
+                if (fields.Length > 5 && !fields[5].StartsWith("ZI:", StringComparison.Ordinal))
                 {
                     string[] wiederkehrend = fields[5].Split(':');
                     beleg.wiederkBuchung = new WiederkehrendeBuchungSmart
@@ -53,6 +55,21 @@ namespace Torderel.Host
                     };
                 }
                 beleg.LfdNrImStapel = i;
+                // Its standard extension (entry level 1), as every voucher of the entry screen has one.
+                beleg.AddStandardErweiterung(new StandardErweiterungSmart { Stapelidentifikator = stapelId, Belegidentifikator = i, Erfassungsebene = 1 });
+                string zi = fields.Length > 5 ? fields[fields.Length - 1] : null;
+                if (zi != null && zi.StartsWith("ZI:", StringComparison.Ordinal) && zi.IndexOf(':', 3) > 3)
+                {
+                    beleg.zusatzFelder.Add(new ZusatzattributOhneTypSmart
+                    {
+                        Stapelidentifikator = stapelId,
+                        Belegidentifikator = i,
+                        Erfassungsebene = 1,
+                        Zusatzattributzaehler = 1,
+                        Zusatzattributname = zi.Substring(3, zi.IndexOf(':', 3) - 3),
+                        Zusatzattributinhalt = zi.Substring(zi.IndexOf(':', 3) + 1)
+                    });
+                }
                 TransferBelegsatz belegsatz = new TransferBelegsatz();
                 belegsatz.belegsatz = new BelegsatzSmart
                 {

@@ -1,6 +1,7 @@
 // BU2 booking a batch through the central booking machine as the host builds it: the Fibu machine posts every voucher
-// through the COM module and writes the posted vouchers into the booking tables of the database IRW (client 9152); the
-// automatic split takes one voucher at a time.
+// through the COM module and writes the posted vouchers and their account movements into the booking tables of the
+// database IRW (client 9152); the automatic split takes one voucher at a time. BU3 the year takeover of recurring
+// bookings (client 9153); BU4 the post-processing of held-back batches (client 9154).
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -40,7 +41,7 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void Buche_WritesThePostedVouchersOfTheBatchIntoTheBookingTables_AndTheAutomaticSplitRefusesASecondVoucher()
         {
-            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152; SELECT 1");
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152; SELECT 1");
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
             IBuchungsmaschineService service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsmaschineService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9152, 1001, 200, 20230101);
@@ -53,9 +54,51 @@ namespace Torderel.Tests.Buchen
                 QueryIrw("SELECT WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie, DelVersion FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152 ORDER BY Belegidentifikator"));
             Assert.Equal(new[] { "1/1000/8400/S", "2/1200/8400/H" },
                 QueryIrw("SELECT Belegidentifikator, Kontonummer, Gegenkontonummer, SollHabenKennz FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152 ORDER BY Belegidentifikator"));
+            Assert.Equal(new[] { "1/1/1000/S", "1/2/8400/H", "2/1/1200/H", "2/2/8400/S" },
+                QueryIrw("SELECT Belegidentifikator, Kontorolle, KontoNummer, SollHabenKennz FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152 ORDER BY Belegidentifikator, Kontorolle"));
+            parameter.AutomAufteilen = true;
             BuchenException refused = Assert.Throws<BuchenException>(() => service.BucheMitAutomAufteilen(context, parameter,
                 (TransferStapel)converter.ConvertFrom("9|1000/8400/119.00|1200/8400/50.00/H")));
             Assert.Contains("too much Belege", refused.Message);
+        }
+
+        [Fact]
+        public void JahresUebernahme_CopiesTheRecurringBookingsOf2023IntoTheRecurringBatchOf2024_AndNeedsATargetYear()
+        {
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9153; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9153; DELETE FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9153;"
+                + " DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9153; DELETE FROM TORDEREL.u_irw_Beleggruppe WHERE MdtId = 9153;"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegdatum, Beleggruppenzaehler) VALUES (9153, 20230101, 40, 1, '2023-01-15', 1);"
+                + " INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz) VALUES (9153, 20230101, 40, 1, 4210, 1200, 800, 'S');"
+                + " INSERT INTO TORDEREL.u_irw_WiederkehrendeBuchung (MdtId, WJ, Stapelidentifikator, Belegidentifikator, AusfNaechstesDatum, AusfZeitabstand, AusfZeitintervallart) VALUES (9153, 20230101, 40, 1, '2024-01-15', 1, 'MON'); SELECT 1");
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var service = WorkItem.CreateRootWorkItem().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchungsmaschineService>(true);
+            var from = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101) { WjEnd = 20231231 };
+            var to = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20240101) { WjEnd = 20241231 };
+
+            service.WiederkehrendeBuchungJahresUebernahme(from, new Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.WkbBuchungsmaschineParams { ContextFrom = from, ContextTo = to });
+
+            Assert.Equal(new[] { "1/90" }, QueryIrw("SELECT StapelIdentifikator, Stapelkategorie FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9153 AND WJ = 20240101"));
+            Assert.Equal(new[] { "1/1/1/20240101" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Beleggruppenzaehler, to_char(Belegdatum, 'YYYYMMDD') FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9153 AND WJ = 20240101"));
+            Assert.Equal(new[] { "1/4210/800" }, QueryIrw("SELECT Stapelidentifikator, Kontonummer, CAST(Umsatz AS int) FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9153 AND WJ = 20240101"));
+            Assert.Equal(new[] { "1/1/20240115" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, to_char(AusfNaechstesDatum, 'YYYYMMDD') FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9153 AND WJ = 20240101"));
+            Assert.Throws<System.ArgumentNullException>(() => service.WiederkehrendeBuchungJahresUebernahme(from,
+                new Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.WkbBuchungsmaschineParams { ContextFrom = from }));
+        }
+
+        [Fact]
+        public void VorlaeufigeStapelIntegrieren_MakesTheHeldBackBatchesAndTheirVouchersStandard_AndNumbersThemAfterTheOthers()
+        {
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154;"
+                + " INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelnummer, Stapelkategorie) VALUES (9154, 20230101, 50, NULL, 20), (9154, 20230101, 52, '1', 10);"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie) VALUES (9154, 20230101, 50, 1, 20), (9154, 20230101, 52, 1, 10); SELECT 1");
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsnachverarbeiterService>(true);
+
+            service.VorlaeufigeStapelIntegrieren(new Context(new DatabaseInfo(Path.GetTempPath(), null), 9154, 1001, 200, 20230101),
+                new BuchungsnachverarbeiterParams { VorlaeufigeFibuStapel = true });
+
+            Assert.Equal(new[] { "50/2/10", "52/1/10" }, QueryIrw("SELECT StapelIdentifikator, Stapelnummer, Stapelkategorie FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154 ORDER BY 1"));
+            Assert.Equal(new[] { "50/10", "52/10" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154 ORDER BY 1"));
         }
     }
 }

@@ -1,5 +1,6 @@
 // BU1 batch check through the check plug-ins of a machine type, as the host builds CheckService from the part
-// assemblies: the recurring-booking check of WechselkursBuchung reports the voucher whose schedule is wrong.
+// assemblies: the recurring-booking check of WechselkursBuchung reports the voucher whose schedule is wrong; the Fibu
+// check of Import warns of a voucher that repeats a posted debtor booking (client 9155).
 using System.IO;
 using System.Linq;
 using Torderel.Framework.Validation;
@@ -41,6 +42,27 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(BuchenSeverity.Warning, finding.AdditionalValues[ValidationResultConstants.Severity]);
             // The check writes the first due date of a good schedule: its series start.
             Assert.Equal(new System.DateTime(2023, 1, 15), batch.belege[0].wiederkBuchung.AusfNaechstesDatum);
+        }
+
+        [Fact]
+        public void CheckBelege_Import_WarnsOfTheVoucherThatRepeatsAPostedDebtorBooking()
+        {
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9155",
+                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9155",
+                "DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9155",
+                "INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegdatum, Primanotazaehler, EBKennzeichen) VALUES (9155, 20230101, 30, 1, '2023-01-15', 4, 0)",
+                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz, Belegnummer) VALUES (9155, 20230101, 30, 1, 100000001, 8400, 119, 'S', '1')",
+                "INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator, SollHabenKennz, Teilumsatz) VALUES (9155, 20230101, 100000001, 30, 1, 'S', 119)");
+            var batch = (TransferStapel)new TransferStapelConverter().ConvertFrom("7|100000001/8400/119.00/S/20230115|100000001/8400/50.00/S/20230115");
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9155, 1001, 200, 20230101);
+
+            ServiceResultValueErrorContainerBase<Checkergebnis> result = CheckService().CheckBelege(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.Import }, batch);
+
+            IValidationResult finding = Assert.Single(result.ErrorContainer.Cast<IValidationResult>());
+            Assert.Equal("02090", finding.MessageId);
+            Assert.Equal(1, finding.AdditionalValues[ValidationResultConstants.Belegidentifikator]);
+            Assert.Equal(BuchenSeverity.Warning, finding.AdditionalValues[ValidationResultConstants.Severity]);
         }
     }
 }

@@ -33,10 +33,10 @@ namespace Torderel.Tests.Buchen
 
             ExtendedDataObjectSet set = service.ConvertToExtendedDataObjectSet(batch).Value;
 
-            IBeleg[] belege = set.DataObjectLists.OfType<IBelegList>().Single().Cast<IBeleg>().ToArray();
+            IBeleg[] belege = ((IBelegList)set.DataObjectLists["Beleg"]).Cast<IBeleg>().ToArray();
             Assert.Equal(new[] { 1, 2 }, belege.Select(b => b.Belegidentifikator));
             Assert.All(belege, b => Assert.Equal(8, b.Stapelidentifikator));
-            IBelegsatz[] saetze = set.DataObjectLists.OfType<IBelegsatzList>().Single().Cast<IBelegsatz>().ToArray();
+            IBelegsatz[] saetze = ((IBelegsatzList)set.DataObjectLists["Belegsatz"]).Cast<IBelegsatz>().ToArray();
             Assert.Equal(new[] { 119.00m, 50.00m }, saetze.Select(s => s.Umsatz));
             Assert.Equal(new[] { 'S', 'H' }, saetze.Select(s => s.SollHabenKennz));
 

@@ -1,11 +1,14 @@
 // Buchen reads of part 012 through its services as the host builds them, on vouchers the tests put into the booking
-// tables of the database IRW (client 9151, 9152, 9153): BU16 entry-screen info line, BU22 cost dispositions, BU23
-// immediate-entry account movements; BU18 the account picker the entry screen asks for.
+// tables of the database IRW (client 9151 to 9154, 9171 on): BU16 entry-screen info line and journal search, BU17 entry
+// settings kept in the data path, BU22 cost dispositions, BU23 immediate-entry account movements; BU15 the municipal
+// add-on's order numbers; BU18 the quick correction and the account picker the entry screen asks for.
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Kost.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Interface;
@@ -38,6 +41,67 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void FindInPrimanotaList_FindsTheBatchsVouchersOfTheAccountInJournalOrder_ButNoneInProcessing()
+        {
+            // Account 1000 books in vouchers 1 (journal 12), 3 (journal 11) and 4 (journal 13, in processing: status 6).
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9171",
+                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9171",
+                "INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Primanotazaehler, Belegpruefstatus) VALUES (9171, 20230101, 9171, 1, 12, 1), (9171, 20230101, 9171, 2, 10, 1), (9171, 20230101, 9171, 3, 11, 0), (9171, 20230101, 9171, 4, 13, 6)",
+                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz) VALUES (9171, 20230101, 9171, 1, 1000, 8400, 119, 'S'), (9171, 20230101, 9171, 2, 1200, 8400, 50, 'H'), (9171, 20230101, 9171, 3, 1000, 8400, 80, 'H'), (9171, 20230101, 9171, 4, 1000, 8400, 10, 'S')");
+            IBuchungssatzService service = BuchenJobTests.Root().Services.Get<IBuchungssatzService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9171, 1001, 200, 20230101);
+
+            BelegKeyList found = service.FindInPrimanotaList(context, new FindInPrimanotaListParam { Stapelidentifikator = 9171, SuchUmfang = SuchUmfang.Stapel, Suchkriterium = Suchkriterien.Kontonummer, SuchenNach1 = "1000" }).Value;
+
+            Assert.Equal(new[] { 3, 1 }, found.ConvertAll(k => k.Belegidentifikator));
+        }
+
+        [Fact]
+        public void BuchenProperties_SetKeepsTheSettingsInTheDataPath_SoAnotherServiceReadsThem()
+        {
+            string datapath = Path.Combine(Path.GetTempPath(), "BuchenProperties" + System.Guid.NewGuid().ToString("N"));
+            var context = new Context(new DatabaseInfo(datapath, null), 9172, 1001, 200, 20230101);
+            WorkItem root = BuchenJobTests.Root();
+            root.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = datapath;
+            IBuchenPropertiesService service = root.Services.Get<IBuchenPropertiesService>(true);
+            BuchenPropertiesHost properties = service.Get(context).Value;
+            Assert.True(properties.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren);
+            properties.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren = false;
+
+            Assert.Empty(service.Set(context, new BuchenPropertiesParams { Properties = properties }).ErrorContainer);
+            Assert.Null(service.Set(context, null));
+
+            WorkItem other = BuchenJobTests.Root();
+            other.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = datapath;
+            Assert.False(other.Services.Get<IBuchenPropertiesService>(true).Get(context).Value.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren);
+            Directory.Delete(datapath, true);
+        }
+
+        [Fact]
+        public void KommunalCheckAndProcess_GivesEveryCheckedVoucherItsOrderNumber_WhichConfirmSettlesOnce_AndDeleteRemoves()
+        {
+            WorkItem root = BuchenJobTests.Root();
+            root.Services.Get<IConfigDBManager>(true).ConfigDB = new BuchenPruefungTests.MunicipalAddOnInstalled();
+            ITorderelKommunalManager manager = root.Services.Get<ITorderelKommunalManager>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9173, 1001, 200, 20230101);
+            var converter = new Torderel.Host.TransferStapelConverter();
+            var batch = (TransferStapel)converter.ConvertFrom("9173|1000/8400/119.00|1200/8400/50.00/H");
+            var checkedBatch = (TransferStapel)converter.ConvertFrom("9173|1000/8400/119.00|1200/8400/50.00/H");
+            checkedBatch.belege.ForEach(b => b.beleg.Belegpruefstatus = (byte)1);
+
+            ServiceResultValueErrorContainerBase<TransferStapel> processed = manager.CheckAndProcess(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.Import }, batch, checkedBatch);
+
+            Assert.Empty(processed.ErrorContainer);
+            Assert.Equal(new object[] { 1, 2 }, processed.Value.belege.Select(b => (object)b.zusatzFelder.standardErweiterung.MBIdentifikator));
+            Assert.Equal("Anordnungsnr.:2;Stapel:9173", processed.Value.belege[1].zusatzFelder.zusatzattributeOhneTyp.Single(z => z.Zusatzattributname == "D_MB").Zusatzattributinhalt);
+            Assert.Empty(manager.Confirm(context, checkedBatch).ErrorContainer);
+            Assert.Equal(2, manager.Confirm(context, checkedBatch).ErrorContainer.Count);
+            Assert.Empty(manager.DeleteBuchung(context, new[] { 1, 2 }, false).ErrorContainer);
+            Assert.EndsWith("4001", Assert.Single(manager.DeleteBuchung(context, new[] { 2 }, false).ErrorContainer).MessageId);
+        }
+
+        [Fact]
         public void KostDispositionen_CollectsTheDispositionNumbersPerCostField_OfTheLineLevelOfTheGivenVouchers()
         {
             // Voucher 3 is not asked for; the row of entry level 1 is no line's.
@@ -51,6 +115,31 @@ namespace Torderel.Tests.Buchen
 
             Assert.Equal(new[] { "31", "32" }, dispositionen[1]);
             Assert.Equal(new[] { "41" }, dispositionen[2]);
+            Assert.Null(service.GetDispositionen(context, null));
+        }
+
+        [Fact]
+        public void KostDispoinfos_GoOnTheAccountExtensionOfTheLine_AreRefusedForALineWithoutOne_AndAreDeletedAgain()
+        {
+            // Only voucher 1's line has an account-movement extension.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_StandardErweiterung WHERE MdtId = 9154",
+                "DELETE FROM TORDEREL.u_irw_KontobewegErweiterung WHERE MdtId = 9154",
+                "INSERT INTO TORDEREL.u_irw_KontobewegErweiterung (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontorolle, Kontobewegungstyp, Erweiterungszaehler) VALUES (9154, 20230101, 9154, 1, 1, 0, 1, 1, 1)");
+            WorkItem root = BuchenJobTests.Root();
+            IBelegerweiterungsdatenService service = root.Services.Get<IBelegerweiterungsdatenService>(true);
+            IBuchenKostService kost = root.Services.Get<IBuchenKostService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9154, 1001, 200, 20230101);
+            System.Func<int, StandarderweiterungsParams> line = beleg => new StandarderweiterungsParams { Stapelidentifikator = 9154, Belegidentifikator = beleg, Splittsatzzaehler = 1, Kontorolle = 1, Kontobewegungstyp = 1, Erweiterungszaehler = 1, ExistDispoInfo1 = true, Disponummer1 = 31, Dispoart1 = 1 };
+            var keys = new BelegKeyList { new BelegKey(9154, 1), new BelegKey(9154, 2) };
+
+            service.InsertKostDispoinfos(context, line(1));
+            service.InsertKostDispoinfos(context, line(2));
+            List<string> written = kost.GetDispositionen(context, keys).Value[1];
+            service.DeleteKostDispoinfos(context, line(1));
+
+            Assert.Equal(new[] { "31" }, written);
+            Assert.Empty(kost.GetDispositionen(context, keys).Value[1]);
         }
 
         [Fact]
@@ -65,6 +154,30 @@ namespace Torderel.Tests.Buchen
             IKontobewegungList bewegungen = service.GetKontobewegungList(context, new EstSoforterfassungParams { Stapelidentifikator = 9153, Belegidentifikator = 1, Splittsatzzaehler = 1, Kontobewegungstyp = 1 }).Value;
 
             Assert.Equal(1000, (int)Assert.Single(bewegungen).Kontonummer);
+            Assert.Null(service.GetKontobewegungList(context, null));
+        }
+
+        [Theory]
+        [InlineData(7, "02197")]
+        [InlineData(8, null)]
+        [InlineData(99, "02197")]
+        public void Schnellkorrektur_RefusesToChangeAVoucherOfAFinalizedOrUnknownBatch_AndGoesOnForAnOpenOne(int stapel, string message)
+        {
+            // Batch 7 is finalized (Festschreibenummer 3), batch 8 open; both hold bookings (category 10, type 1).
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9177",
+                "DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9177",
+                "INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie, Festschreibenummer) VALUES (9177, 20230101, 7, 10, 3), (9177, 20230101, 8, 10, 0)",
+                "INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, Buchungstyp) VALUES (9177, 20230101, 7, 1), (9177, 20230101, 8, 1)");
+            WorkItem root = BuchenJobTests.Root();
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9177, 1001, 200, 20230101);
+            root.Services.Get<IMainContextManager>(true).MainContext = context;
+            var messages = (Torderel.Framework.Messages.MessageManager)root.Services.Get<Torderel.Framework.Messages.IMessageManager>(true);
+            messages.Answer = m => Torderel.Framework.Messages.MessageResult.OK;
+
+            root.Services.Get<ISchnellkorrekturManager>(true).StartSchnellkorrektur("Primanota", context, new BelegKey(stapel, 1), new SchnellkorrekturParams { Update = true });
+
+            Assert.Equal(message == null ? new string[0] : new[] { message }, messages.Shown.Select(m => m.MessageId));
         }
 
         [Fact]

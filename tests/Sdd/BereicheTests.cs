@@ -3,6 +3,7 @@
 // (free type 11 "Steuerbilanz", from 2023).
 using System.Linq;
 using System.Windows.Forms;
+using Torderel.Framework.Messages;
 using Torderel.Framework.Windows.Controls;
 using Xunit;
 
@@ -114,20 +115,45 @@ namespace Torderel.Tests.Sdd
             Assert.Equal("Steuerbilanz neu", SddHost.Stored(client, "Bereich").Single(r => (short)r["BereichsID"] == 2)["BezBereichFrei"]);
         }
 
-        [Fact]
-        public void BereichAnlegen_Ok_AddsAnAreaOfTheChosenPurpose()
+        // From the first year the area is added at once; from a later year only when the user confirms
+        // (90258), a No leaves the dialog open (then cancelled) and the client as it was.
+        [Theory]
+        [InlineData(20210101, MessageResult.No, true)]
+        [InlineData(20230101, MessageResult.Yes, true)]
+        [InlineData(20230101, MessageResult.No, false)]
+        public void BereichAnlegen_Ok_AddsAnAreaOfTheChosenPurpose(int fromYear, MessageResult answer, bool added)
         {
             string client = SddHost.NewClient();
+            var asked = new System.Collections.Generic.List<string>();
             int exit = SddHost.RunWorkItem(client, Verwalten, null,
-                Open("btnBereichAnlegen"),
+                form =>
+                {
+                    ((MessageManager)SddHost.First<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase>(form).WorkItem.Services.Get<IMessageManager>(true)).Answer = message =>
+                    {
+                        asked.Add(message.MessageId);
+                        return answer;
+                    };
+                    Open("btnBereichAnlegen")(form);
+                },
                 dialog =>
                 {
                     SddHost.Find<ComboBox>(dialog, "cboRechnungslegungszweckNeu").SelectedValue = (short)64;
+                    SddHost.Choose(SddHost.Find<ComboBox>(dialog, "cboAbWirtschaftsjahr"), fromYear);
                     SddHost.Click(dialog, "btnOK");
+                    if (dialog.Visible)
+                    {
+                        SddHost.Click(dialog, "btnCancel");
+                    }
                 });
 
             Assert.Equal(0, exit);
-            Assert.Contains(SddHost.Stored(client, "Bereich"), r => r["Rechnungslegungszweck"] is byte && (byte)r["Rechnungslegungszweck"] == 64);
+            Assert.Equal(fromYear == 20210101 ? new string[0] : new[] { "90258" }, asked.ToArray());
+            var area = SddHost.Stored(client, "Bereich").Where(r => r["Rechnungslegungszweck"] is byte && (byte)r["Rechnungslegungszweck"] == 64).ToList();
+            Assert.Equal(added, area.Count == 1);
+            if (added)
+            {
+                Assert.Equal(fromYear, System.Convert.ToInt32(area[0]["DatumVon"]));
+            }
         }
 
         // The stored default names purpose 50 (area 1) or 64, which no area of the latest year has: the

@@ -36,6 +36,8 @@ namespace Torderel.Tests.Sdd
                 Application.DoEvents();
                 Assert.True(on.Checked);
                 Assert.True(SddHost.Find<Control>(form, "llblKontengruppenAuswählen").Enabled);
+                // The user leaves the fields (the payment-condition boxes keep the stored "none").
+                form.ValidateChildren();
                 SddHost.Click(form, "btnOK");
             });
 
@@ -44,6 +46,7 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(1, Convert.ToInt32(opos["OposNutzen"]));
             Assert.Equal(1, Convert.ToInt32(opos["OpKontengruppe1"]));
             Assert.Equal(1, Convert.ToInt32(opos["OpKontengruppe9"]));
+            Assert.Equal(0, Convert.ToInt32(opos["ZahlbedNrDeb"]));
         }
 
         [Fact]

@@ -1,13 +1,15 @@
 // The framework stand-in's data layer (statement service and data access service) as the parts call it, on the
 // database of the data path T:\Sql\DataLayer behind the SQL Server stand-in: 005's schema read (a select with
 // a filter of AND/OR conditions and an IN sub-select over INFORMATION_SCHEMA.COLUMNS), 012's cached batch lookup
-// (a filter read in a client's context) and 012's voucher number (a stored procedure's return value). The write
-// by row state is 011's NKF conversion (tests/Anlag, AnlagServicesTests).
+// (a filter read in a client's context), 012's voucher number (a stored procedure's return value) and 012's Zabil
+// details (two inner joins of tables whose fields are taken by position, with a filter). The write by row state
+// is 011's NKF conversion (tests/Anlag, AnlagServicesTests).
 using System.IO;
 using System.Linq;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Host;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
+using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
@@ -80,6 +82,23 @@ namespace Torderel.Tests.Sql
 
             Assert.Equal(4, identifiers.GetMaxBelegidentifikator(db.Context(8805), new BuchenIdentifierParams { Stapelidentifikator = 7 }).Value);
             Assert.Equal(0, identifiers.GetMaxBelegidentifikator(db.Context(8805), new BuchenIdentifierParams { Stapelidentifikator = 5 }).Value);
+        }
+
+        [Fact]
+        public void ZabilDetails_JoinTheVouchersEntryWithItsServiceAndCountryCodes()
+        {
+            db.Execute(
+                "INSERT INTO TORDEREL.u_irw_ZabilErweiterung (MdtId, WJ, Stapelidentifikator, Belegidentifikator, ImportExportKz, Dienstleistung, Land, Wert) " +
+                    "VALUES (8805, 20230101, 7, 4, 'EX', 510, 'US', 250), (8805, 20230101, 7, 1, 'IM', 510, 'XX', 10), (8806, 20230101, 7, 4, 'IM', 510, 'US', 99)",
+                "INSERT INTO TORDEREL.u_irw_WtkAdlCodes (MdtId, WJ, Code, Dienstleistungsart) VALUES (8805, 20230101, 510, 'Software'), (8806, 20230101, 510, 'Beratung')",
+                "INSERT INTO TORDEREL.u_irw_WtkLaenderCodes (MdtId, WJ, Code, Land) VALUES (8805, 20230101, 'US', 'Vereinigte Staaten'), (8806, 20230101, 'US', 'USA')");
+            IZabilEditService zabil = root.Services.Get<IZabilEditService>(true);
+
+            var details = zabil.GetZabilDetails(db.Context(8805), new ZabilEditParams { Stapelidentifikator = 7, Belegidentifikator = 4 }).Value.ToList();
+            Assert.Equal(new[] { "Export", "Dienstleistungsart: Software", "Land: Vereinigte Staaten" }, details.Take(3));
+            Assert.Equal(4, details.Count);
+            // Voucher 1's country has no code: the inner join leaves it out.
+            Assert.Empty(zabil.GetZabilDetails(db.Context(8805), new ZabilEditParams { Stapelidentifikator = 7, Belegidentifikator = 1 }).Value);
         }
     }
 }

@@ -1,10 +1,9 @@
 // Stand-in for Torderel.Framework.IBearbeitungssperrenList (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+using System.Collections.Generic;
+
 namespace Torderel.Framework
 {
-    public interface IBearbeitungssperrenList
+    public interface IBearbeitungssperrenList : IList<IBearbeitungssperren>
     {
-        dynamic Count { get; set; }
-        dynamic RemoveAt(params object[] args);
-        dynamic this[object key] { get; set; }
     }
 }

@@ -1,12 +1,12 @@
-// Stand-in for Torderel.DBMpro.Interface.IDBMService (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.DBMpro.Interface.IDBMService (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.DBMpro.Interface
 {
     public interface IDBMService
     {
-        dynamic CloseTransmission(params object[] args);
-        dynamic ExecuteTransmission(params object[] args);
-        dynamic OpenReadingTransmission(params object[] args);
-        dynamic OpenTransmission(params object[] args);
-        dynamic ReadMetaDataFromShuttleFilesFast(params object[] args);
+        void OpenTransmission(TransmissionDescription transmissionDescription, Custom.ICustomDataSvcFactory customFactory, bool withDialog);
+        Result[] OpenReadingTransmission(TransmissionDescription transmissionDescription, System.Security.SecureString password, object predecessorInfo, Custom.ICustomDataSvcFactory customFactory);
+        Result[] ExecuteTransmission(TransmissionDescription transmissionDescription, object choices = null, Torderel.Irw.Kernel.ShuttleFileSecurityParams securityParams = null);
+        void CloseTransmission(System.Guid transmissionId);
+        Torderel.Irw.Kernel.ShuttleFileMetaData[] ReadMetaDataFromShuttleFilesFast(string[] shuttleFileNames);
     }
 }

@@ -1,18 +1,25 @@
-// Stand-in for Torderel.DBMpro.Interface.TransmissionDescription (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.DBMpro.Interface.TransmissionDescription (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.DBMpro.Interface
 {
     public class TransmissionDescription
     {
-        public dynamic CreationDateTime { get; set; }
-        public dynamic CreatorAppTopic { get; set; }
-        public dynamic CreatorComputerName { get; set; }
-        public dynamic CreatorUserId { get; set; }
-        public dynamic DataFilterEtc { get; set; }
-        public dynamic Destination { get; set; }
-        public dynamic ExpirationDateTime { get; set; }
-        public dynamic Predecessor { get; set; }
-        public dynamic ScenarioStep { get; set; }
-        public dynamic Source { get; set; }
-        public dynamic TransmissionId { get; set; }
+        public TransmissionDescription()
+        {
+            TransmissionId = System.Guid.NewGuid();
+            CreationDateTime = System.DateTime.Now;
+        }
+
+        public System.Guid TransmissionId { get; set; }
+        public System.DateTime CreationDateTime { get; set; }
+        public System.DateTime ExpirationDateTime { get; set; }
+        public string CreatorAppTopic { get; set; }
+        public string CreatorComputerName { get; set; }
+        public string CreatorUserId { get; set; }
+        public string ScenarioStep { get; set; }
+        public ArbitraryData DataFilterEtc { get; set; }
+        public Torderel.Irw.Kernel.DatenBestandOrFileName Source { get; set; }
+        public Torderel.Irw.Kernel.DatenBestandOrFileName Destination { get; set; }
+        /// <summary>The description of the transmission that wrote the shuttle file read.</summary>
+        public TransmissionDescription Predecessor { get; set; }
     }
 }

@@ -1,10 +1,10 @@
-// Stand-in for Torderel.Framework.Diagnostics.IMsReader (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Framework.Diagnostics.IMsReader (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Framework.Diagnostics
 {
     public interface IMsReader
     {
-        dynamic CloseMultiStream(params object[] args);
-        dynamic NoOfSubStreams { get; set; }
-        dynamic OpenSubstream(params object[] args);
+        int NoOfSubStreams { get; }
+        Torderel.DBMpro.Interface.MultiStreams.SubStream OpenSubstream(int index);
+        void CloseMultiStream();
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for Torderel.Framework.Diagnostics.IMsWriter (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Framework.Diagnostics.IMsWriter (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Framework.Diagnostics
 {
     public interface IMsWriter
     {
-        dynamic CloseMultiStream(params object[] args);
-        dynamic OpenNextSubstream(params object[] args);
+        Torderel.DBMpro.Interface.MultiStreams.SubStream OpenNextSubstream();
+        void CloseMultiStream();
     }
 }

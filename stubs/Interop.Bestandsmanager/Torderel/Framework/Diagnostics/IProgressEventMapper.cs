@@ -1,9 +1,10 @@
-// Stand-in for Torderel.Framework.Diagnostics.IProgressEventMapper (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Framework.Diagnostics.IProgressEventMapper (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Framework.Diagnostics
 {
     public interface IProgressEventMapper : System.IDisposable
     {
-        dynamic Advance(params object[] args);
-        dynamic OneStep { get; set; }
+        void Advance();
+        /// <summary>Advances the progress by one step (handed to the copy of a stream).</summary>
+        System.Action OneStep { get; }
     }
 }

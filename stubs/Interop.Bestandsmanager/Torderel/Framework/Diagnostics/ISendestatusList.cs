@@ -1,9 +1,10 @@
 // Stand-in for Torderel.Framework.Diagnostics.ISendestatusList (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Framework.Diagnostics
 {
-    public interface ISendestatusList
+    /// <summary>The send status of clients: one entry per client-year.</summary>
+    public interface ISendestatusList : System.Collections.Generic.IList<Torderel.Irw.Kernel.ISendestatus>
     {
-        dynamic Add(params object[] args);
-        dynamic NewSendestatus(params object[] args);
+        /// <summary>A new entry (not yet in the list).</summary>
+        Torderel.Irw.Kernel.ISendestatus NewSendestatus();
     }
 }

@@ -1,10 +1,10 @@
-// Stand-in for Torderel.Irw.Kernel.DDMSelectStatus (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DDMSelectStatus (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class DDMSelectStatus
+    public enum DDMSelectStatus
     {
-        public static dynamic dDMSelDontSelect { get; set; }
-        public static dynamic dDMSelSelectedFull { get; set; }
-        public static dynamic dDMSelSelectedPartly { get; set; }
+        dDMSelDontSelect = 0,
+        dDMSelSelectedFull = 1,
+        dDMSelSelectedPartly = 2
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for Torderel.Irw.Kernel.DmtCategoryType (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DmtCategoryType (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class DmtCategoryType
+    public enum DmtCategoryType
     {
-        public static dynamic cDmtDatenmanager { get; set; }
+        cDmtDatenmanager = 1
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for Torderel.Irw.Kernel.DmtDataTreeLinkDef (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DmtDataTreeLinkDef (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class DmtDataTreeLinkDef
+    public enum DmtDataTreeLinkDef
     {
-        public static dynamic cDmtDataTreeLinkTypeChild { get; set; }
+        cDmtDataTreeLinkTypeChild = 2
     }
 }

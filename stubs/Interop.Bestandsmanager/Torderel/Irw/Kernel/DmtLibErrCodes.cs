@@ -1,8 +1,8 @@
-// Stand-in for Torderel.Irw.Kernel.DmtLibErrCodes (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DmtLibErrCodes (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class DmtLibErrCodes
+    public enum DmtLibErrCodes
     {
-        public static dynamic cDmtLibErrCustomerError { get; set; }
+        cDmtLibErrCustomerError = 100
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for Torderel.Irw.Kernel.EDmtDisplayStatus (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.EDmtDisplayStatus (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class EDmtDisplayStatus
+    public enum EDmtDisplayStatus
     {
-        public static dynamic dmtsdSelektiert { get; set; }
+        dmtsdSelektiert = 1
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for Torderel.Irw.Kernel.EDmtSelectStatus (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.EDmtSelectStatus (the DMT data-transfer tool's type library): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
-    public static class EDmtSelectStatus
+    public enum EDmtSelectStatus
     {
-        public static dynamic dmtssDeselektiert { get; set; }
-        public static dynamic dmtssSelektiert { get; set; }
+        dmtssDeselektiert = 0,
+        dmtssSelektiert = 1
     }
 }

@@ -3,6 +3,9 @@ namespace Torderel.Irw.Kernel
 {
     public interface ITimestampVerwalt
     {
-        dynamic TimestampValue { get; set; }
+        int MdtId { get; set; }
+        int WJ { get; set; }
+        string ClientName { get; set; }
+        string TimestampValue { get; set; }
     }
 }

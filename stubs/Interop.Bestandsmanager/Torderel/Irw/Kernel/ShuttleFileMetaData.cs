@@ -1,12 +1,12 @@
-// Stand-in for Torderel.Irw.Kernel.ShuttleFileMetaData (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.ShuttleFileMetaData (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
     public class ShuttleFileMetaData
     {
-        public dynamic comment { get; set; }
-        public dynamic excep { get; set; }
-        public dynamic secS { get; set; }
-        public dynamic shuttleFileName { get; set; }
-        public dynamic trD { get; set; }
+        public string shuttleFileName { get; set; }
+        public Torderel.DBMpro.Interface.TransmissionDescription trD { get; set; }
+        public SecStatus secS { get; set; }
+        public string comment { get; set; }
+        public System.Exception excep { get; set; }
     }
 }

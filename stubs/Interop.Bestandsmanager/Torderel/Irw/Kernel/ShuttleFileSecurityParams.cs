@@ -1,9 +1,9 @@
-// Stand-in for Torderel.Irw.Kernel.ShuttleFileSecurityParams (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.ShuttleFileSecurityParams (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
 namespace Torderel.Irw.Kernel
 {
     public class ShuttleFileSecurityParams
     {
-        public dynamic Password { get; set; }
-        public dynamic SecurityForShuttleFileCreation { get; set; }
+        public System.Security.SecureString Password { get; set; }
+        public SecStatus SecurityForShuttleFileCreation { get; set; }
     }
 }

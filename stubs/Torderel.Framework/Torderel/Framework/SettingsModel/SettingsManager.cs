@@ -2,7 +2,9 @@
 // UserBeraterMandant, ...), each a file of settings, one element <Setting Name="..."> per settings name holding
 // the value as XML. A context added with a "location" keeps its settings in that file; any other context in
 // "<context>.settings.xml" in the folder Settings of the active settings context key, the data path whose
-// settings are active (no key: nothing stored).
+// settings are active (set, else the data path of the main context; no key: nothing stored). Serializers are made
+// with (empty) overrides: the settings classes' [XmlSerializerAssembly] names serializers merged into their own
+// assembly, which are not built here.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,8 +20,23 @@ namespace Torderel.Framework.SettingsModel
     {
         private readonly Dictionary<string, SettingsContext> contexts = new Dictionary<string, SettingsContext>();
 
-        /// <summary>The data path whose settings are active (null: none).</summary>
-        public dynamic ActiveSettingsContextKey { get; set; }
+        private object activeSettingsContextKey;
+
+        /// <summary>The application's main context, whose data path holds the active settings.</summary>
+        [Torderel.Framework.ServiceModel.ServiceDependency(Required = false)]
+        public Torderel.Irw.Kernel.IMainContextManager MainContextManager { get; set; }
+
+        /// <summary>The data path whose settings are active: the one set, else the main context's (null: none).</summary>
+        public dynamic ActiveSettingsContextKey
+        {
+            get
+            {
+                if (activeSettingsContextKey != null || MainContextManager == null || MainContextManager.MainContext == null)
+                    return activeSettingsContextKey;
+                return MainContextManager.MainContext.Datapath;
+            }
+            set { activeSettingsContextKey = value; }
+        }
 
         public IEnumerable<ISettingsContext> SettingsContexts
         {
@@ -71,7 +88,7 @@ namespace Torderel.Framework.SettingsModel
                 document.Root.Add(setting = new XElement("Setting", new XAttribute("Name", (string)name)));
             var content = new XDocument();
             using (var writer = content.CreateWriter())
-                new XmlSerializer(((object)value).GetType()).Serialize(writer, (object)value);
+                new XmlSerializer(((object)value).GetType(), new XmlAttributeOverrides()).Serialize(writer, (object)value);
             setting.ReplaceNodes(content.Root);
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             document.Save(file);
@@ -88,7 +105,7 @@ namespace Torderel.Framework.SettingsModel
             if (value == null)
                 return null;
             using (var reader = value.CreateReader())
-                return new XmlSerializer(type).Deserialize(reader);
+                return new XmlSerializer(type, new XmlAttributeOverrides()).Deserialize(reader);
         }
 
         private static XElement Setting(XDocument document, string name)

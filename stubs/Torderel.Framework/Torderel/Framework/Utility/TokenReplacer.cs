@@ -19,15 +19,18 @@ namespace Torderel.Framework.Utility
             providers[key] = provider;
         }
 
-        // Members other families declared; not used with the Sdd parts.
+        /// <summary>AddNewTokenProvider(key, type): a new provider of the type under the key.</summary>
         public dynamic AddNewTokenProvider(params object[] args)
         {
-            throw new System.NotSupportedException("AddNewTokenProvider");
+            var provider = (ITokenProvider)System.Activator.CreateInstance((System.Type)args[1]);
+            providers[(string)args[0]] = provider;
+            return provider;
         }
 
+        /// <summary>RemoveTokenProvider(key): drops the provider of the key.</summary>
         public dynamic RemoveTokenProvider(params object[] args)
         {
-            throw new System.NotSupportedException("RemoveTokenProvider");
+            return providers.Remove((string)args[0]);
         }
     }
 }

@@ -58,9 +58,25 @@ namespace Torderel.Irw.Kernel
         }
         /// <summary>The date of a date field left blank: SQL Server's zero date, 1 January 1900.</summary>
         public static DateTime BlankDate { get { return new DateTime(1900, 1, 1); } }
-        public static dynamic ConvertDateTimeToWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.ConvertDateTimeToWirtschaftsjahresmonat: not stood in"); }
-        public static dynamic GetFirstDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat: not stood in"); }
-        public static dynamic GetLastDayOfWirtschaftsjahresmonat(dynamic a1, dynamic a2) { throw new NotSupportedException("DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat: not stood in"); }
+        /// <summary>The month of the Context's fiscal year the date lies in (1: the month the year begins in).</summary>
+        public static short ConvertDateTimeToWirtschaftsjahresmonat(Context context, DateTime date)
+        {
+            DateTime begin = context.WjBegin.ConvertJJJJMMTTToDateTime();
+            return (short)((date.Year - begin.Year) * 12 + date.Month - begin.Month + 1);
+        }
+
+        /// <summary>The first day of the month of the Context's fiscal year (1: the month the year begins in).</summary>
+        public static DateTime GetFirstDayOfWirtschaftsjahresmonat(Context context, int month)
+        {
+            DateTime begin = context.WjBegin.ConvertJJJJMMTTToDateTime();
+            return new DateTime(begin.Year, begin.Month, 1).AddMonths(month - 1);
+        }
+
+        /// <summary>The last day of the month of the Context's fiscal year.</summary>
+        public static DateTime GetLastDayOfWirtschaftsjahresmonat(Context context, int month)
+        {
+            return GetFirstDayOfWirtschaftsjahresmonat(context, month).AddMonths(1).AddDays(-1);
+        }
         /// <summary>As ConvertJJJJMMTTToDateTime; an invalid date gives DateTime.MinValue instead of an exception.</summary>
         public static DateTime ConvertJJJJMMTTToDateTimeWithValidationAndExceptionHandling(int jjjjmmtt) { return ConvertJJJJMMTTToDateTime(jjjjmmtt); }
     }

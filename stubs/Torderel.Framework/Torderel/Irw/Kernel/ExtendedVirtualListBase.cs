@@ -162,9 +162,22 @@ namespace Torderel.Irw.Kernel
             }
         }
 
+        /// <summary>One new entry per row of the table; each column sets the entry's property of its name.</summary>
         public void FillMappedFromDataTable(DataTable table)
         {
-            throw new NotSupportedException();
+            virtualList.Clear();
+            DataContainer = table;
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    object item = Activator.CreateInstance(typeof(T));
+                    foreach (DataColumn column in table.Columns)
+                        Torderel.Irw.SystemComponents.Data.DataObjectTypes.SetValue(item, column.ColumnName, row[column]);
+                    virtualList.Add(new ExtendedMappedObject(item));
+                }
+            }
+            OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         public IEnumerator<T> GetEnumerator()

@@ -1,13 +1,12 @@
 /*
- * IBestandsprotokollBMList of the data-stock services, written from its callers in this part. Members that the
- * callers only pass on to stand-ins are typed dynamic.
+ * IBestandsprotokollBMList of the data-stock services, written from its callers in this part: the entries
+ * of the data path's stock protocol (BestandsmanagerService.ReadBestandsprotokoll).
  */
+using System.Collections.Generic;
+
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public interface IBestandsprotokollBMList
+    public interface IBestandsprotokollBMList : IList<IBestandsprotokollBM>
     {
-        dynamic Count { get; set; }
-        dynamic RemoveAt(params object[] args);
-        dynamic this[object key] { get; set; }
     }
 }

@@ -7,7 +7,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
     public interface IDeltaVerwaltPCList : Torderel.Irw.Kernel.IExtendedMappedDataObjectList
     {
         dynamic Add(params object[] args);
-        dynamic Count { get; set; }
         dynamic NewDeltaVerwaltPC(params object[] args);
         new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator();
         new dynamic this[int index] { get; }

@@ -459,12 +459,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             return string.Join(Sep.ToString(), new string[] { TextPrefix, I(Bnr), I(Mnr), I(WjVon), I(WjBis), I(Typ) });
         }
 
-        /// <summary>Internal name of one position in a package: the key and the position's data.</summary>
+        /// <summary>Internal name of one position in a package: its file name in the package (which a backup
+        /// checks the position by), the key and the position's data.</summary>
         public string GetForDeltaMappe(OrdnungsbegriffPosition position)
         {
             if (position == null)
                 return GetOBKey();
-            return GetOBKey() + "|" + position.Header + "|" + position.AdditionalInfo + "|" + position.CompleteFilename + "|" + position.RelativeFilename + "|" + position.RealOrdnungsbegriff;
+            return position.RelativeFilename + "|" + GetOBKey() + "|" + position.Header + "|" + position.AdditionalInfo + "|" + position.CompleteFilename + "|" + position.RealOrdnungsbegriff;
         }
 
         public void AddPositionInfo(string header, string additionalInfo, string completeFilename, string relativeFilename, string realOrdnungsbegriff)
@@ -486,14 +487,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         /// </summary>
         public static bool ReadFromDeltaMappe(string internalName, BestandsdiensteParams bdParams, Ordnungsbegriff targetOb, OrdnungsbegriffCollection obListOrg)
         {
-            if (string.IsNullOrEmpty(internalName) || !internalName.StartsWith(TextPrefix + Sep, StringComparison.Ordinal))
+            // a position's line starts with its file name, then the key
+            int key = string.IsNullOrEmpty(internalName) ? -1 : internalName.StartsWith(TextPrefix + Sep, StringComparison.Ordinal) ? 0 : internalName.IndexOf("|" + TextPrefix + Sep, StringComparison.Ordinal) + 1;
+            if (key < 0 || (key == 0 && !internalName.StartsWith(TextPrefix + Sep, StringComparison.Ordinal)))
                 return false;
-            string[] parts = internalName.Split('|');
+            string[] parts = internalName.Substring(key).Split('|');
             Ordnungsbegriff ob = new Ordnungsbegriff(parts[0]);
             if (obListOrg != null && obListOrg.Count > 0 && obListOrg.FindOB(ob, CompareMode.Partition) == null)
                 return false;
-            if (parts.Length >= 6)
-                ob.AddPositionInfo(parts[1], parts[2], parts[3], parts[4], parts.Length > 5 ? parts[5] : null);
+            if (key > 0 && parts.Length >= 5)
+                ob.AddPositionInfo(parts[1], parts[2], parts[3], internalName.Substring(0, key - 1), parts.Length > 4 ? parts[4] : null);
             if (bdParams != null)
             {
                 if (bdParams.Ordnungsbegriffe == null)

@@ -3,8 +3,8 @@
  * BuchungsmaschineServiceList which extender booking machines to call, resolves each by its interface
  * name through the type catalog (as CheckService resolves its check plug-ins) and lets it post the
  * batch; their errors and refresh infos are gathered into one result. A machine that cannot be found
- * is traced and skipped. The automatic split goes through AutomAufteilenBusinessObject, which gets its
- * services from the work item when it is needed (it uses this service's users in turn). As in the
+ * is traced and skipped. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
+ * through AutomAufteilenBusinessObject, which gets its services from the work item when it is needed (it uses this service's users in turn). As in the
  * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
  */
 using System;
@@ -110,9 +110,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 		public ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> BucheMitAutomAufteilen(Context context, BuchenParameter buchenParameter, TransferStapel inTfStapel)
 		{
 			ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis> result = new ServiceResultValueErrorContainerRefreshInfoBase<Buchungsergebnis>(ValidationManager);
-			TransferStapel outTfStapel;
+			TransferStapel outTfStapel = null;
 			TransferStapel outTfStapelMitErgebnis;
-			ServiceResultValueErrorContainerBase<bool> aufteilen = CreateAutomAufteilen().MakeAutomAufteilen(context, buchenParameter, inTfStapel, out outTfStapel, out outTfStapelMitErgebnis);
+			ServiceResultValueErrorContainerBase<bool> aufteilen = new ServiceResultValueErrorContainerBase<bool>(ValidationManager);
+			// The split is asked for by the parameters' flag; without it the batch is posted as given.
+			if (buchenParameter.AutomAufteilen)
+			{
+				aufteilen = CreateAutomAufteilen().MakeAutomAufteilen(context, buchenParameter, inTfStapel, out outTfStapel, out outTfStapelMitErgebnis);
+			}
 			CopyErrors(aufteilen.ErrorContainer, result.ErrorContainer);
 			if (result.ErrorContainer.Count == 0)
 			{

@@ -1,13 +1,15 @@
 /*
  * The Fibu booking machine that FibuCheckService (Pruefen) and FibuBuchungsmaschineService (Verarbeiten,
- * Clear-/WriteVerdichtungen) build for each call from their injected services. Pruefen hands the vouchers of the
- * input batch on to the output batch when the caller gave an empty one, and reports no findings of its own (the
+ * Clear-/WriteVerdichtungen) build for each call from their injected services. Pruefen hands the batch and the vouchers
+ * of the input batch on to the output batch when the caller gave an empty one, and reports no findings of its own (the
  * Fibu rules that need the database live in the callers: duplicate search, Kost, Opos). Verarbeiten posts every
  * voucher line through the COM booking module as a Fibu record and writes the posted vouchers (client, business
- * year, current version) into the booking tables of the data path; an error ends up as a fatal entry of the
+ * year, current version) into the booking tables of the data path, a line without account movements with its two
+ * (account and contra account); an error ends up as a fatal entry of the
  * returned container. The Verdichtungen calls keep nothing of their own and return empty containers.
  */
 using System;
+using System.Linq;
 using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
@@ -43,6 +45,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 			if (transferStapelOut != null && transferStapelOut.belege.Count == 0 && transferStapelInp != null)
 			{
 				transferStapelOut.belege.AddRange(transferStapelInp.belege);
+				transferStapelOut.stapel = transferStapelOut.stapel ?? transferStapelInp.stapel;
+				transferStapelOut.buchungsstapel = transferStapelOut.buchungsstapel ?? transferStapelInp.buchungsstapel;
 			}
 			return result;
 		}
@@ -61,6 +65,11 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 						foreach (TransferBelegsatz transferBelegsatz in splittsatz.belegsaetze)
 						{
 							Stamp(context, transferBelegsatz.belegsatz);
+							if (transferBelegsatz.kontobewegungen.Count == 0)
+							{
+								transferBelegsatz.kontobewegungen.Add(Kontobewegung(context, transferBeleg.beleg, transferBelegsatz.belegsatz, 1));
+								transferBelegsatz.kontobewegungen.Add(Kontobewegung(context, transferBeleg.beleg, transferBelegsatz.belegsatz, 2));
+							}
 							ComFibuBuchungssatz fibusatz = new ComFibuBuchungssatz();
 							fibusatz.SetBeleg(transferBeleg.beleg, transferBelegsatz.belegsatz);
 							comBumoService.BucheFibusatz(context, buchenParameter.StapelInfo, fibusatz);
@@ -72,6 +81,19 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 					}
 				}
 				dataAccessService.Write(context, BuchenContainerBusinessObject.ConvertToExtendedDOS(transferStapelInp));
+				// The set of the vouchers' tables holds vouchers, lines and extensions; the account movements go in their own list.
+				KontobewegungList kontobewegungen = new KontobewegungList();
+				foreach (TransferBeleg transferBeleg in transferStapelInp.belege)
+				{
+					foreach (TransferSplittsatz splittsatz in transferBeleg.splittsaetze)
+					{
+						foreach (TransferBelegsatz transferBelegsatz in splittsatz.belegsaetze)
+						{
+							kontobewegungen.AddRange(transferBelegsatz.kontobewegungen.Select(k => k.kontobewegung));
+						}
+					}
+				}
+				dataAccessService.Write(context, (object)kontobewegungen);
 			}
 			catch (Exception ex)
 			{
@@ -85,6 +107,30 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 				comBumoService.Deactivate();
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// The movement of a posted line on its account (role 1: the line's side) or on its contra account (role 2: the other
+		/// side), over the line's amount in base currency.
+		/// </summary>
+		private static TransferKontobewegung Kontobewegung(Context context, IBeleg beleg, IBelegsatz belegsatz, byte kontorolle)
+		{
+			IKontobewegung kontobewegung = new KontobewegungSmart();
+			Stamp(context, kontobewegung);
+			kontobewegung.Stapelidentifikator = belegsatz.Stapelidentifikator;
+			kontobewegung.Belegidentifikator = belegsatz.Belegidentifikator;
+			kontobewegung.Splittsatzzaehler = belegsatz.Splittsatzzaehler;
+			kontobewegung.Folgebuchungszaehler = belegsatz.Folgebuchungszaehler;
+			kontobewegung.Kontorolle = kontorolle;
+			kontobewegung.Kontobewegungstyp = 1;
+			kontobewegung.Kontonummer = kontorolle == 1 ? belegsatz.Kontonummer : belegsatz.Gegenkontonummer;
+			kontobewegung.Gegenkontonummer = kontorolle == 1 ? belegsatz.Gegenkontonummer : belegsatz.Kontonummer;
+			kontobewegung.SollHabenKennz = kontorolle == 1 ? belegsatz.SollHabenKennz : (belegsatz.SollHabenKennz == 'S' ? 'H' : 'S');
+			kontobewegung.Teilumsatz = belegsatz.UmsatzInBasiswaehrung != 0 ? belegsatz.UmsatzInBasiswaehrung : belegsatz.Umsatz;
+			kontobewegung.Belegdatum = beleg.Belegdatum;
+			kontobewegung.Belegkategorie = beleg.Belegkategorie;
+			kontobewegung.EBKennzeichen = beleg.EBKennzeichen;
+			return new TransferKontobewegung { kontobewegung = kontobewegung };
 		}
 
 		/// <summary>A posted record belongs to the context's client and business year and is current from now on.</summary>

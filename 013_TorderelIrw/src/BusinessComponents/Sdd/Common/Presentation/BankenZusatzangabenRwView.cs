@@ -105,8 +105,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             txtBankNr.Text = Convert.ToString(bank.BankNrRW);
             txtFibuKonto.DataBindings.Add("Text", bank, "FIBUKonto", true, DataSourceUpdateMode.OnValidation, null);
             // Leaving the ledger account has the work item check it (Validate topic): one another bank
-            // holds is refused with a message and the account goes back to the last valid one.
-            txtFibuKonto.Validated += delegate { Controller.OnValidate(); };
+            // holds is refused with a message and the account goes back to the last valid one (shown again).
+            txtFibuKonto.Validated += delegate { Controller.OnValidate(); txtFibuKonto.DataBindings["Text"].ReadValue(); };
             cboBmelv.Items.Add(string.Empty);
             if (bank.BMELVCode.HasValue)
             {

@@ -1,15 +1,17 @@
-// Stand-in for Torderel.DBMpro.DataService.Interface.ITerminationEventHandler (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.DBMpro.DataService.Interface.ITerminationEventHandler (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
+using Torderel.DBMpro.Interface;
+
 namespace Torderel.DBMpro.DataService.Interface
 {
     public interface ITerminationEventHandler
     {
-        dynamic AnalyzeFailed(params object[] args);
-        dynamic AnalyzeSucceeded(params object[] args);
-        dynamic CompensateFailed(params object[] args);
-        dynamic CompensateSucceeded(params object[] args);
-        dynamic CompleteFailed(params object[] args);
-        dynamic CompleteSucceeded(params object[] args);
-        dynamic QueryChoicesFailed(params object[] args);
-        dynamic QueryChoicesSucceeded(params object[] args);
+        void AnalyzeSucceeded(IDataServiceSession session, Result[] results, Message[] messages);
+        void AnalyzeFailed(IDataServiceSession session, Result[] results);
+        void QueryChoicesSucceeded(IDataServiceSession session, Result[] results, Message[] messages);
+        void QueryChoicesFailed(IDataServiceSession session, Result[] results);
+        void CompleteSucceeded(IDataServiceSession session, Result[] results, Message[] messages);
+        void CompleteFailed(IDataServiceSession session, Result[] results);
+        void CompensateSucceeded(IDataServiceSession session, Result[] results);
+        void CompensateFailed(IDataServiceSession session, Result[] results);
     }
 }

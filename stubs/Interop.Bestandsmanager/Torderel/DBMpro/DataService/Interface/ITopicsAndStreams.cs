@@ -1,11 +1,13 @@
-// Stand-in for Torderel.DBMpro.DataService.Interface.ITopicsAndStreams (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.DBMpro.DataService.Interface.ITopicsAndStreams (DBMpro, the backup product outside the repository): only what the Bestandsmanager (part 005) uses.
+using System.Collections.Generic;
+
 namespace Torderel.DBMpro.DataService.Interface
 {
     public interface ITopicsAndStreams
     {
-        dynamic CanRead { get; set; }
-        dynamic CanWrite { get; set; }
-        dynamic GetStream(params object[] args);
-        dynamic Topics { get; set; }
+        bool CanRead { get; }
+        bool CanWrite { get; }
+        IEnumerable<string> Topics { get; }
+        Torderel.DBMpro.Interface.MultiStreams.SubStream GetStream(string topic);
     }
 }

@@ -65,7 +65,40 @@ namespace Torderel.Irw.SystemComponents.Data
         {
             if (ClientData != null && ClientData.Write(context, list))
                 return;
-            StatementDataAccess.Write(context.DatabaseInfo, list);
+            StatementDataAccess.Write(context.DatabaseInfo, InClient(context, list));
+        }
+
+        /// <summary>The list, its new data objects (client id 0) given the context's client and year (MdtId, WJ), current (DelVersion).</summary>
+        private static object InClient(Context context, object list)
+        {
+            var items = list as System.Collections.IEnumerable;
+            foreach (object item in items ?? new object[0])
+            {
+                System.Reflection.PropertyInfo mdtId = item == null ? null : item.GetType().GetProperty("MdtId");
+                if (mdtId == null || mdtId.PropertyType != typeof(int) || !mdtId.CanWrite || (int)mdtId.GetValue(item, null) != 0)
+                    continue;
+                mdtId.SetValue(item, context.MdtId, null);
+                System.Reflection.PropertyInfo wj = item.GetType().GetProperty("WJ");
+                if (wj != null && wj.PropertyType == typeof(int) && wj.CanWrite && (int)wj.GetValue(item, null) == 0)
+                    wj.SetValue(item, context.WjBegin, null);
+                System.Reflection.PropertyInfo delVersion = item.GetType().GetProperty("DelVersion");
+                if (delVersion != null && delVersion.PropertyType == typeof(int) && delVersion.CanWrite && (int)delVersion.GetValue(item, null) == 0)
+                    delVersion.SetValue(item, int.MaxValue, null);
+            }
+            // A list whose objects are rows (a data-object set's list): its new rows alike.
+            System.Data.DataTable rows = StatementDataAccess.Container(list);
+            Func<System.Data.DataRow, string, bool> unset = (row, column) => rows.Columns.Contains(column) && (row[column] is DBNull || Convert.ToInt64(row[column]) == 0);
+            foreach (System.Data.DataRow row in rows == null ? new System.Data.DataRow[0] : rows.Rows.Cast<System.Data.DataRow>().Where(r => r.RowState == System.Data.DataRowState.Added).ToArray())
+            {
+                if (!unset(row, "MdtId"))
+                    continue;
+                row["MdtId"] = context.MdtId;
+                if (unset(row, "WJ"))
+                    row["WJ"] = context.WjBegin;
+                if (unset(row, "DelVersion"))
+                    row["DelVersion"] = int.MaxValue;
+            }
+            return list;
         }
 
         public T Read<T>(DatabaseInfo databaseInfo, IExtendedSelectStatement statement) where T : class
@@ -163,7 +196,7 @@ namespace Torderel.Irw.SystemComponents.Data
             int written = 0;
             foreach (object list in data.DataObjectLists)
                 if (ClientData == null || !ClientData.Write(context, list))
-                    written += StatementDataAccess.Write(context.DatabaseInfo, list);
+                    written += StatementDataAccess.Write(context.DatabaseInfo, InClient(context, list));
             return new ServiceResultValueRefreshInfoBase<int>(written);
         }
     }

@@ -32,10 +32,16 @@ namespace Torderel.Irw.SystemComponents.Data
             return new ExtendedSelectStatement();
         }
 
-        /// <summary>The column (property) of the data-object type (or source alias).</summary>
+        /// <summary>The column (property) of the data-object type (or source alias), by name or by its position among the type's properties.</summary>
         public dynamic CreateExtendedField(dynamic alias, dynamic name)
         {
-            return new ExtendedField((string)alias, (string)name);
+            object property = name;
+            if (!(property is int))
+                return new ExtendedField((string)alias, (string)property);
+            var columns = DataObjectTypes.Columns((string)alias);
+            if (columns == null || (int)property < 0 || (int)property >= columns.Count)
+                throw new ArgumentOutOfRangeException("name", property, "The data-object type " + alias + " has no property at this position.");
+            return new ExtendedField((string)alias, columns[(int)property]);
         }
 
         /// <summary>A table by its name, under an alias (empty: its columns are written unqualified).</summary>
@@ -163,7 +169,7 @@ namespace Torderel.Irw.SystemComponents.Data
         dynamic IExtendedSqlStatementService.CreateCompleteExtendedSelectStatement(params object[] args) { return CreateCompleteExtendedSelectStatement(args[0]); }
         dynamic IExtendedSqlStatementService.CreateDeleteStatement(params object[] args) { return CreateDeleteStatement(); }
         dynamic IExtendedSqlStatementService.CreateExtendedDataSource(params object[] args) { return TableSource.OfType((string)args[0], args.Length > 1 ? (string)args[1] : null); }
-        dynamic IExtendedSqlStatementService.CreateExtendedField(params object[] args) { return new ExtendedField((string)args[0], (string)args[1]); }
+        dynamic IExtendedSqlStatementService.CreateExtendedField(params object[] args) { return CreateExtendedField(args[0], args[1]); }
         dynamic IExtendedSqlStatementService.CreateExtendedFunctionSource(params object[] args) { return CreateExtendedFunctionSource((string)args[0], (string)args[1], (string)args[2]); }
         dynamic IExtendedSqlStatementService.CreateExtendedSelectStatement(params object[] args) { return CreateExtendedSelectStatement(); }
         dynamic IExtendedSqlStatementService.CreateExtendedUnion(params object[] args) { return new UnionStatement(); }

@@ -30,6 +30,10 @@ namespace Torderel.Irw.SystemComponents.Data
             {
                 return "torderel.u_anl_" + alias.Substring(3);
             }
+            if (alias.StartsWith("u_", StringComparison.OrdinalIgnoreCase))
+            {
+                return "torderel." + alias;     // a table's own name (u_krw_2004)
+            }
             return "torderel.u_irw_" + alias;
         }
 

@@ -1,8 +1,14 @@
 // Stands in for the class ExtendedDataObjectSet of the product outside the repository; only what the Buchen/Fibu parts use:
-// a named set of data-object lists, each found by the name of its row type (BelegList as "Beleg").
+// a named set of data-object lists, each found by the name of its row type (BelegList as "Beleg"). Enumerated, the set hands
+// out each list as a DataObjectList: a list of data objects as is, a list of booking data objects (a list that keeps its
+// objects and gives their rows as its DataContainer) as a DataObjectList over those rows (RowList).
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using Torderel.Framework.Data.Daly.DataObjects;
 
 namespace Torderel.Irw.Kernel.Kernel.MappedObjects
 {
@@ -70,7 +76,11 @@ namespace Torderel.Irw.Kernel.Kernel.MappedObjects
 
             public IEnumerator GetEnumerator()
             {
-                return items.GetEnumerator();
+                foreach (IEnumerable item in items.ToArray())
+                {
+                    DataTable rows = item is DataObjectList ? null : Torderel.Irw.SystemComponents.Data.StatementDataAccess.Container(item);
+                    yield return rows == null ? item : new RowList(rows);
+                }
             }
 
             private static string TypeName(IEnumerable list)
@@ -83,6 +93,58 @@ namespace Torderel.Irw.Kernel.Kernel.MappedObjects
                 string name = list.GetType().Name;
                 return name.EndsWith("List", StringComparison.Ordinal) ? name.Substring(0, name.Length - 4) : name;
             }
+        }
+
+        /// <summary>The rows of a list of booking data objects as a list of data objects (each of the table's type, its row's
+        /// values by name); a clone is an empty list of the same columns, the objects added to it become new rows.</summary>
+        public class RowList : DataObjectList, IExtendedMappedDataObjectList
+        {
+            public RowList(DataTable table) : base(table)
+            {
+            }
+
+            protected override DataObject NewObject()
+            {
+                return new DataObject { TypeName = TypeName };
+            }
+
+            IDataObject IExtendedMappedDataObjectList.this[int index] { get { return Items[index]; } }
+            IBaseObject IBaseList.this[int index] { get { return Items[index] as IBaseObject; } }
+            object IList.this[int index] { get { return Items[index]; } set { throw new NotSupportedException("RowList: set an object's values instead"); } }
+            DataTable IExtendedMappedDataObjectList.DataContainer { get { return DataContainer; } set { throw new NotSupportedException("RowList: the rows are fixed"); } }
+            public Type MappedType { get { return typeof(DataObject); } }
+            public IBaseObject NewRow() { return CreateObject() as IBaseObject; }
+            int IExtendedMappedDataObjectList.Add(IDataObject value) { Add(value); return Count - 1; }
+            void IExtendedMappedDataObjectList.Remove(IDataObject value) { Remove(value); }
+            public void FillMappedFromDataTable(DataTable table) { foreach (DataRow row in table.Rows) DataContainer.ImportRow(row); }
+            int IList.Add(object value) { Add((DataObject)value); return Count - 1; }
+            bool IList.Contains(object value) { return Items.Contains(value as DataObject); }
+            int IList.IndexOf(object value) { return Items.IndexOf(value as DataObject); }
+            void IList.Insert(int index, object value) { Add((DataObject)value); }
+            void IList.Remove(object value) { Remove(value as DataObject); }
+            void IList.RemoveAt(int index) { Remove(Items[index]); }
+            bool IList.IsReadOnly { get { return false; } }
+            bool IList.IsFixedSize { get { return false; } }
+            void ICollection.CopyTo(Array array, int index) { ((ICollection)Items.ToArray()).CopyTo(array, index); }
+            object ICollection.SyncRoot { get { return this; } }
+            bool ICollection.IsSynchronized { get { return false; } }
+            object IBindingList.AddNew() { DataObject item = CreateObject(); Add(item); return item; }
+            bool IBindingList.AllowEdit { get { return true; } }
+            bool IBindingList.AllowNew { get { return true; } }
+            bool IBindingList.AllowRemove { get { return true; } }
+            bool IBindingList.SupportsChangeNotification { get { return false; } }
+            bool IBindingList.SupportsSearching { get { return false; } }
+            bool IBindingList.SupportsSorting { get { return false; } }
+            bool IBindingList.IsSorted { get { return false; } }
+            PropertyDescriptor IBindingList.SortProperty { get { return null; } }
+            ListSortDirection IBindingList.SortDirection { get { return ListSortDirection.Ascending; } }
+            event ListChangedEventHandler IBindingList.ListChanged { add { } remove { } }
+            void IBindingList.AddIndex(PropertyDescriptor property) { }
+            void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction) { throw new NotSupportedException("RowList: not sorted"); }
+            int IBindingList.Find(PropertyDescriptor property, object key) { throw new NotSupportedException("RowList: not searched"); }
+            void IBindingList.RemoveIndex(PropertyDescriptor property) { }
+            void IBindingList.RemoveSort() { }
+            public void Dispose() { }
         }
     }
 }

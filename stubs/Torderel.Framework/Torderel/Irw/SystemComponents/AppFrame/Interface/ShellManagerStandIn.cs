@@ -1,18 +1,26 @@
-// Stands in for the product service behind IShellManager (outside the repository) so the host can build the Buchen/Fibu
-// services that depend on it: the data it serves (client, account and master data of the product's databases) is not
-// available here, so each call says so.
+// Stands in for the product service behind IShellManager (outside the repository): the shell's running top-level work
+// items are the root work item's children; asked for by key, those whose [WorkItem] id is that key.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
+using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     [Service(typeof(IShellManager), AddOnDemand = true)]
     public class ShellManagerStandIn : IShellManager
     {
+        [ServiceDependency]
+        public WorkItem WorkItem { get; set; }
+
         public dynamic GetRunningTopLevelWorkItemsByWorkItemKey(dynamic a1)
         {
-            throw new NotSupportedException("IShellManager.GetRunningTopLevelWorkItemsByWorkItemKey: the product component is not available here");
+            string key = a1;
+            return WorkItem.RootWorkItem.WorkItems.Select(p => p.Value).OfType<Torderel.Irw.Kernel.WorkItemBase>()
+                .Where(w => w.GetType().GetCustomAttributes(typeof(WorkItemAttribute), true).Cast<WorkItemAttribute>().Any(a => a.Id == key))
+                .ToList();
         }
     }
 }

@@ -12,7 +12,8 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
         Operative,
         Small,
         SmartList,
-        Tabular,
-        database
+        database,
+        /// <summary>A list held as a data table: the same as DataList (the additional-attribute export takes both).</summary>
+        Tabular = DataList
     }
 }

@@ -15,6 +15,12 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
         {
         }
 
-        public dynamic CreateNewTableName(dynamic a1 = null) { throw new NotSupportedException("TableNameCreator.CreateNewTableName: not stood in"); }
+        private int count;
+
+        /// <summary>A table alias not handed out before by this creator: the prefix and a running number.</summary>
+        public dynamic CreateNewTableName(dynamic a1 = null)
+        {
+            return (string)a1 + (++count);
+        }
     }
 }

@@ -93,6 +93,11 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             return new CompareCondition(this, args.Length > 0 ? args[0] : null, args.Length > 1 ? (CompareType)args[1] : CompareType.Equal);
         }
 
+        public dynamic AsSortField()
+        {
+            return AsSortField(SortOrder.Ascending);
+        }
+
         public dynamic AsSortField(dynamic sortOrder)
         {
             return new StatementSortField(this, (SortOrder)sortOrder);

@@ -46,6 +46,13 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             return field;
         }
 
+        /// <summary>Adds a field made from a data source.</summary>
+        public ExtendedField AddField(IField field)
+        {
+            fields.Add((ExtendedField)field);
+            return (ExtendedField)field;
+        }
+
         public ExtendedField AddField(string name, string outputName)
         {
             ExtendedField field = AddField(name);

@@ -76,13 +76,13 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
             return StatementDataAccess.ExecuteStoredProcedure(databaseInfo as DatabaseInfo, procedureName, namesAndValues);
         }
 
-        /// <summary>The first column of the first row of a statement, or of a stored procedure (names and values follow).</summary>
+        /// <summary>The first column of the first row of a statement (in a client's context: of the client's rows), or of a stored procedure (names and values follow).</summary>
         public static object ExecuteScalar(this IDataAccessService service, IContext context, object statementOrProcedure, params object[] parameters)
         {
             DatabaseInfo databaseInfo = StatementDataAccess.DatabaseOf(context);
             var procedure = statementOrProcedure as string;
             if (procedure == null)
-                return StatementDataAccess.ExecuteScalar(databaseInfo, StatementDataAccess.CreateCommand(statementOrProcedure, null));
+                return StatementDataAccess.ExecuteScalar(databaseInfo, StatementDataAccess.CreateCommand(StatementDataAccess.InContext(context, statementOrProcedure, null), null));
             object[] namesAndValues = parameters.Length == 1 && parameters[0] is object[] ? (object[])parameters[0] : parameters;
             var command = new SqlCommand(procedure) { CommandType = CommandType.StoredProcedure };
             for (int i = 0; i + 1 < namesAndValues.Length; i += 2)

@@ -6,8 +6,8 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 {
     public interface IBeraterProgrammDaten
     {
-        dynamic BasisSKR { get; set; }
-        dynamic LaengeSachKtoNr { get; set; }
-        dynamic PCBereinigt { get; set; }
+        string BasisSKR { get; set; }
+        short? LaengeSachKtoNr { get; set; }
+        bool PCBereinigt { get; set; }
     }
 }

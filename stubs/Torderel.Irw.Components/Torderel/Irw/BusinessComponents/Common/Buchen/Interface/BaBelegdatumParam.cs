@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaBelegdatumParam
     {
-        public dynamic Beleg { get; set; }
-        public dynamic Belegsatz { get; set; }
-        public dynamic PeriodeBis { get; set; }
+        public IBeleg Beleg { get; set; }
+        public IBelegsatz Belegsatz { get; set; }
+        public DateTime PeriodeBis { get; set; }
     }
 }

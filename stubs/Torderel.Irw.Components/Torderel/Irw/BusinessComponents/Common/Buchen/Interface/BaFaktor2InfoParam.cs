@@ -6,11 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaFaktor2InfoParam
     {
-        public dynamic Faktor2Konto1 { get; set; }
-        public dynamic Faktor2Konto2 { get; set; }
-        public dynamic Faktor2Prozent { get; set; }
-        public dynamic HauptfktErg { get; set; }
-        public dynamic HauptfktNr { get; set; }
-        public dynamic HauptfktTyp { get; set; }
+        public int Faktor2Konto1 { get; set; }
+        public int Faktor2Konto2 { get; set; }
+        public decimal Faktor2Prozent { get; set; }
+        public short HauptfktErg { get; set; }
+        public short HauptfktNr { get; set; }
+        public short HauptfktTyp { get; set; }
     }
 }

@@ -6,10 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaFibuFunktionParam
     {
-        public dynamic HauptfktErg { get; set; }
-        public dynamic HauptfktNr { get; set; }
-        public dynamic HauptfktTyp { get; set; }
-        public dynamic KontonrBis { get; set; }
-        public dynamic KontonrVon { get; set; }
+        public short HauptfktErg { get; set; }
+        public short HauptfktNr { get; set; }
+        public short HauptfktTyp { get; set; }
+        public int KontonrBis { get; set; }
+        public int KontonrVon { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BaFremdwKontoParam
     {
-        public dynamic FremdWkz { get; set; }
-        public dynamic Kontonr { get; set; }
+        public string FremdWkz { get; set; }
+        public int Kontonr { get; set; }
     }
 }

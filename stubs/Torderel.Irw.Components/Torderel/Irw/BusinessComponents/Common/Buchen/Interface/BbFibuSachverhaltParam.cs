@@ -10,13 +10,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BbFibuSachverhaltParam(object a1, object a2, object a3)
+        public BbFibuSachverhaltParam(short hauptfktTyp, short hauptfktNr, short hauptfktErg)
         {
+            HauptfktTyp = hauptfktTyp;
+            HauptfktNr = hauptfktNr;
+            HauptfktErg = hauptfktErg;
         }
 
-        public dynamic HauptfktErg { get; set; }
-        public dynamic HauptfktNr { get; set; }
-        public dynamic HauptfktTyp { get; set; }
+        public short HauptfktErg { get; set; }
+        public short HauptfktNr { get; set; }
+        public short HauptfktTyp { get; set; }
     }
 }

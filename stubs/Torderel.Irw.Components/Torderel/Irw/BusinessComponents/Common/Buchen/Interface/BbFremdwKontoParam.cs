@@ -10,12 +10,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BbFremdwKontoParam(object a1, object a2)
+        public BbFremdwKontoParam(int kontonr, string fremdWkz)
         {
+            Kontonr = kontonr;
+            FremdWkz = fremdWkz;
         }
 
-        public dynamic FremdWkz { get; set; }
-        public dynamic Kontonr { get; set; }
+        public string FremdWkz { get; set; }
+        public int Kontonr { get; set; }
     }
 }

@@ -10,12 +10,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BbKontenbereichParam(object a1, object a2)
+        public BbKontenbereichParam(int kontonrVon, int kontonrBis)
         {
+            KontonrVon = kontonrVon;
+            KontonrBis = kontonrBis;
         }
 
-        public dynamic KontonrBis { get; set; }
-        public dynamic KontonrVon { get; set; }
+        public int KontonrBis { get; set; }
+        public int KontonrVon { get; set; }
     }
 }

@@ -10,13 +10,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BbOffeneRechnungenParam(object a1, object a2, object a3)
+        public BbOffeneRechnungenParam(int kontonummer, string opnummer, int maxAnzahl)
         {
+            Kontonummer = kontonummer;
+            Opnummer = opnummer;
+            MaxAnzahl = maxAnzahl;
         }
 
-        public dynamic Kontonummer { get; set; }
-        public dynamic MaxAnzahl { get; set; }
-        public dynamic Opnummer { get; set; }
+        public int Kontonummer { get; set; }
+        public int MaxAnzahl { get; set; }
+        public string Opnummer { get; set; }
     }
 }

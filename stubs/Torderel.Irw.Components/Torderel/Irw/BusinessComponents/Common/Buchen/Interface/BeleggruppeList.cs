@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BeleggruppeList : List<IBeleggruppe>, IBeleggruppeList
     {
-        public dynamic NewBeleggruppe() { throw new NotSupportedException("BeleggruppeList.NewBeleggruppe: not stood in"); }
+        public dynamic NewBeleggruppe() { return new Beleggruppe(); }
+
+        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
+        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(Beleggruppe)); } }
     }
 }

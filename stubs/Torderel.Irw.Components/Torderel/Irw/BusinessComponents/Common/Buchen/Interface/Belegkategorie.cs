@@ -6,11 +6,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum Belegkategorie
     {
-        GetrBearbBelege,
+        // The voucher categories as the booking tables keep them: 10 standard vouchers, 20 vouchers held back (separate editing).
+        GetrBearbBelege = 20,
         GetrBearbBelegeNatural,
         PrimacontaBuchung,
         StandardAnlagenBelege,
-        StandardBelege,
+        StandardBelege = 10,
         StandardBelegeNatural,
         WemKlaerung
     }

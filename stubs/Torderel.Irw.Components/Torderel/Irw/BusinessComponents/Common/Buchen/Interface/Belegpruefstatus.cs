@@ -6,9 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum Belegpruefstatus
     {
-        InBelegverarbeitungGeaendert,
-        InBelegverarbeitungGespeichert,
-        InBelegverarbeitungGestartet,
+        // A voucher in processing (the entry screen's "locked" states 5-7, BuchungssatzBusinessObject.FindNextIncompleteBeleg).
+        InBelegverarbeitungGestartet = 5,
+        InBelegverarbeitungGeaendert = 6,
+        InBelegverarbeitungGespeichert = 7,
         Sammelstapel
     }
 }

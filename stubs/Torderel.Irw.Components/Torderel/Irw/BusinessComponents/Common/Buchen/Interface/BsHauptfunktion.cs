@@ -10,12 +10,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BsHauptfunktion(object a1, object a2)
+        public BsHauptfunktion(short hfktTyp, short hfktNummer)
         {
+            HfktTyp = hfktTyp;
+            HfktNummer = hfktNummer;
         }
 
-        public dynamic HfktNummer { get; set; }
-        public dynamic HfktTyp { get; set; }
+        public short HfktNummer { get; set; }
+        public short HfktTyp { get; set; }
     }
 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsHptfktListeParam
     {
-        public dynamic Hauptfunktionenliste { get; set; }
+        public List<BsHauptfunktion> Hauptfunktionenliste { get; set; } = new List<BsHauptfunktion>();
     }
 }

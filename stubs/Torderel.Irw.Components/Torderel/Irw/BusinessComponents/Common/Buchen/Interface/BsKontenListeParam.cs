@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsKontenListeParam
     {
-        public dynamic Kontonummernliste { get; set; }
+        public List<int> Kontonummernliste { get; set; } = new List<int>();
     }
 }

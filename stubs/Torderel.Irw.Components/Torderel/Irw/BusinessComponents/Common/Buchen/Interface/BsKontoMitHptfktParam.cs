@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsKontoMitHptfktParam
     {
-        public dynamic Hauptfunktionenliste { get; set; }
-        public dynamic Kontonummernliste { get; set; }
+        public List<BsHauptfunktion> Hauptfunktionenliste { get; set; } = new List<BsHauptfunktion>();
+        public List<int> Kontonummernliste { get; set; } = new List<int>();
     }
 }

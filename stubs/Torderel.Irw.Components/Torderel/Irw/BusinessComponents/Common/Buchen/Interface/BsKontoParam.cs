@@ -10,11 +10,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BsKontoParam(object a1)
+        public BsKontoParam(int kontonummer)
         {
+            Kontonummer = kontonummer;
         }
 
-        public dynamic Kontonummer { get; set; }
+        public int Kontonummer { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsSammelfunktionParam
     {
-        public dynamic Funktionssde { get; set; }
-        public dynamic Funktionstyp { get; set; }
+        public int Funktionssde { get; set; }
+        public int Funktionstyp { get; set; }
     }
 }

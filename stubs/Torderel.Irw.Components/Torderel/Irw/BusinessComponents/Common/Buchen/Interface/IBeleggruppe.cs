@@ -1,4 +1,5 @@
-// Stands in for the interface IBeleggruppe of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the interface IBeleggruppe of the product outside the repository: a journal group of a batch
+// (table torderel.u_irw_Beleggruppe); only what the Buchen/Fibu parts use.
 using System;
 using System.Collections.Generic;
 
@@ -6,9 +7,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBeleggruppe
     {
-        dynamic Abstimmwert { get; set; }
-        dynamic Beleggruppenzaehler { get; set; }
-        dynamic SollHabenKennz { get; set; }
-        dynamic Stapelidentifikator { get; set; }
+        decimal Abstimmwert { get; set; }
+        short Beleggruppenzaehler { get; set; }
+        char SollHabenKennz { get; set; }
+        int Stapelidentifikator { get; set; }
     }
 }

@@ -6,7 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiBank
     {
-        dynamic AktuellerBestand { get; set; }
-        dynamic Sortierschluessel { get; set; }
+        int MdtId { get; set; }
+        int BankID { get; set; }
+        string Bezeichnung { get; set; }
+        decimal? AktuellerBestand { get; set; }
+        string Sortierschluessel { get; set; }
     }
 }

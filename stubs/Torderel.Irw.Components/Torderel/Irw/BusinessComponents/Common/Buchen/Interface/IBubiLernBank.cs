@@ -6,5 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernBank
     {
+        int LfdNr { get; set; }
+        int? FibuKontoBank { get; set; }
+        string GvCode { get; set; }
+        string Verwendungszweck { get; set; }
+        short Aufgeteilt { get; set; }
     }
 }

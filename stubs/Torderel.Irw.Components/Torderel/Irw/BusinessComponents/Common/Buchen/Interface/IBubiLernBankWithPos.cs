@@ -6,7 +6,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernBankWithPos
     {
-        dynamic Aufgeteilt { get; set; }
-        dynamic LfdNr { get; set; }
+        int LfdNr { get; set; }
+        int? FibuKontoBank { get; set; }
+        string GvCode { get; set; }
+        string Verwendungszweck { get; set; }
+        short Aufgeteilt { get; set; }
+        short? PosNr { get; set; }
+        int? Gegenkonto { get; set; }
+        short? BU_Schluessel { get; set; }
+        decimal? Steuersatz { get; set; }
+        string Kost1 { get; set; }
+        string Kost2 { get; set; }
+        string Belegfeld1 { get; set; }
+        string Buchungstext { get; set; }
+        decimal? Betrag { get; set; }
     }
 }

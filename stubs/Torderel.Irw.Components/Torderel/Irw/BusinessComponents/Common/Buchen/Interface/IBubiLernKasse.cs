@@ -6,5 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernKasse
     {
+        int LfdNr { get; set; }
+        int? FibuKontoKasse { get; set; }
+        short Aufgeteilt { get; set; }
     }
 }

@@ -6,7 +6,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IBubiLernRechnung
     {
-        dynamic LfdNr { get; set; }
-        dynamic VerarbeitungSteuersatz { get; set; }
+        int LfdNr { get; set; }
+        string MappeReRa { get; set; }
+        int? Personenkonto { get; set; }
+        int? Sachkonto { get; set; }
+        short? BU_Schluessel { get; set; }
+        decimal? Steuersatz { get; set; }
+        short VerarbeitungSteuersatz { get; set; }
+        string Kost1 { get; set; }
+        string Kost2 { get; set; }
+        string Buchungstext { get; set; }
     }
 }

@@ -6,9 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IFiReKontotyp : Torderel.Irw.Kernel.IBaseObject
     {
-        dynamic Copy();
-        dynamic KontoBis { get; set; }
-        dynamic KontoTyp { get; set; }
-        dynamic KontoVon { get; set; }
+        IFiReKontotyp Copy();
+        int KontoBis { get; set; }
+        string KontoTyp { get; set; }
+        int KontoVon { get; set; }
     }
 }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IFiReKontotypList : IList<IFiReKontotyp>
     {
-        dynamic Dispose();
+        void Dispose();
     }
 }

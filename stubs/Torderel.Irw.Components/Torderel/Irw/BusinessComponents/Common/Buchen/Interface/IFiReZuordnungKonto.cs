@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IFiReZuordnungKonto : Torderel.Irw.Kernel.IBaseObject
     {
-        dynamic Konto { get; set; }
+        int Konto { get; set; }
+        int Spiegelkonto { get; set; }
+        int SpiegelkontoUntyp { get; set; }
+        string SaldoartTypisch { get; set; }
     }
 }

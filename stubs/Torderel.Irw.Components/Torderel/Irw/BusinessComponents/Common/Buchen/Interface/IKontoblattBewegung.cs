@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontoblattBewegung
     {
-        dynamic Kost1Kostenstelle { get; set; }
-        dynamic UmsatzHaben { get; set; }
-        dynamic UmsatzSoll { get; set; }
+        string Kost1Kostenstelle { get; set; }
+        decimal UmsatzHaben { get; set; }
+        decimal UmsatzSoll { get; set; }
     }
 }

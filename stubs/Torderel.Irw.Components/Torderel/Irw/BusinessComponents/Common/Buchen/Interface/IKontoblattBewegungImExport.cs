@@ -13,7 +13,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic Bereichsnummer { get; set; }
         dynamic BuSchluessel { get; set; }
         dynamic Buchungstyp { get; set; }
-        dynamic EingegSollHabenKennz { get; set; }
+        char? EingegSollHabenKennz { get; set; }
         dynamic EingegUmsatz { get; set; }
         dynamic EuLand { get; set; }
         dynamic EuSteuersatz { get; set; }

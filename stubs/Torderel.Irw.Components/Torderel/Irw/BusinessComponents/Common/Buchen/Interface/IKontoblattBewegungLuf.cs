@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontoblattBewegungLuf
     {
-        dynamic Gewicht { get; set; }
-        dynamic Kontonummer { get; set; }
-        dynamic Stueck { get; set; }
+        decimal? Gewicht { get; set; }
+        int Kontonummer { get; set; }
+        decimal? Stueck { get; set; }
     }
 }

@@ -6,8 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IKontoblattBuchungService
     {
-        dynamic Get<T>(dynamic a1 = null, dynamic a2 = null);
-        dynamic Get(dynamic a1 = null, dynamic a2 = null);
-        dynamic GetLuF(dynamic a1 = null, dynamic a2 = null);
+        Torderel.Irw.Kernel.ServiceResultValueBase<T> Get<T>(Torderel.Irw.Kernel.Context context, KontoblattBuchungGetParameters parameters);
+        Torderel.Irw.Kernel.ServiceResultValueBase<IKontoblattBewegungList> Get(Torderel.Irw.Kernel.Context context, KontoblattBuchungGetParameters parameters);
+        Torderel.Irw.Kernel.ServiceResultValueBase<IKontoblattBewegungLufList> GetLuF(Torderel.Irw.Kernel.Context context, KontoblattBuchungGetParameters parameters);
     }
 }

@@ -1,4 +1,5 @@
-// Stands in for the interface IPrimanota of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the interface IPrimanota of the product outside the repository: a line of the journal as the entry
+// screen lists it (view torderel.u_irw_Primanota); only what the Buchen/Fibu parts use.
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IPrimanota
     {
-        dynamic Belegidentifikator { get; set; }
-        dynamic Stapelidentifikator { get; set; }
+        int Belegidentifikator { get; set; }
+        int Stapelidentifikator { get; set; }
+        int Nr { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the interface ITMP_SAMMELZ of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the interface ITMP_SAMMELZ of the product outside the repository: a collective account of a function type's FSDE range (only what the Buchen/Fibu parts use).
 using System;
 using System.Collections.Generic;
 
@@ -6,6 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface ITMP_SAMMELZ
     {
-        dynamic SKtoNr { get; set; }
+        short FSDT { get; set; }
+        short FSDEvon { get; set; }
+        short FSDEbis { get; set; }
+        int SKtoNr { get; set; }
     }
 }

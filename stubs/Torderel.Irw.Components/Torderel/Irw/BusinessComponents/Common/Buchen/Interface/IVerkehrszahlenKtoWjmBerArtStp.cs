@@ -6,10 +6,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IVerkehrszahlenKtoWjmBerArtStp
     {
-        dynamic Kontonummer { get; set; }
-        dynamic Saldo { get; set; }
-        dynamic SollHabenKennz { get; set; }
-        dynamic SummeHaben { get; set; }
-        dynamic SummeSoll { get; set; }
+        int? Kontonummer { get; set; }
+        short WjMonat { get; set; }
+        decimal? Saldo { get; set; }
+        char SollHabenKennz { get; set; }
+        decimal? SummeHaben { get; set; }
+        decimal? SummeSoll { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IVerkehrszahlenKtoWjmBerArtStpList : IList<IVerkehrszahlenKtoWjmBerArtStp>
     {
-        dynamic DataContainer { get; set; }
-        dynamic NewVerkehrszahlenKtoWjmBerArtStp();
+        System.Data.DataTable DataContainer { get; }
+        IVerkehrszahlenKtoWjmBerArtStp NewVerkehrszahlenKtoWjmBerArtStp();
     }
 }

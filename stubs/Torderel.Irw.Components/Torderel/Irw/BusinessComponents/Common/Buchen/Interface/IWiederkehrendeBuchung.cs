@@ -20,5 +20,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         DateTime? SerieEndedatum { get; set; }
         short SerieEndetyp { get; set; }
         int Stapelidentifikator { get; set; }
+        int MdtId { get; set; }
+        int WJ { get; set; }
+        int InsVersion { get; set; }
+        int DelVersion { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     public interface IWiederkehrendeBuchungList : IList<IWiederkehrendeBuchung>
     {
         dynamic Copy();
-        dynamic DataContainer { get; set; }
+        System.Data.DataTable DataContainer { get; }
         dynamic NewWiederkehrendeBuchung();
     }
 }

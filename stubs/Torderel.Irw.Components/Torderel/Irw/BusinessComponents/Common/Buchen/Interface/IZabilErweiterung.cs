@@ -6,16 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public interface IZabilErweiterung : Torderel.Irw.Kernel.IBaseObject
     {
-        int Belegidentifikator { get; set; }
-        int DelVersion { get; set; }
-        short Dienstleistung { get; set; }
-        string ImportExportKz { get; set; }
-        int InsVersion { get; set; }
-        string Land { get; set; }
+        // In the order of the data object's properties (012's Zabil details read them by position).
         int MdtId { get; set; }
-        short Splittsatzzaehler { get; set; }
-        int Stapelidentifikator { get; set; }
         int WJ { get; set; }
+        int InsVersion { get; set; }
+        int DelVersion { get; set; }
+        int Stapelidentifikator { get; set; }
+        int Belegidentifikator { get; set; }
+        short Splittsatzzaehler { get; set; }
+        string ImportExportKz { get; set; }
+        short Dienstleistung { get; set; }
+        string Land { get; set; }
         decimal Wert { get; set; }
     }
 }

@@ -6,12 +6,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KontenVerkehrszahlenParams
     {
-        public dynamic AccountInfo { get; set; }
-        public dynamic BelegInfo { get; set; }
-        public dynamic BereichInfo { get; set; }
-        public dynamic Cumulation { get; set; }
-        public dynamic FieldsToCalculate { get; set; }
-        public dynamic MonthInfo { get; set; }
-        public dynamic StapelInfo { get; set; }
+        public AccountInfo AccountInfo { get; } = new AccountInfo();
+        public BelegInfo BelegInfo { get; } = new BelegInfo();
+        public BereichInfo BereichInfo { get; } = new BereichInfo();
+        public Cumulation Cumulation { get; } = new Cumulation();
+        public FieldsToCalculate FieldsToCalculate { get; } = new FieldsToCalculate();
+        public MonthInfo MonthInfo { get; } = new MonthInfo();
+        public StapelAuswahl StapelInfo { get; } = new StapelAuswahl();
     }
 }

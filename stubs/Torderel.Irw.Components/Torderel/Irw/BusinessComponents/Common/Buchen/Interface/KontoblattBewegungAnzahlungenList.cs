@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KontoblattBewegungAnzahlungenList : List<Torderel.Irw.BusinessComponents.Fibu.Common.Interface.IKontoblattBewegungAnzahlungen>, Torderel.Irw.BusinessComponents.Fibu.Common.Interface.IKontoblattBewegungAnzahlungenList
     {
-        public dynamic NewKontoblattBewegungAnzahlungen() { throw new NotSupportedException("KontoblattBewegungAnzahlungenList.NewKontoblattBewegungAnzahlungen: not stood in"); }
+        public KontoblattBewegungAnzahlungen NewKontoblattBewegungAnzahlungen() { return new KontoblattBewegungAnzahlungen(); }
     }
 }

@@ -1,14 +1,12 @@
-// Stands in for the enum KrwTmpKtoFktConstants of the product outside the repository; only what the Buchen/Fibu parts use.
-using System;
-using System.Collections.Generic;
-
+// Stands in for the generated constants KrwTmpKtoFktConstants of the product outside the repository (the names of the data
+// object of account-range functions and its fields); only what the Buchen/Fibu parts use.
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public enum KrwTmpKtoFktConstants
+    public static class KrwTmpKtoFktConstants
     {
-        AnspFkt,
-        DataObject,
-        KtoBis,
-        KtoVon
+        public const string DataObject = "KrwTmpKtoFkt";
+        public const string AnspFkt = "AnspFkt";
+        public const string KtoBis = "KtoBis";
+        public const string KtoVon = "KtoVon";
     }
 }

@@ -6,9 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class KtobewegFwGktoinfo
     {
-        public dynamic GegenkontoHfktNr { get; set; }
-        public dynamic GegenkontoHfktTyp { get; set; }
-        public dynamic Gegenkontonummer { get; set; }
-        public dynamic Waehrung { get; set; }
+        public short GegenkontoHfktNr { get; set; }
+        public short GegenkontoHfktTyp { get; set; }
+        public int Gegenkontonummer { get; set; }
+        public string Waehrung { get; set; }
     }
 }

@@ -76,7 +76,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         }
 
         /// <summary>The rows of a list of booking data objects for the data layer (its DataContainer): one column per property of
-        /// the data object, each object a row not yet in the table (a single character as text, the null character as no value).</summary>
+        /// the data object, each object a row not yet in the table (a single character as text, the null character and the zero date as no value).</summary>
         public static DataTable RowsOf(System.Collections.IEnumerable items, Type smartType)
         {
             var table = new DataTable(smartType.Name.EndsWith("Smart", StringComparison.Ordinal) ? smartType.Name.Substring(0, smartType.Name.Length - 5) : smartType.Name);
@@ -88,7 +88,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             }
             foreach (object item in items)
             {
-                table.Rows.Add(properties.Select(p => p.GetValue(item, null)).Select(v => v is char ? ((char)v == '\0' ? DBNull.Value : (object)v.ToString()) : v ?? DBNull.Value).ToArray());
+                table.Rows.Add(properties.Select(p => p.GetValue(item, null)).Select(v => v is char ? ((char)v == '\0' ? DBNull.Value : (object)v.ToString())
+                    : v is DateTime && (DateTime)v == DateTime.MinValue ? DBNull.Value : v ?? DBNull.Value).ToArray());
             }
             return table;
         }

@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum StandardErweiterungErfasungsebene
     {
-        Buchungssatz = 3
+        Buchungssatz = 4
     }
 }

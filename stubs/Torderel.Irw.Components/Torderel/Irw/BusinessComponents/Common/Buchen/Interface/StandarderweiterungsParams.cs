@@ -6,21 +6,21 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class StandarderweiterungsParams
     {
-        public dynamic Belegidentifikator { get; set; }
-        public dynamic Dispoart1 { get; set; }
-        public dynamic Dispoart2 { get; set; }
-        public dynamic Dispoart3 { get; set; }
-        public dynamic Disponummer1 { get; set; }
-        public dynamic Disponummer2 { get; set; }
-        public dynamic Disponummer3 { get; set; }
-        public dynamic Erweiterungszaehler { get; set; }
-        public dynamic ExistDispoInfo1 { get; set; }
-        public dynamic ExistDispoInfo2 { get; set; }
-        public dynamic ExistDispoInfo3 { get; set; }
-        public dynamic Folgebuchungszaehler { get; set; }
-        public dynamic Kontobewegungstyp { get; set; }
-        public dynamic Kontorolle { get; set; }
-        public dynamic Splittsatzzaehler { get; set; }
-        public dynamic Stapelidentifikator { get; set; }
+        public int Belegidentifikator { get; set; }
+        public short? Dispoart1 { get; set; }
+        public short? Dispoart2 { get; set; }
+        public short? Dispoart3 { get; set; }
+        public int? Disponummer1 { get; set; }
+        public int? Disponummer2 { get; set; }
+        public int? Disponummer3 { get; set; }
+        public short Erweiterungszaehler { get; set; }
+        public bool ExistDispoInfo1 { get; set; }
+        public bool ExistDispoInfo2 { get; set; }
+        public bool ExistDispoInfo3 { get; set; }
+        public short Folgebuchungszaehler { get; set; }
+        public byte Kontobewegungstyp { get; set; }
+        public byte Kontorolle { get; set; }
+        public short Splittsatzzaehler { get; set; }
+        public int Stapelidentifikator { get; set; }
     }
 }

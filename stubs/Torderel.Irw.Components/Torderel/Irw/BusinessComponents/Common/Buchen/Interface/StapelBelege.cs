@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class StapelBelege
     {
-        public dynamic BelegIds { get; set; }
-        public dynamic StapelId { get; set; }
+        public List<int> BelegIds { get; } = new List<int>();
+        public int StapelId { get; set; }
     }
 }

@@ -6,21 +6,21 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class SuSaEinerBuchung
     {
-        public dynamic BetragHaben { get; set; }
-        public dynamic BetragSoll { get; set; }
-        public dynamic Bezeichnung { get; set; }
-        public dynamic EBSaldo { get; set; }
-        public dynamic EBSaldoSHKz { get; set; }
-        public dynamic EuroGewichtseinheit { get; set; }
-        public dynamic EuroStueck { get; set; }
-        public dynamic Gewicht { get; set; }
-        public dynamic Konto { get; set; }
-        public dynamic KumWertHaben { get; set; }
-        public dynamic KumWertSoll { get; set; }
-        public dynamic MonatswertHaben { get; set; }
-        public dynamic MonatswertSoll { get; set; }
-        public dynamic Saldo { get; set; }
-        public dynamic SaldoSHKz { get; set; }
-        public dynamic Stueck { get; set; }
+        public decimal? BetragHaben { get; set; }
+        public decimal? BetragSoll { get; set; }
+        public string Bezeichnung { get; set; }
+        public decimal? EBSaldo { get; set; }
+        public char EBSaldoSHKz { get; set; }
+        public decimal? EuroGewichtseinheit { get; set; }
+        public decimal? EuroStueck { get; set; }
+        public decimal? Gewicht { get; set; }
+        public int Konto { get; set; }
+        public decimal? KumWertHaben { get; set; }
+        public decimal? KumWertSoll { get; set; }
+        public decimal? MonatswertHaben { get; set; }
+        public decimal? MonatswertSoll { get; set; }
+        public decimal? Saldo { get; set; }
+        public char SaldoSHKz { get; set; }
+        public decimal? Stueck { get; set; }
     }
 }

@@ -6,7 +6,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class SuSaEinerBuchungList : List<SuSaEinerBuchung>, Torderel.Irw.BusinessComponents.Common.Common.Interface.ISuSaEinerBuchungList
     {
-        public dynamic AcceptChanges() { throw new NotSupportedException("SuSaEinerBuchungList.AcceptChanges: not stood in"); }
-        public dynamic NewObject() { throw new NotSupportedException("SuSaEinerBuchungList.NewObject: not stood in"); }
+        /// <summary>The list holds its rows as they are: no changes are kept to accept.</summary>
+        public void AcceptChanges() { }
+        public SuSaEinerBuchung NewObject() { return new SuSaEinerBuchung(); }
     }
 }

@@ -35,6 +35,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public DateTime? SerieEndedatum { get; set; }
         public short SerieEndetyp { get; set; }
         public int Stapelidentifikator { get; set; }
+        public int MdtId { get; set; }
+        public int WJ { get; set; }
+        public int InsVersion { get; set; }
+        public int DelVersion { get; set; }
         public dynamic Copy() { var copy = new WiederkehrendeBuchungSmart(); CopyProperties(copy, this); return copy; }
     }
 }

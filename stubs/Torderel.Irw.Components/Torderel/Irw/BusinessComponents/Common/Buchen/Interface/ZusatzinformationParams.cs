@@ -6,6 +6,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class ZusatzinformationParams
     {
-        public dynamic BelegKeys { get; set; }
+        public BelegKeyList BelegKeys { get; } = new BelegKeyList();
     }
 }

@@ -6,5 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public interface IBUCHTEXT
     {
+        int LfdNr { get; set; }
+        string Text { get; set; }
     }
 }

@@ -31,6 +31,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 
         bool HasGetrennteBearbeitungAndIsCalledAsJahresabschluss { get; }
 
+        // Read by the Buchen quick correction: whether the application runs as the year-end closing.
+        bool IsCalledAsJahresabschluss { get; }
+
         short? Zession { get; }
 
         // Read by the Sdd OPOS settings: whether the fiscal year is kept in financial accounting, and the client number.

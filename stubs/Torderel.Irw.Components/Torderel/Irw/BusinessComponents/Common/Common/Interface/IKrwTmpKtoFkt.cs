@@ -6,12 +6,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public interface IKrwTmpKtoFkt
     {
-        dynamic KtoBis { get; set; }
-        dynamic KtoVon { get; set; }
-        dynamic AnspFkt { get; set; }
-        dynamic FE { get; set; }
-        dynamic HFNr { get; set; }
-        dynamic HFTyp { get; set; }
-        dynamic SkiKtoFkt { get; set; }
+        int KtoBis { get; set; }
+        int KtoVon { get; set; }
+        int AnspFkt { get; set; }
+        short FE { get; set; }
+        int HFNr { get; set; }
+        short HFTyp { get; set; }
+        string SkiKtoFkt { get; set; }
+        int F2Kto1 { get; set; }
+        int F2Kto2 { get; set; }
     }
 }

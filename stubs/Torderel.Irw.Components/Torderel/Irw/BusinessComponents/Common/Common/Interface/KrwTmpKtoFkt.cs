@@ -3,12 +3,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
 {
     public class KrwTmpKtoFkt : IKrwTmpKtoFkt
     {
-        public dynamic KtoBis { get; set; }
-        public dynamic KtoVon { get; set; }
-        public dynamic AnspFkt { get; set; }
-        public dynamic FE { get; set; }
-        public dynamic HFNr { get; set; }
-        public dynamic HFTyp { get; set; }
-        public dynamic SkiKtoFkt { get; set; }
+        public int KtoBis { get; set; }
+        public int KtoVon { get; set; }
+        public int AnspFkt { get; set; }
+        public short FE { get; set; }
+        public int HFNr { get; set; }
+        public short HFTyp { get; set; }
+        public string SkiKtoFkt { get; set; }
+        public int F2Kto1 { get; set; }
+        public int F2Kto2 { get; set; }
     }
 }

@@ -8,7 +8,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
     {
         public dynamic KontenCategory { get; set; }
         public BeschriftetStatus BeschriftetStatus { get; set; }
-        public dynamic SetUpperCaseFromContext(dynamic a1 = null) { throw new NotSupportedException("BeschriftungField.SetUpperCaseFromContext: not stood in"); }
+        /// <summary>The business context whose setting decides upper-case labels (kept; null: the labels as stored).</summary>
+        public object UpperCaseContext { get; private set; }
+        public void SetUpperCaseFromContext(object businessContext) { UpperCaseContext = businessContext; }
         public dynamic ValidDate { get; set; }
     }
 }

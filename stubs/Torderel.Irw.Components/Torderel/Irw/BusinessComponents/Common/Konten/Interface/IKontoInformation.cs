@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
 {
     public interface IKontoInformation
     {
-        dynamic Beschriftung { get; set; }
-        dynamic Kontonummer { get; set; }
+        string Beschriftung { get; set; }
+        int Kontonummer { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Konten.Interface
 {
     public class KontenParams
     {
-        public dynamic Fields { get; set; }
-        public dynamic Filter { get; set; }
+        public dynamic Fields { get; set; } = new KontenFields();
+        public dynamic Filter { get; set; } = new KontenFilterCollection();
     }
 }

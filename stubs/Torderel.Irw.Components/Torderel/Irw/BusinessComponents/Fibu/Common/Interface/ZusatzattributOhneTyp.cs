@@ -12,9 +12,6 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Common.Interface
     {
         private bool isDeleted;
 
-        public dynamic Zusatzattributinhalt { get; set; }
-        public dynamic Zusatzattributname { get; set; }
-
         DataRow IDataObject.DataContainer
         {
             get

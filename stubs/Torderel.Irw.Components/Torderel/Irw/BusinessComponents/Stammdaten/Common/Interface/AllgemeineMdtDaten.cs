@@ -141,7 +141,11 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             return (IAllgemeineMdtDaten)CopyObject();
         }
-        public short NutzungReferenzsystem { get; set; }
+        public short NutzungReferenzsystem
+        {
+            get { return GetValue<short>("NutzungReferenzsystem"); }
+            set { SetValue("NutzungReferenzsystem", value); }
+        }
 
         public char? UStBesteuerungsart
         {

@@ -9,7 +9,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         /// <summary>A detached copy holding the same values.</summary>
         IOposMandantendaten Copy();
 
-        dynamic AusgleichRnrFaelligkeit { get; set; }
+        short? AusgleichRnrFaelligkeit { get; set; }
         dynamic FaelligTageDeb { get; set; }
         dynamic FaelligkeitGutschriftDeb { get; set; }
         dynamic FaelligkeitGutschriftKred { get; set; }

@@ -22,6 +22,11 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
                     continue;
                 }
                 DataColumn column = table.Columns.Add(property.Name, type.IsEnum ? Enum.GetUnderlyingType(type) : type);
+                if (type == typeof(DateTime))
+                {
+                    // Dates are stored as given, without the local offset.
+                    column.DateTimeMode = DataSetDateTime.Unspecified;
+                }
                 if (nullable == null && type.IsValueType)
                 {
                     column.DefaultValue = Activator.CreateInstance(column.DataType);
@@ -32,7 +37,8 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         private static IEnumerable<PropertyInfo> AllProperties(Type type)
         {
-            return new[] { type }.Concat(type.GetInterfaces()).SelectMany(t => t.GetProperties());
+            // The data-object state (IsNew, HasChanged, ...) is the row's, not a column.
+            return new[] { type }.Concat(type.GetInterfaces()).Where(t => t != typeof(Torderel.Framework.Data.Daly.DataObjects.IDataObject)).SelectMany(t => t.GetProperties());
         }
     }
 }

@@ -152,9 +152,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("OpKontengruppe9", value); }
         }
 
-        public dynamic AusgleichRnrFaelligkeit
+        public short? AusgleichRnrFaelligkeit
         {
-            get { return this["AusgleichRnrFaelligkeit"]; }
+            get { return this["AusgleichRnrFaelligkeit"] as short?; }
             set { Set("AusgleichRnrFaelligkeit", value); }
         }
 

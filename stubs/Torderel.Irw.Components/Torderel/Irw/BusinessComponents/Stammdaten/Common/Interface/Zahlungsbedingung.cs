@@ -31,7 +31,14 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         public dynamic Skonto2TagF2 { get; set; }
         public dynamic Skonto2TagF3 { get; set; }
         public dynamic Skonto2Tage { get; set; }
-        public dynamic ZahlBedNr { get; set; }
+        private object zahlBedNr;
+
+        /// <summary>The condition's number, kept as the short the clients' data holds (ZahlbedNrDeb, ZahlkondNrKred).</summary>
+        public dynamic ZahlBedNr
+        {
+            get { return zahlBedNr; }
+            set { zahlBedNr = value == null ? null : (object)System.Convert.ToInt16(value); }
+        }
         public dynamic ZahlBedTyp { get; set; }
 
         public IZahlungsbedingung Copy()

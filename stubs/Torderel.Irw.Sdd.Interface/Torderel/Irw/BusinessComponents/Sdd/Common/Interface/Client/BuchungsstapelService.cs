@@ -7,7 +7,7 @@ using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
-    /// <summary>The booking batches of the stand-in client: it has none (no Stapel table).</summary>
+    /// <summary>The booking batches of the stand-in client: none of its own; the batch selection reads the booking database.</summary>
     [Service(typeof(IBuchungsstapelService), AddOnDemand = true)]
     public class BuchungsstapelService : IBuchungsstapelService
     {
@@ -36,9 +36,41 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<INabuStapelViewList>(new NabuStapelViewList());
         }
 
+        /// <summary>The client year's current batches of the booking database (torderel.u_irw_Buchungsstapel, with the booking
+        /// type and area of their batch in u_irw_Stapel) of the categories, ids and area asked for.</summary>
         public ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters)
         {
-            return new ServiceResultValueBase<IBuchungsstapelViewList>(new BuchungsstapelViewList());
+            var list = new BuchungsstapelViewList();
+            var read = new System.Data.SqlClient.SqlCommand("SELECT StapelIdentifikator, Stapelnummer, Stapelbezeichnung, Stapelkategorie, Festschreibenummer,"
+                + " (SELECT max(s.Buchungstyp) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator"
+                + " AND s.DelVersion = 2147483647), (SELECT coalesce(max(s.Bereichsnummer), 0) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ"
+                + " AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647) FROM TORDEREL.u_irw_Buchungsstapel h"
+                + " WHERE MdtId = @MdtId AND WJ = @WJ AND DelVersion = 2147483647 ORDER BY StapelIdentifikator");
+            read.Parameters.AddWithValue("@MdtId", context.MdtId);
+            read.Parameters.AddWithValue("@WJ", context.WjBegin);
+            using (System.Data.IDataReader reader = Torderel.Irw.SystemComponents.Data.StatementDataAccess.ExecuteReader(context.DatabaseInfo, read))
+            {
+                while (reader.Read())
+                {
+                    int kategorie = reader.IsDBNull(3) ? 0 : System.Convert.ToInt32(reader.GetValue(3));
+                    if (parameters.StapelKategorie.Count > 0 && !parameters.StapelKategorie.Contains(kategorie)
+                        || parameters.Stapelidentifikator.Count > 0 && !parameters.Stapelidentifikator.Contains(System.Convert.ToInt32(reader.GetValue(0)))
+                        || parameters.BereichsnummerOnly && System.Convert.ToInt16(reader.GetValue(6)) != parameters.Bereichsnummer)
+                    {
+                        continue;
+                    }
+                    var stapel = new BuchungsstapelView();
+                    stapel.Stapelidentifikator = System.Convert.ToInt32(reader.GetValue(0));
+                    stapel.Stapelnummer = reader.IsDBNull(1) ? null : reader.GetString(1);
+                    stapel.Stapelbezeichnung = reader.IsDBNull(2) ? null : reader.GetString(2);
+                    stapel.Stapelkategorie = kategorie;
+                    stapel["Festschreibenummer"] = reader.IsDBNull(4) ? 0 : System.Convert.ToInt32(reader.GetValue(4));
+                    stapel.Buchungstyp = reader.IsDBNull(5) ? null : (object)System.Convert.ToInt16(reader.GetValue(5));
+                    stapel.Bereichsnummer = System.Convert.ToInt16(reader.GetValue(6));
+                    list.Add(stapel);
+                }
+            }
+            return new ServiceResultValueBase<IBuchungsstapelViewList>(list);
         }
 
         private class StapelList : List<IStapel>, IStapelList

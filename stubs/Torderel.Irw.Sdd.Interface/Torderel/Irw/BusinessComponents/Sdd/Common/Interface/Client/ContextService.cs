@@ -160,14 +160,39 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return result;
         }
 
+        IVerwaltI IContextService.ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
+        {
+            return Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// ReadVerwaltRzIList(databaseInfo, ContextServiceBmjReadParams): the client's years on the data path's database
+        /// (v_irw_VerwaltI of its client id, recycle bin 0) as the data-centre administration entries (IVerwaltRzI).
+        /// </summary>
+        dynamic IContextService.ReadVerwaltRzIList(params object[] args)
+        {
+            var parameters = (ContextServiceBmjReadParams)args[1];
+            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname"
+                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
+            command.Parameters.AddWithValue("@p0", parameters.Bnr);
+            command.Parameters.AddWithValue("@p1", parameters.Mnr);
+            command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
+            command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
+            var table = new System.Data.DataTable();
+            using (System.Data.IDataReader reader = Torderel.Irw.SystemComponents.Data.StatementDataAccess.ExecuteReader((DatabaseInfo)args[0], command))
+                table.Load(reader);
+            Type item = Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName("VerwaltRzI");
+            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), table);
+            return new ServiceResultValueErrorContainerBase<object>(null, list);
+        }
+
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        IVerwaltI IContextService.ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin) { throw new System.NotSupportedException("ReadBmj"); }
         dynamic IContextService.ReadBmjBereiche(params object[] args) { throw new System.NotSupportedException("ReadBmjBereiche"); }
         dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args) { throw new System.NotSupportedException("ReadBmjBusinessContextInfoList"); }
         dynamic IContextService.ReadBmjZuordnungenList(params object[] args) { throw new System.NotSupportedException("ReadBmjZuordnungenList"); }
         dynamic IContextService.ReadKanzleiList(params object[] args) { throw new System.NotSupportedException("ReadKanzleiList"); }
         dynamic IContextService.ReadMdtDatenNumZus(params object[] args) { throw new System.NotSupportedException("ReadMdtDatenNumZus"); }
-        dynamic IContextService.ReadVerwaltRzIList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIList"); }
         dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIrwIBereicheList"); }
         dynamic IContextService.ReadVerwaltRzKList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzKList"); }
         dynamic IContextService.ReadVerwaltSKIList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltSKIList"); }

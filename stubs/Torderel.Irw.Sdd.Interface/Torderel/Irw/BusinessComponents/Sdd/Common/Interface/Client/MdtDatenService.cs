@@ -21,7 +21,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new MdtDatenServiceParams { UseContextDates = true };
         }
 
-        /// <summary>The data group's list of the client (AdressatIrw: the AdressatIRW list).</summary>
+        /// <summary>The data group's list of the client (AdressatIrw: the AdressatIRW list; Opos: the OposMandantendaten list).</summary>
         public ServiceResultValueBase<DataObjectSet> Get(Context context, IMdtDatenServiceParams serviceParams)
         {
             MdtDatenStore.Open(context);
@@ -29,6 +29,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             if (serviceParams.DataGroup == MdtDataGroup.AdressatIrw)
             {
                 set.DataObjectLists.Add((DataObjectList)Read(typeof(IAdressatIRWList)));
+            }
+            else if (serviceParams.DataGroup == MdtDataGroup.Opos)
+            {
+                set.DataObjectLists.Add((DataObjectList)Read(typeof(IOposMandantendatenList)));
             }
             return new ServiceResultValueBase<DataObjectSet>(set);
         }

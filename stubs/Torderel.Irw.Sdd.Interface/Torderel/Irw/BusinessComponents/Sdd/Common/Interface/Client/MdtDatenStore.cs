@@ -225,6 +225,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                     set.Tables.Add(table.Clone());
                 }
             }
+            // Dates are kept as the file has them, without the local offset.
+            foreach (DataColumn column in set.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.DataType == typeof(DateTime)))
+            {
+                column.DateTimeMode = DataSetDateTime.Unspecified;
+            }
             return set;
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Torderel.Irw.SystemComponents.AppFrame.Interface.IExtendedEnvironmentService (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.SystemComponents.AppFrame.Interface.IExtendedEnvironmentService (the product's framework/kernel): only what the parts use (part 005 casts the environment service to it).
 namespace Torderel.Irw.SystemComponents.AppFrame.Interface
 {
     public interface IExtendedEnvironmentService

@@ -1,12 +1,13 @@
-// Stand-in for the application's IEnvironmentService service as the Bestandsmanager (part 005) needs it from the
-// container: registered for the host; product name, component ids and versions are the plain values of
-// Environment.settings beside the assembly (lines Name=value); paths are the program folder, and no
-// derivative or old-stock data path is installed.
+// Stand-in for the application's environment service (IEnvironmentService and the extended/specific views of it):
+// product name, component ids and versions are the plain values of Environment.settings beside the assembly (lines
+// Name=value); paths are the program folder; the current data path is the active data directory of the
+// configuration database (ConfigDB, component IRW10000); no derivative, old-stock data path or optional component
+// is installed.
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
 
-namespace Torderel.Bestandsmanager.Services
+namespace Torderel.Irw.SystemComponents.AppFrame
 {
     [Service(typeof(IEnvironmentService), AddOnDemand = true)]
     public class EnvironmentService : IEnvironmentService, IExtendedEnvironmentService, ISpecificEnvironmentService
@@ -34,7 +35,11 @@ namespace Torderel.Bestandsmanager.Services
         dynamic IEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetConfigPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetDataCategory(params object[] args) { return Setting("DataCategory", args); }
-        dynamic IEnvironmentService.GetDataPathInfoList { get { throw new System.NotSupportedException("GetDataPathInfoList"); } }
+        /// <summary>GetDataPathInfoList(componentId, category): no data path of a category is configured here (Value null).</summary>
+        dynamic IEnvironmentService.GetDataPathInfoList
+        {
+            get { return new System.Func<object, object, Torderel.Irw.Kernel.ServiceResultValueBase<object>>((component, category) => new Torderel.Irw.Kernel.ServiceResultValueBase<object>(null)); }
+        }
         dynamic IEnvironmentService.GetGeneralizedVersionRz(params object[] args) { return Setting("GeneralizedVersionRz", args); }
         int IEnvironmentService.GetInstalledDerivat() { return 0; }
         dynamic IEnvironmentService.GetMainVersionBasis(params object[] args) { return Setting("MainVersionBasis", args); }
@@ -48,7 +53,6 @@ namespace Torderel.Bestandsmanager.Services
         bool IEnvironmentService.IsDerivatKanzleiRechnungswesen() { return false; }
         bool IEnvironmentService.IsMittelstandspaket() { return false; }
 
-        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
         // No derivative is installed (GetInstalledDerivat 0): the rights component is the product's own, IRW20000.
         string IEnvironmentService.GetComponentIdDerivat() { return "IRW20000"; }
         string ISpecificEnvironmentService.GetComponentIdDerivat() { return "IRW20000"; }
@@ -59,7 +63,10 @@ namespace Torderel.Bestandsmanager.Services
         dynamic IExtendedEnvironmentService.GetBuildNumber(params object[] args) { return Setting("BuildNumber", args); }
     
         // The same installation seen as the specific environment (the Sdd data manager and the Bestandsmanager cast to it).
-        string ISpecificEnvironmentService.GetCurrentDataPath() { throw new System.NotSupportedException("GetCurrentDataPath"); }
+        string ISpecificEnvironmentService.GetCurrentDataPath()
+        {
+            return Torderel.ConfigDB.ConfigDBFactory.CreateConfigDBInstance().GetComponent("IRW10000").GetDataCategory("Data").GetActiveDirectory().Path;
+        }
         int ISpecificEnvironmentService.GetInstalledDerivat() { return 0; }
         dynamic ISpecificEnvironmentService.GetComponentIdData(params object[] args) { return Setting("ComponentIdData", args); }
         dynamic ISpecificEnvironmentService.GetComponentIdBasis(params object[] args) { return Setting("ComponentIdBasis", args); }

@@ -1,0 +1,177 @@
+-- Tables, views and procedures of schema TORDEREL that the Bestandsmanager's administration (part 005:
+-- BestandsmanagerService, BestandsdiensteWinService) reads, writes and calls, in PostgreSQL DDL for the SQL
+-- Server stand-in (stubs/SqlServer), loaded after bestandsmanager.sql. A procedure is a function that returns
+-- its body (PostgreSQL SQL with @parameters); a last result of one column return_value is its return value.
+
+-- The stock protocol as the manager lists it (alias BestandsprotokollBM): the protocol rows of
+-- bestandsmanager.sql with the end of the client-year (u_irw_AllgemeineMdtDaten) and their time.
+CREATE VIEW torderel.u_irw_BestandsprotokollBM AS
+SELECT p.Id, p.Aktion, p.AktionInfo, p.BerNr, p.MandNr, p.WjBeg,
+       (SELECT max(a.DatumBis) FROM torderel.u_dzs_MdtIdTab m JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = m.MdtId
+         WHERE m.BerNr = p.BerNr AND m.MdtNr = p.MandNr AND m.RecyclerNr = 0 AND a.DatumVon = p.WjBeg) AS WjEnd,
+       CAST(NULL AS varchar(30)) AS WjVonBis, p.ZmsdNr, p.Typ, p.Name, p.Nr, p.Username, p.VersionInfo,
+       p.Zeitpunkt AS EntryTimestamp
+  FROM torderel.u_irw_Bestandsprotokoll p;
+
+-- Editing locks of a client (WjBeg 0) or client-year (alias Bearbeitungssperren): who locked it, where and why.
+CREATE TABLE torderel.u_irw_Bearbeitungssperren (
+  Id serial PRIMARY KEY,
+  BerNr int NOT NULL,
+  MandNr int NOT NULL,
+  WjBeg int NOT NULL DEFAULT 0,
+  AktionInfo varchar(260) NOT NULL DEFAULT '',
+  WsName varchar(60),
+  Username varchar(60),
+  EntryTimestamp timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Aktion 190 locks the client(-year) bnr/mnr/wj for AktionInfo (once), 195 lifts that lock; both are
+-- written to the stock protocol.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_write_bearbeitungsstand_sperre() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_Bearbeitungssperren
+ WHERE BerNr = @bnr::int AND MandNr = @mnr::int AND WjBeg = coalesce(@wj::int, 0) AND AktionInfo = coalesce(@AktionInfo::varchar, '');
+INSERT INTO torderel.u_irw_Bearbeitungssperren (BerNr, MandNr, WjBeg, AktionInfo, WsName, Username)
+SELECT @bnr::int, @mnr::int, coalesce(@wj::int, 0), coalesce(@AktionInfo::varchar, ''), @wsname::varchar, @username::varchar
+ WHERE @Aktion::int = 190;
+INSERT INTO torderel.u_irw_Bestandsprotokoll (Aktion, AktionInfo, BerNr, MandNr, WjBeg, Username)
+VALUES (@Aktion::int, @AktionInfo::varchar, @bnr::int, @mnr::int, coalesce(@wj::int, 0), @username::varchar)
+$b$::text $p$;
+
+-- The asset module's client users and locks (KzExclusiv 'E' exclusive, 'M' shared), per session (ConnectionId).
+CREATE TABLE torderel.u_anl_MdtUser (
+  MdtId int NOT NULL,
+  WgId int NOT NULL DEFAULT 0,
+  AufrufDatum timestamp,
+  KzExclusiv varchar(1),
+  UserName varchar(60),
+  ConnectionId smallint,
+  Workstation varchar(60)
+);
+
+-- The asset module's log of deleted clients.
+CREATE TABLE torderel.u_anl_InfoLoeschDb (
+  BeraterNr int,
+  MandNr int,
+  LoeschDat timestamp,
+  LoeschKz varchar(1),
+  WjAnf timestamp,
+  WjEnd timestamp,
+  Bereich smallint,
+  ZmsdNr int,
+  MdtNameKurz varchar(255),
+  UserName varchar(60),
+  BereichNeu smallint
+);
+
+-- The asset client's number at the central master data (ZmsdNr), logged when a client is deleted.
+ALTER TABLE torderel.u_anl_MdtNumZus ADD COLUMN IF NOT EXISTS ZmsdNr int;
+
+-- Deletes (KzArt 1) the asset client MdtId: its numbers, years and users; returns 0.
+CREATE FUNCTION torderel.p_anl_mdtdelete() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_anl_MdtUser WHERE MdtId = @MdtId::int AND @KzArt::int = 1 AND KzExclusiv <> 'E';
+DELETE FROM torderel.u_anl_MdtWj WHERE MdtId = @MdtId::int AND @KzArt::int = 1;
+DELETE FROM torderel.u_anl_MdtNumZus WHERE MdtId = @MdtId::int AND @KzArt::int = 1;
+SELECT 0 AS return_value
+$b$::text $p$;
+
+-- Deletes the asset year WjId of client MdtId.
+CREATE FUNCTION torderel.p_anl_mdtdeletewj() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_anl_MdtWj WHERE MdtId = @MdtId::int AND WjId = @WjId::int
+$b$::text $p$;
+
+-- The log of the account-function mixer per client id (ReorgKanzlei clears the firm's, client number 0).
+CREATE TABLE torderel.u_irw_TmpMischerLog (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  Info varchar(260)
+);
+
+-- Reorganises the master-data periods of adviser bnr's clients: a period (DatumVon..DatumBis, yyyyMMdd)
+-- that overlaps the client's next period ends the day before that one begins; returns 0.
+CREATE FUNCTION torderel.p_p_irw_reorg_bpd_datumvonbisueberschneidung() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_AllgemeineMdtDaten a
+   SET DatumBis = to_char(to_date(n.NextVon::text, 'YYYYMMDD') - 1, 'YYYYMMDD')::int
+  FROM (SELECT d.MdtId, d.DatumVon, d.InsVersion,
+               lead(d.DatumVon) OVER (PARTITION BY d.MdtId ORDER BY d.DatumVon) AS NextVon
+          FROM torderel.u_irw_AllgemeineMdtDaten d JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = d.MdtId
+         WHERE m.BerNr = @bnr::int AND d.DelVersion = 2147483647) n
+ WHERE a.MdtId = n.MdtId AND a.DatumVon = n.DatumVon AND a.InsVersion = n.InsVersion
+   AND n.NextVon IS NOT NULL AND a.DatumBis >= n.NextVon;
+SELECT 0 AS return_value
+$b$::text $p$;
+
+-- Orders handed to the database's background processing (e.g. a statistics update), oldest first.
+CREATE TABLE torderel.u_irw_AsyncOrder (
+  Id serial PRIMARY KEY,
+  MessageType varchar(260) NOT NULL,
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Queues an order of MessageType; returns 0.
+CREATE FUNCTION torderel.p_irw_async_sendorder() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_irw_AsyncOrder (MessageType) VALUES (@MessageType::varchar);
+SELECT 0 AS return_value
+$b$::text $p$;
+
+-- The data centre's activation marks of a client (Aktion 320 deactivated, 321 activated; AktionInfo "RZI":
+-- set by the data centre itself), versioned: the current row has DelVersion 2147483647.
+CREATE TABLE torderel.u_irw_RzInaktivProtokoll (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  InsVersion int NOT NULL,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Aktion int NOT NULL,
+  AktionInfo varchar(60) NOT NULL DEFAULT '',
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  PRIMARY KEY (MdtId, WJ, InsVersion)
+);
+
+-- Marks client MdtId (or bnr/mnr) as deactivated (320) or activated (321) in the data centre: the current
+-- mark is closed, the new one written and the change entered in the stock protocol.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_write_rzinaktivprotokoll() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+UPDATE torderel.u_irw_RzInaktivProtokoll r
+   SET DelVersion = (SELECT max(InsVersion) + 1 FROM torderel.u_irw_RzInaktivProtokoll WHERE MdtId = r.MdtId AND WJ = 0)
+  FROM torderel.u_dzs_MdtIdTab m
+ WHERE r.MdtId = m.MdtId AND r.WJ = 0 AND r.DelVersion = 2147483647 AND m.RecyclerNr = 0
+   AND (m.MdtId = @MdtId::int OR (m.BerNr = @bnr::int AND m.MdtNr = @mnr::int));
+INSERT INTO torderel.u_irw_RzInaktivProtokoll (MdtId, WJ, InsVersion, Aktion)
+SELECT m.MdtId, 0, coalesce((SELECT max(InsVersion) + 1 FROM torderel.u_irw_RzInaktivProtokoll r WHERE r.MdtId = m.MdtId AND r.WJ = 0), 1), @Aktion::int
+  FROM torderel.u_dzs_MdtIdTab m
+ WHERE m.RecyclerNr = 0 AND (m.MdtId = @MdtId::int OR (m.BerNr = @bnr::int AND m.MdtNr = @mnr::int));
+INSERT INTO torderel.u_irw_Bestandsprotokoll (Aktion, BerNr, MandNr)
+SELECT @Aktion::int, m.BerNr, m.MdtNr FROM torderel.u_dzs_MdtIdTab m
+ WHERE m.RecyclerNr = 0 AND (m.MdtId = @MdtId::int OR (m.BerNr = @bnr::int AND m.MdtNr = @mnr::int))
+$b$::text $p$;
+
+-- Stamps of the data a client got from the data centre: per delivery (ClientName, the BdfvInfo key of the
+-- delivery) the Ordnungsbegriffe fetched (TimestampValue, their keys).
+CREATE TABLE torderel.u_irw_TimestampVerwalt (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  ClientName varchar(60) NOT NULL DEFAULT '',
+  TimestampValue varchar(260) NOT NULL,
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Attaches (Attach 1) the stamp TimestampValue of client MdtId/WJ to delivery ClientName, once, or removes it (0).
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_import_timestampverwalt() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_TimestampVerwalt
+ WHERE MdtId = @MdtId::int AND WJ = coalesce(@WJ::int, 0) AND ClientName = coalesce(@ClientName::varchar, '') AND TimestampValue = @TimestampValue::varchar;
+INSERT INTO torderel.u_irw_TimestampVerwalt (MdtId, WJ, ClientName, TimestampValue)
+SELECT @MdtId::int, coalesce(@WJ::int, 0), coalesce(@ClientName::varchar, ''), @TimestampValue::varchar WHERE @Attach::int = 1
+$b$::text $p$;
+
+-- The version table of the data path: the standard data archives imported into it (Version e.g.
+-- DB1_WPB_2024.1.0.0.DST), newest last.
+CREATE TABLE torderel.u_irw_Database (
+  Id serial PRIMARY KEY,
+  Name varchar(60) NOT NULL DEFAULT '',
+  Version varchar(60) NOT NULL,
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Whether the data path's standard data are older than Aktualisierung (1: an update is due, 0: not).
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_checkstddaten() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT CASE WHEN EXISTS (SELECT 1 FROM torderel.u_irw_Database WHERE Version >= @Aktualisierung::varchar) THEN 0 ELSE 1 END AS return_value
+$b$::text $p$;

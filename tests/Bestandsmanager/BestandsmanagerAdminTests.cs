@@ -1,0 +1,271 @@
+// Tests of the Bestandsmanager (part 005) jobs BM8-BM12, BM15-BM18 through the part's services as the host's
+// container builds them (BM8: the DBMpro client of the backup), on rows of the test clients 9431/1 (years 2023,
+// 2024), 9431/2 and the firm 9431/0 in the database of the data path T:\Bestandsmanager\Admin.
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client;
+using Torderel.Irw.Kernel;
+using Torderel.Tests.Sql;
+using Xunit;
+
+namespace Torderel.Tests.Bestandsmanager
+{
+    public class BestandsmanagerAdminDatabase : SqlServerDatabase
+    {
+        public BestandsmanagerAdminDatabase() : base(@"T:\Bestandsmanager\Admin")
+        {
+            Execute(
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9431, 9431, 1), (9432, 9431, 2), (9433, 9431, 0)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9431, 9431, 1, 20230101, 'Adler GmbH'), (9431, 9431, 1, 20240101, 'Adler GmbH'), (9432, 9431, 2, 20240101, 'Biber KG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9431, 20230101, 20231231, 1), (9431, 20240101, 20241231, 1), (9432, 20230101, 20240630, 1), (9432, 20240101, 20241231, 1)");
+        }
+
+        public DatabaseInfo DatabaseInfo
+        {
+            get { return new DatabaseInfo(DataPath, null); }
+        }
+
+        public object Scalar(string sql)
+        {
+            using (var connection = new SqlConnection(ConnectionString))
+            {
+                connection.Open();
+                return new SqlCommand(sql, connection).ExecuteScalar();
+            }
+        }
+    }
+
+    public class BestandsmanagerAdminTests : IClassFixture<BestandsmanagerAdminDatabase>
+    {
+        private readonly BestandsmanagerAdminDatabase db;
+        private readonly WorkItem root;
+
+        public BestandsmanagerAdminTests(BestandsmanagerAdminDatabase db)
+        {
+            this.db = db;
+            typeof(BestandsdiensteService).ToString();
+            root = WorkItem.CreateRootWorkItem();
+        }
+
+        private BestandsdiensteService Dienste
+        {
+            get { return (BestandsdiensteService)root.Services.Get<IBestandsdiensteService>(true); }
+        }
+
+        [Theory]
+        [InlineData("geheim", "geheim", true)]
+        [InlineData(null, null, true)]
+        [InlineData("geheim", "falsch", false)]   // the backup does not open with another password
+        public void BM8_BackupWritesTheStocksFilesIntoTheArchiveAndRestoreReadsThemBack(string password, string restorePassword, bool restored)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bm8-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "package"));
+            File.WriteAllText(Path.Combine(folder, "package", "0001.dat"), "Buchungen 2023");
+            File.WriteAllText(Path.Combine(folder, "package", "0002.dat"), "Buchungen 2024");
+            var ob2023 = new Ordnungsbegriff(9431, 0, 20230101) { MdtId = 9433 };
+            ob2023.AddPositionInfo("BL=1;", null, Path.Combine(folder, "package", "0001.dat"), "0001.dat", null);
+            var ob2024 = new Ordnungsbegriff(9431, 0, 20240101) { MdtId = 9433 };
+            ob2024.AddPositionInfo("BL=1;", null, Path.Combine(folder, "package", "0002.dat"), "0002.dat", null);
+            try
+            {
+                using (var dataAccess = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec.DatabaseAccess(Dienste))
+                {
+                    var backup = new BestandsdiensteParams("Export") { BackupPassword = Secure(password) };
+                    using (var client = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro.DBMClient(dataAccess))
+                        Assert.True(client.DoExport(backup, db.DataPath, Path.Combine(folder, "backup"), new OrdnungsbegriffCollection { ob2023, ob2024 }).NoError());
+                    string archive = Directory.GetFiles(Path.Combine(folder, "backup"), "*.dvsdRW").Single();
+                    Assert.StartsWith("EI-Rechnungswesen-Daten Kanzlei 9431 2023", Path.GetFileName(archive));
+
+                    var restore = new BestandsdiensteParams("Import") { SourcePath = archive, BackupName = archive, TmpPath = Path.Combine(folder, "restored"), BackupPassword = Secure(restorePassword) };
+                    ServiceResultBestandsdienste<bool> result;
+                    using (var client = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro.DBMClient(dataAccess))
+                        result = client.ImportAuftragIrw(restore);
+
+                    // with another password the archive's content list does not open: nothing is restored
+                    Assert.True(result.NoError());
+                    Assert.Equal(restored, result.Value);
+                    Assert.Equal(restored, Directory.Exists(Path.Combine(folder, "restored")));
+                    if (restored)
+                    {
+                        Assert.Equal(new[] { 20230101, 20240101 }, restore.Ordnungsbegriffe.Select(ob => ob.Wj));
+                        Assert.Equal("Buchungen 2024", File.ReadAllText(restore.Ordnungsbegriffe[1].PositionInfo.Single().CompleteFilename));
+                        Assert.Equal("Buchungen 2023", File.ReadAllText(Path.Combine(folder, "restored", "0001.dat")));
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static System.Security.SecureString Secure(string text)
+        {
+            if (text == null)
+                return null;
+            var secure = new System.Security.SecureString();
+            foreach (char c in text)
+                secure.AppendChar(c);
+            return secure;
+        }
+
+        [Fact]
+        public void BM9_DataCentreActivationMarksAreVersioned()
+        {
+            Assert.True(Dienste.ChangeMandantAktivInaktivStatus(db.DatabaseInfo, 9431, 1, 320).NoError());
+            Assert.True(Dienste.ChangeMandantAktivInaktivStatus(db.DatabaseInfo, 9431, 1, 321).NoError());
+            // an action that is no activation mark is not written
+            Assert.True(Dienste.ChangeMandantAktivInaktivStatus(db.DatabaseInfo, 9431, 2, 1).NoError());
+
+            Assert.Equal(321, Convert.ToInt32(db.Scalar("SELECT Aktion FROM TORDEREL.u_irw_RzInaktivProtokoll WHERE MdtId = 9431 AND DelVersion = 2147483647")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_RzInaktivProtokoll WHERE MdtId = 9431")));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_RzInaktivProtokoll WHERE MdtId = 9432")));
+        }
+
+        [Theory]
+        [InlineData("BDFV9431", 2)]
+        [InlineData("BDFV0000", 0)]   // a delivery the data path never got
+        public void BM9_DeliveryStampsAreReadBackAsOrdnungsbegriffe(string delivery, int count)
+        {
+            db.Execute("DELETE FROM TORDEREL.u_irw_TimestampVerwalt WHERE MdtId = 9431",
+                "INSERT INTO TORDEREL.u_irw_TimestampVerwalt (MdtId, WJ, ClientName, TimestampValue) VALUES (9431, 20230101, 'BDFV9431', 'OB;9431;1;20230101;20231231;340'), (9431, 20240101, 'BDFV9431', 'OB;9431;1;20240101;20241231;340')");
+
+            OrdnungsbegriffCollection obs = Dienste.ReadBdfvInfo(db.DatabaseInfo, delivery).Value;
+
+            Assert.Equal(count, obs.Count);
+            Assert.All(obs, ob => Assert.True(ob.Bnr == 9431 && ob.Mnr == 1 && ob.Typ == 340));
+            Assert.Equal(new[] { 20230101, 20240101 }.Take(count), obs.Select(ob => ob.WjVon));
+        }
+
+        [Fact]
+        public void BM10_SendStatusIsReportedPerClientYear()
+        {
+            // the firm's stock is no client-year: it gets no status
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20230101), new Ordnungsbegriff(9431, 1, 20240101), new Ordnungsbegriff(9431, 0) };
+
+            var status = Dienste.ExistChangesRz4Sendeinfo(db.DatabaseInfo, obs).Value;
+
+            Assert.Equal(new[] { 20230101, 20240101 }, status.Select(s => s.WJ));
+            Assert.All(status, s => Assert.Equal(0, s.Info));   // nothing changed since the last send
+        }
+
+        [Theory]
+        [InlineData("DB1_WPB_2023.4.0.0.DST", true)]
+        [InlineData("DB1_WPB_2024.1.0.0.DST", false)]   // the version Standarddaten.config asks for is there
+        public void BM11_StandardDataUpdateIsDueWhenTheDataPathsVersionIsOlder(string version, bool due)
+        {
+            db.Execute("DELETE FROM TORDEREL.u_irw_Database", "INSERT INTO TORDEREL.u_irw_Database (Name, Version) VALUES ('Standarddaten', '" + version + "')");
+
+            Assert.Equal(due, Dienste.IsUpdateStdDataNecessary(db.DatabaseInfo).Value);
+        }
+
+        [Theory]
+        [InlineData(9431, 1, 1, 1)]
+        [InlineData(9431, 2, 340, 0)]   // an object other than the year itself is not entered for a client-year
+        public void BM12_VerwaltSkiEntersTheClientYearOnce(int bnr, int mnr, int typ, int entered)
+        {
+            var context = new Context(db.DatabaseInfo, 0, bnr, mnr, 20240101);
+
+            Dienste.WriteVerwaltSKI(context, typ, string.Empty, null);
+            Dienste.WriteVerwaltSKI(context, typ, string.Empty, null);
+
+            Assert.Equal(entered, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_VerwaltSKI s JOIN TORDEREL.u_dzs_MdtIdTab m ON m.MdtId = s.MdtId WHERE m.BerNr = "
+                + bnr + " AND m.MdtNr = " + mnr + " AND s.Typ = " + typ + " AND s.WJ = 20240101")));
+        }
+
+        [Fact]
+        public void BM12_ReorgKanzleiEndsOverlappingPeriodsAndOrdersStatistics()
+        {
+            ServiceResultBestandsdienste<int> result = Dienste.ReorgKanzlei(db.DatabaseInfo, 9431, 0);
+
+            Assert.Equal(0, result.Value);
+            Assert.Equal(20231231, Convert.ToInt32(db.Scalar("SELECT DatumBis FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9432 AND DatumVon = 20230101")));
+            Assert.Equal(20241231, Convert.ToInt32(db.Scalar("SELECT DatumBis FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9432 AND DatumVon = 20240101")));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_AsyncOrder")));
+        }
+
+        [Fact]
+        public void BM15_EditingLockIsWrittenListedAndLifted()
+        {
+            var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);
+
+            Assert.True(manager.LockBearbeitung(db.DatabaseInfo, 9431, 1, 20240101, "Abschluss").NoError());
+            var locks = manager.ReadBearbeitungssperrenList(db.DatabaseInfo, 9431, 1).Value;
+            Assert.Equal("Abschluss", locks.Single().AktionInfo);
+            Assert.Equal(20240101, locks[0].WjBeg);
+
+            manager.UnlockBearbeitung(db.DatabaseInfo, 9431, 1, 20240101, "Abschluss");
+            // no client number: nothing is locked
+            manager.LockBearbeitung(db.DatabaseInfo, 9431, 0, null, "ohne Mandant");
+
+            Assert.Empty(manager.ReadBearbeitungssperrenList(db.DatabaseInfo, 9431, 1).Value);
+            Assert.Empty(manager.ReadBearbeitungssperrenList(db.DatabaseInfo, 9431, 0).Value);
+            IBestandsprotokollBM[] protocol = manager.ReadBestandsprotokoll(db.DatabaseInfo).Value.Where(p => p.BerNr == 9431 && p.AktionInfo == "Abschluss").ToArray();
+            Assert.Equal(new[] { 190, 195 }, protocol.Select(p => p.Aktion).OrderBy(a => a));
+            Assert.Equal("01.01.2024 - 31.12.2024", protocol[0].WjVonBis);
+        }
+
+        [Fact]
+        public void BM18_ComEntryAnswersItsRootCategory()
+        {
+            using (var info = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerInfo())
+            {
+                var category = (Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)info.GetRootKategorie();
+
+                Assert.Equal(2, category.Typ);
+                Assert.Equal("Rechnungswesen-Daten pro", category.Info);
+                Assert.Equal("Datenbestand", category.SubKategorieInfoHeader);
+                Assert.Same(category, info.GetRootKategorie());
+                // a query for another application gets no answer
+                Assert.Equal(string.Empty, info.QueryKategorie("(ANWENDUNG=='Lohn')(ZMSDNR=='024')"));
+            }
+        }
+
+        [Fact]
+        public void BM16_OnlyMigratedApplicationsAreDeleted()
+        {
+            var service = (BestandsdiensteWinService)root.Services.Get<IBestandsdiensteWinService>(true);
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1) { Typ = 300, Datapath = db.DataPath } };
+
+            Assert.Throws<ArgumentException>(() => service.DelMigratedWin(db.DatabaseInfo, obs, new ProgressHandler()));
+        }
+
+        [Fact]
+        public void BM17_ReferenceSystemIsSwitchedOffInTheClientsMasterData()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "bm17-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(path);
+            File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><AllgemeineMdtDaten><DatumVon>20240101</DatumVon><DatumBis>20241231</DatumBis>"
+                + "<NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten></SddClient>");
+            // the master-data stand-in keeps the client last opened for the whole process: put it back afterwards
+            FieldInfo data = typeof(MdtDatenStore).GetField("data", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo file = typeof(MdtDatenStore).GetField("file", BindingFlags.NonPublic | BindingFlags.Static);
+            object oldData = data.GetValue(null), oldFile = file.GetValue(null);
+            try
+            {
+                var service = (BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true);
+                var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20240101) { Datapath = path } };
+
+                Assert.True(service.SetOffRefSys(null, obs, new ProgressHandler()).NoError());
+
+                Assert.True(service.DeactivateOK());
+                Assert.Contains("<NutzungReferenzsystem>0</NutzungReferenzsystem>", File.ReadAllText(Path.Combine(path, MdtDatenStore.FileName)));
+                // an entry without its data path is refused
+                obs[0].Datapath = null;
+                Assert.Throws<ArgumentNullException>(() => service.SetOffRefSys(null, obs, new ProgressHandler()));
+            }
+            finally
+            {
+                data.SetValue(null, oldData);
+                file.SetValue(null, oldFile);
+                Directory.Delete(path, true);
+            }
+        }
+    }
+}
