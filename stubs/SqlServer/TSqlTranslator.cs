@@ -227,6 +227,11 @@ namespace SqlServerStandIn
                 if (k >= 0 && (t[k].IsWord("PROCEDURE") || t[k].IsWord("PROC")))
                     t[k] = new SqlToken(SqlTokenKind.Word, "FUNCTION");
             }
+            else if ((t[i].IsWord("INSERT") && !t[NextSignificant(t, i + 1)].IsWord("INTO")) || (t[i].IsWord("DELETE") && !t.Exists(x => x.IsWord("FROM"))))
+            {
+                // T-SQL may leave INTO/FROM out: INSERT <table> ..., DELETE <table> WHERE ...
+                t.Insert(i + 1, new SqlToken(SqlTokenKind.Word, t[i].IsWord("INSERT") ? " INTO" : " FROM"));
+            }
             else if (t[i].IsWord("GRANT") || t[i].IsWord("REVOKE"))
             {
                 int privilege = NextSignificant(t, i + 1);
@@ -311,7 +316,7 @@ namespace SqlServerStandIn
                             i += 2;
                         }
                         else if (token.IsWord("@@SPID"))
-                            sb.Append("pg_backend_pid()");
+                            sb.Append("CAST(pg_backend_pid() % 32768 AS smallint)");
                         else if (TypeNames.TryGetValue(token.Text, out string pgType))
                             sb.Append(pgType);
                         else

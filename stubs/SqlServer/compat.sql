@@ -6,6 +6,7 @@ DROP COLLATION IF EXISTS tds_ci;
 DROP DOMAIN IF EXISTS tinyint CASCADE;
 DROP FUNCTION IF EXISTS tds_isnull(anyelement, anycompatible);
 DROP FUNCTION IF EXISTS object_id(text);
+DROP FUNCTION IF EXISTS getdate();
 DROP OPERATOR IF EXISTS + (text, text);
 DROP FUNCTION IF EXISTS tds_concat(text, text);
 
@@ -19,6 +20,9 @@ CREATE FUNCTION tds_isnull(a anyelement, b anycompatible) RETURNS anyelement
 -- OBJECT_ID('schema.name'): the id of a table, view, function or procedure, NULL if there is none.
 CREATE FUNCTION object_id(name text) RETURNS int
   LANGUAGE sql STABLE AS $$ SELECT coalesce(to_regclass(name)::oid, to_regproc(name)::oid)::int $$;
+
+-- GETDATE(): the server's local date and time.
+CREATE FUNCTION getdate() RETURNS timestamp LANGUAGE sql STABLE AS $$ SELECT localtimestamp $$;
 
 -- + on strings concatenates.
 CREATE FUNCTION tds_concat(a text, b text) RETURNS text LANGUAGE sql IMMUTABLE AS $$ SELECT a || b $$;

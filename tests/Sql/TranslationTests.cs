@@ -53,6 +53,17 @@ namespace Torderel.Tests.Sql
         }
 
         [Fact]
+        public void InsertAndDelete_WithoutIntoOrFrom_TheSessionIdIsASmallint_AndGetdateIsNow()
+        {
+            Run("INSERT TORDEREL.u_dzs_TransLog (MdtId, TransNo, WJ, EntryTime) VALUES (21, 11, 20230101, '2023-01-06 09:30:00')");
+            Assert.Equal(1, Result("SELECT TransNo FROM TORDEREL.u_dzs_TransLog WHERE MdtId = 21 AND TransNo = 11").Rows.Count);
+            Run("DELETE TORDEREL.u_dzs_TransLog WHERE MdtId = 21 AND TransNo = 11");
+            Assert.Equal(0, Result("SELECT TransNo FROM TORDEREL.u_dzs_TransLog WHERE MdtId = 21 AND TransNo = 11").Rows.Count);
+            Assert.IsType<short>(Result("SELECT @@spid").Rows[0][0]);
+            Assert.IsType<DateTime>(Result("SELECT GETDATE()").Rows[0][0]);
+        }
+
+        [Fact]
         public void Names_InBracketsAndAnyCase_NameTheSameObjects_AndColumnsKeepTheirSpelling()
         {
             DataTable t = Result(@"SELECT mdtTab.[BerNr], MDTTAB.mdtnr AS MdtNr, verw.Name
