@@ -74,31 +74,30 @@ namespace Torderel.Irw.SystemComponents.Data
             var items = list as System.Collections.IEnumerable;
             foreach (object item in items ?? new object[0])
             {
-                System.Reflection.PropertyInfo mdtId = item == null ? null : item.GetType().GetProperty("MdtId");
-                if (mdtId == null || mdtId.PropertyType != typeof(int) || !mdtId.CanWrite || (int)mdtId.GetValue(item, null) != 0)
-                    continue;
-                mdtId.SetValue(item, context.MdtId, null);
-                System.Reflection.PropertyInfo wj = item.GetType().GetProperty("WJ");
-                if (wj != null && wj.PropertyType == typeof(int) && wj.CanWrite && (int)wj.GetValue(item, null) == 0)
-                    wj.SetValue(item, context.WjBegin, null);
-                System.Reflection.PropertyInfo delVersion = item.GetType().GetProperty("DelVersion");
-                if (delVersion != null && delVersion.PropertyType == typeof(int) && delVersion.CanWrite && (int)delVersion.GetValue(item, null) == 0)
-                    delVersion.SetValue(item, int.MaxValue, null);
+                Func<string, System.Reflection.PropertyInfo> property = name => item == null ? null : item.GetType().GetProperty(name);
+                InClient(context,
+                    name => property(name) != null && property(name).PropertyType == typeof(int) && property(name).CanWrite && (int)property(name).GetValue(item, null) == 0,
+                    (name, value) => property(name).SetValue(item, value, null));
             }
             // A list whose objects are rows (a data-object set's list): its new rows alike.
             System.Data.DataTable rows = StatementDataAccess.Container(list);
-            Func<System.Data.DataRow, string, bool> unset = (row, column) => rows.Columns.Contains(column) && (row[column] is DBNull || Convert.ToInt64(row[column]) == 0);
             foreach (System.Data.DataRow row in rows == null ? new System.Data.DataRow[0] : rows.Rows.Cast<System.Data.DataRow>().Where(r => r.RowState == System.Data.DataRowState.Added).ToArray())
             {
-                if (!unset(row, "MdtId"))
-                    continue;
-                row["MdtId"] = context.MdtId;
-                if (unset(row, "WJ"))
-                    row["WJ"] = context.WjBegin;
-                if (unset(row, "DelVersion"))
-                    row["DelVersion"] = int.MaxValue;
+                InClient(context, column => rows.Columns.Contains(column) && (row[column] is DBNull || Convert.ToInt64(row[column]) == 0), (column, value) => row[column] = value);
             }
             return list;
+        }
+
+        /// <summary>A new data object or row (unset MdtId): the context's client, and its year and current version where unset.</summary>
+        private static void InClient(Context context, Func<string, bool> unset, Action<string, object> set)
+        {
+            if (!unset("MdtId"))
+                return;
+            set("MdtId", context.MdtId);
+            if (unset("WJ"))
+                set("WJ", context.WjBegin);
+            if (unset("DelVersion"))
+                set("DelVersion", int.MaxValue);
         }
 
         public T Read<T>(DatabaseInfo databaseInfo, IExtendedSelectStatement statement) where T : class
