@@ -57,9 +57,12 @@ CREATE TABLE torderel.u_irw_Bestandsprotokoll (
   Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
 
+-- Typ, Name and Nr may be left out (a client's own entry): a parameter not passed stays @name and reads the
+-- NULL of the row "omitted" (@ is then PostgreSQL's abs of that column).
 CREATE FUNCTION torderel.p_p_irw_writebestandsprotokoll() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 INSERT INTO torderel.u_irw_Bestandsprotokoll (Aktion, AktionInfo, BerNr, MandNr, WjBeg, ZmsdNr, Typ, Name, Nr, LfdNr, Username, VersionInfo)
-VALUES (@Aktion, @AktionInfo::varchar, @bnr, @mnr, coalesce(@WJ, 0), @ZmsdNr, coalesce(@Typ, 0), @Name::varchar, @Nr::bigint, @LfdNr, @Username::varchar, @VersionInfo::varchar)
+SELECT @Aktion, @AktionInfo::varchar, @bnr, @mnr, coalesce(@WJ, 0), @ZmsdNr, coalesce(@Typ, 0), (@Name)::varchar, (@Nr)::bigint, @LfdNr, @Username::varchar, @VersionInfo::varchar
+  FROM (SELECT CAST(NULL AS int) AS Typ, CAST(NULL AS numeric) AS Name, CAST(NULL AS bigint) AS Nr) AS omitted
 $b$::text $p$;
 
 -- Administered objects of a client-year beside the client itself (Typ: the kind, e.g. 340 Anlag; Nr or
@@ -254,3 +257,76 @@ SELECT d.* FROM torderel.u_irw_DeltaVerwaltPC d JOIN torderel.u_dzs_MdtIdTab m O
  WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR d.WJ = p_wj)
    AND (coalesce(p_destinationnr, 0) = 0 OR d.DestinationNr = p_destinationnr)
 $f$;
+
+-- The identifier of the database (DbId) and its local number (DbLocalNr, joined from u_irw_DeltaVerwaltPC and
+-- u_dzs_TransLog.DbNr); GetDatabaseId reads the first row with Active = 1.
+CREATE TABLE torderel.u_irw_DatabaseId (
+  DbLocalNr int NOT NULL DEFAULT 0,
+  DbId uuid NOT NULL,
+  Active int NOT NULL DEFAULT 1
+);
+
+-- The sequence numbers of a client (MdtId), a year (WJ) and a pool/sub-pool (e.g. IRW_Data/Transaction): the last one given.
+CREATE TABLE torderel.u_dzs_SeqNum (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  Pool varchar(60) NOT NULL,
+  SubPool varchar(60) NOT NULL,
+  LastNr int NOT NULL DEFAULT 0,
+  PRIMARY KEY (MdtId, WJ, Pool, SubPool)
+);
+
+-- The last number of a pool (0: none given yet), as the procedure's answer.
+CREATE FUNCTION torderel.p_p_dzs_seqnum_getlast() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+SELECT coalesce((SELECT LastNr FROM torderel.u_dzs_SeqNum WHERE MdtId = @MdtId::int AND WJ = @WJ::int
+   AND Pool = @Pool::varchar AND SubPool = @SubPool::varchar), 0) AS return_value
+$b$::text $p$;
+
+-- Raises the last number of a pool to at least MinTop.
+CREATE FUNCTION torderel.p_p_dzs_seqnum_stockup() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_dzs_SeqNum (MdtId, WJ, Pool, SubPool, LastNr) VALUES (@MdtId::int, @WJ::int, @Pool::varchar, @SubPool::varchar, @MinTop::int)
+ON CONFLICT (MdtId, WJ, Pool, SubPool) DO UPDATE SET LastNr = greatest(torderel.u_dzs_SeqNum.LastNr, EXCLUDED.LastNr)
+$b$::text $p$;
+
+-- Before an export: the client's transaction pool is raised to the highest transaction of its log, so
+-- numbers given out before the pool existed are not given again.
+CREATE FUNCTION torderel.p_dzs_updateoldsequencenumbers() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_dzs_SeqNum (MdtId, WJ, Pool, SubPool, LastNr)
+SELECT @MdtId::int, 0, 'IRW_Data', 'Transaction', coalesce(max(TransNo), 0) FROM torderel.u_dzs_TransLog WHERE MdtId = @MdtId::int
+ON CONFLICT (MdtId, WJ, Pool, SubPool) DO UPDATE SET LastNr = greatest(torderel.u_dzs_SeqNum.LastNr, EXCLUDED.LastNr)
+$b$::text $p$;
+
+-- Win32 import (BM6): the client-years the KR conversion program writes into a data path (its master record) and
+-- the KR master-data read of the import's follow-up (BerNr ... JaEroeffnet, by column position).
+CREATE TABLE torderel.u_krw_MadMpd (
+  BerNr int NOT NULL,
+  MandNr int NOT NULL,
+  WjBeg int NOT NULL,
+  WjEnd int NOT NULL,
+  NameKurz varchar(255),
+  Rechtsgrundlage varchar(10),
+  BasisWKZ varchar(3),
+  Skr int,
+  LgKtoNr int,
+  AnzBereiche int,
+  JaEroeffnet int,
+  PRIMARY KEY (BerNr, MandNr, WjBeg)
+);
+CREATE FUNCTION torderel.f_KRW_ReadMadMpd()
+RETURNS TABLE (BerNr int, MandNr int, WjBeg int, WjEnd int, NameKurz varchar, Rechtsgrundlage varchar, BasisWKZ varchar, Skr int, LgKtoNr int, AnzBereiche int, JaEroeffnet int)
+LANGUAGE sql AS $f$
+SELECT BerNr, MandNr, WjBeg, WjEnd, NameKurz, Rechtsgrundlage, BasisWKZ, Skr, LgKtoNr, AnzBereiche, JaEroeffnet FROM torderel.u_krw_MadMpd ORDER BY BerNr, MandNr, WjBeg
+$f$;
+
+-- The asset module's database version (row 1), written after a Win32 asset import.
+CREATE TABLE torderel.u_anl_DbInfo (
+  Nr int PRIMARY KEY,
+  DBVersion varchar(20),
+  DBBuildNr int,
+  Status varchar(20),
+  VorVersion varchar(20),
+  VorBuildNr int,
+  Anfang timestamp,
+  Ende timestamp,
+  DbRep int
+);

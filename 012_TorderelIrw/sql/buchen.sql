@@ -336,6 +336,7 @@ CREATE TABLE torderel.u_irw_WiederkehrendeBuchung (
   SerieEndetyp smallint
 );
 
+-- The open-item movements of the booking lines (the invoice they belong to or clear, account types, tax rates, currency).
 CREATE TABLE torderel.u_irw_OposBewegungExtVer (
   MdtId int NOT NULL,
   WJ int NOT NULL,
@@ -347,7 +348,29 @@ CREATE TABLE torderel.u_irw_OposBewegungExtVer (
   BuchungsjahrBeginn int,
   Gegenkontonummer int,
   OpBewegungID int,
-  SollHabenKennz char(1)
+  SollHabenKennz char(1),
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  Belegkategorie smallint,
+  Kontonummer int,
+  Kontotyp smallint,
+  KontoSteuersatz numeric(19,4) NOT NULL DEFAULT 0,
+  Gegenkontotyp smallint,
+  GegenkontoSteuersatz numeric(19,4) NOT NULL DEFAULT 0,
+  GegKtoFsde int NOT NULL DEFAULT 0,
+  Teilumsatz numeric(19,4),
+  Umsatz numeric(19,4),
+  Waehrung varchar(3),
+  Umrechnungskurs numeric(19,6),
+  WaehrungPreis varchar(3),
+  RechBlockNummer varchar(30),
+  Belegnummer2 varchar(30) NOT NULL DEFAULT '',
+  ZuordFaelligkeit timestamp,
+  Ausgleichsart smallint NOT NULL DEFAULT 0,
+  Ausgleichsnummer int NOT NULL DEFAULT 0
 );
 
 -- The posted booking lines with their voucher's date, journal number and EB mark and their batch's number (Buchungssatz: the
@@ -451,4 +474,113 @@ UPDATE torderel.u_irw_OposBewegungExtVer o SET Belegdatum = b.Belegdatum FROM to
 WHERE o.Stapelidentifikator = @Stapelidentifikator AND b.MdtId = o.MdtId AND b.WJ = o.WJ AND b.Stapelidentifikator = o.Stapelidentifikator
   AND b.Belegidentifikator = o.Belegidentifikator AND b.DelVersion = 2147483647 AND o.DelVersion = 2147483647;
 SELECT count(*) AS return_value FROM torderel.u_irw_OposBewegungExtVer WHERE Stapelidentifikator = @Stapelidentifikator AND DelVersion = 2147483647
+$b$::text $p$;
+
+-- The open items of the posted account movements (OposBewegung: the open-item machine's records on an account extension,
+-- by booking year and open-item movement id; RechBlockNummer the open-item number, ZuordFaelligkeit a yyyymmdd number).
+CREATE TABLE torderel.u_irw_OposBewegung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Splittsatzzaehler smallint,
+  Folgebuchungszaehler smallint,
+  Kontorolle tinyint,
+  Kontobewegungstyp tinyint,
+  Erweiterungszaehler smallint,
+  BuchungsjahrBeginn int,
+  OpBewegungID int,
+  Kontonummer int,
+  Kontotyp smallint,
+  Gegenkontotyp smallint,
+  GegKtoFsde int,
+  RechBlockNummer varchar(30),
+  Postenzession smallint,
+  ZVKennzeichen smallint,
+  Mahnstufe smallint,
+  Vollstreckungsdatum timestamp,
+  ZuordFaelligkeit int,
+  ZuordFaelligkeitArt smallint,
+  Ausgleichsnummer numeric(19,4),
+  Ausgleichsart smallint,
+  MBuchungsjahrBeginn int,
+  MOpBewegungID int,
+  MZuordnungsart smallint
+);
+
+-- The open items' settlement list, which the open-item machine writes after a booking (WriteVerdichtungen): every current
+-- open item not yet in the extended list (OposBewegungExtVer) enters it with its account movement's side, amount, contra
+-- account and voucher category, its voucher's date and its line's amount, currency and second voucher number; answers how
+-- many entered.
+CREATE FUNCTION torderel.p_p_irw_opos_rechnungsnummernausgleichslist() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_irw_OposBewegungExtVer (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler,
+  Kontorolle, Kontobewegungstyp, Erweiterungszaehler, BuchungsjahrBeginn, OpBewegungID, Kontonummer, Kontotyp, Gegenkontotyp, GegKtoFsde,
+  RechBlockNummer, Ausgleichsart, Ausgleichsnummer, Gegenkontonummer, SollHabenKennz, Teilumsatz, Belegkategorie, Belegdatum, Umsatz, Waehrung,
+  Belegnummer2)
+SELECT o.MdtId, o.WJ, o.Stapelidentifikator, o.Belegidentifikator, o.Splittsatzzaehler, o.Folgebuchungszaehler, o.Kontorolle, o.Kontobewegungstyp,
+  o.Erweiterungszaehler, o.BuchungsjahrBeginn, o.OpBewegungID, o.Kontonummer, o.Kontotyp, o.Gegenkontotyp, coalesce(o.GegKtoFsde, 0),
+  o.RechBlockNummer, coalesce(o.Ausgleichsart, 0), coalesce(o.Ausgleichsnummer, 0), k.Gegenkontonummer, k.SollHabenKennz, k.Teilumsatz,
+  k.Belegkategorie, b.Belegdatum, s.Umsatz, s.Waehrung, coalesce(s.Belegnummer2, '')
+FROM torderel.u_irw_OposBewegung o
+JOIN torderel.u_irw_Kontobewegung k ON k.MdtId = o.MdtId AND k.WJ = o.WJ AND k.Stapelidentifikator = o.Stapelidentifikator
+  AND k.Belegidentifikator = o.Belegidentifikator AND k.Splittsatzzaehler = o.Splittsatzzaehler AND k.Folgebuchungszaehler = o.Folgebuchungszaehler
+  AND k.Kontorolle = o.Kontorolle AND k.Kontobewegungstyp = o.Kontobewegungstyp AND k.DelVersion = 2147483647
+JOIN torderel.u_irw_Beleg b ON b.MdtId = o.MdtId AND b.WJ = o.WJ AND b.Stapelidentifikator = o.Stapelidentifikator
+  AND b.Belegidentifikator = o.Belegidentifikator AND b.DelVersion = 2147483647
+LEFT JOIN torderel.u_irw_Belegsatz s ON s.MdtId = o.MdtId AND s.WJ = o.WJ AND s.Stapelidentifikator = o.Stapelidentifikator
+  AND s.Belegidentifikator = o.Belegidentifikator AND s.Splittsatzzaehler = o.Splittsatzzaehler AND s.Folgebuchungszaehler = o.Folgebuchungszaehler
+  AND s.DelVersion = 2147483647
+WHERE o.DelVersion = 2147483647 AND NOT EXISTS (SELECT 1 FROM torderel.u_irw_OposBewegungExtVer e WHERE e.MdtId = o.MdtId
+  AND e.BuchungsjahrBeginn = o.BuchungsjahrBeginn AND e.OpBewegungID = o.OpBewegungID AND e.DelVersion = 2147483647);
+SELECT count(*) AS return_value FROM torderel.u_irw_OposBewegungExtVer WHERE DelVersion = 2147483647
+$b$::text $p$;
+
+-- The fixed-asset (AHK) value vouchers: an asset account's acquisition-cost values of a voucher of an asset batch (the
+-- data object AhkWertebeleg: opening balance, additions, disposals, transfers in and out).
+CREATE TABLE torderel.u_irw_AhkWertebeleg (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Stapelidentifikator int,
+  Belegidentifikator int,
+  Kontonummer int,
+  AHKAnfangsbestand numeric(19,4),
+  AHKErhZugaenge numeric(19,4),
+  AHKAbgaenge numeric(19,4),
+  AHKUmbuZugaenge numeric(19,4),
+  AHKUmbuAbgaenge numeric(19,4)
+);
+
+-- The asset-schedule values of a client year's asset accounts: the sums of the AHK value vouchers of its standard asset
+-- vouchers, by account.
+CREATE TABLE torderel.u_irw_AnspWerteAnlag (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Kontonummer int NOT NULL,
+  AHKAnfangsbestand numeric(19,4) NOT NULL DEFAULT 0,
+  AHKErhZugaenge numeric(19,4) NOT NULL DEFAULT 0,
+  AHKAbgaenge numeric(19,4) NOT NULL DEFAULT 0,
+  AHKUmbuZugaenge numeric(19,4) NOT NULL DEFAULT 0,
+  AHKUmbuAbgaenge numeric(19,4) NOT NULL DEFAULT 0
+);
+
+-- Integrates the values of the asset batches that became standard (post-processing of held-back AHK batches): each client
+-- year's asset-schedule values are the sums, by account, of the AHK value vouchers whose voucher is a current standard asset
+-- voucher (Belegkategorie StandardAnlagenBelege, 23); answers how many accounts have values.
+CREATE FUNCTION torderel.p_p_irw_anspwerteanlag_integrieren() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_AnspWerteAnlag;
+INSERT INTO torderel.u_irw_AnspWerteAnlag (MdtId, WJ, Kontonummer, AHKAnfangsbestand, AHKErhZugaenge, AHKAbgaenge, AHKUmbuZugaenge, AHKUmbuAbgaenge)
+SELECT w.MdtId, w.WJ, w.Kontonummer, sum(coalesce(w.AHKAnfangsbestand, 0)), sum(coalesce(w.AHKErhZugaenge, 0)), sum(coalesce(w.AHKAbgaenge, 0)),
+  sum(coalesce(w.AHKUmbuZugaenge, 0)), sum(coalesce(w.AHKUmbuAbgaenge, 0))
+FROM torderel.u_irw_AhkWertebeleg w
+JOIN torderel.u_irw_Beleg b ON b.MdtId = w.MdtId AND b.WJ = w.WJ AND b.Stapelidentifikator = w.Stapelidentifikator
+  AND b.Belegidentifikator = w.Belegidentifikator AND b.DelVersion = 2147483647 AND b.Belegkategorie = 23
+WHERE w.DelVersion = 2147483647
+GROUP BY w.MdtId, w.WJ, w.Kontonummer;
+SELECT count(*) AS return_value FROM torderel.u_irw_AnspWerteAnlag
 $b$::text $p$;

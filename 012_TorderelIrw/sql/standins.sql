@@ -12,3 +12,25 @@ CREATE TABLE torderel.u_irw_RefSysRefTab (
   KontoVon int NOT NULL,
   KontoBis int NOT NULL
 );
+
+-- The account transfers (Kontenueberleitung) of a client year: its transfer groups of a kind (KutArt 0: G/L accounts) and
+-- each group's pairs of an account of the previous year's chart (SourceValueInt) and the account it becomes
+-- (TargetValueInt), read by the transfer service stand-in.
+CREATE TABLE torderel.u_irw_UeberleitungsVerwaltung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  UeberleitungID int NOT NULL,
+  KutArt smallint NOT NULL DEFAULT 0
+);
+
+CREATE TABLE torderel.u_irw_Ueberleitung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  UeberleitungID int NOT NULL,
+  SourceValueInt int NOT NULL,
+  TargetValueInt int NOT NULL
+);

@@ -237,6 +237,40 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM16_MigratedAssetClientIsDeletedAndALockedOneKept()
+        {
+            db.Execute("DELETE FROM TORDEREL.u_anl_MdtWj WHERE MdtId IN (9431, 9432)", "DELETE FROM TORDEREL.u_anl_MdtNumZus WHERE MdtId IN (9431, 9432)",
+                "INSERT INTO TORDEREL.u_anl_MdtNumZus (MdtId, BeraterNr, MandNr, ZmsdNr) VALUES (9431, 9431, 1, 24), (9432, 9431, 2, 35)",
+                "INSERT INTO TORDEREL.u_anl_MdtWj (MdtId, WjId, WjAnf, WjEnd, MdtNameKurz) VALUES (9431, 1, '2023-01-01', '2023-12-31', 'Adler'), (9431, 2, '2024-01-01', '2024-12-31', 'Adler GmbH'), (9432, 1, '2024-01-01', '2024-12-31', 'Biber KG')",
+                "INSERT INTO TORDEREL.u_anl_MdtUser (MdtId, KzExclusiv, UserName, Workstation) VALUES (9432, 'M', 'anna', 'PC7')");
+            var service = (BestandsdiensteWinService)root.Services.Get<IBestandsdiensteWinService>(true);
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1) { Typ = 360, MdtId = 9431, Datapath = db.DataPath }, new Ordnungsbegriff(9431, 2) { Typ = 360, MdtId = 9432, Datapath = db.DataPath } };
+
+            ServiceResultBestandsdienste<bool> result = service.DelMigratedWin(db.DatabaseInfo, obs, new ProgressHandler());
+
+            // the client another user has open is kept and reported (04536)
+            Assert.Equal("04536", result.ErrorContainer.Single().MessageId);
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_anl_MdtWj WHERE MdtId = 9431")));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_anl_MdtWj WHERE MdtId = 9432")));
+            Assert.Equal("Adler GmbH", db.Scalar("SELECT MdtNameKurz FROM TORDEREL.u_anl_InfoLoeschDb WHERE BeraterNr = 9431 AND MandNr = 1 AND WjAnf = '2023-01-01' AND WjEnd = '2024-12-31'"));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_Bestandsprotokoll WHERE Aktion = 117 AND BerNr = 9431")));
+        }
+
+        [Fact]
+        public void BM15_ReorgReportsEachClientOfThePath()
+        {
+            var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);
+            // a client that is not on the data path gets no row
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1), new Ordnungsbegriff(9431, 2), new Ordnungsbegriff(9431, 9) };
+
+            var report = manager.ReorgBM(db.DatabaseInfo, obs).Value.Cast<Torderel.Irw.Kernel.VerwaltBMReorg>().ToArray();
+
+            Assert.Equal(new[] { 1, 2 }, report.Select(r => r.MandNr));
+            Assert.Equal(new[] { "Adler GmbH", "Biber KG" }, report.Select(r => r.Name));
+            Assert.All(report, r => Assert.Equal("Reorganisiert", r.ReorgInfo));
+        }
+
+        [Fact]
         public void BM17_ReferenceSystemIsSwitchedOffInTheClientsMasterData()
         {
             string path = Path.Combine(Path.GetTempPath(), "bm17-" + Guid.NewGuid().ToString("N"));

@@ -1,7 +1,8 @@
 // BU2 booking a batch through the central booking machine as the host builds it: the Fibu machine posts every voucher
-// through the COM module and writes the posted vouchers and their account movements into the booking tables of the
-// database IRW (client 9152); the automatic split takes one voucher at a time. BU3 the year takeover of recurring
-// bookings (client 9153); BU4 the post-processing of held-back batches (client 9154).
+// through the COM module and writes the posted vouchers, their recurring booking and their account movements into the
+// booking tables of the database IRW (client 9152), the Opos machine the open items of the checked vouchers; the
+// automatic split takes one voucher at a time. BU3 the year takeover of recurring bookings (client 9153); BU4 the
+// post-processing of held-back batches (client 9154); BU23 the immediate entry's booking machine.
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -39,27 +40,62 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
-        public void Buche_WritesThePostedVouchersOfTheBatchIntoTheBookingTables_AndTheAutomaticSplitRefusesASecondVoucher()
+        public void Buche_WritesThePostedVouchersOfTheBatchWithTheirOpenItemsAndRecurringBooking_AndTheAutomaticSplitRefusesASecondVoucher()
         {
-            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152; SELECT 1");
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152;"
+                + " DELETE FROM TORDEREL.u_irw_KontobewegErweiterung WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9152;"
+                + " DELETE FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_OposBewegungExtVer WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_KrwTmpKtoFkt WHERE MdtId = 9152;"
+                + " INSERT INTO TORDEREL.u_irw_KrwTmpKtoFkt (MdtId, WJ, KtoVon, KtoBis, AnspFkt, FE, HFNr, HFTyp) VALUES (9152, 20230101, 10000, 69999, 0, 1, 11, 3); SELECT 1");
+            // The client's open-item data (account group 1 kept as open items) from the stand-in client beside the program.
+            string datapath = Path.Combine(Path.GetTempPath(), "bu2-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(datapath);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location), "SddClient.xml"), Path.Combine(datapath, "SddClient.xml"));
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
             IBuchungsmaschineService service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsmaschineService>(true);
-            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9152, 1001, 200, 20230101);
+            var context = new Context(new DatabaseInfo(datapath, null), 9152, 4711, 1, 20230101);
             var converter = new TransferStapelConverter();
             var parameter = new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.Import };
 
-            service.Buche(context, parameter, (TransferStapel)converter.ConvertFrom("8|1000/8400/119.00/S/20230115|1200/8400/50.00/H/20230201"));
+            // Checked vouchers: debtor 10000's invoice R-1 and a recurring booking; then an unchecked open-item voucher.
+            service.Buche(context, parameter, (TransferStapel)converter.ConvertFrom("8:1|10000/8400/119.00/S/20230115/OP:R-1|1200/8400/50.00/H/20230201/MON:1:1"));
+            service.Buche(context, parameter, (TransferStapel)converter.ConvertFrom("7|10000/8400/10.00/S/20230301/OP:R-2"));
 
-            Assert.Equal(new[] { "20230101/8/1/10/2147483647", "20230101/8/2/10/2147483647" },
-                QueryIrw("SELECT WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie, DelVersion FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152 ORDER BY Belegidentifikator"));
-            Assert.Equal(new[] { "1/1000/8400/S", "2/1200/8400/H" },
-                QueryIrw("SELECT Belegidentifikator, Kontonummer, Gegenkontonummer, SollHabenKennz FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152 ORDER BY Belegidentifikator"));
-            Assert.Equal(new[] { "1/1/1000/S", "1/2/8400/H", "2/1/1200/H", "2/2/8400/S" },
-                QueryIrw("SELECT Belegidentifikator, Kontorolle, KontoNummer, SollHabenKennz FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152 ORDER BY Belegidentifikator, Kontorolle"));
+            Assert.Equal(new[] { "20230101/7/1/10/2147483647", "20230101/8/1/10/2147483647", "20230101/8/2/10/2147483647" },
+                QueryIrw("SELECT WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie, DelVersion FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152 ORDER BY Stapelidentifikator, Belegidentifikator"));
+            Assert.Equal(new[] { "1/10000/8400/S", "2/1200/8400/H" },
+                QueryIrw("SELECT Belegidentifikator, Kontonummer, Gegenkontonummer, SollHabenKennz FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152 AND Stapelidentifikator = 8 ORDER BY Belegidentifikator"));
+            Assert.Equal(new[] { "1/1/10000/S/3", "1/2/8400/H/0", "2/1/1200/H/0", "2/2/8400/S/0" },
+                QueryIrw("SELECT Belegidentifikator, Kontorolle, KontoNummer, SollHabenKennz, KontoHauptfunktionstyp FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152 AND Stapelidentifikator = 8 ORDER BY Belegidentifikator, Kontorolle"));
+            Assert.Equal(new[] { "2/MON" }, QueryIrw("SELECT Belegidentifikator, AusfZeitintervallart FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9152"));
+            Assert.Equal(new[] { "8/1/1/10000/R-1" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Kontorolle, Kontonummer, RechBlockNummer FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9152"));
+            Assert.Equal(new[] { "8/10000/S/119/R-1" }, QueryIrw("SELECT Stapelidentifikator, Kontonummer, SollHabenKennz, CAST(Teilumsatz AS int), RechBlockNummer FROM TORDEREL.u_irw_OposBewegungExtVer WHERE MdtId = 9152"));
             parameter.AutomAufteilen = true;
             BuchenException refused = Assert.Throws<BuchenException>(() => service.BucheMitAutomAufteilen(context, parameter,
                 (TransferStapel)converter.ConvertFrom("9|1000/8400/119.00|1200/8400/50.00/H")));
             Assert.Contains("too much Belege", refused.Message);
+        }
+
+        [Fact]
+        public void Soforterfassung_RunsTheBatchThroughTheInstalledImmediateEntry_ForAClientThatAssignsItsBookings()
+        {
+            string datapath = Path.Combine(Path.GetTempPath(), "bu23-" + System.Guid.NewGuid().ToString("N"));
+            var context = new Context(new DatabaseInfo(datapath, null), 9157, 1001, 200, 20230101);
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            WorkItem root = WorkItem.CreateRootWorkItem();
+            root.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = datapath;
+            IBuchenPropertiesService properties = root.Services.Get<IBuchenPropertiesService>(true);
+            BuchenPropertiesHost host = properties.Get(context).Value;
+            host.BeraterMandantProperties.BUCHSATZ_ESt_ZuordnungZuEStSachverhalten = true;
+            properties.Set(context, new BuchenPropertiesParams { Properties = host });
+            var est = root.Services.Get<Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Interface.IEstBuchungsmaschineService>(true);
+            TransferStapel batch = (TransferStapel)new TransferStapelConverter().ConvertFrom("7|1000/8400/119.00/S/20230115|1200/8400/50.00/H/20230201");
+
+            ServiceResultErrorContainerRefreshInfoBase result = est.CreateBuchungen(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.ExtenderSoforterfassung }, batch, batch);
+
+            // The component S0000150 is listed in the program's Environment.settings.
+            Assert.True(((Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Business.EstBuchungsmaschineService)est).IsEstInstalled());
+            Assert.Empty(result.ErrorContainer);
+            Directory.Delete(datapath, true);
         }
 
         [Fact]
@@ -86,19 +122,21 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
-        public void VorlaeufigeStapelIntegrieren_MakesTheHeldBackBatchesAndTheirVouchersStandard_AndNumbersThemAfterTheOthers()
+        public void VorlaeufigeStapelIntegrieren_MakesTheHeldBackBatchesAndTheirVouchersStandard_NumbersThemAfterTheOthers_AndSumsTheAssetValues()
         {
-            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154;"
-                + " INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelnummer, Stapelkategorie) VALUES (9154, 20230101, 50, NULL, 20), (9154, 20230101, 52, '1', 10);"
-                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie) VALUES (9154, 20230101, 50, 1, 20), (9154, 20230101, 52, 1, 10); SELECT 1");
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9154;"
+                + " INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelnummer, Stapelkategorie) VALUES (9154, 20230101, 50, NULL, 20), (9154, 20230101, 52, '1', 10), (9154, 20230101, 53, NULL, 12);"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie) VALUES (9154, 20230101, 50, 1, 20), (9154, 20230101, 52, 1, 10), (9154, 20230101, 53, 1, 12), (9154, 20230101, 53, 2, 12);"
+                + " INSERT INTO TORDEREL.u_irw_AhkWertebeleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, AHKAnfangsbestand, AHKErhZugaenge) VALUES (9154, 20230101, 53, 1, 210, 5000, 1000), (9154, 20230101, 53, 2, 210, 0, 250); SELECT 1");
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
             var service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsnachverarbeiterService>(true);
 
             service.VorlaeufigeStapelIntegrieren(new Context(new DatabaseInfo(Path.GetTempPath(), null), 9154, 1001, 200, 20230101),
-                new BuchungsnachverarbeiterParams { VorlaeufigeFibuStapel = true });
+                new BuchungsnachverarbeiterParams { VorlaeufigeFibuStapel = true, VorlaeufigeAHKStapel = true });
 
-            Assert.Equal(new[] { "50/2/10", "52/1/10" }, QueryIrw("SELECT StapelIdentifikator, Stapelnummer, Stapelkategorie FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154 ORDER BY 1"));
-            Assert.Equal(new[] { "50/10", "52/10" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154 ORDER BY 1"));
+            Assert.Equal(new[] { "50/2/10", "52/1/10", "53/3/23" }, QueryIrw("SELECT StapelIdentifikator, Stapelnummer, Stapelkategorie FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154 ORDER BY 1"));
+            Assert.Equal(new[] { "50/10", "52/10", "53/23", "53/23" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154 ORDER BY 1"));
+            Assert.Equal(new[] { "210/5000/1250" }, QueryIrw("SELECT Kontonummer, CAST(AHKAnfangsbestand AS int), CAST(AHKErhZugaenge AS int) FROM TORDEREL.u_irw_AnspWerteAnlag WHERE MdtId = 9154"));
         }
     }
 }

@@ -81,8 +81,8 @@ namespace Torderel.Tests.Sdd
                 box.DataBindings[0].WriteValue();
                 SddHost.Click(dialog, "btnOk");
             }, fibuYears: true);
-            Assert.Equal(true, (bool)opos.OpKontengruppe2);
-            Assert.Equal(true, (bool)opos.OpKontengruppe1);
+            Assert.Equal(1, Convert.ToInt32(opos.OpKontengruppe2));
+            Assert.Equal(1, Convert.ToInt32(opos.OpKontengruppe1));
         }
 
         [Fact]

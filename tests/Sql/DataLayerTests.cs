@@ -2,8 +2,10 @@
 // database of the data path T:\Sql\DataLayer behind the SQL Server stand-in: 005's schema read (a select with
 // a filter of AND/OR conditions and an IN sub-select over INFORMATION_SCHEMA.COLUMNS), 012's cached batch lookup
 // (a filter read in a client's context), 012's voucher number (a stored procedure's return value) and 012's Zabil
-// details (two inner joins of tables whose fields are taken by position, with a filter). The write by row state
-// is 011's NKF conversion (tests/Anlag, AnlagServicesTests).
+// details (two inner joins of tables whose fields are taken by position, with a filter), 005's last delivery of a
+// client's delta object (a select from the table function f_irw_Bestandsdienste_GetLastDeltaVerwaltPC with its
+// parameters), 012's export of a voucher's additional attributes (its booking record joined to the batch's voucher
+// keys, read in the client's context). The write by row state is 011's NKF conversion (tests/Anlag, AnlagServicesTests).
 using System.IO;
 using System.Linq;
 using Torderel.Framework.WorkItemModel;
@@ -11,6 +13,7 @@ using Torderel.Host;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
@@ -82,6 +85,36 @@ namespace Torderel.Tests.Sql
 
             Assert.Equal(4, identifiers.GetMaxBelegidentifikator(db.Context(8805), new BuchenIdentifierParams { Stapelidentifikator = 7 }).Value);
             Assert.Equal(0, identifiers.GetMaxBelegidentifikator(db.Context(8805), new BuchenIdentifierParams { Stapelidentifikator = 5 }).Value);
+        }
+
+        [Fact]
+        public void LastDelivery_IsTheClientsDeltaRowOfTheHighestSendPosition()
+        {
+            db.Execute(
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (8805, 4711, 5), (8806, 4711, 6)",
+                "INSERT INTO TORDEREL.u_irw_DeltaVerwaltPC (MdtId, WJ, ObjektName, SendeNrBm, SendePosition) " +
+                    "VALUES (8805, 20230101, 'Fibu', 4, 3), (8805, 20230101, 'Fibu', 7, 2), (8805, 20240101, 'Anlag', 9, 5), (8806, 20230101, 'Fibu', 12, 8)");
+            var service = (BestandsdiensteService)root.Services.Get<IBestandsdiensteService>(true);
+            var deltaVerwaltung = new DeltaVerwaltung(new DatabaseAccess(service));
+            var databaseInfo = new DatabaseInfo(db.DataPath, null);
+
+            Assert.Equal(4, (int)deltaVerwaltung.GetLastMatchingRow(databaseInfo, 8805, 20230101, null, null, "fibu").SendeNrBm);
+            Assert.Equal(9, (int)deltaVerwaltung.GetLastMatchingRow(databaseInfo, 8805, null, null, null, null).SendeNrBm);
+            Assert.Null(deltaVerwaltung.GetLastMatchingRow(databaseInfo, 8807, null, null, null, null));
+        }
+
+        [Fact]
+        public void ZiExport_ReadsTheBookingRecordOfTheContextsClientOnly()
+        {
+            db.Execute(
+                "INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator) VALUES (8806, 20230101, 7, 1)",
+                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Folgebuchungstyp, " +
+                    "Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz, VersteuerungsartAbw, BuSchluessel) " +
+                    "VALUES (8805, 20230101, 7, 1, 1, 0, 0, 1200, 1590, 100, 'S', 'I', 0), (8806, 20230101, 7, 1, 1, 0, 0, 1200, 1590, 100, 'S', 'S', 0)");
+            IZiConverterService converter = root.Services.Get<IZiConverterService>(true);
+
+            Assert.Equal(new[] { "D_abweichende_UStArt: Ist" },
+                converter.Export(db.Context(8805), 7, 1).Value.Select(z => z.Zusatzattributname + ": " + z.Zusatzattributinhalt));
         }
 
         [Fact]

@@ -1,9 +1,9 @@
-// Stand-in for TORDEREL.Interop.DMTServer.EFachAuftragTyp (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.Interop.DMTServer.EFachAuftragTyp (the DMT/DataSafe archive COM server): the kinds of job.
 namespace TORDEREL.Interop.DMTServer
 {
-    public class EFachAuftragTyp
+    public enum EFachAuftragTyp
     {
-        public static dynamic eatExport { get; set; }
-        public static dynamic eatLoad { get; set; }
+        eatExport = 1,
+        eatLoad = 2
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for the application's IDimitra service as the Bestandsmanager (part 005) needs it from the
-// container: registered for the host; members whose answer needs the product's databases or
-// programs report NotSupportedException.
+// Stand-in for the application's IDimitra service (the data-path setup program) as the Bestandsmanager (part 005)
+// needs it from the container: a plain engine that keeps what it is given; a run sets up the data path's folder
+// (DatapathName) and reports success, or DimitraErrorCode.Error without a data path.
 using Torderel.Framework.PlugInModel;
+using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.Interface;
 
 namespace Torderel.Bestandsmanager.Services
@@ -9,18 +10,28 @@ namespace Torderel.Bestandsmanager.Services
     [Service(typeof(IDimitra), AddOnDemand = true)]
     public class Dimitra : IDimitra
     {
+        public dynamic Caption { get; set; }
+        public dynamic CompareVersion { get; set; }
+        public dynamic ConditionString { get; set; }
+        public dynamic DatapathName { get; set; }
+        public dynamic DisableCancel { get; set; }
+        public dynamic InfoText { get; set; }
+        public dynamic TorderelComponentId { get; set; }
+        public dynamic UseVC9Runtime { get; set; }
+        public dynamic XmlFile { get; set; }
 
-        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IDimitra.Caption { get { throw new System.NotSupportedException("Caption"); } set { } }
-        dynamic IDimitra.CompareVersion { get { throw new System.NotSupportedException("CompareVersion"); } set { } }
-        dynamic IDimitra.ConditionString { get { throw new System.NotSupportedException("ConditionString"); } set { } }
-        dynamic IDimitra.DatapathName { get { throw new System.NotSupportedException("DatapathName"); } set { } }
-        dynamic IDimitra.DisableCancel { get { throw new System.NotSupportedException("DisableCancel"); } set { } }
-        dynamic IDimitra.Execute(params object[] args) { throw new System.NotSupportedException("Execute"); }
-        dynamic IDimitra.ExecuteWithLogFileViewer(params object[] args) { throw new System.NotSupportedException("ExecuteWithLogFileViewer"); }
-        dynamic IDimitra.InfoText { get { throw new System.NotSupportedException("InfoText"); } set { } }
-        dynamic IDimitra.TorderelComponentId { get { throw new System.NotSupportedException("TorderelComponentId"); } set { } }
-        dynamic IDimitra.UseVC9Runtime { get { throw new System.NotSupportedException("UseVC9Runtime"); } set { } }
-        dynamic IDimitra.XmlFile { get { throw new System.NotSupportedException("XmlFile"); } set { } }
+        public dynamic Execute(params object[] args)
+        {
+            string datapath = DatapathName;
+            if (string.IsNullOrEmpty(datapath))
+                return DimitraErrorCode.Error;
+            System.IO.Directory.CreateDirectory(datapath);
+            return DimitraErrorCode.NoError;
+        }
+
+        public dynamic ExecuteWithLogFileViewer(params object[] args)
+        {
+            return Execute(args);
+        }
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for Torderel.Irw.Kernel.DDMReadFromMode (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DDMReadFromMode (the DMT data-transfer tool's type library): how much of an archive is read.
 namespace Torderel.Irw.Kernel
 {
-    public static class DDMReadFromMode
+    public enum DDMReadFromMode
     {
-        public static dynamic dDMReadDirAndData { get; set; }
-        public static dynamic dDMReadDirOnly { get; set; }
+        dDMReadDirOnly = 1,
+        dDMReadDirAndData = 3
     }
 }

@@ -1,8 +1,9 @@
-// Stand-in for Torderel.Irw.Kernel.DimitraErrorCode (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DimitraErrorCode (the data-path setup program's answers).
 namespace Torderel.Irw.Kernel
 {
-    public class DimitraErrorCode
+    public enum DimitraErrorCode
     {
-        public static dynamic NoError { get; set; }
+        NoError = 0,
+        Error = 1
     }
 }

@@ -1,8 +1,9 @@
-// Stand-in for Torderel.Irw.Kernel.DnstObjekttypen (the product's framework/kernel): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.Irw.Kernel.DnstObjekttypen (the product's framework/kernel): the record types (Satzart) the Bestandsmanager (part 005) names.
 namespace Torderel.Irw.Kernel
 {
-    public static class DnstObjekttypen
+    public enum DnstObjekttypen
     {
-        public static dynamic ANLHA { get; set; }
+        /// <summary>The asset main record (its control record is 9931, DataReader2StreamRz).</summary>
+        ANLHA = 9930
     }
 }

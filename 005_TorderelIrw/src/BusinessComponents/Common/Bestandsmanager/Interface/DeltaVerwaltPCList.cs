@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator() { foreach (object o in (System.Collections.IEnumerable)this) yield return o; }
         public new dynamic this[int index] { get { return base[index]; } }
         protected override Torderel.Framework.Data.Daly.DataObjects.IDataObject CreateTypedDataObject() { return null; }
-        protected override Torderel.Framework.Data.Daly.DataObjects.IDataObject CreateTypedDataObject(System.Data.DataRow dataContainer, string typeName) { return null; }
+        protected override Torderel.Framework.Data.Daly.DataObjects.IDataObject CreateTypedDataObject(System.Data.DataRow dataContainer, string typeName) { return new DeltaVerwaltPC(dataContainer, typeName); }
         public override object Clone() { return MemberwiseClone(); }
         public DeltaVerwaltPCList() : base("DeltaVerwaltPCList", true) { }
         public override Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection Copy() { return (Torderel.Framework.Data.Daly.DataObjects.IDataObjectCollection)MemberwiseClone(); }

@@ -2,8 +2,10 @@
  * The central booking machine (IBuchungsmaschineService). For the machine type of the run it asks
  * BuchungsmaschineServiceList which extender booking machines to call, resolves each by its interface
  * name through the type catalog (as CheckService resolves its check plug-ins) and lets it post the
- * batch; their errors and refresh infos are gathered into one result. A machine that cannot be found
- * is traced and skipped. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
+ * batch (all on one posted batch, which the Fibu machine fills with the vouchers it posted); their errors
+ * and refresh infos are gathered into one result. The open-item records the Opos machine puts on the posted
+ * batch are written after it, and each machine then writes its summaries (WriteVerdichtungen). A machine
+ * that cannot be found is traced and skipped. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
  * through AutomAufteilenBusinessObject, which gets its services from the work item when it is needed (it uses this service's users in turn). As in the
  * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
  */
@@ -87,6 +89,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			Guard.ArgumentNotNull(buchenParameter, "buchenParameter");
 			Guard.ArgumentNotNull(transferStapel, "transferStapel");
 			ServiceResultErrorContainerRefreshInfoBase result = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
+			// The machines work on one posted batch: the Fibu machine hands on its posted vouchers, on which the others
+			// (Kost, Opos, Luf) put their records.
+			TransferStapel gebucht = new TransferStapel();
+			var machines = new List<IExtenderBuchungsmaschineService>();
 			foreach (KeyValuePair<string, string> entry in new BuchungsmaschineServiceList(buchenParameter.BuchMaschineTyp))
 			{
 				IExtenderBuchungsmaschineService machine = ExtendedTypeCatalogService.CreateInstance(entry.Value, null) as IExtenderBuchungsmaschineService;
@@ -95,9 +101,20 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 					Tracer.Error(TraceCategories.Default, "BuchungsmaschineService.Buche: Not found: %1", entry.Value);
 					continue;
 				}
-				ServiceResultErrorContainerRefreshInfoBase machineResult = machine.CreateBuchungen(context, buchenParameter, transferStapel, new TransferStapel());
+				machines.Add(machine);
+				ServiceResultErrorContainerRefreshInfoBase machineResult = machine.CreateBuchungen(context, buchenParameter, transferStapel, gebucht);
 				CopyErrors(machineResult.ErrorContainer, result.ErrorContainer);
 				result.RefreshInfo.Add(machineResult.RefreshInfo);
+				if (machine is IOposBuchungsmaschineService && gebucht.belege.Count > 0)
+				{
+					// The open-item records the Opos machine put on the posted vouchers (its inputs and movements).
+					WorkItem.Services.Get<IDataAccessService>(true).Write(context, BuchenContainerBusinessObject.ConvertOposToExtendedDOS(gebucht));
+				}
+			}
+			// Then each machine's summaries of the posted batch (Opos: the open items' settlement list).
+			foreach (IExtenderBuchungsmaschineService machine in machines)
+			{
+				CopyErrors(machine.WriteVerdichtungen(context, buchenParameter, gebucht).ErrorContainer, result.ErrorContainer);
 			}
 			return result;
 		}

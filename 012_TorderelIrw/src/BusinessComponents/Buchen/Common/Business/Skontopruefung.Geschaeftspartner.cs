@@ -2,7 +2,7 @@
  * The business-partner lookup of the cash-discount check: the partner of one account number, read
  * the way the booking cache reads partners (a Bereich filter on that account, the standard data
  * group, an operative list). It returns the first partner found, or null when the account has
- * none, so the payment-terms search falls back to the client OPOS data.
+ * none: every personal account has its partner, SetBlockZahlungsbedingung reads it unchecked.
  */
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {

@@ -629,8 +629,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Workflow
 		private void Term()
 		{
 			// Once the field is null, isInitialized turns false and the next property access or
-			// Init builds a fresh COM object with default values.
-			if(EstImp != null) Marshal.ReleaseComObject(EstImp);
+			// Init builds a fresh COM object with default values. Only a COM object is released.
+			if(EstImp != null && Marshal.IsComObject(EstImp)) Marshal.ReleaseComObject(EstImp);
 			EstImp = null;
 		}
 

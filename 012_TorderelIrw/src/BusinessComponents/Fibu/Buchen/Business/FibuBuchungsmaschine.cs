@@ -5,7 +5,9 @@
  * Fibu rules that need the database live in the callers: duplicate search, Kost, Opos). Verarbeiten posts every
  * voucher line through the COM booking module as a Fibu record and writes the posted vouchers (client, business
  * year, current version) into the booking tables of the data path, a line without account movements with its two
- * (account and contra account); an error ends up as a fatal entry of the
+ * (account and contra account), each with the account's main function from the client's account functions (the
+ * range holding it that has one) and its account extension (Erweiterungszaehler 1), on which the open-item machine
+ * puts an open item; an error ends up as a fatal entry of the
  * returned container. The Verdichtungen calls keep nothing of their own and return empty containers.
  */
 using System;
@@ -14,6 +16,7 @@ using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Business;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
+using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Data.Interface;
 
@@ -27,10 +30,13 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 		private readonly IBuchenDataCachingService cachingService;
 		private readonly IBUSchluesselService buSchluesselService;
 		private readonly IFinReInfoService finReInfoService;
+		private readonly IBuchungsstammdatenService stammdatenService;
 
 		public FibuBuchungsmaschine(IDataAccessService dataAccessService, IValidationManager validationManager, IComBuchungsmodulService comBumoService,
-			IBuchenDataCachingService cachingService, IBUSchluesselService buSchluesselService, IFinReInfoService finReInfoService)
+			IBuchenDataCachingService cachingService, IBUSchluesselService buSchluesselService, IFinReInfoService finReInfoService,
+			IBuchungsstammdatenService stammdatenService = null)
 		{
+			this.stammdatenService = stammdatenService;
 			this.dataAccessService = dataAccessService;
 			this.validationManager = validationManager;
 			this.comBumoService = comBumoService;
@@ -81,19 +87,6 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 					}
 				}
 				dataAccessService.Write(context, BuchenContainerBusinessObject.ConvertToExtendedDOS(transferStapelInp));
-				// The set of the vouchers' tables holds vouchers, lines and extensions; the account movements go in their own list.
-				KontobewegungList kontobewegungen = new KontobewegungList();
-				foreach (TransferBeleg transferBeleg in transferStapelInp.belege)
-				{
-					foreach (TransferSplittsatz splittsatz in transferBeleg.splittsaetze)
-					{
-						foreach (TransferBelegsatz transferBelegsatz in splittsatz.belegsaetze)
-						{
-							kontobewegungen.AddRange(transferBelegsatz.kontobewegungen.Select(k => k.kontobewegung));
-						}
-					}
-				}
-				dataAccessService.Write(context, (object)kontobewegungen);
 			}
 			catch (Exception ex)
 			{
@@ -113,7 +106,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 		/// The movement of a posted line on its account (role 1: the line's side) or on its contra account (role 2: the other
 		/// side), over the line's amount in base currency.
 		/// </summary>
-		private static TransferKontobewegung Kontobewegung(Context context, IBeleg beleg, IBelegsatz belegsatz, byte kontorolle)
+		private TransferKontobewegung Kontobewegung(Context context, IBeleg beleg, IBelegsatz belegsatz, byte kontorolle)
 		{
 			IKontobewegung kontobewegung = new KontobewegungSmart();
 			Stamp(context, kontobewegung);
@@ -130,7 +123,27 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 			kontobewegung.Belegdatum = beleg.Belegdatum;
 			kontobewegung.Belegkategorie = beleg.Belegkategorie;
 			kontobewegung.EBKennzeichen = beleg.EBKennzeichen;
-			return new TransferKontobewegung { kontobewegung = kontobewegung };
+			IKrwTmpKtoFkt funktion = stammdatenService == null ? null : stammdatenService.GetKontofunktion(context,
+				new BsKontenListeParam { Kontonummernliste = { kontobewegung.Kontonummer } }).Value?.FirstOrDefault(f => f.HFTyp != 0);
+			if (funktion != null)
+			{
+				kontobewegung.KontoHauptfunktionstyp = (byte)funktion.HFTyp;
+				kontobewegung.KontoHauptfunktionsnummer = (short)funktion.HFNr;
+				kontobewegung.KontoFunktionsergaenzung = funktion.FE;
+			}
+			IKontobewegErweiterung erweiterung = new KontobewegErweiterungSmart();
+			Stamp(context, erweiterung);
+			erweiterung.Stapelidentifikator = kontobewegung.Stapelidentifikator;
+			erweiterung.Belegidentifikator = kontobewegung.Belegidentifikator;
+			erweiterung.Splittsatzzaehler = kontobewegung.Splittsatzzaehler;
+			erweiterung.Folgebuchungszaehler = kontobewegung.Folgebuchungszaehler;
+			erweiterung.Kontorolle = kontorolle;
+			erweiterung.Kontobewegungstyp = kontobewegung.Kontobewegungstyp;
+			erweiterung.Erweiterungszaehler = 1;
+			erweiterung.Erweiterungsumsatz = kontobewegung.Teilumsatz;
+			TransferKontobewegung transferKontobewegung = new TransferKontobewegung { kontobewegung = kontobewegung };
+			transferKontobewegung.kontobewegErweiterungen.Add(new TransferKontobewegErweiterung { kontobewegEweiterung = erweiterung });
+			return transferKontobewegung;
 		}
 
 		/// <summary>A posted record belongs to the context's client and business year and is current from now on.</summary>

@@ -52,6 +52,9 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         [ServiceDependency(Type = typeof(IValidationManager))]
         public IValidationManager ValidationManager { get; set; }
 
+        [ServiceDependency(Type = typeof(IBuchungsstammdatenService))]
+        public IBuchungsstammdatenService StammdatenService { get; set; }
+
         /// <summary>
         /// Returns the generator's result container. If creation or generation throws, the empty
         /// container built first is returned and the exception only shows in the trace.
@@ -315,7 +318,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         /// </summary>
         private FibuBuchungsmaschine CreateFibuBuchungsmaschine()
         {
-            return new FibuBuchungsmaschine(DataAccessService, ValidationManager, ComBumoService, CachingService, BUSchluesselService, FinReInfoService);
+            return new FibuBuchungsmaschine(DataAccessService, ValidationManager, ComBumoService, CachingService, BUSchluesselService, FinReInfoService, StammdatenService);
         }
 
         /// <summary>

@@ -1,8 +1,8 @@
-// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.AbgleichTorderelPostenentries (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.AbgleichTorderelPostenentries (the KRDZS context COM server): the entries of a KR comparison item.
 namespace TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025
 {
-    public class AbgleichTorderelPostenentries
+    public enum AbgleichTorderelPostenentries
     {
-        public static dynamic DZS_Posten_KRW_AD_Pfad { get; set; }
+        DZS_Posten_KRW_AD_Pfad = 1
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.AppBasis (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.AppBasis (the KRDZS context COM server): the calling applications.
 namespace TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025
 {
-    public class AppBasis
+    public enum AppBasis
     {
-        public static dynamic DZS_AppBasis_KRW { get; set; }
+        DZS_AppBasis_KRW = 1
     }
 }

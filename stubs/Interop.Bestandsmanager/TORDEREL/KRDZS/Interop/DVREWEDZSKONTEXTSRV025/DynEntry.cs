@@ -1,8 +1,15 @@
-// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.DynEntry (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.DynEntry (the KRDZS context COM server): one entry (id, value) of a job item.
 namespace TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025
 {
     public class DynEntry
     {
-        public dynamic SetEntry(params object[] args) { return null; }
+        internal int Id { get; private set; }
+        internal string Value { get; private set; }
+
+        public void SetEntry(int id, string value, int flags)
+        {
+            Id = id;
+            Value = value;
+        }
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.OBKContextType (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.OBKContextType (the KRDZS context COM server): the kinds of context.
 namespace TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025
 {
-    public class OBKContextType
+    public enum OBKContextType
     {
-        public static dynamic DZS_OBKContext_MDF_BMDaten { get; set; }
+        DZS_OBKContext_MDF_BMDaten = 1
     }
 }

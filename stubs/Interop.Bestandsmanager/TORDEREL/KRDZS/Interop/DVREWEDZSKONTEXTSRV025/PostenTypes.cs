@@ -1,8 +1,8 @@
-// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.PostenTypes (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025.PostenTypes (the KRDZS context COM server): the kinds of job item.
 namespace TORDEREL.KRDZS.Interop.DVREWEDZSKONTEXTSRV025
 {
-    public class PostenTypes
+    public enum PostenTypes
     {
-        public static dynamic DZS_Posten_KRW_AbgleichTorderel { get; set; }
+        DZS_Posten_KRW_AbgleichTorderel = 1
     }
 }

@@ -1,9 +1,23 @@
-// Stand-in for Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A.Connection (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A.Connection (the KRDZS database COM server): a connection opened on the connection string it is given.
+using System.Data.SqlClient;
+
 namespace Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A
 {
     public class Connection
     {
-        public dynamic Connect(params object[] args) { return null; }
-        public dynamic Disconnect(params object[] args) { return null; }
+        internal SqlConnection SqlConnection { get; private set; }
+
+        public void Connect(string connectionString)
+        {
+            SqlConnection = new SqlConnection(connectionString);
+            SqlConnection.Open();
+        }
+
+        public void Disconnect()
+        {
+            if (SqlConnection != null)
+                SqlConnection.Dispose();
+            SqlConnection = null;
+        }
     }
 }

@@ -1,8 +1,8 @@
-// Stand-in for Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A.Const (an external COM server, DBMpro or native library): only what the Bestandsmanager (part 005) uses.
+// Stand-in for Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A.Const (the KRDZS database COM server): its text formats.
 namespace Torderel.KRDZS.Interop.DVREWEDZSDBSRV030A
 {
-    public class Const
+    public enum Const
     {
-        public static dynamic SRWtMdfUnicode { get; set; }
+        SRWtMdfUnicode = 1
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the application's environment service (IEnvironmentService and the extended/specific views of it):
 // product name, component ids and versions are the plain values of Environment.settings beside the assembly (lines
 // Name=value); paths are the program folder; the current data path is the active data directory of the
-// configuration database (ConfigDB, component IRW10000); no derivative, old-stock data path or optional component
-// is installed.
+// configuration database (ConfigDB, component IRW10000); no derivative or old-stock data path; an optional component
+// is installed when Environment.settings lists it (InstalledComponents=S0000150,...).
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
@@ -21,7 +21,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame
                 if (line.IndexOf('=') > 0)
                     values[line.Substring(0, line.IndexOf('=')).Trim()] = line.Substring(line.IndexOf('=') + 1).Trim();
             string value;
-            if (component.Length > 0 && component[0] != null && values.TryGetValue(name + "." + component[0], out value))
+            if (component != null && component.Length > 0 && component[0] != null && values.TryGetValue(name + "." + component[0], out value))
                 return value;
             if (values.TryGetValue(name, out value))
                 return value;
@@ -48,8 +48,22 @@ namespace Torderel.Irw.SystemComponents.AppFrame
         dynamic IEnvironmentService.GetProgPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetProgPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         bool IEnvironmentService.IsAltbestandDataPath(string datapath) { return false; }
-        // No optional component is installed here (the Sdd data manager asks before it validates the areas).
-        dynamic IEnvironmentService.IsComponentInstalled(dynamic a1) { return false; }
+        // An optional component is installed where Environment.settings lists it (the Sdd data manager asks before it
+        // validates the areas, the immediate entry's booking machine for S0000150); none is listed by default.
+        dynamic IEnvironmentService.IsComponentInstalled(dynamic a1)
+        {
+            string component = System.Convert.ToString(a1);
+            string installed;
+            try
+            {
+                installed = Setting("InstalledComponents");
+            }
+            catch (System.Collections.Generic.KeyNotFoundException)
+            {
+                return false;
+            }
+            return System.Array.Exists(installed.Split(','), c => c.Trim() == component);
+        }
         bool IEnvironmentService.IsDerivatKanzleiRechnungswesen() { return false; }
         bool IEnvironmentService.IsMittelstandspaket() { return false; }
 

@@ -119,7 +119,7 @@ namespace Torderel.Irw.SystemComponents.Data
 
         public IDataReader ExecuteReader(DatabaseInfo databaseInfo, IExtendedSelectStatement statement)
         {
-            return StatementDataAccess.ExecuteReader(databaseInfo, statement);
+            return new CharReadingDataReader(StatementDataAccess.ExecuteReader(databaseInfo, statement));
         }
 
         /// <summary>ExecuteReader(DatabaseInfo, statement[, cancel manager]) or (DatabaseInfo, procedure, cancel manager, names and values...).</summary>

@@ -140,10 +140,10 @@ namespace Torderel.Irw.SystemComponents.Data
         }
 
         /// <summary>
-        /// A read in a client's context: where the statement's table (or the list type's, for a filter) has the
-        /// columns MdtId, WJ and DelVersion, it reads only the context's client, its year (WJ: the year's first
-        /// day, as Context.WjBegin) and the current rows (DelVersion 2147483647). Read with a DatabaseInfo, or
-        /// from a join or function: the statement as it is.
+        /// A read in a client's context: where a table the statement reads (or the list type's, for a filter) has
+        /// the columns MdtId, WJ and DelVersion, it reads only the context's client, its year (WJ: the year's first
+        /// day, as Context.WjBegin) and the current rows (DelVersion 2147483647); so does each table of a join and
+        /// each sub-select read as a table. Read with a DatabaseInfo, or from a function: the statement as it is.
         /// </summary>
         public static object InContext(object contextOrDatabase, object statementOrFilter, Type listType)
         {
@@ -152,18 +152,33 @@ namespace Torderel.Irw.SystemComponents.Data
                 return statementOrFilter;
             var statement = statementOrFilter as ExtendedSelectStatement;
             ExtendedSelectStatement select = statement != null ? statement.Clone() : SelectOf(listType, statementOrFilter);
-            var table = select.From as TableSource;
-            if (table == null)
+            var from = select.From as DataSource;
+            if (from == null)
                 return statementOrFilter;
+            select.From = InContext(context, from, (WhereClause)select.Where);
+            return select;
+        }
+
+        /// <summary>The source with its sub-selects read in the context; the conditions on its tables added to where (the joins are inner joins).</summary>
+        private static DataSource InContext(Context context, DataSource source, WhereClause where)
+        {
+            var join = source as JoinSource;
+            if (join != null)
+                return new JoinSource(join.JoinType, InContext(context, join.Left, where), InContext(context, join.Right, where)) { On = join.On };
+            var subSelect = source as SubSelectTable;
+            if (subSelect != null)
+                return new SubSelectTable((ExtendedSelectStatement)InContext(context, subSelect.Select, null), subSelect.Alias);
+            var table = source as TableSource;
+            if (table == null)
+                return source;
             IList<string> columns = TableColumns(context.DatabaseInfo, table.TableName);
-            var where = (WhereClause)select.Where;
             if (columns.Contains("mdtid"))
                 where.Add(new CompareCondition(new ExtendedField(table.Alias, "MdtId"), context.MdtId, Framework.Data.StatementManager.CompareType.Equal));
             if (columns.Contains("wj"))
                 where.Add(new CompareCondition(new ExtendedField(table.Alias, "WJ"), context.WjBegin, Framework.Data.StatementManager.CompareType.Equal));
             if (columns.Contains("delversion"))
                 where.Add(new CompareCondition(new ExtendedField(table.Alias, "DelVersion"), int.MaxValue, Framework.Data.StatementManager.CompareType.Equal));
-            return select;
+            return source;
         }
 
         private static readonly Dictionary<string, IList<string>> ColumnsOfTables = new Dictionary<string, IList<string>>();

@@ -3,6 +3,6 @@ namespace Torderel.Framework.Data.Daly.DataObjects
 {
     public static class FieldTypes
     {
-        public static dynamic Number { get; set; }
+        public static dynamic Number { get; set; } = "Number";
     }
 }

@@ -24,7 +24,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             get { return table.TableName; }
         }
 
-        public DataTable DataContainer
+        public virtual DataTable DataContainer
         {
             get { return table; }
         }
@@ -88,7 +88,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         }
 
         /// <summary>The objects of the rows that are not deleted, in table order.</summary>
-        protected IList<DataObject> Items
+        protected virtual IList<DataObject> Items
         {
             get
             {

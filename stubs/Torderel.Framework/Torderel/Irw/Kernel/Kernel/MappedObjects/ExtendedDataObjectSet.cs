@@ -78,7 +78,7 @@ namespace Torderel.Irw.Kernel.Kernel.MappedObjects
             {
                 foreach (IEnumerable item in items.ToArray())
                 {
-                    DataTable rows = item is DataObjectList ? null : Torderel.Irw.SystemComponents.Data.StatementDataAccess.Container(item);
+                    DataTable rows = item is DataObjectList && !(item is IEnumerable<object>) ? null : Torderel.Irw.SystemComponents.Data.StatementDataAccess.Container(item);
                     yield return rows == null ? item : new RowList(rows);
                 }
             }

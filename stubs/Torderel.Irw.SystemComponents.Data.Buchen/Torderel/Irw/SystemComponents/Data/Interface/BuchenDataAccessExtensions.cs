@@ -100,11 +100,10 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
             return StatementDataAccess.ExecuteReader(StatementDataAccess.DatabaseOf(context), StatementDataAccess.CreateCommand(StatementDataAccess.InContext(context, statement, typeof(TList)), typeof(TList)));
         }
 
-        /// <summary>The rows of the statement, each as an object of type T.</summary>
+        /// <summary>The rows of the statement (in a client's context: of the client's rows), each as an object of type T.</summary>
         public static IEnumerable<T> GetSmartEnumerable<T>(this IDataAccessService service, IContext context, object statement)
         {
-            DataTable table = StatementDataAccess.ReadTable(StatementDataAccess.DatabaseOf(context), statement, typeof(List<T>));
-            return ((IEnumerable<T>)StatementDataAccess.Fill(typeof(List<T>), table)).ToList();
+            return ((IEnumerable<T>)StatementDataAccess.Read(typeof(List<T>), context, statement)).ToList();
         }
 
         public static int CreateIdentifier<TList>(this IDataAccessService service, DatabaseInfo databaseInfo, int mdtId, int wjBegin)

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class AnspBewegungList : List<IAnspBewegung>, IAnspBewegungList
+    public class AnspBewegungList : SmartObjectList<IAnspBewegung>, IAnspBewegungList
     {
+        public AnspBewegungList() : base(typeof(AnspBewegungSmart)) { }
+
         public dynamic NewAnspBewegung() { return new AnspBewegungSmart(); }
     }
 }

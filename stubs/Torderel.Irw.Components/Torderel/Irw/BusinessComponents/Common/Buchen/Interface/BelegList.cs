@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class BelegList : List<IBeleg>, IBelegList
+    public class BelegList : SmartObjectList<IBeleg>, IBelegList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegSmart)); } }
+        public BelegList() : base(typeof(BelegSmart)) { }
 
         public dynamic NewBeleg() { return new BelegSmart(); }
         public dynamic Copy() { var copy = new BelegList(); copy.AddRange(this); return copy; }

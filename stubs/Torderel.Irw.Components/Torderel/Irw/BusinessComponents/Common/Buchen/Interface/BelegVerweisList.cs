@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class BelegVerweisList : List<IBelegVerweis>, IBelegVerweisList
+    public class BelegVerweisList : SmartObjectList<IBelegVerweis>, IBelegVerweisList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegVerweisSmart)); } }
+        public BelegVerweisList() : base(typeof(BelegVerweisSmart)) { }
 
         public dynamic NewBelegVerweis() { return new BelegVerweisSmart(); }
         public dynamic Copy() { var copy = new BelegVerweisList(); copy.AddRange(this); return copy; }

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class BelegsatzList : List<IBelegsatz>, IBelegsatzList
+    public class BelegsatzList : SmartObjectList<IBelegsatz>, IBelegsatzList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(BelegsatzSmart)); } }
+        public BelegsatzList() : base(typeof(BelegsatzSmart)) { }
 
         public dynamic NewBelegsatz() { return new BelegsatzSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

@@ -6,9 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class BsFsdeParam
     {
-        public dynamic Datum { get; set; }
-        public dynamic Fsde { get; set; }
-        public static dynamic Selektion { get; set; }
-        public dynamic Selektionsmenge { get; set; }
+        /// <summary>Which FSDE rows to read: all active ones, those of the Fsde, also valid on the Datum, ...</summary>
+        public enum Selektion
+        {
+            AlleAktiven,
+            Ohne_Datum,
+            Ohne_Datum_Ohne_Steuersatzart,
+            NurAnwendungsrelevant
+        }
+
+        public DateTime Datum { get; set; }
+        public int Fsde { get; set; }
+        public Selektion Selektionsmenge { get; set; }
     }
 }

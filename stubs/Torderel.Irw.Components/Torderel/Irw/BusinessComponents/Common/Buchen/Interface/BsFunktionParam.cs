@@ -10,16 +10,29 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
-        public BsFunktionParam(object a1, object a2, object a3)
+        /// <summary>The function of a main-function type, number and supplement, whatever its date.</summary>
+        public BsFunktionParam(short hfktTyp, short hfktNummer, short hfktErgaenzung)
         {
+            HfktTyp = hfktTyp;
+            HfktNummer = hfktNummer;
+            HfktErgaenzung = hfktErgaenzung;
+            Selektionsmenge = Selektion.Ohne_Datum;
         }
 
-        public dynamic Datum { get; set; }
-        public dynamic HfktErgaenzung { get; set; }
-        public dynamic HfktNummer { get; set; }
-        public dynamic HfktTyp { get; set; }
-        public static dynamic Selektion { get; set; }
-        public dynamic Selektionsmenge { get; set; }
+        /// <summary>Which functions to read: all active ones, of a type, of a type and number, also of a supplement, ...</summary>
+        public enum Selektion
+        {
+            AlleAktiven,
+            Nur_Typ,
+            Nur_Typ_Typnummer,
+            Ohne_Datum,
+            Ohne_F2Kz
+        }
+
+        public DateTime Datum { get; set; }
+        public short HfktErgaenzung { get; set; }
+        public short HfktNummer { get; set; }
+        public short HfktTyp { get; set; }
+        public Selektion Selektionsmenge { get; set; }
     }
 }

@@ -1,4 +1,6 @@
-// Stands in for the class ComOposBuchungssatz of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class ComOposBuchungssatz of the product outside the repository (the open-item record of the COM booking
+// module); only what the Buchen/Fibu parts use. SetKtoBewErw takes the account movement to post: the record holds its account
+// and voucher date, no bank, payment terms or item lock entered, and no findings (PrfAktionListe empty).
 using System;
 using System.Collections.Generic;
 
@@ -48,7 +50,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public dynamic OposKontotyp { get; set; }
         public dynamic Postensperre { get; set; }
         public dynamic PrfAktionListe { get; set; }
-        public dynamic SetKtoBewErw(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null, dynamic a5 = null, dynamic a6 = null) { throw new NotSupportedException("ComOposBuchungssatz.SetKtoBewErw: not stood in"); }
+        public void SetKtoBewErw(IBeleg beleg, IBelegsatz belegsatz, IKontobewegung ktoBeweg, IKontobewegung gktBeweg, bool gktIsOpkto, bool kzBeleg2Aktiv)
+        {
+            AktKontonummer = ktoBeweg.Kontonummer;
+            AktBelegdatum = beleg.Belegdatum;
+            Bank = (short)0;
+            Zahlungsbedingung = (short)0;
+            KzZahlungsbedEing = (short)0;
+            Postensperre = (short)0;
+            OposKontotyp = (short)0;
+            OposGegenkontotyp = (short)0;
+            OposGegenkontofsde = 0;
+            PrfAktionListe = new Dictionary<byte, int>();
+        }
         public dynamic VVFaelligkeitsrechn { get; set; }
         public dynamic Zahlungsbedingung { get; set; }
     }

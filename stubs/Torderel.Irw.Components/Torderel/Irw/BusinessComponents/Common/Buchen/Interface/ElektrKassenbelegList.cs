@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrKassenbelegList : List<IElektrKassenbeleg>, IElektrKassenbelegList
+    public class ElektrKassenbelegList : SmartObjectList<IElektrKassenbeleg>, IElektrKassenbelegList
     {
+        public ElektrKassenbelegList() : base(typeof(ElektrKassenbelegSmart)) { }
+
         public dynamic NewElektrKassenbeleg() { return new ElektrKassenbelegSmart(); }
         public dynamic Copy() { var copy = new ElektrKassenbelegList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

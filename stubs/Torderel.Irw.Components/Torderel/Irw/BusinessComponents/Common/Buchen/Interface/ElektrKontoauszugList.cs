@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrKontoauszugList : List<IElektrKontoauszug>, IElektrKontoauszugList
+    public class ElektrKontoauszugList : SmartObjectList<IElektrKontoauszug>, IElektrKontoauszugList
     {
+        public ElektrKontoauszugList() : base(typeof(ElektrKontoauszugSmart)) { }
+
         public dynamic NewElektrKontoauszug() { return new ElektrKontoauszugSmart(); }
         public dynamic Copy() { var copy = new ElektrKontoauszugList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrRechnungsbelegList : List<IElektrRechnungsbeleg>, IElektrRechnungsbelegList
+    public class ElektrRechnungsbelegList : SmartObjectList<IElektrRechnungsbeleg>, IElektrRechnungsbelegList
     {
+        public ElektrRechnungsbelegList() : base(typeof(ElektrRechnungsbelegSmart)) { }
+
         public dynamic NewElektrRechnungsbeleg() { return new ElektrRechnungsbelegSmart(); }
         public dynamic Copy() { var copy = new ElektrRechnungsbelegList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrRechnungspositionList : List<IElektrRechnungsposition>, IElektrRechnungspositionList
+    public class ElektrRechnungspositionList : SmartObjectList<IElektrRechnungsposition>, IElektrRechnungspositionList
     {
+        public ElektrRechnungspositionList() : base(typeof(ElektrRechnungspositionSmart)) { }
+
         public dynamic NewElektrRechnungsposition() { return new ElektrRechnungspositionSmart(); }
         public dynamic Copy() { var copy = new ElektrRechnungspositionList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrSteuerpositionList : List<IElektrSteuerposition>, IElektrSteuerpositionList
+    public class ElektrSteuerpositionList : SmartObjectList<IElektrSteuerposition>, IElektrSteuerpositionList
     {
+        public ElektrSteuerpositionList() : base(typeof(ElektrSteuerpositionSmart)) { }
+
         public dynamic NewElektrSteuerposition() { return new ElektrSteuerpositionSmart(); }
         public dynamic Copy() { var copy = new ElektrSteuerpositionList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

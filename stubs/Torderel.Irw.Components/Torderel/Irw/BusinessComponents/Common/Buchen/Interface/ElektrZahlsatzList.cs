@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ElektrZahlsatzList : List<IElektrZahlsatz>, IElektrZahlsatzList
+    public class ElektrZahlsatzList : SmartObjectList<IElektrZahlsatz>, IElektrZahlsatzList
     {
+        public ElektrZahlsatzList() : base(typeof(ElektrZahlsatzSmart)) { }
+
         public dynamic NewElektrZahlsatz() { return new ElektrZahlsatzSmart(); }
         public dynamic Copy() { var copy = new ElektrZahlsatzList(); copy.AddRange(this); return copy; }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

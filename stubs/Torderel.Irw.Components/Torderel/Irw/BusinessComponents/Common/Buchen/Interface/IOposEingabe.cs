@@ -4,27 +4,32 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
+    // The properties in the order of the data object's columns: the key, then the others by name (the open-item
+    // query of the cash-discount check picks OpNummer and ZahlBedNr by their positions 22 and 40).
     public interface IOposEingabe : Torderel.Irw.Kernel.IBaseObject
     {
-        int Belegidentifikator { get; set; }
+        int MdtId { get; set; }
+        int WJ { get; set; }
+        int InsVersion { get; set; }
         int DelVersion { get; set; }
+        int Stapelidentifikator { get; set; }
+        int Belegidentifikator { get; set; }
+        short Erfassungsebene { get; set; }
+        short Splittsatzzaehler { get; set; }
+        short Folgebuchungszaehler { get; set; }
+        byte Kontorolle { get; set; }
+        byte Kontobewegungstyp { get; set; }
+        short Erweiterungszaehler { get; set; }
         dynamic DivAdressNr { get; set; }
         dynamic DivAdressNrEing { get; set; }
-        short Erfassungsebene { get; set; }
-        short Erweiterungszaehler { get; set; }
         dynamic Faelligkeit { get; set; }
         dynamic FaelligkeitEing { get; set; }
-        short Folgebuchungszaehler { get; set; }
         dynamic Forderungsart { get; set; }
         dynamic ForderungsartEing { get; set; }
         dynamic GpBankNrRW { get; set; }
         dynamic GpBankNrRWEing { get; set; }
-        int InsVersion { get; set; }
-        byte Kontobewegungstyp { get; set; }
-        byte Kontorolle { get; set; }
         dynamic MdtBankNrRW { get; set; }
         dynamic MdtBankNrRWEing { get; set; }
-        int MdtId { get; set; }
         dynamic OpNummer { get; set; }
         dynamic OpNummerEing { get; set; }
         dynamic OpValutadatum { get; set; }
@@ -41,11 +46,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         dynamic Skontofrist2 { get; set; }
         dynamic Skontosatz1 { get; set; }
         dynamic Skontosatz2 { get; set; }
-        short Splittsatzzaehler { get; set; }
-        int Stapelidentifikator { get; set; }
         dynamic TempSperre { get; set; }
         dynamic VeranlagungsJahr { get; set; }
-        int WJ { get; set; }
         dynamic ZahlBedNr { get; set; }
         dynamic ZahlBedNrEing { get; set; }
         dynamic Zahlweise { get; set; }

@@ -1,9 +1,12 @@
 // Stands in for the product service behind IInfodatenService (outside the repository): facts about the client's booking
-// state. The stand-in client keeps no year-end processing codes, so no area has a processing code (Vkz) opened.
+// state. The highest processing code (Vkz) opened per area is the client year's current row of
+// torderel.u_irw_HoechstesVkz (010_TorderelIrwInventoryCheck/sql/schema.sql) of the booking database.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
 using Torderel.Irw.Kernel;
+using Torderel.Irw.SystemComponents.Data.Interface;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
@@ -15,10 +18,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             throw new NotSupportedException("IInfodatenService.GetHoechstesDatumGebuchtBis: the product component is not available here");
         }
 
-        /// <summary>The highest opened processing code per area: none here.</summary>
+        [ServiceDependency]
+        public IDataAccessService DataAccessService { get; set; }
+
+        /// <summary>(context, InfodatenParams): the highest opened processing code of each area of the client year.</summary>
         public dynamic GetHoechstesVkzEroeffnet(dynamic a1 = null, dynamic a2 = null)
         {
-            return new ServiceResultValueBase<IHoechstesVkzList>(new HoechstesVkzList());
+            Context context = a1;
+            return new ServiceResultValueBase<IHoechstesVkzList>(DataAccessService.Read<IHoechstesVkzList>(context, (object)null));
         }
     }
 }

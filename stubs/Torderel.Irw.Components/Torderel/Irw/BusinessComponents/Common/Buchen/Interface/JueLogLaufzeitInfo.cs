@@ -1,4 +1,5 @@
-// Stands in for the class JueLogLaufzeitInfo of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class JueLogLaufzeitInfo of the product outside the repository: the call and area of a step of the
+// year takeover's run-time protocol, and the exception the step ended with (written with its Leave line).
 using System;
 using System.Collections.Generic;
 
@@ -8,6 +9,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         public dynamic AufrufId { get; set; }
         public dynamic BereichId { get; set; }
-        public dynamic LogException(dynamic a1 = null) { throw new NotSupportedException("JueLogLaufzeitInfo.LogException: not stood in"); }
+        public Exception Exception { get; private set; }
+
+        public void LogException(Exception exception)
+        {
+            Exception = exception;
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for the product service behind IJueProtocolService (outside the repository): the run-time protocol of the
 // year takeover (Jahresuebernahme). Each Enter and Leave of a step becomes a line of the protocol file
-// JueLaufzeit_<consultant>_<client>.log in the temp folder: time, Enter/Leave, call id, area id.
+// JueLaufzeit_<consultant>_<client>.log in the temp folder: time, Enter/Leave, call id, area id (and the exception a
+// step ended with).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -33,8 +34,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         private static void Schreibe(Context context, string art, JueLogLaufzeitInfo info)
         {
-            File.AppendAllText(Datei(context), string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss.fff} {1} AufrufId={2} BereichId={3}{4}",
-                DateTime.Now, art, info.AufrufId, info.BereichId, Environment.NewLine));
+            File.AppendAllText(Datei(context), string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss.fff} {1} AufrufId={2} BereichId={3}{4}{5}",
+                DateTime.Now, art, info.AufrufId, info.BereichId, info.Exception == null ? string.Empty : " Exception=" + info.Exception.Message, Environment.NewLine));
         }
     }
 }

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class KontobewegErweiterungList : List<IKontobewegErweiterung>, IKontobewegErweiterungList
+    public class KontobewegErweiterungList : SmartObjectList<IKontobewegErweiterung>, IKontobewegErweiterungList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(KontobewegErweiterungSmart)); } }
+        public KontobewegErweiterungList() : base(typeof(KontobewegErweiterungSmart)) { }
 
         public dynamic NewKontobewegErweiterung() { return new KontobewegErweiterungSmart(); }
     }

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class KontobewegungList : List<IKontobewegung>, IKontobewegungList
+    public class KontobewegungList : SmartObjectList<IKontobewegung>, IKontobewegungList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(KontobewegungSmart)); } }
+        public KontobewegungList() : base(typeof(KontobewegungSmart)) { }
 
         public dynamic NewKontobewegung() { return new KontobewegungSmart(); }
     }

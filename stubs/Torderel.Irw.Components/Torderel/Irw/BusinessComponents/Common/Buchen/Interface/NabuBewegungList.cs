@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class NabuBewegungList : List<INabuBewegung>, INabuBewegungList
+    public class NabuBewegungList : SmartObjectList<INabuBewegung>, INabuBewegungList
     {
+        public NabuBewegungList() : base(typeof(NabuBewegungSmart)) { }
+
         public dynamic NewNabuBewegung() { return new NabuBewegungSmart(); }
     }
 }

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class OposBewegungList : List<IOposBewegung>, IOposBewegungList
+    public class OposBewegungList : SmartObjectList<IOposBewegung>, IOposBewegungList
     {
+        public OposBewegungList() : base(typeof(OposBewegungSmart)) { }
+
         public dynamic NewOposBewegung() { return new OposBewegungSmart(); }
     }
 }

@@ -22,6 +22,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             CopyProperties(target, source);
         }
 
+        public int MdtId { get; set; }
+        public int WJ { get; set; }
+        public int InsVersion { get; set; }
+        public int DelVersion { get; set; }
         public dynamic Ausgleichsart { get; set; }
         public dynamic Ausgleichsnummer { get; set; }
         public dynamic Belegidentifikator { get; set; }

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class OposEingabeList : List<IOposEingabe>, IOposEingabeList
+    public class OposEingabeList : SmartObjectList<IOposEingabe>, IOposEingabeList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(OposEingabeSmart)); } }
+        // Its items are OposEingabe objects, as the product's reads hand them out (the cash-discount check takes them as such).
+        public OposEingabeList() : base(typeof(OposEingabe)) { }
 
-        public dynamic NewOposEingabe() { return new OposEingabeSmart(); }
+        public dynamic NewOposEingabe() { return new OposEingabe(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]
         {
             get { return (Torderel.Irw.Kernel.IBaseObject)this[index]; }
@@ -17,7 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.NewRow()
         {
-            return new OposEingabeSmart();
+            return new OposEingabe();
         }
 
         Type Torderel.Irw.Kernel.IBaseList.MappedType

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class OposMahnstufeninfoList : List<IOposMahnstufeninfo>, IOposMahnstufeninfoList
+    public class OposMahnstufeninfoList : SmartObjectList<IOposMahnstufeninfo>, IOposMahnstufeninfoList
     {
+        public OposMahnstufeninfoList() : base(typeof(OposMahnstufeninfoSmart)) { }
+
         public dynamic NewOposMahnstufeninfo() { return new OposMahnstufeninfoSmart(); }
     }
 }

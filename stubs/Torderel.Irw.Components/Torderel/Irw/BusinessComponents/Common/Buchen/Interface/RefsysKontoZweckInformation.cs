@@ -1,4 +1,5 @@
-// Stands in for the class RefsysKontoZweckInformation of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class RefsysKontoZweckInformation of the product outside the repository: an account (KontoVon) and
+// the reference number of its purpose, once a lookup has set it.
 using System;
 using System.Collections.Generic;
 
@@ -6,8 +7,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public class RefsysKontoZweckInformation
     {
+        private int? referenzNummer;
+
         public dynamic KontoVon { get; set; }
-        public dynamic HasPropertyValue(dynamic a1 = null) { throw new NotSupportedException("RefsysKontoZweckInformation.HasPropertyValue: not stood in"); }
-        public dynamic ReferenzNummer { get; set; }
+
+        /// <summary>Whether the named property has been given a value (ReferenzNummer: once set).</summary>
+        public bool HasPropertyValue(string name)
+        {
+            return name == "ReferenzNummer" ? referenzNummer.HasValue : name == "KontoVon" && KontoVon != null;
+        }
+
+        public dynamic ReferenzNummer
+        {
+            get { return referenzNummer ?? 0; }
+            set { referenzNummer = value == null ? (int?)null : Convert.ToInt32(value); }
+        }
     }
 }

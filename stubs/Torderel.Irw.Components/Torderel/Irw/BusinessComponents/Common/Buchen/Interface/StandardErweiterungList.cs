@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class StandardErweiterungList : List<IStandardErweiterung>, IStandardErweiterungList
+    public class StandardErweiterungList : SmartObjectList<IStandardErweiterung>, IStandardErweiterungList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(StandardErweiterungSmart)); } }
+        public StandardErweiterungList() : base(typeof(StandardErweiterungSmart)) { }
 
         public dynamic NewStandardErweiterung() { return new StandardErweiterungSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

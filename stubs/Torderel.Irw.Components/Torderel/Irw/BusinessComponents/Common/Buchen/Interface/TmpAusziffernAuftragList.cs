@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class TmpAusziffernAuftragList : List<ITmpAusziffernAuftrag>, ITmpAusziffernAuftragList
+    public class TmpAusziffernAuftragList : SmartObjectList<ITmpAusziffernAuftrag>, ITmpAusziffernAuftragList
     {
+        public TmpAusziffernAuftragList() : base(typeof(TmpAusziffernAuftragSmart)) { }
+
         public dynamic NewTmpAusziffernAuftrag() { return new TmpAusziffernAuftragSmart(); }
     }
 }

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class UstvaBewegungList : List<IUstvaBewegung>, IUstvaBewegungList
+    public class UstvaBewegungList : SmartObjectList<IUstvaBewegung>, IUstvaBewegungList
     {
+        public UstvaBewegungList() : base(typeof(UstvaBewegungSmart)) { }
+
         public dynamic NewUstvaBewegung() { return new UstvaBewegungSmart(); }
     }
 }

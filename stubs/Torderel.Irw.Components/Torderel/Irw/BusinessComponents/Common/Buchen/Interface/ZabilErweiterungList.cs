@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ZabilErweiterungList : List<IZabilErweiterung>, IZabilErweiterungList
+    public class ZabilErweiterungList : SmartObjectList<IZabilErweiterung>, IZabilErweiterungList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(ZabilErweiterungSmart)); } }
+        public ZabilErweiterungList() : base(typeof(ZabilErweiterungSmart)) { }
 
         public dynamic NewZabilErweiterung() { return new ZabilErweiterungSmart(); }
         Torderel.Irw.Kernel.IBaseObject Torderel.Irw.Kernel.IBaseList.this[int index]

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public class ZusatzattributOhneTypList : List<IZusatzattributOhneTyp>, IZusatzattributOhneTypList
+    public class ZusatzattributOhneTypList : SmartObjectList<IZusatzattributOhneTyp>, IZusatzattributOhneTypList
     {
-        /// <summary>The list's data objects as rows to insert, for the data layer.</summary>
-        public System.Data.DataTable DataContainer { get { return SmartObjectBase.RowsOf(this, typeof(ZusatzattributOhneTypSmart)); } }
+        public ZusatzattributOhneTypList() : base(typeof(ZusatzattributOhneTypSmart)) { }
 
         public dynamic Dispose() { Clear(); return null; }
         public dynamic NewZusatzattributOhneTyp() { return new ZusatzattributOhneTypSmart(); }

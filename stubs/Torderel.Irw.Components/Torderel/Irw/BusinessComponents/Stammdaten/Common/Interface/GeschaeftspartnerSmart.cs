@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     [Serializable]
-    public class GeschaeftspartnerSmart : Torderel.Irw.BusinessComponents.Common.Buchen.Interface.SmartObjectBase, Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IGeschaeftspartner
+    public class GeschaeftspartnerSmart : Torderel.Irw.BusinessComponents.Common.Buchen.Interface.SmartObjectBase, Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IGeschaeftspartner, IExtendedGeschaeftspartnerFuerBuchen
     {
         public static Type DefinedType
         {
@@ -19,7 +19,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         }
 
         public dynamic FaelligTageDeb { get; set; }
-        public dynamic GeschaeftspartnerTyp { get; set; }
+        public char GeschaeftspartnerTyp { get; set; }
         public dynamic SkontoProzDeb { get; set; }
         public dynamic Zahlart1Skonto { get; set; }
         public dynamic Zahlart1Tage { get; set; }

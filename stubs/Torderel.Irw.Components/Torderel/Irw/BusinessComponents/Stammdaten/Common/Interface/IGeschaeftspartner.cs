@@ -7,7 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     public interface IGeschaeftspartner
     {
         dynamic FaelligTageDeb { get; set; }
-        dynamic GeschaeftspartnerTyp { get; set; }
+        char GeschaeftspartnerTyp { get; set; }
         dynamic SkontoProzDeb { get; set; }
         dynamic Zahlart1Skonto { get; set; }
         dynamic Zahlart1Tage { get; set; }

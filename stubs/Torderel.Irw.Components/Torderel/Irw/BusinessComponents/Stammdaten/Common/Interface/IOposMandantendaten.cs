@@ -24,14 +24,14 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic OpKontengruppe8 { get; set; }
         dynamic OpKontengruppe9 { get; set; }
         dynamic SkontoProzDeb { get; set; }
-        dynamic Zahlart1Skonto { get; set; }
+        decimal? Zahlart1Skonto { get; set; }
         dynamic Zahlart1Tage { get; set; }
-        dynamic Zahlart2Skonto { get; set; }
+        decimal? Zahlart2Skonto { get; set; }
         dynamic Zahlart2Tage { get; set; }
         dynamic Zahlart3TageBrutto { get; set; }
-        dynamic Zahlart4Skonto { get; set; }
+        decimal? Zahlart4Skonto { get; set; }
         dynamic Zahlart4Tage { get; set; }
-        dynamic Zahlart5Skonto { get; set; }
+        decimal? Zahlart5Skonto { get; set; }
         dynamic Zahlart5Tage { get; set; }
         dynamic ZahlbedNrDeb { get; set; }
         dynamic ZahlkondNrKred { get; set; }

@@ -10,28 +10,28 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic FaelligMonatF1 { get; set; }
         dynamic FaelligMonatF2 { get; set; }
         dynamic FaelligMonatF3 { get; set; }
-        dynamic FaelligTagF1 { get; set; }
-        dynamic FaelligTagF2 { get; set; }
-        dynamic FaelligTagF3 { get; set; }
+        short? FaelligTagF1 { get; set; }
+        short? FaelligTagF2 { get; set; }
+        short? FaelligTagF3 { get; set; }
         dynamic FaelligTage { get; set; }
-        dynamic RechDatumF1 { get; set; }
-        dynamic RechDatumF2 { get; set; }
-        dynamic RechDatumF3 { get; set; }
+        short? RechDatumF1 { get; set; }
+        short? RechDatumF2 { get; set; }
+        short? RechDatumF3 { get; set; }
         dynamic Skonto1MonatF1 { get; set; }
         dynamic Skonto1MonatF2 { get; set; }
         dynamic Skonto1MonatF3 { get; set; }
         dynamic Skonto1Proz { get; set; }
-        dynamic Skonto1TagF1 { get; set; }
-        dynamic Skonto1TagF2 { get; set; }
-        dynamic Skonto1TagF3 { get; set; }
+        short? Skonto1TagF1 { get; set; }
+        short? Skonto1TagF2 { get; set; }
+        short? Skonto1TagF3 { get; set; }
         dynamic Skonto1Tage { get; set; }
         dynamic Skonto2MonatF1 { get; set; }
         dynamic Skonto2MonatF2 { get; set; }
         dynamic Skonto2MonatF3 { get; set; }
         dynamic Skonto2Proz { get; set; }
-        dynamic Skonto2TagF1 { get; set; }
-        dynamic Skonto2TagF2 { get; set; }
-        dynamic Skonto2TagF3 { get; set; }
+        short? Skonto2TagF1 { get; set; }
+        short? Skonto2TagF2 { get; set; }
+        short? Skonto2TagF3 { get; set; }
         dynamic Skonto2Tage { get; set; }
         dynamic ZahlBedNr { get; set; }
         dynamic ZahlBedTyp { get; set; }

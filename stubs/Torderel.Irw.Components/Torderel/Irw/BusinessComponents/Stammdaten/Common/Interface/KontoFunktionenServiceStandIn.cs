@@ -1,10 +1,14 @@
 // Stands in for the product service behind IKontoFunktionenService (outside the repository): the functions of account
-// ranges. Personal accounts ('K') it tells from the client's G/L account length (personal accounts have one digit
-// more); the chart functions of the product's databases are not available here, so other questions say so.
+// ranges. Personal accounts ('K') are the ranges of the client's account functions of that kind (SkiKtoFkt 'K' in
+// torderel.u_irw_KrwTmpKtoFkt, FE the personal-account group); a client without such ranges has its personal accounts
+// told by the G/L account length (personal accounts have one digit more). Other questions say they are not known here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
+using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.Kernel;
@@ -14,12 +18,18 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
     [Service(typeof(IKontoFunktionenService), AddOnDemand = true)]
     public class KontoFunktionenServiceStandIn : IKontoFunktionenService
     {
+        [ServiceDependency]
+        public IDataAccessService DataAccessService { get; set; }
+
+        [ServiceDependency]
+        public IExtendedSqlStatementService StatementService { get; set; }
+
         public Torderel.Irw.Kernel.ServiceResultValueBase<bool> Exists(Torderel.Irw.Kernel.Context context, KontoFunktionenParams parameters)
         {
             throw new NotSupportedException("IKontoFunktionenService.Exists: the product component is not available here");
         }
 
-        /// <summary>(context, KontoFunktionenParams): the personal-account part of each range asked for.</summary>
+        /// <summary>(context, KontoFunktionenParams): the client's personal-account ranges that meet a range asked for.</summary>
         public dynamic Get(dynamic a1, dynamic a2)
         {
             Context context = a1;
@@ -27,6 +37,20 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             if (!parameters.KontonummerArten.SequenceEqual(new[] { 'K' }))
             {
                 throw new NotSupportedException("IKontoFunktionenService.Get: only personal accounts ('K') are known here");
+            }
+            IFilter filter = StatementService.CreateFilter();
+            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, "SkiKtoFkt", "K", CompareType.EqualTo);
+            var funktionen = new KrwTmpKtoFktList();
+            foreach (IKrwTmpKtoFkt funktion in DataAccessService.Read<IKrwTmpKtoFktList>(context, filter))
+            {
+                if (parameters.AccountInfo.Ranges.Any(b => funktion.KtoVon <= (int)b.KontoBis && funktion.KtoBis >= (int)b.KontoVon))
+                {
+                    funktionen.Add(funktion);
+                }
+            }
+            if (funktionen.Count > 0)
+            {
+                return new ServiceResultValueBase<IKrwTmpKtoFktList>(funktionen);
             }
             int laenge = context.LaengeSachKtoNr > 0 ? context.LaengeSachKtoNr : 4;
             long personenkontoVon = (long)Math.Pow(10, laenge);

@@ -41,19 +41,19 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             var table = new DataTable("OposMandantendaten");
             table.Columns.Add("OposNutzen", typeof(short));
-            table.Columns.Add("OpKontengruppe1", typeof(bool));
-            table.Columns.Add("OpKontengruppe2", typeof(bool));
-            table.Columns.Add("OpKontengruppe3", typeof(bool));
-            table.Columns.Add("OpKontengruppe4", typeof(bool));
-            table.Columns.Add("OpKontengruppe5", typeof(bool));
-            table.Columns.Add("OpKontengruppe6", typeof(bool));
-            table.Columns.Add("OpKontengruppe7", typeof(bool));
-            table.Columns.Add("OpKontengruppe8", typeof(bool));
-            table.Columns.Add("OpKontengruppe9", typeof(bool));
+            table.Columns.Add("OpKontengruppe1", typeof(short));
+            table.Columns.Add("OpKontengruppe2", typeof(short));
+            table.Columns.Add("OpKontengruppe3", typeof(short));
+            table.Columns.Add("OpKontengruppe4", typeof(short));
+            table.Columns.Add("OpKontengruppe5", typeof(short));
+            table.Columns.Add("OpKontengruppe6", typeof(short));
+            table.Columns.Add("OpKontengruppe7", typeof(short));
+            table.Columns.Add("OpKontengruppe8", typeof(short));
+            table.Columns.Add("OpKontengruppe9", typeof(short));
             table.Columns.Add("AusgleichRnrFaelligkeit", typeof(short));
             table.Columns.Add("FaelligTageDeb", typeof(short));
-            table.Columns.Add("FaelligkeitGutschriftDeb", typeof(bool));
-            table.Columns.Add("FaelligkeitGutschriftKred", typeof(bool));
+            table.Columns.Add("FaelligkeitGutschriftDeb", typeof(short));
+            table.Columns.Add("FaelligkeitGutschriftKred", typeof(short));
             table.Columns.Add("ForderungsartUnterstuetzenDeb", typeof(short));
             table.Columns.Add("SkontoProzDeb", typeof(decimal));
             table.Columns.Add("Zahlart1Skonto", typeof(decimal));
@@ -188,9 +188,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("SkontoProzDeb", value); }
         }
 
-        public dynamic Zahlart1Skonto
+        public decimal? Zahlart1Skonto
         {
-            get { return this["Zahlart1Skonto"]; }
+            get { return this["Zahlart1Skonto"] as decimal?; }
             set { Set("Zahlart1Skonto", value); }
         }
 
@@ -200,9 +200,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("Zahlart1Tage", value); }
         }
 
-        public dynamic Zahlart2Skonto
+        public decimal? Zahlart2Skonto
         {
-            get { return this["Zahlart2Skonto"]; }
+            get { return this["Zahlart2Skonto"] as decimal?; }
             set { Set("Zahlart2Skonto", value); }
         }
 
@@ -218,9 +218,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("Zahlart3TageBrutto", value); }
         }
 
-        public dynamic Zahlart4Skonto
+        public decimal? Zahlart4Skonto
         {
-            get { return this["Zahlart4Skonto"]; }
+            get { return this["Zahlart4Skonto"] as decimal?; }
             set { Set("Zahlart4Skonto", value); }
         }
 
@@ -230,9 +230,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("Zahlart4Tage", value); }
         }
 
-        public dynamic Zahlart5Skonto
+        public decimal? Zahlart5Skonto
         {
-            get { return this["Zahlart5Skonto"]; }
+            get { return this["Zahlart5Skonto"] as decimal?; }
             set { Set("Zahlart5Skonto", value); }
         }
 

@@ -8,28 +8,28 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         public dynamic FaelligMonatF1 { get; set; }
         public dynamic FaelligMonatF2 { get; set; }
         public dynamic FaelligMonatF3 { get; set; }
-        public dynamic FaelligTagF1 { get; set; }
-        public dynamic FaelligTagF2 { get; set; }
-        public dynamic FaelligTagF3 { get; set; }
+        public short? FaelligTagF1 { get; set; }
+        public short? FaelligTagF2 { get; set; }
+        public short? FaelligTagF3 { get; set; }
         public dynamic FaelligTage { get; set; }
-        public dynamic RechDatumF1 { get; set; }
-        public dynamic RechDatumF2 { get; set; }
-        public dynamic RechDatumF3 { get; set; }
+        public short? RechDatumF1 { get; set; }
+        public short? RechDatumF2 { get; set; }
+        public short? RechDatumF3 { get; set; }
         public dynamic Skonto1MonatF1 { get; set; }
         public dynamic Skonto1MonatF2 { get; set; }
         public dynamic Skonto1MonatF3 { get; set; }
         public dynamic Skonto1Proz { get; set; }
-        public dynamic Skonto1TagF1 { get; set; }
-        public dynamic Skonto1TagF2 { get; set; }
-        public dynamic Skonto1TagF3 { get; set; }
+        public short? Skonto1TagF1 { get; set; }
+        public short? Skonto1TagF2 { get; set; }
+        public short? Skonto1TagF3 { get; set; }
         public dynamic Skonto1Tage { get; set; }
         public dynamic Skonto2MonatF1 { get; set; }
         public dynamic Skonto2MonatF2 { get; set; }
         public dynamic Skonto2MonatF3 { get; set; }
         public dynamic Skonto2Proz { get; set; }
-        public dynamic Skonto2TagF1 { get; set; }
-        public dynamic Skonto2TagF2 { get; set; }
-        public dynamic Skonto2TagF3 { get; set; }
+        public short? Skonto2TagF1 { get; set; }
+        public short? Skonto2TagF2 { get; set; }
+        public short? Skonto2TagF3 { get; set; }
         public dynamic Skonto2Tage { get; set; }
         private object zahlBedNr;
 

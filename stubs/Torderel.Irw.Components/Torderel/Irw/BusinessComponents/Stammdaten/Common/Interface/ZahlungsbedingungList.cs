@@ -11,6 +11,10 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             return new Zahlungsbedingung();
         }
 
-        public dynamic Dispose() { throw new NotSupportedException("ZahlungsbedingungList.Dispose: not stood in"); }
+        /// <summary>Lets go of the payment terms it holds.</summary>
+        public void Dispose()
+        {
+            Clear();
+        }
     }
 }

@@ -5,6 +5,7 @@
 // made with the next free batch id when asked to), writing batch headers (category, name, a new number) and new voucher groups (torderel.u_irw_Beleggruppe, the next counter of
 // the batch's groups and vouchers) work on the booking database; the other members say it is not available.
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
@@ -54,6 +55,19 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
                 StatementDataAccess.ExecuteNonQuery(database, update);
             }
             return new ServiceResultValueErrorContainerRefreshInfoBase<IBuchungsstapelViewList>(new ValidationManager(), list);
+        }
+
+        /// <summary>Writes the fixed-asset (AHK) batches' headers as the batches of the selection: their category, with
+        /// NeueNummerVergeben the next free batch number of the client year.</summary>
+        public static ServiceResultValueErrorContainerRefreshInfoBase<IAhkStapelViewList> Write(this IBuchungsstapelService service, Context context, BuchungsstapelWriteParams parameters, IAhkStapelViewList list)
+        {
+            var stapel = new BuchungsstapelViewList();
+            foreach (IAhkStapelView ahk in (IList<IAhkStapelView>)list)
+            {
+                stapel.Add(new BuchungsstapelView { Stapelidentifikator = ahk.Stapelidentifikator, Stapelkategorie = ahk.Stapelkategorie });
+            }
+            Write(service, context, parameters, (IBuchungsstapelViewList)stapel);
+            return new ServiceResultValueErrorContainerRefreshInfoBase<IAhkStapelViewList>(new ValidationManager(), list);
         }
 
         /// <summary>The status check of a batch (KzCheckStatus): a batch whose header has a finalization number (festgeschrieben)

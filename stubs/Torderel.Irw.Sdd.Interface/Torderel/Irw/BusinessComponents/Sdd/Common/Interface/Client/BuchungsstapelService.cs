@@ -26,9 +26,15 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<bool>(GetStapelList(context, parameters).Value.Count > 0);
         }
 
+        /// <summary>The fixed-asset (AHK) batches of the booking database: those of the batch selection (categories, ids, area).</summary>
         public ServiceResultValueBase<IAhkStapelViewList> GetAhkStapelList(Context context, BuchungsstapelReadParams parameters)
         {
-            return new ServiceResultValueBase<IAhkStapelViewList>(new AhkStapelViewList());
+            var list = new AhkStapelViewList();
+            foreach (IBuchungsstapelView stapel in GetBuchungsstapelAuswahlList(context, parameters).Value)
+            {
+                list.Add(new AhkStapelView { Stapelidentifikator = stapel.Stapelidentifikator, Stapelkategorie = stapel.Stapelkategorie });
+            }
+            return new ServiceResultValueBase<IAhkStapelViewList>(list);
         }
 
         public ServiceResultValueBase<INabuStapelViewList> GetNabuStapelList(Context context, BuchungsstapelReadParams parameters)

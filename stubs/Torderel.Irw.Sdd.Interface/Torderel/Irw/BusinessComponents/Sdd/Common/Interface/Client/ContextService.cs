@@ -187,16 +187,158 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueErrorContainerBase<object>(null, list);
         }
 
+        /// <summary>
+        /// ReadVerwaltSKIList(databaseInfo, ContextServiceSKIReadParams): the administered objects (u_irw_VerwaltSKI, current rows)
+        /// of the clients on the data path (recycle bin 0), as IVerwaltSKIViewList: of the standard (BerNr 0), the firms (MdtNr 0)
+        /// or the clients as the parameters' Standard, Kanzlei and Individuell ask (none: all); Skr: the charts (Typ 100); with
+        /// the parameters' consultant, client, years (JahrVon/JahrBis: a year or a year's first day), types and numbers.
+        /// </summary>
+        dynamic IContextService.ReadVerwaltSKIList(params object[] args)
+        {
+            var parameters = (ContextServiceSKIReadParams)args[1];
+            var command = new System.Data.SqlClient.SqlCommand("SELECT s.MdtId, m.BerNr, m.MdtNr AS MandNr, s.WJ, s.Typ, s.Nr, s.Name"
+                + " FROM torderel.u_irw_VerwaltSKI s JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = s.MdtId"
+                + " WHERE s.DelVersion = 2147483647 AND m.RecyclerNr = 0 AND (@bnr = 0 OR m.BerNr = @bnr) AND (@mnr = 0 OR m.MdtNr = @mnr)"
+                + " AND " + Kinds("m") + " AND (@skr = 0 OR s.Typ = 100) AND (@von = 0 OR s.WJ / 10000 >= @von) AND (@bis = 0 OR s.WJ / 10000 <= @bis)"
+                + In(parameters, "s") + " ORDER BY m.BerNr, m.MdtNr, s.WJ, s.Typ, s.Nr, s.Name");
+            AddSkiParameters(command, parameters, parameters.BerNr != 0 ? parameters.BerNr : parameters.Bnr, parameters.MandNr);
+            command.Parameters.AddWithValue("@skr", parameters.Skr ? 1 : 0);
+            command.Parameters.AddWithValue("@von", Year(parameters.JahrVon));
+            command.Parameters.AddWithValue("@bis", Year(parameters.JahrBis));
+            return SkiList((DatabaseInfo)args[0], command);
+        }
+
+        /// <summary>As ReadVerwaltSKIList: the entries with their ZOT references, which the stand-in's objects do not have.</summary>
+        dynamic IContextService.ReadVerwaltSKIxList(params object[] args)
+        {
+            return ((IContextService)this).ReadVerwaltSKIList(args);
+        }
+
+        /// <summary>
+        /// ReadBmjZuordnungenList(context or databaseInfo, ContextServiceSKIReadParams): the objects of the standard (BerNr 0)
+        /// or of the client's firm (its BerNr, MdtNr 0) that are assigned to the client-year, that is whose Typ, Nr and Name
+        /// the client's own u_irw_VerwaltSKI lists in that year (the client and year of the context, or the parameters'
+        /// BerNr, MandNr and JahrVon); ReadAllZuordnungen: those assigned to any client. Standard/Kanzlei choose the owners.
+        /// </summary>
+        dynamic IContextService.ReadBmjZuordnungenList(params object[] args)
+        {
+            var parameters = (ContextServiceSKIReadParams)args[1];
+            var context = args[0] as Context;
+            var command = new System.Data.SqlClient.SqlCommand("SELECT o.MdtId, m.BerNr, m.MdtNr AS MandNr, o.WJ, o.Typ, o.Nr, o.Name"
+                + " FROM torderel.u_irw_VerwaltSKI o JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = o.MdtId"
+                + " WHERE o.DelVersion = 2147483647 AND m.RecyclerNr = 0 AND (m.BerNr = 0 OR m.MdtNr = 0) AND " + Kinds("m")
+                + " AND EXISTS (SELECT 1 FROM torderel.u_irw_VerwaltSKI c JOIN torderel.u_dzs_MdtIdTab cm ON cm.MdtId = c.MdtId"
+                + " WHERE c.DelVersion = 2147483647 AND cm.RecyclerNr = 0 AND cm.BerNr <> 0 AND cm.MdtNr <> 0"
+                + " AND c.Typ = o.Typ AND c.Nr = o.Nr AND c.Name = o.Name AND (m.BerNr = 0 OR m.BerNr = cm.BerNr)"
+                + " AND (@all = 1 OR cm.BerNr = @bnr AND cm.MdtNr = @mnr AND (@von = 0 OR c.WJ / 10000 = @von)))"
+                + In(parameters, "o") + " ORDER BY m.BerNr, m.MdtNr, o.WJ, o.Typ, o.Nr, o.Name");
+            AddSkiParameters(command, parameters, context != null ? context.Consult : parameters.BerNr != 0 ? parameters.BerNr : parameters.Bnr,
+                context != null ? context.Client : parameters.MandNr);
+            command.Parameters.AddWithValue("@all", parameters.ReadAllZuordnungen ? 1 : 0);
+            command.Parameters.AddWithValue("@von", Year(context != null ? context.WjBegin : parameters.JahrVon));
+            return SkiList(Torderel.Irw.SystemComponents.Data.StatementDataAccess.DatabaseOf(args[0]), command);
+        }
+
+        /// <summary>ReadMdtDatenNumZus(databaseInfo, bnr, mnr): the current rows of u_irw_MdtDatenNumZus of client bnr/mnr (recycle bin 0).</summary>
+        dynamic IContextService.ReadMdtDatenNumZus(params object[] args)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT n.* FROM torderel.u_irw_MdtDatenNumZus n JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = n.MdtId"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND n.DelVersion = 2147483647 ORDER BY n.InsVersion");
+            command.Parameters.AddWithValue("@p0", System.Convert.ToInt32(args[1]));
+            command.Parameters.AddWithValue("@p1", System.Convert.ToInt32(args[2]));
+            Type listType = KernelType("Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IMdtDatenNumZusList");
+            return new ServiceResultValueErrorContainerBase<object>(null, Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Load((DatabaseInfo)args[0], command)));
+        }
+
+        /// <summary>
+        /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years (as ReadBmjList) each with every area
+        /// of the stand-in client (its table Bereich) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
+        /// ordered by year and area, as the kernel's IVerwaltMdtBereichList.
+        /// </summary>
+        dynamic IContextService.ReadBmjBereiche(params object[] args)
+        {
+            var table = new System.Data.DataTable();
+            foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name" })
+                table.Columns.Add(column, typeof(object));
+            System.Data.DataTable areas = MdtDatenStore.Read("Bereich");
+            foreach (IVerwaltI year in ReadBmjList((DatabaseInfo)args[0], (ContextServiceBmjReadParams)args[1]))
+                foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
+                    .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))
+                    .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))
+                    table.Rows.Add(year.MdtId, year.BerNr, year.MandNr, year.WjBeg, year.WjBeg, year.WjEnd, year.WjId, year.FibuWJ, year.KostWJ,
+                        System.Convert.ToInt32(area["BereichsID"]),
+                        area["Rechnungslegungszweck"] is DBNull ? null : (object)System.Convert.ToInt32(area["Rechnungslegungszweck"]), year.Name);
+            Type listType = KernelType("Torderel.Irw.Kernel.IVerwaltMdtBereichList");
+            return new ServiceResultValueErrorContainerBase<object>(null, Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, table));
+        }
+
+        /// <summary>The condition on the owner m of the kinds of objects the parameters ask for (standard, firm, client; none: all).</summary>
+        private static string Kinds(string m)
+        {
+            return "(@std = 1 AND " + m + ".BerNr = 0 OR @kzl = 1 AND " + m + ".BerNr <> 0 AND " + m + ".MdtNr = 0 OR @ind = 1 AND " + m + ".BerNr <> 0 AND "
+                + m + ".MdtNr <> 0 OR @std + @kzl + @ind = 0)";
+        }
+
+        /// <summary>The restriction to the parameters' types and numbers or names (none given: all).</summary>
+        private static string In(ContextServiceSKIReadParams parameters, string s)
+        {
+            string sql = string.Empty;
+            if (parameters.TypList.Count > 0)
+                sql += " AND " + s + ".Typ IN (" + string.Join(", ", parameters.TypList.Select((t, i) => "@t" + i)) + ")";
+            if (parameters.ValueList.Count > 0)
+                sql += " AND " + s + "." + (parameters.ValueList[0] is string ? "Name" : "Nr") + " IN (" + string.Join(", ", parameters.ValueList.Select((v, i) => "@n" + i)) + ")";
+            return sql;
+        }
+
+        private static void AddSkiParameters(System.Data.SqlClient.SqlCommand command, ContextServiceSKIReadParams parameters, int bnr, int mnr)
+        {
+            command.Parameters.AddWithValue("@bnr", bnr);
+            command.Parameters.AddWithValue("@mnr", mnr);
+            command.Parameters.AddWithValue("@std", parameters.Standard ? 1 : 0);
+            command.Parameters.AddWithValue("@kzl", parameters.Kanzlei ? 1 : 0);
+            command.Parameters.AddWithValue("@ind", parameters.Individuell ? 1 : 0);
+            for (int i = 0; i < parameters.TypList.Count; i++)
+                command.Parameters.AddWithValue("@t" + i, parameters.TypList[i]);
+            for (int i = 0; i < parameters.ValueList.Count; i++)
+                command.Parameters.AddWithValue("@n" + i, parameters.ValueList[i] is string ? parameters.ValueList[i] : System.Convert.ToInt64(parameters.ValueList[i]));
+        }
+
+        /// <summary>The calendar year of a year (yyyy) or of a year's first day (yyyymmdd); 0: none.</summary>
+        private static int Year(int yearOrWj)
+        {
+            return yearOrWj > 9999 ? yearOrWj / 10000 : yearOrWj;
+        }
+
+        /// <summary>The rows as the kernel's IVerwaltSKIViewList, in a ServiceResultValueErrorContainerBase of that list type.</summary>
+        private static object SkiList(DatabaseInfo databaseInfo, System.Data.SqlClient.SqlCommand command)
+        {
+            Type listType = KernelType("Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IVerwaltSKIViewList");
+            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Load(databaseInfo, command));
+            return Activator.CreateInstance(typeof(ServiceResultValueErrorContainerBase<>).MakeGenericType(listType), null, list);
+        }
+
+        private static System.Data.DataTable Load(DatabaseInfo databaseInfo, System.Data.SqlClient.SqlCommand command)
+        {
+            var table = new System.Data.DataTable();
+            using (System.Data.IDataReader reader = Torderel.Irw.SystemComponents.Data.StatementDataAccess.ExecuteReader(databaseInfo, command))
+                table.Load(reader);
+            return table;
+        }
+
+        /// <summary>A kernel type of the loaded stand-ins by its full name (the Bestandsmanager's list types are not referenced here).</summary>
+        private static Type KernelType(string fullName)
+        {
+            Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName)).FirstOrDefault(t => t != null);
+            if (type == null)
+                throw new InvalidOperationException("No loaded assembly holds " + fullName + ".");
+            return type;
+        }
+
         // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IContextService.ReadBmjBereiche(params object[] args) { throw new System.NotSupportedException("ReadBmjBereiche"); }
         dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args) { throw new System.NotSupportedException("ReadBmjBusinessContextInfoList"); }
-        dynamic IContextService.ReadBmjZuordnungenList(params object[] args) { throw new System.NotSupportedException("ReadBmjZuordnungenList"); }
         dynamic IContextService.ReadKanzleiList(params object[] args) { throw new System.NotSupportedException("ReadKanzleiList"); }
-        dynamic IContextService.ReadMdtDatenNumZus(params object[] args) { throw new System.NotSupportedException("ReadMdtDatenNumZus"); }
         dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIrwIBereicheList"); }
         dynamic IContextService.ReadVerwaltRzKList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzKList"); }
-        dynamic IContextService.ReadVerwaltSKIList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltSKIList"); }
-        dynamic IContextService.ReadVerwaltSKIxList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltSKIxList"); }
         void IContextService.ResetCache(params object[] args) { }
     }
 }

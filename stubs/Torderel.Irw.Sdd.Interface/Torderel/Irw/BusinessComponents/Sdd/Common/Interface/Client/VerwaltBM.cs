@@ -17,5 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public string WjVonBis { get; set; }
         public DateTime? LetzteSicherung { get; set; }
         public DateTime? CCTimestamp { get; set; }
+        /// <summary>The stock's editing status (4: data fetched, the client not yet opened).</summary>
+        public int Bearbeitungsstatus { get; set; }
     }
 }

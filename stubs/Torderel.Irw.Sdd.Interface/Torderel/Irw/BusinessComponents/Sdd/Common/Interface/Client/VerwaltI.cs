@@ -54,6 +54,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             set { SetValue("Trafostatus", value); }
         }
 
+        // What the Bestandsmanager (part 005) reads of the year through dynamic binding (ZentralerMdtParams.VerwaltI).
+        public int MdtId { get { return GetValue<int>("MdtId"); } }
+        public int WJ { get { return GetValue<int>("WJ") != 0 ? GetValue<int>("WJ") : WjBeg; } }
+        public string Name { get { return GetValue<string>("Name"); } }
+        public string Mandantenname { get { return GetValue<string>("Mandantenname"); } }
+        public string Unternehmensbezeichnung { get { return GetValue<string>("Unternehmensbezeichnung"); } }
+        public string NationalesRecht { get { return GetValue<string>("NationalesRecht"); } }
+        public int? ZmsdNr { get { return GetValue<int?>("ZmsdNr"); } }
+        public System.Guid? SddId { get { return GetValue<System.Guid?>("SddId"); } }
+        public int? ObId { get { return GetValue<int?>("ObId"); } }
+
         // IVerwaltI members that the Bestandsmanager (part 005) reads.
         int IVerwaltI.AnlagWJ { get { return GetValue<int>("AnlagWJ"); } }
         short IVerwaltI.AnzahlBereiche { get { return GetValue<short>("AnzahlBereiche"); } }

@@ -1,0 +1,75 @@
+/*
+ * DeltaVerwaltPC: one row of a data path's delivery administration (torderel.u_irw_DeltaVerwaltPC, or the rows of
+ * f_irw_Bestandsdienste_GetLastDeltaVerwaltPC), the item of DeltaVerwaltPCList. Its values are the columns of its
+ * row; a column the row has not holds null.
+ */
+using System;
+using System.Data;
+using System.Linq;
+using Torderel.Framework.Data.Daly.DataObjects;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
+{
+    public class DeltaVerwaltPC : MappedDataObjectBase, IDeltaVerwaltPC
+    {
+        private static readonly string[] Names = { "MdtId", "WJ", "DbLocalNr", "DestinationNr", "ObjektId", "ObjektName", "ObjektNr", "Satzart", "SendeNrBm",
+            "SendePosition", "TransactionNr", "TransactionNrMin", "AdditionalInfo", "AdditionalInfo2", "CCItem", "CCTimestamp", "VersionInfo" };
+
+        public DeltaVerwaltPC(DataRow data, string typeName)
+            : base(data, typeName)
+        {
+        }
+
+        public dynamic AdditionalInfo { get { return Value("AdditionalInfo"); } set { SetPropertyValue("AdditionalInfo", value); } }
+        public dynamic AdditionalInfo2 { get { return Value("AdditionalInfo2"); } set { SetPropertyValue("AdditionalInfo2", value); } }
+        public dynamic CCItem { get { return Value("CCItem"); } set { SetPropertyValue("CCItem", value); } }
+        public dynamic CCTimestamp { get { return Value("CCTimestamp"); } set { SetPropertyValue("CCTimestamp", value); } }
+        public dynamic DbLocalNr { get { return Value("DbLocalNr"); } set { SetPropertyValue("DbLocalNr", value); } }
+        public dynamic DestinationNr { get { return Value("DestinationNr"); } set { SetPropertyValue("DestinationNr", value); } }
+        public dynamic MdtId { get { return Value("MdtId"); } set { SetPropertyValue("MdtId", value); } }
+        public dynamic ObjektId { get { return Value("ObjektId"); } set { SetPropertyValue("ObjektId", value); } }
+        public dynamic ObjektName { get { return Value("ObjektName"); } set { SetPropertyValue("ObjektName", value); } }
+        public dynamic ObjektNr { get { return Value("ObjektNr"); } set { SetPropertyValue("ObjektNr", value); } }
+        public dynamic Satzart { get { return Value("Satzart"); } set { SetPropertyValue("Satzart", value); } }
+        public dynamic SendeNrBm { get { return Value("SendeNrBm"); } set { SetPropertyValue("SendeNrBm", value); } }
+        public dynamic SendePosition { get { return Value("SendePosition"); } set { SetPropertyValue("SendePosition", value); } }
+        public dynamic TransactionNr { get { return Value("TransactionNr"); } set { SetPropertyValue("TransactionNr", value); } }
+        public dynamic TransactionNrMin { get { return Value("TransactionNrMin"); } set { SetPropertyValue("TransactionNrMin", value); } }
+        public dynamic VersionInfo { get { return Value("VersionInfo"); } set { SetPropertyValue("VersionInfo", value); } }
+        public dynamic WJ { get { return Value("WJ"); } set { SetPropertyValue("WJ", value); } }
+
+        public override string NameFromIndex(int propertyIndex)
+        {
+            return propertyIndex >= 0 && propertyIndex < Names.Length ? Names[propertyIndex] : null;
+        }
+
+        public override int IndexFromName(string propertyName)
+        {
+            return Array.FindIndex(Names, n => string.Equals(n, propertyName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public override object[] ToArray()
+        {
+            return Names.Select(Value).ToArray();
+        }
+
+        public override IDataObject Clone()
+        {
+            return new DeltaVerwaltPC(DataContainer, TypeName);
+        }
+
+        public override IDataObject Copy()
+        {
+            DataRow row = DataContainer.Table.NewRow();
+            row.ItemArray = DataContainer.ItemArray;
+            return new DeltaVerwaltPC(row, TypeName) { IsNew = true };
+        }
+
+        private object Value(string name)
+        {
+            DataRow row = DataContainer;
+            return row.Table.Columns.Contains(name) && !(row[name] is DBNull) ? row[name] : null;
+        }
+    }
+}

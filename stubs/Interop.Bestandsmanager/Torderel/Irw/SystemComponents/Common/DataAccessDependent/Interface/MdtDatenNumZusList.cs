@@ -1,0 +1,66 @@
+// Stand-in for the kernel's list of MdtDatenNumZus rows (IMdtDatenNumZusList) that the context service's
+// ReadMdtDatenNumZus and the data access service's reads fill from torderel.u_irw_MdtDatenNumZus.
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Torderel.Framework.Data.Daly.DataObjects;
+using Torderel.Irw.Kernel;
+
+namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
+{
+    public class MdtDatenNumZusList : ExtendedMappedDataObjectList<MdtDatenNumZus>, IMdtDatenNumZusList
+    {
+        public MdtDatenNumZusList()
+            : base("MdtDatenNumZus", true)
+        {
+        }
+
+        protected override IDataObject CreateTypedDataObject()
+        {
+            return new MdtDatenNumZus();
+        }
+
+        protected override IDataObject CreateTypedDataObject(DataRow dataContainer, string typeName)
+        {
+            return new MdtDatenNumZus(dataContainer) { TypeName = typeName };
+        }
+
+        public override object Clone()
+        {
+            return Copy();
+        }
+
+        public override IDataObjectCollection Copy()
+        {
+            var copy = new MdtDatenNumZusList();
+            copy.FillMappedFromDataTable(CloneContainer());
+            return copy;
+        }
+
+        dynamic IMdtDatenNumZusList.Add(params object[] args)
+        {
+            return Add((IDataObject)args[0]);
+        }
+
+        dynamic IMdtDatenNumZusList.Count
+        {
+            get { return Count; }
+            set { }
+        }
+
+        dynamic IMdtDatenNumZusList.NewMdtDatenNumZus(params object[] args)
+        {
+            return NewObject();
+        }
+
+        IEnumerator<dynamic> IMdtDatenNumZusList.GetEnumerator()
+        {
+            return this.Cast<object>().GetEnumerator();
+        }
+
+        dynamic IMdtDatenNumZusList.this[int index]
+        {
+            get { return this[index]; }
+        }
+    }
+}
