@@ -243,6 +243,37 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM1_ExportWritesAPositionFilePerClientAndTheContentList()
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
+            {
+                connection.Open();
+                new System.Data.SqlClient.SqlCommand("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9416; DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9416; "
+                    + "DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId IN (9601, 9602)", connection).ExecuteNonQuery();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9601, 9416, 1), (9602, 9416, 2); "
+                    + "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9601, 9416, 1, 20230101, 'Muster GmbH'), (9601, 9416, 1, 20240101, 'Muster GmbH'), (9602, 9416, 2, 20240101, 'Beispiel KG'); "
+                    + "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjAnf, WjEnd, Skr) VALUES (9601, 20230101, 20231231, 1, 20230101, 20231231, '03'), "
+                    + "(9601, 20240101, 20241231, 1, 20240101, 20241231, '03'), (9602, 20240101, 20241231, 1, 20240101, 20241231, '04')", connection).ExecuteNonQuery();
+            }
+            string destination = Path.Combine(Path.GetTempPath(), "bm1-export");
+            if (Directory.Exists(destination))
+                Directory.Delete(destination, true);
+            typeof(BestandsdiensteService).ToString();
+            var service = WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+            var parameters = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm1", DestinationPath = destination };
+            parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9416, 1));
+            parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9416, 2));
+
+            ServiceResultBestandsdienste result = service.Execute(parameters);
+
+            Assert.True(result.NoError());
+            Assert.Equal(new[] { "OB;9416;1;0;0;300;;", "OB;9416;2;0;0;300;;" }, File.ReadAllLines(Path.Combine(destination, "deltaMappe.txt")));
+            string[] first = File.ReadAllLines(Path.Combine(destination, "9601", "exp-9180.squ"));
+            Assert.Equal(new[] { "9601;20230101;", "9601;20240101;" }, first.Select(l => l.Substring(0, 14)));
+            Assert.StartsWith("9602;20240101;20241231;", File.ReadAllLines(Path.Combine(destination, "9602", "exp-9180.squ")).Single());
+        }
+
+        [Fact]
         public void ContentListOfAPackageIsReadBackIntoTheParameters()
         {
             var ob = new Ordnungsbegriff(4711, 1, 20240101, 20241231, 360, 7, "ANL007");

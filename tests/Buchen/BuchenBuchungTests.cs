@@ -138,5 +138,28 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(new[] { "50/10", "52/10", "53/23", "53/23" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154 ORDER BY 1"));
             Assert.Equal(new[] { "210/5000/1250" }, QueryIrw("SELECT Kontonummer, CAST(AHKAnfangsbestand AS int), CAST(AHKErhZugaenge AS int) FROM TORDEREL.u_irw_AnspWerteAnlag WHERE MdtId = 9154"));
         }
+
+        [Fact]
+        public void VorlaeufigeStapelNeuVerarbeiten_ChecksTheHeldBackBatchesWithoutPostingThem_ADuplicateFindingDoesNotStopTheRun()
+        {
+            // Batch 51's voucher repeats debtor 100000001's posted voucher of batch 30: the check run finds the duplicate (02090).
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9157; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9157; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9157;"
+                + " DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9157; DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9157;"
+                + " INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie) VALUES (9157, 20230101, 50, 20), (9157, 20230101, 51, 20), (9157, 20230101, 30, 10);"
+                + " INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, PeriodeVon, PeriodeBis, WjMonat, Buchungstyp) VALUES (9157, 20230101, 50, '20230101', '20230131', 1, 1), (9157, 20230101, 51, '20230101', '20230131', 1, 1);"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegdatum, Primanotazaehler, EBKennzeichen, Belegkategorie) VALUES (9157, 20230101, 50, 1, '2023-01-20', 1, 0, 20), (9157, 20230101, 51, 1, '2023-01-15', 2, 0, 20), (9157, 20230101, 30, 1, '2023-01-15', 4, 0, 10);"
+                + " INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Folgebuchungstyp, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz, Belegnummer) VALUES (9157, 20230101, 50, 1, 1, 0, 1, 1000, 8400, 119, 'S', '7'), (9157, 20230101, 51, 1, 1, 0, 1, 100000001, 8400, 119, 'S', '1'), (9157, 20230101, 30, 1, 1, 0, 1, 100000001, 8400, 119, 'S', '1');"
+                + " INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator, SollHabenKennz, Teilumsatz) VALUES (9157, 20230101, 100000001, 30, 1, 'S', 119); SELECT 1");
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsnachverarbeiterService>(true);
+
+            ServiceResultRefreshInfoBase result = service.VorlaeufigeStapelNeuVerarbeiten(new Context(new DatabaseInfo(Path.GetTempPath(), null), 9157, 1001, 200, 20230101),
+                new BuchungsnachverarbeiterParams { VorlaeufigeFibuStapel = true });
+
+            // The run's transaction was saved (a refused machine type aborts it: an empty refresh info); the check posted nothing.
+            Assert.Equal(9157, result.RefreshInfo.MdtId);
+            Assert.Equal(new[] { "30/1/10", "50/1/20", "51/1/20" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9157 ORDER BY 1"));
+            Assert.Equal(new[] { "30" }, QueryIrw("SELECT Stapelidentifikator FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9157"));
+        }
     }
 }

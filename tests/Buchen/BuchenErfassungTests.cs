@@ -1,7 +1,8 @@
 // Buchen reads of part 012 through its services as the host builds them, on vouchers the tests put into the booking
 // tables of the database IRW (client 9151 to 9154, 9171 on): BU16 entry-screen info line and journal search, BU17 entry
 // settings kept in the data path, BU22 cost dispositions, BU23 immediate-entry account movements; BU15 the municipal
-// add-on's order numbers; BU18 the quick correction and the account picker the entry screen asks for.
+// add-on's order numbers; BU18 the quick correction (handing an open batch's voucher on to the entry screen) and the account
+// picker the entry screen asks for.
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -178,6 +179,16 @@ namespace Torderel.Tests.Buchen
             root.Services.Get<ISchnellkorrekturManager>(true).StartSchnellkorrektur("Primanota", context, new BelegKey(stapel, 1), new SchnellkorrekturParams { Update = true });
 
             Assert.Equal(message == null ? new string[0] : new[] { message }, messages.Shown.Select(m => m.MessageId));
+            // An open batch's voucher goes on to the entry screen (its stand-in, started by the entry action), to be changed.
+            List<WorkItemBase> entry = root.Services.Get<Torderel.Irw.SystemComponents.AppFrame.Interface.IShellManager>(true)
+                .GetRunningTopLevelWorkItemsByWorkItemKey("Torderel.Irw.BusinessComponents.Buchen.Erfassung.BuchenWorkItem");
+            var belegKey = entry.Count == 0 ? null : entry[entry.Count - 1].State["Torderel.Irw.ApplicationComponents.GlobalShares.StateParameterConstants.BelegKey"] as BelegKey;
+            Assert.Equal(message == null ? "8/1/True" : null, belegKey == null ? null
+                : belegKey.Stapelidentifikator + "/" + belegKey.Belegidentifikator + "/" + entry[entry.Count - 1].State["Torderel.Irw.ApplicationComponents.GlobalShares.StateParameterConstants.UpdateFlag"]);
+            foreach (WorkItemBase workItem in entry)
+            {
+                workItem.Terminate();
+            }
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 // Part of the host stand-in: the application's action manager. The builder registers every object
 // it builds up (Register): [ActionTarget] and [ActionStatus] methods and [ActionSource] objects, with
 // the work item they were built in. A source's event runs the target of its work item, else of the
-// nearest ancestor that has one, else the most recent live target of that id; QueryStatus sets the
+// nearest ancestor that has one, else the most recent live target of that id; an action got by id (GetAction)
+// that no live object carries out starts the [WorkItem] class declaring its target (an outside work item's
+// stand-in) in the root work item; QueryStatus sets the
 // sources' Executable/Visible properties from the [ActionStatus] methods found the same way.
 using System;
 using System.Collections.Generic;
@@ -63,9 +65,37 @@ namespace Torderel.Framework.ActionModel
             sources.RemoveAll(s => ReferenceEquals(s.WorkItem, workItem));
         }
 
+        /// <summary>The work item the manager belongs to (the root work item).</summary>
+        [ServiceModel.ServiceDependency]
+        public WorkItem WorkItem { get; set; }
+
         public IAction GetAction(string actionId)
         {
-            return targets.Any(h => h.ActionId == actionId) || added.Contains(actionId) ? new Action(this, actionId, null) : null;
+            return targets.Any(h => h.ActionId == actionId) || added.Contains(actionId) || TargetWorkItemType(actionId) != null ? new Action(this, actionId, null) : null;
+        }
+
+        /// <summary>An action got by id that no live object carries out: the work item declaring its target is started (in the
+        /// root work item).</summary>
+        private void StartTargetWorkItem(string actionId)
+        {
+            Type workItemType = Route(targets, actionId, null) == null && WorkItem != null ? TargetWorkItemType(actionId) : null;
+            if (workItemType != null)
+            {
+                WorkItem root = WorkItem;
+                while (root.Parent != null)
+                {
+                    root = root.Parent;
+                }
+                new WorkItemManager(root).GetWorkItem(workItemType.GetCustomAttributes(typeof(WorkItemAttribute), false).Cast<WorkItemAttribute>().First().Id);
+            }
+        }
+
+        /// <summary>The [WorkItem] class (an outside work item's stand-in) that declares the [ActionTarget] of the action, or null.</summary>
+        private static Type TargetWorkItemType(string actionId)
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(AssemblyTypes.Get)
+                .FirstOrDefault(t => !t.IsAbstract && t.IsDefined(typeof(WorkItemAttribute), false)
+                    && t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(m => m.GetCustomAttributes(typeof(ActionTargetAttribute), false).Cast<ActionTargetAttribute>().Any(a => a.Id == actionId)));
         }
 
         public IAction AddNewAction(string actionId)
@@ -215,6 +245,7 @@ namespace Torderel.Framework.ActionModel
             public void Execute()
             {
                 Status = manager.QueryStatus(Id, workItem);
+                manager.StartTargetWorkItem(Id);
                 manager.Execute(Id, workItem);
             }
         }

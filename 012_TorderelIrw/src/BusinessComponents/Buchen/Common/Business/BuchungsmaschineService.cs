@@ -5,7 +5,8 @@
  * batch (all on one posted batch, which the Fibu machine fills with the vouchers it posted); their errors
  * and refresh infos are gathered into one result. The open-item records the Opos machine puts on the posted
  * batch are written after it, and each machine then writes its summaries (WriteVerdichtungen). A machine
- * that cannot be found is traced and skipped. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
+ * that cannot be found is traced and skipped. In check mode (BuchVerarbModus Pruefen) the batch is only checked, through
+ * ICheckService. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
  * through AutomAufteilenBusinessObject, which gets its services from the work item when it is needed (it uses this service's users in turn). As in the
  * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
  */
@@ -89,6 +90,12 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			Guard.ArgumentNotNull(buchenParameter, "buchenParameter");
 			Guard.ArgumentNotNull(transferStapel, "transferStapel");
 			ServiceResultErrorContainerRefreshInfoBase result = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
+			if (buchenParameter.BuchVerarbModus == BuchVerarbModusTyp.Pruefen)
+			{
+				// Check mode: the batch goes through the check plug-ins of the machine type (CheckServiceList); nothing is posted.
+				CopyErrors(WorkItem.Services.Get<ICheckService>(true).CheckBelege(context, buchenParameter, transferStapel).ErrorContainer, result.ErrorContainer);
+				return result;
+			}
 			// The machines work on one posted batch: the Fibu machine hands on its posted vouchers, on which the others
 			// (Kost, Opos, Luf) put their records.
 			TransferStapel gebucht = new TransferStapel();

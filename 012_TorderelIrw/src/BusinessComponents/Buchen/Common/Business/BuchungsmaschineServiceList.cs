@@ -35,6 +35,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 case BuchungsmaschineTyp.Soforterfassung:
                 case BuchungsmaschineTyp.BelegWaehrung:
                 case BuchungsmaschineTyp.BelegWaehrungNebenstellen:
+                case BuchungsmaschineTyp.Falsch:
                     Add(
                         "Fibu", "Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IFibuBuchungsmaschineService");
                     break;

@@ -41,6 +41,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 case BuchungsmaschineTyp.BelegWaehrung:
                 case BuchungsmaschineTyp.BelegWaehrungNebenstellen:
                 case BuchungsmaschineTyp.WechselkursBuchung:
+                case BuchungsmaschineTyp.Falsch:
                     Add("Fibu", "Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IFibuCheckService");
                     break;
             }

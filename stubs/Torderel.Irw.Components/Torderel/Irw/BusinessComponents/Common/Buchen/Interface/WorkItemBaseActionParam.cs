@@ -1,4 +1,5 @@
-// Stands in for the class WorkItemBaseActionParam of the product outside the repository; only what the Buchen/Fibu parts use.
+// Stands in for the class WorkItemBaseActionParam of the product outside the repository; only what the Buchen/Fibu parts use:
+// the action's key and the state it injects into the work item that carries the action out.
 using System;
 using System.Collections.Generic;
 
@@ -10,11 +11,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
         }
 
-        // The arguments are not kept: nothing here reads them back.
         public WorkItemBaseActionParam(object a1)
         {
+            ActionKey = a1 as string;
         }
 
-        public dynamic InjectedState { get; set; }
+        public string ActionKey { get; private set; }
+
+        /// <summary>The state values by key, for the work item the action starts.</summary>
+        public Dictionary<string, object> InjectedState { get; } = new Dictionary<string, object>();
     }
 }

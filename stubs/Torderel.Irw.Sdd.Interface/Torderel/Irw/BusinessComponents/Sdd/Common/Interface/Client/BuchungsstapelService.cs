@@ -43,14 +43,19 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         }
 
         /// <summary>The client year's current batches of the booking database (torderel.u_irw_Buchungsstapel, with the booking
-        /// type and area of their batch in u_irw_Stapel) of the categories, ids and area asked for.</summary>
+        /// type, area, period and month of their batch in u_irw_Stapel) of the categories, ids and area asked for.</summary>
         public ServiceResultValueBase<IBuchungsstapelViewList> GetBuchungsstapelAuswahlList(Context context, BuchungsstapelReadParams parameters)
         {
             var list = new BuchungsstapelViewList();
             var read = new System.Data.SqlClient.SqlCommand("SELECT StapelIdentifikator, Stapelnummer, Stapelbezeichnung, Stapelkategorie, Festschreibenummer,"
                 + " (SELECT max(s.Buchungstyp) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator"
                 + " AND s.DelVersion = 2147483647), (SELECT coalesce(max(s.Bereichsnummer), 0) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ"
-                + " AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647) FROM TORDEREL.u_irw_Buchungsstapel h"
+                + " AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647),"
+                + " (SELECT max(s.PeriodeVon) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647),"
+                + " (SELECT max(s.PeriodeBis) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647),"
+                + " (SELECT max(s.WjMonat) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647),"
+                + " (SELECT max(s.WjMonatsende) FROM TORDEREL.u_irw_Stapel s WHERE s.MdtId = h.MdtId AND s.WJ = h.WJ AND s.Stapelidentifikator = h.StapelIdentifikator AND s.DelVersion = 2147483647)"
+                + " FROM TORDEREL.u_irw_Buchungsstapel h"
                 + " WHERE MdtId = @MdtId AND WJ = @WJ AND DelVersion = 2147483647 ORDER BY StapelIdentifikator");
             read.Parameters.AddWithValue("@MdtId", context.MdtId);
             read.Parameters.AddWithValue("@WJ", context.WjBegin);
@@ -73,6 +78,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                     stapel["Festschreibenummer"] = reader.IsDBNull(4) ? 0 : System.Convert.ToInt32(reader.GetValue(4));
                     stapel.Buchungstyp = reader.IsDBNull(5) ? null : (object)System.Convert.ToInt16(reader.GetValue(5));
                     stapel.Bereichsnummer = System.Convert.ToInt16(reader.GetValue(6));
+                    // The batch's period and month (a date not set: DateTime.MinValue, as in StapelInfo).
+                    stapel.PeriodeVon = reader.IsDBNull(7) ? System.DateTime.MinValue : System.Convert.ToDateTime(reader.GetValue(7));
+                    stapel.PeriodeBis = reader.IsDBNull(8) ? System.DateTime.MinValue : System.Convert.ToDateTime(reader.GetValue(8));
+                    stapel.WJMonat = reader.IsDBNull(9) ? (short)0 : System.Convert.ToInt16(reader.GetValue(9));
+                    stapel.WJMonatsende = reader.IsDBNull(10) ? System.DateTime.MinValue : System.Convert.ToDateTime(reader.GetValue(10));
                     list.Add(stapel);
                 }
             }

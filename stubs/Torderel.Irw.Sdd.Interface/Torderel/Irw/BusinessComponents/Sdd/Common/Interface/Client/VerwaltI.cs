@@ -54,16 +54,18 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             set { SetValue("Trafostatus", value); }
         }
 
-        // What the Bestandsmanager (part 005) reads of the year through dynamic binding (ZentralerMdtParams.VerwaltI).
-        public int MdtId { get { return GetValue<int>("MdtId"); } }
-        public int WJ { get { return GetValue<int>("WJ") != 0 ? GetValue<int>("WJ") : WjBeg; } }
-        public string Name { get { return GetValue<string>("Name"); } }
-        public string Mandantenname { get { return GetValue<string>("Mandantenname"); } }
-        public string Unternehmensbezeichnung { get { return GetValue<string>("Unternehmensbezeichnung"); } }
-        public string NationalesRecht { get { return GetValue<string>("NationalesRecht"); } }
-        public int? ZmsdNr { get { return GetValue<int?>("ZmsdNr"); } }
-        public System.Guid? SddId { get { return GetValue<System.Guid?>("SddId"); } }
-        public int? ObId { get { return GetValue<int?>("ObId"); } }
+        // What the Bestandsmanager (part 005) reads of the year through dynamic binding (ZentralerMdtParams.VerwaltI);
+        // a column the stand-in client's table has not holds null.
+        public int MdtId { get { return Column<int>("MdtId"); } }
+        public int WJ { get { return Column<int>("WJ") != 0 ? Column<int>("WJ") : WjBeg; } }
+        public string Name { get { return Column<string>("Name"); } }
+        public string Mandantenname { get { return Column<string>("Mandantenname"); } }
+        public string Unternehmensbezeichnung { get { return Column<string>("Unternehmensbezeichnung"); } }
+        public string NationalesRecht { get { return Column<string>("NationalesRecht"); } }
+        public int? ZmsdNr { get { return Column<int?>("ZmsdNr"); } }
+        public System.Guid? SddId { get { return Column<System.Guid?>("SddId"); } }
+        public int? ObId { get { return Column<int?>("ObId"); } }
+        private T Column<T>(string name) { return DataContainer.Table.Columns.Contains(name) ? GetValue<T>(name) : default(T); }
 
         // IVerwaltI members that the Bestandsmanager (part 005) reads.
         int IVerwaltI.AnlagWJ { get { return GetValue<int>("AnlagWJ"); } }

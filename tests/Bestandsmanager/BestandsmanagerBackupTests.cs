@@ -1,0 +1,109 @@
+// Tests of the Bestandsmanager (part 005) jobs BM6 (Win32 import) and BM8 (archives) through the part's services as
+// the host's container builds them, on an archive folder of the legacy DMT/DataSafe server written here (a job's
+// category tree as "<name>.dmt", its files beside it) and the database of the data path /tmp/torderel-bm6/KR.
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Tests.Sql;
+using Xunit;
+
+namespace Torderel.Tests.Bestandsmanager
+{
+    public class BestandsmanagerWin32Database : SqlServerDatabase
+    {
+        public BestandsmanagerWin32Database() : base("/tmp/torderel-bm6/KR")
+        {
+        }
+    }
+
+    public class BestandsmanagerBackupTests : IClassFixture<BestandsmanagerWin32Database>
+    {
+        private const string Destination = "/tmp/torderel-bm6";
+        private readonly BestandsmanagerWin32Database db;
+        private readonly WorkItem root;
+
+        public BestandsmanagerBackupTests(BestandsmanagerWin32Database db)
+        {
+            this.db = db;
+            typeof(BestandsdiensteService).ToString();
+            root = WorkItem.CreateRootWorkItem();
+        }
+
+        private IBestandsdiensteService Dienste
+        {
+            get { return root.Services.Get<IBestandsdiensteService>(true); }
+        }
+
+        private static string Kategorie(string name, string internalName, string content)
+        {
+            return "<Kategorie Name=\"" + name + "\" InternalName=\"" + internalName + "\">" + content + "</Kategorie>";
+        }
+
+        private static string Datei(string folder, string name, string archiv, string text, string original, string newPath)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(folder, archiv)));
+            File.WriteAllText(Path.Combine(folder, archiv), text);
+            return "<Datei Name=\"" + original + "\" NewPath=\"" + newPath + "\" Archiv=\"" + archiv + "\" />";
+        }
+
+        private static string KrClient(string folder, int mnr, string master)
+        {
+            string dir = "4711_" + mnr + "_2019";
+            string tmp = @"C:\KR\TMP1\" + dir;
+            return Kategorie("4711/" + mnr, "OB;4711;" + mnr + ";2019;2019",
+                Datei(folder, "verwtmp.ini", dir + "/verwtmp.ini", "WJ=2019\n", tmp + @"\verwtmp.ini", tmp)
+                + Datei(folder, "USasci.KRW", dir + "/USasci.KRW", master, tmp + @"\USasci.KRW", tmp));
+        }
+
+        [Fact]
+        public void BM6_Win32FolderIsConvertedIntoNewDataFolders()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bm6-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                // the legacy KR program's archive: two client-years; the asset program's: one client whose
+                // version file (999.asf) is missing
+                File.WriteAllText(Path.Combine(folder, "KR.dmt"), "<Auftrag Name=\"KR\">" + Kategorie("Root", "", Kategorie("KR", DDMConstants.DataServer.Krw,
+                    Kategorie(@"C:\KR", @"C:\KR", Kategorie("Mandant", "Mandant",
+                        KrClient(folder, 1, "NameKurz=Adler GmbH\nSkr=3\nLgKtoNr=4\n") + KrClient(folder, 2, "NameKurz=Biber KG\nSkr=4\nLgKtoNr=5\n"))))) + "</Auftrag>");
+                File.WriteAllText(Path.Combine(folder, "AN.dmt"), "<Auftrag Name=\"AN\">" + Kategorie("Root", "", Kategorie("AN", DDMConstants.DataServer.Anlag,
+                    Kategorie(@"C:\WinAnlag", @"C:\WinAnlag", Kategorie("4711/1", "4711-1",
+                        Datei(folder, "021.ASF", "an/021.ASF", "MdtId,WiSubId\n4801,0\n", @"C:\WinAnlag\4711\1\021.ASF", null))))) + "</Auftrag>");
+
+                var bdParams = new BestandsdiensteParams("ImportWin32") { SourcePath = folder, DestinationPath = Destination };
+                bdParams.Ordnungsbegriffe = new OrdnungsbegriffCollection
+                {
+                    new Ordnungsbegriff(4711, 1) { Typ = 340, BackupPath = folder, BackupName = "KR.dmt" },
+                    new Ordnungsbegriff(4711, 2) { Typ = 340, BackupPath = folder, BackupName = "KR.dmt" },
+                    new Ordnungsbegriff(4711, 1) { Typ = 360, BackupPath = folder, BackupName = "AN.dmt" }
+                };
+                ServiceResultBestandsdienste result = Dienste.Execute(bdParams);
+
+                // the KR part ran: its data folder and the client-years' master records
+                Assert.True(Directory.Exists(Path.Combine(Destination, "KR")));
+                using (var connection = new SqlConnection(db.ConnectionString))
+                {
+                    connection.Open();
+                    var reader = new SqlCommand("SELECT BerNr, MandNr, WjBeg, WjEnd, NameKurz, Skr FROM TORDEREL.f_KRW_ReadMadMpd()", connection).ExecuteReader();
+                    var rows = Enumerable.Range(0, 2).Select(i => { Assert.True(reader.Read()); return string.Join(";", reader.GetValue(1), reader.GetValue(2), reader.GetValue(3), reader.GetValue(4), reader.GetValue(5)); }).ToList();
+                    Assert.Equal(new[] { "1;20190101;20191231;Adler GmbH;3", "2;20190101;20191231;Biber KG;4" }, rows);
+                    Assert.False(reader.Read());
+                }
+                // the asset client without its version file is reported; the asset part writes nothing
+                Assert.Equal("04546", result.ErrorContainer.Single().MessageId);
+                Assert.False(Directory.Exists(Path.Combine(Destination, "AN")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                if (Directory.Exists(Destination))
+                    Directory.Delete(Destination, true);
+            }
+        }
+    }
+}
