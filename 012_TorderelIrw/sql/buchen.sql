@@ -443,28 +443,28 @@ SELECT coalesce(max(Primanotazaehler), 0) AS return_value FROM torderel.u_irw_Be
 WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelIdent
 $b$::text $p$;
 
--- Moves the current vouchers of a batch, and their account movements, from one voucher category to another
+-- Moves the current vouchers of a batch of the context's client and year, and their account movements, from one voucher category to another
 -- (post-processing of provisional batches: 20 held back -> 10 standard).
 CREATE FUNCTION torderel.p_p_irw_fibu_stapel_belegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
 UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
 $b$::text $p$;
 
 -- The same for a held-back fixed-asset (AHK) batch and a natural-bookkeeping (Nabu) batch.
 CREATE FUNCTION torderel.p_p_irw_fibu_stapel_ahkbelegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
 UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
 $b$::text $p$;
 
 CREATE FUNCTION torderel.p_p_irw_fibu_stapel_nabubelegkategorieaendern() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 UPDATE torderel.u_irw_Beleg SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647;
 UPDATE torderel.u_irw_KontoBewegung SET Belegkategorie = @BelegKategorieNeu
-WHERE Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
+WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND Belegkategorie = @BelegKategorieAlt AND DelVersion = 2147483647
 $b$::text $p$;
 
 -- Settles, after a batch's vouchers became standard vouchers, the open items its vouchers clear by invoice number: the

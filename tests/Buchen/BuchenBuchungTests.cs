@@ -124,9 +124,9 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void VorlaeufigeStapelIntegrieren_MakesTheHeldBackBatchesAndTheirVouchersStandard_NumbersThemAfterTheOthers_AndSumsTheAssetValues()
         {
-            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9154;"
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId IN (9154, 9155); DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9154;"
                 + " INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelnummer, Stapelkategorie) VALUES (9154, 20230101, 50, NULL, 20), (9154, 20230101, 52, '1', 10), (9154, 20230101, 53, NULL, 12);"
-                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie) VALUES (9154, 20230101, 50, 1, 20), (9154, 20230101, 52, 1, 10), (9154, 20230101, 53, 1, 12), (9154, 20230101, 53, 2, 12);"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegkategorie) VALUES (9154, 20230101, 50, 1, 20), (9154, 20230101, 52, 1, 10), (9154, 20230101, 53, 1, 12), (9154, 20230101, 53, 2, 12), (9155, 20230101, 50, 1, 20);"
                 + " INSERT INTO TORDEREL.u_irw_AhkWertebeleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, AHKAnfangsbestand, AHKErhZugaenge) VALUES (9154, 20230101, 53, 1, 210, 5000, 1000), (9154, 20230101, 53, 2, 210, 0, 250); SELECT 1");
             Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
             var service = WorkItem.CreateRootWorkItem().Services.Get<IBuchungsnachverarbeiterService>(true);
@@ -136,6 +136,7 @@ namespace Torderel.Tests.Buchen
 
             Assert.Equal(new[] { "50/2/10", "52/1/10", "53/3/23" }, QueryIrw("SELECT StapelIdentifikator, Stapelnummer, Stapelkategorie FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154 ORDER BY 1"));
             Assert.Equal(new[] { "50/10", "52/10", "53/23", "53/23" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9154 ORDER BY 1"));
+            Assert.Equal(new[] { "50/20" }, QueryIrw("SELECT Stapelidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9155"));
             Assert.Equal(new[] { "210/5000/1250" }, QueryIrw("SELECT Kontonummer, CAST(AHKAnfangsbestand AS int), CAST(AHKErhZugaenge AS int) FROM TORDEREL.u_irw_AnspWerteAnlag WHERE MdtId = 9154"));
         }
 

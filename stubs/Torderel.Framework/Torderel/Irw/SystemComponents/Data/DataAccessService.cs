@@ -138,10 +138,16 @@ namespace Torderel.Irw.SystemComponents.Data
             return StatementDataAccess.ExecuteReader(databaseInfo, command);
         }
 
-        /// <summary>ExecuteStoredProcedure(context or DatabaseInfo, name[, cancel manager], names and values... or an array of them): the return value.</summary>
+        /// <summary>ExecuteStoredProcedure(context or DatabaseInfo, name[, cancel manager], names and values... or an array of them): the return value.
+        /// Called with a context, the procedure also gets the context's client and year as @MdtId and @WJ where the caller names neither.</summary>
         public dynamic ExecuteStoredProcedure(params object[] args)
         {
             List<object> rest = args.Skip(2).SelectMany(a => a is object[] ? (object[])a : new[] { a }).ToList();
+            Context context = args[0] as Context;
+            if (context != null && !rest.Any(a => a is string && ((string)a).TrimStart('@').Equals("MdtId", StringComparison.OrdinalIgnoreCase) || a is SqlParameter && ((SqlParameter)a).ParameterName.TrimStart('@').Equals("MdtId", StringComparison.OrdinalIgnoreCase)))
+            {
+                rest.AddRange(new object[] { "MdtId", context.MdtId, "WJ", context.WjBegin });
+            }
             return StatementDataAccess.ExecuteStoredProcedure(StatementDataAccess.DatabaseOf(args[0]), (string)args[1], rest);
         }
 
