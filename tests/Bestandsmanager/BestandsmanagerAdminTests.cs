@@ -257,6 +257,22 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM3_DeleteDataRemovesTheRowsOfTheChosenClientOnly()
+        {
+            db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9434", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9434",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9434, 9431, 4)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9434, 9431, 4, 20240101, 'Dachs AG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9434, 20230101, 20231231, 1), (9434, 20240101, 20241231, 1)");
+            var parameters = new BestandsdiensteParams("DeleteData") { DestinationPath = db.DataPath };
+            parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9431, 4));
+
+            Assert.True(root.Services.Get<IBestandsdiensteService>(true).Execute(parameters).NoError());
+
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9434")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9431")));
+        }
+
+        [Fact]
         public void BM15_ReorgReportsEachClientOfThePath()
         {
             var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);

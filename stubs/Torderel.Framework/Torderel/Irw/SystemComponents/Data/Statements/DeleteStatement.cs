@@ -28,7 +28,8 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
 
         public dynamic BuildSqlStatement(params object[] args)
         {
-            return ToSql(new List<object>());
+            var parameters = new List<object>();
+            return SqlCondition.WithValuesWrittenIn(ToSql(parameters), parameters);
         }
     }
 }

@@ -115,7 +115,8 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
         /// <summary>The statement's T-SQL (its values as parameters @p0, ...).</summary>
         public dynamic BuildSqlStatement(params object[] args)
         {
-            return ToSql(new List<object>());
+            var parameters = new List<object>();
+            return SqlCondition.WithValuesWrittenIn(ToSql(parameters), parameters);
         }
     }
 }

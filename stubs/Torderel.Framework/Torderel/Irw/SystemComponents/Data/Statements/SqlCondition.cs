@@ -17,6 +17,23 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             return "@p" + (parameters.Count - 1).ToString(CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The SQL with its parameters @p0, @p1, ... written in as T-SQL literals (BuildSqlStatement: callers run or
+        /// trace the text itself).</summary>
+        public static string WithValuesWrittenIn(string sql, IList<object> parameters)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(sql, @"@p(\d+)\b", m =>
+            {
+                object value = parameters[int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)];
+                if (value is bool)
+                    return (bool)value ? "1" : "0";
+                if (value is System.DateTime)
+                    return "'" + ((System.DateTime)value).ToString("yyyyMMdd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
+                if (value is System.IConvertible && !(value is string) && !(value is char))
+                    return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+                return "N'" + System.Convert.ToString(value, CultureInfo.InvariantCulture).Replace("'", "''") + "'";
+            });
+        }
+
         /// <summary>A field or expression as SQL, any other value as a parameter (null as NULL).</summary>
         public static string Operand(IList<object> parameters, object value)
         {

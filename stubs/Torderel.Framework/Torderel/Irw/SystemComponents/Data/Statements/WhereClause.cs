@@ -58,10 +58,11 @@ namespace Torderel.Irw.SystemComponents.Data.Statements
             return sql.ToString();
         }
 
-        /// <summary>The clause as SQL with its values written in (for tracing).</summary>
+        /// <summary>The clause as SQL with its values written in (callers run or trace the text).</summary>
         public dynamic BuildSqlStatement(params object[] args)
         {
-            return ToSql(new List<object>());
+            var parameters = new List<object>();
+            return SqlCondition.WithValuesWrittenIn(ToSql(parameters), parameters);
         }
     }
 }
