@@ -8,6 +8,9 @@
 -- Marks of the client's data centre exchange (BdfvInfo: the key of the data centre's copy), read by
 -- DatabaseAccess.ExistOB.
 ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS BdfvInfo varchar(60) NOT NULL DEFAULT '';
+-- The stock's id (ObId, a copy's new id), when the central client register first filled it, and its key-data match mode.
+ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS ObId uuid, ADD COLUMN IF NOT EXISTS ErstbestueckungSdd timestamp,
+  ADD COLUMN IF NOT EXISTS AbgleichKernstammdaten smallint;
 
 -- Status rows of the stocks of a client (Aktion: 101 imported, 160 transferred away, 165/166 transferred
 -- back, 167 a stock carried by a transfer; AktionInfo: the other data path of a transfer; StatusInfo:

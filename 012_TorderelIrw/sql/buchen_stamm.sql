@@ -47,6 +47,36 @@ CREATE TABLE torderel.u_krw_2040 (
   IBUoBmU smallint NOT NULL DEFAULT 0
 );
 
+-- The FSDE master data (ranges IFsdeVon..IFsdeBis valid IGueltigVon..IGueltigBis, yyyymmdd): type, flags (IBfFsde 1
+-- base-amount type, 2 EU country, 4 time-dependent, 0x10 second tax rate), the time-independent FSDE value, the tax
+-- rate in hundredths and the multipliers (integer with their decimal places INks*).
+CREATE TABLE torderel.u_krw_2044 (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  IFsdeVon int NOT NULL,
+  IFsdeBis int NOT NULL,
+  IGueltigVon int NOT NULL DEFAULT 19000101,
+  IGueltigBis int NOT NULL DEFAULT 99991231,
+  IFsdeTyp tinyint NOT NULL DEFAULT 0,
+  IBfFsde tinyint NOT NULL DEFAULT 0,
+  IBemGrRKz tinyint NOT NULL DEFAULT 0,
+  IMultBem int NOT NULL DEFAULT 10,
+  IStSatzArt tinyint NOT NULL DEFAULT 0,
+  IFsdeZUnabh int NOT NULL DEFAULT 0,
+  IEULand varchar(2) NOT NULL DEFAULT '',
+  ISteuersatz bigint NOT NULL DEFAULT 0,
+  IMultBrutto bigint NOT NULL DEFAULT 1,
+  INksMultBrut tinyint NOT NULL DEFAULT 0,
+  IMultNetto bigint NOT NULL DEFAULT 1,
+  INksMultNet tinyint NOT NULL DEFAULT 0,
+  IMultAltteile bigint NOT NULL DEFAULT 0,
+  INksMultAltt tinyint NOT NULL DEFAULT 0,
+  ISubventSatz bigint NOT NULL DEFAULT 0,
+  IMultSubvent bigint NOT NULL DEFAULT 0,
+  INksMultSubv tinyint NOT NULL DEFAULT 0
+);
+
 -- The financial-statement (FinRe, D_Finanzrechnung) type of a client's account ranges (KontoTyp: the number of
 -- part 006's KontoTyp, e.g. 1 cash/bank, 16 cancelled, 24 statistical receipts account).
 CREATE TABLE torderel.u_irw_FiReKontotyp (

@@ -34,3 +34,30 @@ CREATE TABLE torderel.u_irw_Ueberleitung (
   SourceValueInt int NOT NULL,
   TargetValueInt int NOT NULL
 );
+
+-- The bank connections and communication entries (Medium: the enum's value, e.g. 0 e-mail) of the business partners'
+-- addressees (AdressatId of u_irw_Geschaeftspartner), read by the business-partner service stand-in for the booking
+-- proposals' COM connector (its debtor/creditor and e-mail iterators).
+CREATE TABLE torderel.u_irw_BankVerbindung (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  AdressatId int NOT NULL,
+  LfdNr int NOT NULL DEFAULT 1,
+  BankBezeichnung varchar(40),
+  BLZ varchar(20),
+  Bankkontonr varchar(40),
+  LaenderKZ varchar(2)
+);
+
+CREATE TABLE torderel.u_irw_Kommunikation (
+  MdtId int NOT NULL,
+  WJ int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 0,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  AdressatId int NOT NULL,
+  LfdNr int NOT NULL DEFAULT 1,
+  Medium smallint NOT NULL DEFAULT 0,
+  Nummer varchar(100)
+);

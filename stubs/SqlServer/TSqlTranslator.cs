@@ -3,17 +3,20 @@
 //   folds unquoted names to lower case), hex literals 0x7FFFFFFF -> 2147483647, IsNull(a, b) ->
 //   tds_isnull(a, b) (compat.sql), COUNT(..) -> CAST(COUNT(..) AS int) (SQL Server's COUNT is int),
 //   the types nvarchar/nchar/ntext/datetime -> varchar/char/text/timestamp,
-//   IF <condition> <statement> -> a DO block, CREATE PROCEDURE -> a function that returns the
+//   IF <condition> <statement> [ELSE <statement>] with BEGIN ... END blocks -> a DO block (PL/pgSQL; with
+//   parameters a temporary procedure that takes them), CREATE PROCEDURE -> a function that returns the
 //   procedure's translated body (TdsSession runs it on EXEC), DROP PROCEDURE -> DROP FUNCTION,
 //   GRANT EXECUTE ON x -> GRANT EXECUTE ON FUNCTION x, SELECT TOP n ... -> SELECT ... LIMIT n, table hints
 //   WITH (NOLOCK) dropped, CONVERT(type, value[, style]) -> CAST(value AS type) (a date as text in style
 //   104/112: to_char), DBCC (trace flags) -> a statement that does nothing, INFORMATION_SCHEMA.COLUMNS ->
-//   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types).
+//   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types),
+//   UPDATE ... OUTPUT list INTO target WHERE ... -> WITH deleted AS (...), (UPDATE ...) INSERT INTO target.
 // + on strings, OBJECT_ID and the tinyint type come from compat.sql; table-valued functions and
 // schema-qualified names need no change.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Numerics;
 using System.Text;
 
@@ -186,6 +189,17 @@ namespace SqlServerStandIn
             int depth = 0, start = 0;
             for (int i = 0; i < tokens.Count; i++)
             {
+                if (depth == 0 && tokens[i].IsWord("IF") && NextSignificant(tokens, start) == i)
+                {
+                    // IF ... [ELSE ...] with its BEGIN ... END blocks: one DO block of PL/pgSQL.
+                    int end = i;
+                    sb.Append(Concat(tokens.GetRange(start, i - start))).Append("DO $tds_if$ BEGIN ").Append(ControlStatement(tokens, ref end)).Append(" END $tds_if$");
+                    if (NextSignificant(tokens, end) >= 0)
+                        sb.Append(';');
+                    start = end;
+                    i = end - 1;
+                    continue;
+                }
                 if (tokens[i].IsSymbol("(")) depth++;
                 else if (tokens[i].IsSymbol(")")) depth--;
                 else if (depth == 0 && tokens[i].IsSymbol(";"))
@@ -207,20 +221,8 @@ namespace SqlServerStandIn
                 return "DO $tds_dbcc$ BEGIN END $tds_dbcc$";
             t = WithoutTableHints(t);
             t = TopAsLimit(t);
-            if (t[i].IsWord("IF"))
-            {
-                int depth = 0;
-                for (int j = NextSignificant(t, i + 1); j >= 0 && j < t.Count; j++)
-                {
-                    if (t[j].IsSymbol("(")) depth++;
-                    else if (t[j].IsSymbol(")")) depth--;
-                    else if (depth == 0 && j > i + 1 && t[j].Kind == SqlTokenKind.Word && Array.Exists(StatementWords, w => t[j].IsWord(w)))
-                    {
-                        return Concat(t.GetRange(0, i)) + "DO $tds_if$ BEGIN IF " + Expression(t.GetRange(i + 1, j - i - 1))
-                            + " THEN " + TranslateStatement(t.GetRange(j, t.Count - j)) + "; END IF; END $tds_if$";
-                    }
-                }
-            }
+            if (t[i].IsWord("UPDATE") && t.Exists(x => x.IsWord("OUTPUT")))
+                return UpdateOutputInto(t, i);
             else if (t[i].IsWord("DROP"))
             {
                 int k = NextSignificant(t, i + 1);
@@ -244,6 +246,157 @@ namespace SqlServerStandIn
                 }
             }
             return Expression(t);
+        }
+
+        /// <summary>
+        /// One statement of T-SQL control flow as PL/pgSQL: IF condition statement [ELSE statement] as
+        /// IF ... THEN ... [ELSE ...] END IF, BEGIN ... END as the statements it holds, any other statement
+        /// translated as it stands. i moves past the statement (and a ';' after it).
+        /// </summary>
+        private static string ControlStatement(List<SqlToken> t, ref int i)
+        {
+            i = NextSignificant(t, i);
+            if (i < 0)
+                throw new TSqlException(102, "Incorrect syntax near the end of the batch: a statement is missing.");
+            string result;
+            if (t[i].IsWord("IF"))
+            {
+                int depth = 0, j = i + 1;
+                for (; j < t.Count; j++)
+                {
+                    if (t[j].IsSymbol("(")) depth++;
+                    else if (t[j].IsSymbol(")")) depth--;
+                    else if (depth == 0 && j > i + 1 && (t[j].IsWord("IF") || Array.Exists(StatementWords, w => t[j].IsWord(w))))
+                        break;
+                }
+                if (j >= t.Count)
+                    throw new TSqlException(102, "Incorrect syntax near 'IF': the statement is missing.");
+                string condition = Expression(TopAsLimit(WithoutTableHints(t.GetRange(i + 1, j - i - 1))));
+                i = j;
+                result = "IF " + condition + " THEN " + ControlStatement(t, ref i);
+                int otherwise = NextSignificant(t, i);
+                if (otherwise >= 0 && t[otherwise].IsWord("ELSE"))
+                {
+                    i = otherwise + 1;
+                    result += " ELSE " + ControlStatement(t, ref i);
+                }
+                return result + " END IF;";
+            }
+            int after = NextSignificant(t, i + 1);
+            if (t[i].IsWord("BEGIN") && !(after >= 0 && (t[after].IsWord("TRAN") || t[after].IsWord("TRANSACTION"))))
+            {
+                StringBuilder block = new StringBuilder();
+                for (i++; ; )
+                {
+                    int k = NextSignificant(t, i);
+                    if (k < 0)
+                        throw new TSqlException(102, "Incorrect syntax near 'BEGIN': END is missing.");
+                    if (t[k].IsWord("END")) { i = k + 1; break; }
+                    if (t[k].IsSymbol(";")) { i = k + 1; continue; }
+                    block.Append(ControlStatement(t, ref i)).Append(' ');
+                }
+                result = block.Length == 0 ? "NULL;" : block.ToString();
+            }
+            else
+            {
+                int end = SimpleStatementEnd(t, i);
+                result = TranslateStatement(t.GetRange(i, end - i)) + ";";
+                i = end;
+            }
+            int semicolon = NextSignificant(t, i);
+            if (semicolon >= 0 && t[semicolon].IsSymbol(";"))
+                i = semicolon + 1;
+            return result;
+        }
+
+        /// <summary>
+        /// Where a statement within control flow ends (T-SQL needs no ';'): at ';', at the END or ELSE of
+        /// the block (not of a CASE), or where the next statement begins (SELECT within INSERT ... SELECT
+        /// or after UNION, and SET within UPDATE, belong to the statement).
+        /// </summary>
+        private static int SimpleStatementEnd(List<SqlToken> t, int start)
+        {
+            bool insert = t[start].IsWord("INSERT"), update = t[start].IsWord("UPDATE");
+            int depth = 0, cases = 0;
+            for (int j = start + 1; j < t.Count; j++)
+            {
+                SqlToken x = t[j];
+                if (x.IsSymbol("(")) depth++;
+                else if (x.IsSymbol(")")) depth--;
+                else if (depth != 0 || !x.IsSignificant) continue;
+                else if (x.IsSymbol(";")) return j;
+                else if (x.IsWord("CASE")) cases++;
+                else if (x.IsWord("END") && cases-- == 0) return j;
+                else if (x.IsWord("ELSE") && cases == 0) return j;
+                else if (x.IsWord("SELECT"))
+                {
+                    int previous = PreviousSignificant(t, j - 1);
+                    if (!insert && !(t[previous].IsWord("UNION") || t[previous].IsWord("ALL") || t[previous].IsWord("EXCEPT") || t[previous].IsWord("INTERSECT")))
+                        return j;
+                }
+                else if (x.IsWord("SET"))
+                {
+                    if (!update) return j;
+                }
+                else if (x.IsWord("IF") || Array.Exists(StatementWords, w => x.IsWord(w)))
+                    return j;
+            }
+            return t.Count;
+        }
+
+        /// <summary>
+        /// A DO block (IF ... ELSE ...) cannot take the parameters of the statement: with parameters it runs as
+        /// a temporary procedure named after <paramref name="name"/> that gets them as its arguments ($1, $2,
+        /// ... in the block; a text parameter as text), called with the parameters and dropped.
+        /// </summary>
+        public static string BindBlocks(string sql, IList<TdsParameter> parameters, string name)
+        {
+            const string open = "DO $tds_if$ ", close = " $tds_if$";
+            int at = sql.IndexOf(open, StringComparison.Ordinal);
+            if (at < 0 || parameters.Count == 0)
+                return sql;
+            int end = sql.IndexOf(close, at + open.Length, StringComparison.Ordinal);
+            List<SqlToken> body = Tokenize(sql.Substring(at + open.Length, end - at - open.Length));
+            foreach (SqlToken token in body)
+            {
+                int k = token.Kind == SqlTokenKind.Word && token.Text.StartsWith("@")
+                    ? parameters.ToList().FindIndex(p => string.Equals(p.Name.TrimStart('@'), token.Text.Substring(1), StringComparison.OrdinalIgnoreCase))
+                    : -1;
+                if (k >= 0)
+                    token.Text = "$" + (k + 1).ToString(CultureInfo.InvariantCulture);
+            }
+            string types = string.Join(", ", parameters.Select(p => p.TypeName));
+            string arguments = string.Join(", ", parameters.Select(p => "@" + p.Name.TrimStart('@')));
+            return sql.Substring(0, at) + "CREATE PROCEDURE pg_temp." + name + "(" + types + ") LANGUAGE plpgsql AS $tds_if$ " + Concat(body)
+                + close + "; CALL pg_temp." + name + "(" + arguments + "); DROP PROCEDURE pg_temp." + name + "(" + types + ")"
+                + BindBlocks(sql.Substring(end + close.Length), parameters, name + "_");
+        }
+
+        /// <summary>
+        /// UPDATE table SET ... OUTPUT list INTO target WHERE condition: the rows before the change (deleted)
+        /// go into the target, as WITH deleted AS (SELECT ...), tds_updated AS (UPDATE ...) INSERT INTO target
+        /// SELECT list FROM deleted (one snapshot, as in SQL Server).
+        /// </summary>
+        private static string UpdateOutputInto(List<SqlToken> t, int update)
+        {
+            int set = -1, output = -1, into = -1, where = t.Count, depth = 0;
+            for (int j = update + 1; j < t.Count; j++)
+            {
+                if (t[j].IsSymbol("(")) depth++;
+                else if (t[j].IsSymbol(")")) depth--;
+                else if (depth != 0) continue;
+                else if (set < 0 && t[j].IsWord("SET")) set = j;
+                else if (output < 0 && t[j].IsWord("OUTPUT")) output = j;
+                else if (output > 0 && into < 0 && t[j].IsWord("INTO")) into = j;
+                else if (into > 0 && t[j].IsWord("WHERE")) { where = j; break; }
+            }
+            if (set < 0 || into < 0)
+                throw new TSqlException(156, "Incorrect syntax near the keyword 'OUTPUT'.");
+            string table = Expression(t.GetRange(update + 1, set - update - 1));
+            string condition = Expression(t.GetRange(where, t.Count - where));
+            return Concat(t.GetRange(0, update)) + "WITH deleted AS (SELECT * FROM " + table + " " + condition + "), tds_updated AS (UPDATE " + table
+                + " " + Expression(t.GetRange(set, output - set)) + " " + condition + " RETURNING 1) INSERT INTO " + Expression(t.GetRange(into + 1, where - into - 1))
+                + " SELECT " + Expression(t.GetRange(output + 1, into - output - 1)) + " FROM deleted";
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 // A parameter of an RPC request (MS-TDS 2.2.6.6): its name and value, read from the TYPE_INFO and
-// value that SqlClient sends, and handed to PostgreSQL under the same name.
+// value that SqlClient sends, and handed to PostgreSQL under the same name. An output parameter keeps its
+// declared type, in which its value goes back (RETURNVALUE).
 using System;
 using System.Numerics;
 using System.Text;
@@ -18,6 +19,34 @@ namespace SqlServerStandIn
 
         public NpgsqlDbType Type { get; private set; }
 
+        /// <summary>Passed BY REF (ParameterDirection Output/InputOutput): its value goes back after the call.</summary>
+        public bool Output { get; private set; }
+
+        /// <summary>The declared type, as the type of the value that goes back.</summary>
+        public ResultColumn Declared { get; private set; }
+
+        /// <summary>The PostgreSQL type of the parameter (text for untyped text).</summary>
+        public string TypeName
+        {
+            get
+            {
+                switch (Type)
+                {
+                    case NpgsqlDbType.Smallint: return "smallint";
+                    case NpgsqlDbType.Integer: return "int";
+                    case NpgsqlDbType.Bigint: return "bigint";
+                    case NpgsqlDbType.Boolean: return "boolean";
+                    case NpgsqlDbType.Double: return "float8";
+                    case NpgsqlDbType.Numeric: return "numeric";
+                    case NpgsqlDbType.Timestamp: return "timestamp";
+                    case NpgsqlDbType.Date: return "date";
+                    case NpgsqlDbType.Uuid: return "uuid";
+                    case NpgsqlDbType.Bytea: return "bytea";
+                    default: return "text";
+                }
+            }
+        }
+
         public NpgsqlParameter ToNpgsql()
         {
             NpgsqlParameter p = new NpgsqlParameter(Name.TrimStart('@'), Type);
@@ -31,13 +60,14 @@ namespace SqlServerStandIn
             int nameLength = m[p++];
             result.Name = Encoding.Unicode.GetString(m, p, nameLength * 2);
             p += nameLength * 2;
-            p++; // status flags
+            result.Output = (m[p++] & 0x01) != 0; // status flags: fByRefValue
             byte type = m[p++];
+            result.Declared = new ResultColumn { Name = result.Name, Type = type };
             int length;
             switch (type)
             {
                 case TdsType.IntN:
-                    p++;
+                    result.Declared.Length = m[p++];
                     length = m[p++];
                     result.Type = length == 8 ? NpgsqlDbType.Bigint : length == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint;
                     if (length == 1) result.Value = (short)m[p];
@@ -48,6 +78,8 @@ namespace SqlServerStandIn
                     break;
                 case TdsType.Int1: case TdsType.Int2: case TdsType.Int4: case TdsType.Int8: case TdsType.Bit:
                     length = type == TdsType.Int8 ? 8 : type == TdsType.Int4 ? 4 : type == TdsType.Int2 ? 2 : 1;
+                    result.Declared.Type = type == TdsType.Bit ? TdsType.BitN : TdsType.IntN;
+                    result.Declared.Length = length;
                     result.Type = type == TdsType.Bit ? NpgsqlDbType.Boolean : length == 8 ? NpgsqlDbType.Bigint : length == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint;
                     result.Value = type == TdsType.Bit ? (object)(m[p] != 0) : length == 1 ? (short)m[p] : length == 2 ? BitConverter.ToInt16(m, p) : length == 4 ? BitConverter.ToInt32(m, p) : (object)BitConverter.ToInt64(m, p);
                     p += length;
@@ -71,6 +103,8 @@ namespace SqlServerStandIn
                     p++;
                     p++; // precision
                     byte scale = m[p++];
+                    result.Declared.Type = TdsType.DecimalN;
+                    result.Declared.Scale = scale;
                     length = m[p++];
                     result.Type = NpgsqlDbType.Numeric;
                     if (length > 0)
@@ -126,6 +160,8 @@ namespace SqlServerStandIn
                     int maxLength = BitConverter.ToUInt16(m, p);
                     p += 2;
                     bool binary = type == TdsType.BigVarBinary || type == TdsType.BigBinary;
+                    result.Declared.Type = binary ? TdsType.BigVarBinary : TdsType.NVarChar;
+                    result.Declared.Length = maxLength == 0xFFFF ? -1 : maxLength;
                     if (!binary)
                         p += 5; // collation
                     byte[] data = maxLength == 0xFFFF ? ReadPlp(m, ref p) : ReadShort(m, ref p);
@@ -158,6 +194,13 @@ namespace SqlServerStandIn
                 default:
                     throw new TSqlException(8016, "The parameter " + result.Name + " has a type (0x" + type.ToString("X2") + ") that the SQL Server stand-in does not take.");
             }
+            // The types a value goes back in (the types of ResultColumn).
+            ResultColumn declared = result.Declared;
+            if (declared.Type == TdsType.BitN) declared.Length = 1;
+            else if (declared.Type == TdsType.FltN) declared.Length = 8;
+            else if (declared.Type == TdsType.Guid) declared.Length = 16;
+            else if (declared.Type == TdsType.DateTimeN || declared.Type == TdsType.DateN || declared.Type == TdsType.DateTime2N) { declared.Type = TdsType.DateTimeN; declared.Length = 8; }
+            else if (declared.Type == TdsType.NText || declared.Type == TdsType.Text) { declared.Type = TdsType.NVarChar; declared.Length = -1; }
             return result;
         }
 

@@ -4,7 +4,9 @@
 // request runs, translated by TSqlTranslator, on the session's own PostgreSQL connection; results
 // go back with the TDS types of the PostgreSQL columns (int2 of the domain tinyint as tinyint), and
 // PostgreSQL errors as ERROR tokens. A procedure whose body ends in a result of one column return_value
-// returns that value (RETURN), as its return status.
+// returns that value (RETURN), as its return status; a result of columns named after the call's output
+// parameters (with or without @) sets their values, which go back as RETURNVALUE tokens (an output parameter
+// not set goes back with the value it was passed).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,6 +30,7 @@ namespace SqlServerStandIn
         private NpgsqlConnection connection;
         private int packetSize = 4096;
         private readonly TdsWriter writer = new TdsWriter();
+        private int blocks;
 
         public TdsSession(TcpClient client, string postgres)
         {
@@ -248,6 +251,11 @@ namespace SqlServerStandIn
             Execute(body, parameters, true, translated: true);
         }
 
+        private static bool SameName(TdsParameter parameter, string column)
+        {
+            return string.Equals(parameter.Name.TrimStart('@'), column.TrimStart('@'), StringComparison.OrdinalIgnoreCase);
+        }
+
         /// <summary>TORDEREL.spGetInv or [TORDEREL].[spGetInv] -> "torderel"."spgetinv".</summary>
         private static string ProcedureName(string name)
         {
@@ -301,7 +309,8 @@ namespace SqlServerStandIn
                     : TSqlTranslator.Translate(text);
                 if (translated)
                     TSqlTranslator.CollectSpellings(TSqlTranslator.Tokenize(text), translation.Spellings, translation.Functions);
-                using (NpgsqlCommand cmd = new NpgsqlCommand(translation.Sql, connection))
+                string sql = TSqlTranslator.BindBlocks(translation.Sql, parameters, "tds_if_" + ++blocks);
+                using (NpgsqlCommand cmd = new NpgsqlCommand(sql, connection))
                 {
                     cmd.CommandTimeout = 0;
                     foreach (TdsParameter p in parameters)
@@ -346,6 +355,17 @@ namespace SqlServerStandIn
                     returnStatus = value == null || value is DBNull ? 0 : Convert.ToInt32(value, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
+            // The output parameters' values: the body's last result whose columns all name output parameters.
+            List<TdsParameter> outputs = translated ? parameters.Where(p => p.Output).ToList() : new List<TdsParameter>();
+            object[] outputValues = outputs.Select(p => p.Value).ToArray();
+            int set = results.FindLastIndex(r => outputs.Count > 0 && r.Columns.All(c => outputs.Exists(p => SameName(p, c.Name))));
+            if (set >= 0)
+            {
+                ResultSet values = results[set];
+                results.RemoveAt(set);
+                for (int i = 0; i < values.Columns.Count && values.Rows.Count > 0; i++)
+                    outputValues[outputs.FindIndex(p => SameName(p, values.Columns[i].Name))] = values.Rows[0][i];
+            }
             byte done = rpc ? TdsWriter.TokenDoneInProc : TdsWriter.TokenDone;
             for (int i = 0; i < results.Count; i++)
             {
@@ -369,6 +389,8 @@ namespace SqlServerStandIn
             else if (rpc)
             {
                 writer.ReturnStatus(returnStatus);
+                for (int i = 0; i < outputs.Count; i++)
+                    writer.ReturnValue(parameters.IndexOf(outputs[i]), outputs[i].Declared, outputValues[i]);
                 writer.Done(TdsWriter.TokenDoneProc, results.Count == 0 && affected >= 0 ? TdsWriter.DoneCount : TdsWriter.DoneFinal, Math.Max(affected, 0), results.Count > 0);
             }
             else if (results.Count == 0)

@@ -102,26 +102,45 @@ namespace SqlServerStandIn
             {
                 Int(0);       // user type
                 UShort(0x0001 | 0x0008); // nullable, updatable unknown
-                Byte(c.Type);
-                switch (c.Type)
-                {
-                    case TdsType.IntN: case TdsType.FltN: case TdsType.BitN: case TdsType.DateTimeN: case TdsType.Guid:
-                        Byte((byte)c.Length);
-                        break;
-                    case TdsType.DecimalN:
-                        Byte(17);
-                        Byte(38);
-                        Byte(c.Scale);
-                        break;
-                    case TdsType.NVarChar:
-                        UShort(c.Length < 0 ? 0xFFFF : Math.Max(c.Length, 2));
-                        Bytes(Collation);
-                        break;
-                    case TdsType.BigVarBinary:
-                        UShort(c.Length < 0 ? 0xFFFF : Math.Max(c.Length, 1));
-                        break;
-                }
+                TypeInfo(c);
                 BVarChar(c.Name);
+            }
+        }
+
+        /// <summary>RETURNVALUE: the value of an output parameter (its ordinal and name in the call) after the call.</summary>
+        public void ReturnValue(int ordinal, ResultColumn c, object value)
+        {
+            Byte(0xAC);
+            UShort(ordinal);
+            BVarChar(c.Name);
+            Byte(0x01); // an output parameter
+            Int(0);     // user type
+            UShort(0x0001);
+            TypeInfo(c);
+            Value(c, value);
+        }
+
+        /// <summary>TYPE_INFO of a column or parameter: its type and, by type, length, precision/scale, collation.</summary>
+        private void TypeInfo(ResultColumn c)
+        {
+            Byte(c.Type);
+            switch (c.Type)
+            {
+                case TdsType.IntN: case TdsType.FltN: case TdsType.BitN: case TdsType.DateTimeN: case TdsType.Guid:
+                    Byte((byte)c.Length);
+                    break;
+                case TdsType.DecimalN:
+                    Byte(17);
+                    Byte(38);
+                    Byte(c.Scale);
+                    break;
+                case TdsType.NVarChar:
+                    UShort(c.Length < 0 ? 0xFFFF : Math.Max(c.Length, 2));
+                    Bytes(Collation);
+                    break;
+                case TdsType.BigVarBinary:
+                    UShort(c.Length < 0 ? 0xFFFF : Math.Max(c.Length, 1));
+                    break;
             }
         }
 

@@ -38,6 +38,15 @@ namespace Torderel.Tests.Bestandsmanager
             get { return root.Services.Get<IBestandsdiensteService>(true); }
         }
 
+        private string Scalar(string sql)
+        {
+            using (var connection = new SqlConnection(db.ConnectionString))
+            {
+                connection.Open();
+                return Convert.ToString(new SqlCommand(sql, connection).ExecuteScalar());
+            }
+        }
+
         private static string Kategorie(string name, string internalName, string content)
         {
             return "<Kategorie Name=\"" + name + "\" InternalName=\"" + internalName + "\">" + content + "</Kategorie>";
@@ -66,14 +75,17 @@ namespace Torderel.Tests.Bestandsmanager
             Directory.CreateDirectory(folder);
             try
             {
-                // the legacy KR program's archive: two client-years; the asset program's: one client whose
-                // version file (999.asf) is missing
+                // the legacy KR program's archive: two client-years; the asset program's: client 4711/1 with its
+                // version file (999.asf: 5602, the last version) and 4711/2 without it
                 File.WriteAllText(Path.Combine(folder, "KR.dmt"), "<Auftrag Name=\"KR\">" + Kategorie("Root", "", Kategorie("KR", DDMConstants.DataServer.Krw,
                     Kategorie(@"C:\KR", @"C:\KR", Kategorie("Mandant", "Mandant",
                         KrClient(folder, 1, "NameKurz=Adler GmbH\nSkr=3\nLgKtoNr=4\n") + KrClient(folder, 2, "NameKurz=Biber KG\nSkr=4\nLgKtoNr=5\n"))))) + "</Auftrag>");
                 File.WriteAllText(Path.Combine(folder, "AN.dmt"), "<Auftrag Name=\"AN\">" + Kategorie("Root", "", Kategorie("AN", DDMConstants.DataServer.Anlag,
                     Kategorie(@"C:\WinAnlag", @"C:\WinAnlag", Kategorie("4711/1", "4711-1",
-                        Datei(folder, "021.ASF", "an/021.ASF", "MdtId,WiSubId\n4801,0\n", @"C:\WinAnlag\4711\1\021.ASF", null))))) + "</Auftrag>");
+                        Datei(folder, "021.ASF", "an/021.ASF", "MdtId,WiSubId\n4801,0\n", @"C:\WinAnlag\4711\1\021.ASF", null)
+                        + Datei(folder, "999.asf", "an/999.asf", "5602\n", @"C:\WinAnlag\4711\1\999.asf", null))
+                    + Kategorie("4711/2", "4711-2",
+                        Datei(folder, "021.ASF", "an2/021.ASF", "MdtId,WiSubId\n4802,0\n", @"C:\WinAnlag\4711\2\021.ASF", null))))) + "</Auftrag>");
 
                 var bdParams = new BestandsdiensteParams("ImportWin32") { SourcePath = folder, DestinationPath = Destination };
                 bdParams.Ordnungsbegriffe = new OrdnungsbegriffCollection
@@ -94,9 +106,15 @@ namespace Torderel.Tests.Bestandsmanager
                     Assert.Equal(new[] { "1;20190101;20191231;Adler GmbH;3", "2;20190101;20191231;Biber KG;4" }, rows);
                     Assert.False(reader.Read());
                 }
-                // the asset client without its version file is reported; the asset part writes nothing
-                Assert.Equal("04546", result.ErrorContainer.Single().MessageId);
-                Assert.False(Directory.Exists(Path.Combine(Destination, "AN")));
+                // the asset part ran: the client's table loaded and the asset database's version row written
+                Assert.True(result.NoError());
+                Assert.Equal("4801;4711;1", Scalar("SELECT CAST(MdtId AS varchar) + ';' + CAST(BeraterNr AS varchar) + ';' + CAST(MandNr AS varchar) FROM TORDEREL.u_anl_MdtNumZus"));
+                Assert.Equal("5.6;8;Fertig", Scalar("SELECT DBVersion + ';' + CAST(DBBuildNr AS varchar) + ';' + Status FROM TORDEREL.u_anl_DbInfo WHERE Nr = 1"));
+
+                // an asset client without its version file is reported; the asset part writes nothing
+                bdParams.Ordnungsbegriffe = new OrdnungsbegriffCollection { new Ordnungsbegriff(4711, 2) { Typ = 360, BackupPath = folder, BackupName = "AN.dmt" } };
+                Assert.Equal("04546", Dienste.Execute(bdParams).ErrorContainer.Single().MessageId);
+                Assert.Equal("1", Scalar("SELECT CAST(COUNT(*) AS varchar) FROM TORDEREL.u_anl_MdtNumZus"));
             }
             finally
             {

@@ -1,5 +1,6 @@
-// Tests of the Bestandsmanager (part 005) jobs BM19-BM25 and of the export entry point, through the
-// part's own classes.
+// Tests of the Bestandsmanager (part 005) jobs BM19-BM25 and of the export, import, copy/transfer and
+// collection jobs (BM1, BM2, BM4, BM7), through the part's own classes. The second data path of the
+// import and the transfer has its own database (bmtest_jobs); the first is the program's "Irw".
 using System;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
@@ -17,12 +19,91 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.Business;
+using Torderel.Tests.Sql;
 using Xunit;
 
 namespace Torderel.Tests.Bestandsmanager
 {
-    public class BestandsmanagerJobTests
+    public class BestandsmanagerJobDatabase : SqlServerDatabase
     {
+        public BestandsmanagerJobDatabase() : base(@"T:\Bestandsmanager\Jobs")
+        {
+        }
+
+        /// <summary>The rows of the query, columns joined by "|", rows by ";".</summary>
+        public string Rows(string sql)
+        {
+            return BestandsmanagerJobTests.Rows(ConnectionString, sql);
+        }
+    }
+
+    public class BestandsmanagerJobTests : IClassFixture<BestandsmanagerJobDatabase>
+    {
+        private readonly BestandsmanagerJobDatabase second;
+
+        public BestandsmanagerJobTests(BestandsmanagerJobDatabase second)
+        {
+            this.second = second;
+        }
+
+        private static string IrwConnectionString
+        {
+            get { return System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString; }
+        }
+
+        /// <summary>Runs statements on the first data path's database (Irw).</summary>
+        private static void Irw(params string[] statements)
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection(IrwConnectionString))
+            {
+                connection.Open();
+                foreach (string sql in statements)
+                    new System.Data.SqlClient.SqlCommand(sql, connection).ExecuteNonQuery();
+            }
+        }
+
+        internal static string Rows(string connectionString, string sql)
+        {
+            var rows = new System.Collections.Generic.List<string>();
+            using (var connection = new System.Data.SqlClient.SqlConnection(connectionString))
+            {
+                connection.Open();
+                using (var reader = new System.Data.SqlClient.SqlCommand(sql, connection).ExecuteReader())
+                    while (reader.Read())
+                        rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i)).Trim())));
+            }
+            return string.Join(";", rows);
+        }
+
+        private static BestandsdiensteService Service()
+        {
+            typeof(BestandsdiensteService).ToString();
+            return (BestandsdiensteService)WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+        }
+
+        /// <summary>Client bnr/1 with two years and bnr/2 with one (MdtIds mdtId, mdtId + 1), replacing former rows of bnr.</summary>
+        private static void TwoClients(int bnr, int mdtId)
+        {
+            Irw("DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId IN (SELECT MdtId FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = " + bnr + ")",
+                "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = " + bnr, "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = " + bnr,
+                "DELETE FROM TORDEREL.u_irw_Bestandsstatus WHERE Bnr = " + bnr,
+                string.Format("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES ({0}, {1}, 1), ({0} + 1, {1}, 2)", mdtId, bnr),
+                string.Format("INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES ({0}, {1}, 1, 20230101, 'Muster GmbH'), ({0}, {1}, 1, 20240101, 'Muster GmbH'), ({0} + 1, {1}, 2, 20240101, 'Beispiel KG')", mdtId, bnr),
+                string.Format("INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjAnf, WjEnd, Skr) VALUES ({0}, 20230101, 20231231, 1, 20230101, 20231231, '03'), "
+                    + "({0}, 20240101, 20241231, 1, 20240101, 20241231, '03'), ({0} + 1, 20240101, 20241231, 1, 20240101, 20241231, '04')", mdtId));
+        }
+
+        private static string EmptyFolder(string name)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), name);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            return folder;
+        }
+
+        /// <summary>Client number, year and Skr of the rows of consultant bnr on a data path's database.</summary>
+        private const string ClientYears = "SELECT m.MdtNr, a.DatumVon, a.Skr FROM TORDEREL.u_irw_AllgemeineMdtDaten a JOIN TORDEREL.u_dzs_MdtIdTab m ON m.MdtId = a.MdtId WHERE m.BerNr = {0} ORDER BY 1, 2";
+
         [Theory]
         [InlineData("CompressWithGZip")]
         [InlineData("CompressWithRzCompression")]
@@ -91,7 +172,7 @@ namespace Torderel.Tests.Bestandsmanager
                 DnstMetadataXmlFile file = DnstMetadataXmlFile.ReadMetadataXmlFile(null, null);
                 Assert.Equal("Mandantenstammdaten", file.SelectionLists.Single().Name);
                 Assert.Equal(DataCategory.SaveData, file.SelectionLists[0].Category);
-                Assert.Equal("TORDEREL.u_irw_AllgemeineMdtDaten", file.SelectionLists[0].Selections.Single().TableName);
+                Assert.Equal(new[] { "TORDEREL.u_irw_AllgemeineMdtDaten", "TORDEREL.v_irw_VerwaltI" }, file.SelectionLists[0].Selections.Select(x => x.TableName));
                 // every action the services run is there; the path copies read from the database
                 foreach (string name in new[] { "Export", "ImportPC", "Import", "DeleteData", "DeleteObj", "Copy2NewOB", "Transfer2Path", "TransferBack", "Copy2Recycler", "Move2Recycler", "UpdateStd" })
                     Assert.Single(file.Actions, a => a.Name == name);
@@ -243,34 +324,106 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
-        public void BM1_ExportWritesAPositionFilePerClientAndTheContentList()
+        public void BM1_ExportWritesABlockFilePerClientAndTheContentList()
         {
-            using (var connection = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
-            {
-                connection.Open();
-                new System.Data.SqlClient.SqlCommand("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9416; DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9416; "
-                    + "DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId IN (9601, 9602)", connection).ExecuteNonQuery();
-                new System.Data.SqlClient.SqlCommand("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9601, 9416, 1), (9602, 9416, 2); "
-                    + "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9601, 9416, 1, 20230101, 'Muster GmbH'), (9601, 9416, 1, 20240101, 'Muster GmbH'), (9602, 9416, 2, 20240101, 'Beispiel KG'); "
-                    + "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjAnf, WjEnd, Skr) VALUES (9601, 20230101, 20231231, 1, 20230101, 20231231, '03'), "
-                    + "(9601, 20240101, 20241231, 1, 20240101, 20241231, '03'), (9602, 20240101, 20241231, 1, 20240101, 20241231, '04')", connection).ExecuteNonQuery();
-            }
-            string destination = Path.Combine(Path.GetTempPath(), "bm1-export");
-            if (Directory.Exists(destination))
-                Directory.Delete(destination, true);
-            typeof(BestandsdiensteService).ToString();
-            var service = WorkItem.CreateRootWorkItem().Services.Get<IBestandsdiensteService>(true);
+            TwoClients(9416, 9601);
+            string destination = EmptyFolder("bm1-export");
             var parameters = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm1", DestinationPath = destination };
             parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9416, 1));
             parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9416, 2));
 
-            ServiceResultBestandsdienste result = service.Execute(parameters);
+            ServiceResultBestandsdienste result = Service().Execute(parameters);
 
             Assert.True(result.NoError());
-            Assert.Equal(new[] { "OB;9416;1;0;0;300;;", "OB;9416;2;0;0;300;;" }, File.ReadAllLines(Path.Combine(destination, "deltaMappe.txt")));
-            string[] first = File.ReadAllLines(Path.Combine(destination, "9601", "exp-9180.squ"));
-            Assert.Equal(new[] { "9601;20230101;", "9601;20240101;" }, first.Select(l => l.Substring(0, 14)));
-            Assert.StartsWith("9602;20240101;20241231;", File.ReadAllLines(Path.Combine(destination, "9602", "exp-9180.squ")).Single());
+            // one line per client: its block file (the client's records packed by record type), then its key
+            string[] lines = File.ReadAllLines(Path.Combine(destination, "deltaMappe.txt"));
+            Assert.Equal(2, lines.Length);
+            for (int mnr = 1; mnr <= 2; mnr++)
+            {
+                string[] parts = lines[mnr - 1].Split('|');
+                Assert.Equal(new[] { "OB;9416;" + mnr + ";0;0;300;;", "BL=3" }, parts.Skip(1).Take(2));
+                Assert.True(new FileInfo(Path.Combine(destination, parts[0])).Length > 0);
+            }
+        }
+
+        [Fact]
+        public void BM2_ImportPCBringsTheExportedClientsIntoTheSecondDataPath()
+        {
+            TwoClients(9417, 9611);
+            string package = EmptyFolder("bm2-package");
+            var service = Service();
+            var export = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm2", DestinationPath = package };
+            export.Ordnungsbegriffe.Add(new Ordnungsbegriff(9417, 1));
+            export.Ordnungsbegriffe.Add(new Ordnungsbegriff(9417, 2));
+            Assert.True(service.Execute(export).NoError());
+
+            ServiceResultBestandsdienste result = service.Execute(new BestandsdiensteParams("ImportPC") { SourcePath = package, DestinationPath = second.DataPath });
+
+            Assert.True(result.NoError());
+            // the clients get ids of the second path; their years come with them
+            Assert.Equal("1|20230101|03;1|20240101|03;2|20240101|04", second.Rows(string.Format(ClientYears, 9417)));
+            Assert.Equal("1|20230101|Muster GmbH;1|20240101|Muster GmbH;2|20240101|Beispiel KG",
+                second.Rows("SELECT MandNr, WJ, Name FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9417 ORDER BY 1, 2"));
+
+            // a client that is there already is not overwritten when the import is to ask first
+            var ask = new BestandsdiensteParams("ImportPC") { SourcePath = package, DestinationPath = second.DataPath,
+                BdfvInfoList = new OrdnungsbegriffCollection { new Ordnungsbegriff(9417, 1) { Overwrite = Ordnungsbegriff.OverwriteMode.Ask } } };
+            Assert.Equal("00705", service.Execute(ask).ErrorContainer.Single().MessageId);
+        }
+
+        [Fact]
+        public void BM4_ClientIsTransferredCopiedToANewClientAndTransferredBack()
+        {
+            TwoClients(9418, 9621);
+            var service = Service();
+            Func<string, string, string, BestandsdiensteParams> job = (action, source, destination) =>
+            {
+                var p = new BestandsdiensteParams(action) { SourcePath = source, DestinationPath = destination };
+                p.Ordnungsbegriffe.Add(new Ordnungsbegriff(9418, 1));
+                return p;
+            };
+
+            Assert.True(service.Execute(job("Transfer2Path", "/tmp/bm4", second.DataPath)).NoError());
+            Assert.Equal("1|20230101|03;1|20240101|03", second.Rows(string.Format(ClientYears, 9418)));
+            Assert.Equal("10;10", Rows(IrwConnectionString, "SELECT Transferkennzeichen FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9418 AND MandNr = 1"));
+            Assert.Equal("20;20", second.Rows("SELECT Transferkennzeichen FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9418 AND MandNr = 1"));
+
+            // on the second path: a copy as client 9418/3, and a change that goes back with the client
+            var copy = job("Copy2NewOB", second.DataPath, second.DataPath);
+            copy.Settings.Add("_DestinationOB", new Ordnungsbegriff(9418, 3));
+            Assert.True(service.Execute(copy).NoError());
+            second.Execute("UPDATE TORDEREL.u_irw_AllgemeineMdtDaten SET Skr = '04' WHERE MdtId IN (SELECT MdtId FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9418 AND MdtNr = 1)");
+
+            Assert.True(service.Execute(job("TransferBack", "/tmp/bm4", "/tmp/bm4")).NoError());
+
+            Assert.Equal("1|20230101|04;1|20240101|04;2|20240101|04", Rows(IrwConnectionString, string.Format(ClientYears, 9418)));
+            Assert.Equal("0;0", Rows(IrwConnectionString, "SELECT Transferkennzeichen FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9418 AND MandNr = 1"));
+            Assert.Equal("3|20230101|03;3|20240101|03", second.Rows(string.Format(ClientYears, 9418)));
+            // the client is back: there is nothing to transfer back any more
+            Assert.Equal("00454", service.Execute(job("TransferBack", "/tmp/bm4", "/tmp/bm4")).ErrorContainer.Single().MessageId);
+        }
+
+        [Fact]
+        public void BM7_CollectionRunsAJobFromItsActionEntries()
+        {
+            TwoClients(9419, 9631);
+            string file = Path.Combine(EmptyFolder("bm7-run"), "mdtdaten.csv");
+            var service = Service();
+            var collection = (AuftragCollection)service.CreateAuftragCollection();
+            Auftrag job = collection.AddAuftrag(collection.NewAuftrag());
+            // the job's action: rows of the database into a text file
+            job.Action.Source.DataProviderXml = BmDataProviderNames.Database;
+            job.Action.Destination.DataProviderXml = BmDataProviderNames.CsvStream;
+            IPosition position = job.AddPosition();
+            position.Source.DatabaseInfo = new DatabaseInfo("/tmp/bm7", null);
+            position.Source.TableName = "TORDEREL.u_irw_AllgemeineMdtDaten";
+            position.Source.FilterValueList.Add("MdtId", "MdtId", 9631);   // the column and its alias in the selection
+            position.Destination.FileName = file;
+
+            ServiceResultBestandsdienste result = service.Execute(collection);
+
+            Assert.True(result.NoError());
+            Assert.Equal(new[] { "9631;20230101;20231231;", "9631;20240101;20241231;" }, File.ReadAllLines(file).Select(l => l.Substring(0, 23)));
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace Torderel.Tests.Buchen
     [Collection("Buchen")]
     public class BuchenBuchungTests
     {
-        private static List<string> QueryIrw(string sql)
+        internal static List<string> QueryIrw(string sql)
         {
             var rows = new List<string>();
             using (var connection = new SqlConnection(ConfigurationManager.ConnectionStrings["Irw"].ConnectionString))
@@ -45,6 +45,7 @@ namespace Torderel.Tests.Buchen
             QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152;"
                 + " DELETE FROM TORDEREL.u_irw_KontobewegErweiterung WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9152;"
                 + " DELETE FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_OposBewegungExtVer WHERE MdtId = 9152; DELETE FROM TORDEREL.u_irw_KrwTmpKtoFkt WHERE MdtId = 9152;"
+                + " DELETE FROM TORDEREL.u_irw_OposEingabe WHERE MdtId = 9152; INSERT INTO TORDEREL.u_irw_OposBewegung (MdtId, WJ, Stapelidentifikator, Belegidentifikator, OpBewegungID) VALUES (9152, 20230101, 5, 1, 40);"
                 + " INSERT INTO TORDEREL.u_irw_KrwTmpKtoFkt (MdtId, WJ, KtoVon, KtoBis, AnspFkt, FE, HFNr, HFTyp) VALUES (9152, 20230101, 10000, 69999, 0, 1, 11, 3); SELECT 1");
             // The client's open-item data (account group 1 kept as open items) from the stand-in client beside the program.
             string datapath = Path.Combine(Path.GetTempPath(), "bu2-" + System.Guid.NewGuid().ToString("N"));
@@ -67,7 +68,9 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(new[] { "1/1/10000/S/3", "1/2/8400/H/0", "2/1/1200/H/0", "2/2/8400/S/0" },
                 QueryIrw("SELECT Belegidentifikator, Kontorolle, KontoNummer, SollHabenKennz, KontoHauptfunktionstyp FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9152 AND Stapelidentifikator = 8 ORDER BY Belegidentifikator, Kontorolle"));
             Assert.Equal(new[] { "2/MON" }, QueryIrw("SELECT Belegidentifikator, AusfZeitintervallart FROM TORDEREL.u_irw_WiederkehrendeBuchung WHERE MdtId = 9152"));
-            Assert.Equal(new[] { "8/1/1/10000/R-1" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Kontorolle, Kontonummer, RechBlockNummer FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9152"));
+            // The open item's id follows the client's highest (40); the unchecked voucher keeps only its input.
+            Assert.Equal(new[] { "8/1/1/10000/R-1/41" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Kontorolle, Kontonummer, RechBlockNummer, OpBewegungID FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9152 AND Stapelidentifikator = 8"));
+            Assert.Equal(new[] { "1/R-2" }, QueryIrw("SELECT Erfassungsebene, OpNummer FROM TORDEREL.u_irw_OposEingabe WHERE MdtId = 9152 AND Stapelidentifikator = 7"));
             Assert.Equal(new[] { "8/10000/S/119/R-1" }, QueryIrw("SELECT Stapelidentifikator, Kontonummer, SollHabenKennz, CAST(Teilumsatz AS int), RechBlockNummer FROM TORDEREL.u_irw_OposBewegungExtVer WHERE MdtId = 9152"));
             parameter.AutomAufteilen = true;
             BuchenException refused = Assert.Throws<BuchenException>(() => service.BucheMitAutomAufteilen(context, parameter,

@@ -1,8 +1,8 @@
 // Buchen reads of part 012 through its services as the host builds them, on vouchers the tests put into the booking
 // tables of the database IRW (client 9151 to 9154, 9171 on): BU16 entry-screen info line and journal search, BU17 entry
-// settings kept in the data path, BU22 cost dispositions, BU23 immediate-entry account movements; BU15 the municipal
-// add-on's order numbers; BU18 the quick correction (handing an open batch's voucher on to the entry screen) and the account
-// picker the entry screen asks for.
+// settings kept in the data path, BU22 cost dispositions, BU23 immediate-entry account movements and the immediate entry's
+// booking machine; BU15 the municipal add-on's order numbers; BU18 the quick correction (handing an open batch's voucher on
+// to the entry screen) and the account picker the entry screen asks for.
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -156,6 +156,38 @@ namespace Torderel.Tests.Buchen
 
             Assert.Equal(1000, (int)Assert.Single(bewegungen).Kontonummer);
             Assert.Null(service.GetKontobewegungList(context, null));
+        }
+
+        [Fact]
+        public void EstBuchungsmaschine_GivesTheMovementOfAPrivateAccountTheMatterTheImportEngineTookItTo_AndOtherLinesNothing()
+        {
+            string datapath = Path.Combine(Path.GetTempPath(), "bu23est-" + System.Guid.NewGuid().ToString("N"));
+            var context = new Context(new DatabaseInfo(datapath, null), 9178, 1001, 200, 20230101) { Skr = 3, LaengeSachKtoNr = 4 };
+            WorkItem root = BuchenJobTests.Root();
+            root.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = datapath;
+            IBuchenPropertiesService properties = root.Services.Get<IBuchenPropertiesService>(true);
+            BuchenPropertiesHost host = properties.Get(context).Value;
+            host.BeraterMandantProperties.BUCHSATZ_ESt_ZuordnungZuEStSachverhalten = true;
+            properties.Set(context, new BuchenPropertiesParams { Properties = host });
+            // Voucher 1 takes money out for private use (1800, SKR 03), voucher 2 is a sale; each line with its two movements.
+            var batch = (TransferStapel)new Torderel.Host.TransferStapelConverter().ConvertFrom("7|1800/1200/500.00/S/20230115|1000/8400/119.00/S/20230116");
+            foreach (TransferBelegsatz line in batch.belege.SelectMany(b => b.splittsaetze).SelectMany(s => s.belegsaetze))
+            {
+                foreach (int konto in new[] { (int)line.belegsatz.Kontonummer, (int)line.belegsatz.Gegenkontonummer })
+                {
+                    line.kontobewegungen.Add(new TransferKontobewegung { kontobewegung = new KontobewegungSmart { Kontonummer = konto, Stapelidentifikator = 7, Belegidentifikator = line.belegsatz.Belegidentifikator } });
+                }
+            }
+
+            var est = root.Services.Get<IEstBuchungsmaschineService>(true);
+            Assert.Empty(est.CreateBuchungen(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.ExtenderSoforterfassung }, batch, batch).ErrorContainer);
+
+            var marked = batch.belege.SelectMany(b => b.splittsaetze).SelectMany(s => s.belegsaetze).SelectMany(l => l.kontobewegungen)
+                .Where(k => k.zusatzFelder != null).SelectMany(k => k.zusatzFelder.zusatzattributeOhneTyp).ToList();
+            IZusatzattributOhneTyp attribute = Assert.Single(marked);
+            Assert.Equal("D_EST", (string)attribute.Zusatzattributname);
+            Assert.Equal("1800;7;0", (string)attribute.Zusatzattributinhalt);
+            Directory.Delete(datapath, true);
         }
 
         [Theory]

@@ -47,6 +47,8 @@ namespace Torderel.Tests.Buchen
             Assert.True(manager.IsTorderelKommunalRelevant(context, TorderelKommunalApp.Default).Value);
             Assert.False(manager.IsTorderelKommunalRelevant(context, TorderelKommunalApp.Lva).Value);
             Assert.Empty(manager.CheckConfiguration(context, TorderelKommunalApp.Default).ErrorContainer);
+            // the post-processing's reconciliation of given batches (MittelbewirtschaftungAbgleichen) starts on the add-on
+            Assert.True(manager.StartAbgleichData(context, new BuchenParameter { BuchMBBelegmenge = MbBelegmenge.Stapel }, new System.Collections.Generic.List<int> { 70 }));
 
             IValidationResult unknown = Assert.Single(manager.Confirm(context, new[] { 5 }).ErrorContainer);
             Assert.EndsWith("4001", unknown.MessageId);

@@ -1,6 +1,7 @@
 // BU19 booking proposals of part 012: the proposal reads and the copy of a voucher's references through
 // VorschlagsbuchenService as the host builds it, and a proposal batch built and written through BubiConnector on a work
-// item of the host, on rows the tests put into the booking tables of the database IRW (clients 9175, 9176).
+// item of the host, with its iterators over business partners (their banks, their mail entries) and open items, on rows
+// the tests put into the booking tables of the database IRW (clients 9175, 9176, 9179).
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -75,6 +76,54 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(20L, Convert.ToInt64(Scalar("SELECT max(Stapelkategorie) FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9176 AND StapelIdentifikator = 5")));
             Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT count(*) FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9176 AND Stapelidentifikator = 5")));
             Assert.Equal(1200L, Convert.ToInt64(Scalar("SELECT max(Kontonummer) FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9176 AND Stapelidentifikator = 5 AND Belegidentifikator = 2")));
+        }
+
+        [Fact]
+        public void BubiConnectorIterators_WalkTheDebtorsWithTheirUsableBanks_TheirMailEntries_AndTheOpenItems()
+        {
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Geschaeftspartner WHERE MdtId = 9179",
+                "DELETE FROM TORDEREL.u_irw_BankVerbindung WHERE MdtId = 9179",
+                "DELETE FROM TORDEREL.u_irw_Kommunikation WHERE MdtId = 9179",
+                "DELETE FROM TORDEREL.u_irw_OposBewegungExtVer WHERE MdtId = 9179",
+                "INSERT INTO TORDEREL.u_irw_Geschaeftspartner (MdtId, WJ, Kontonummer, GeschaeftspartnerTyp, KontoBezeichnungKurz, Kundennummer, AdressatId) VALUES (9179, 20230101, 100000001, 'D', 'Meier', 'K-1', 11), (9179, 20230101, 100000002, 'D', 'Huber', 'K-2', 12), (9179, 20230101, 700000001, 'K', 'Lieferant', NULL, 13)",
+                "INSERT INTO TORDEREL.u_irw_BankVerbindung (MdtId, WJ, AdressatId, LfdNr, BLZ, Bankkontonr, LaenderKZ) VALUES (9179, 20230101, 11, 1, '70050000', '4711', 'DE'), (9179, 20230101, 11, 2, '0', '4712', 'DE'), (9179, 20230101, 13, 1, '10020030', '99', 'DE')",
+                "INSERT INTO TORDEREL.u_irw_Kommunikation (MdtId, WJ, AdressatId, Medium, Nummer) VALUES (9179, 20230101, 12, 0, 'huber@example.org'), (9179, 20230101, 13, 0, 'lieferant@example.org'), (9179, 20230101, 12, 1, '089 4711')",
+                "INSERT INTO TORDEREL.u_irw_OposBewegungExtVer (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, SollHabenKennz, Teilumsatz, Belegdatum, RechBlockNummer) VALUES (9179, 20230101, 1, 1, 100000001, 'S', 119, '2023-01-10', 'RE1'), (9179, 20230101, 1, 2, 100000001, 'H', 119, '2023-01-20', 'RE1'), (9179, 20230101, 1, 3, 100000002, 'S', 50, '2023-02-01', 'RE2')");
+            WorkItemBase workItem = BuchenJobTests.Root().WorkItems.AddNew<WorkItemBase>();
+            workItem.Context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9179, 1001, 200, 20230101);
+            var connector = new BubiConnector(workItem);
+
+            // The debtors, each with its bank connections that have a bank code and account (not "0").
+            IDebKredIterator debKred = connector.DebKred();
+            Assert.True(debKred.Init(GPTyp.Debitoren));
+            Assert.Equal(2, debKred.Count);
+            Assert.True(debKred.MoveFirst());
+            Assert.Equal(100000001, debKred.Kontonummer);
+            IBankenIterator banken = debKred.Banken();
+            Assert.Equal(1, banken.Count);
+            Assert.True(banken.MoveFirst());
+            Assert.Equal(70050000, banken.BLZ);
+            Assert.True(debKred.MoveNext());
+            Assert.Equal("Huber", debKred.Name);
+            Assert.False(debKred.Banken().MoveFirst());
+            Assert.False(debKred.MoveNext());
+
+            // The e-mail entries of the debtors' addressees, each with its partner's account.
+            IDebKredIterator email = connector.EmailDebKred();
+            Assert.True(email.Init(GPTyp.Debitoren));
+            Assert.True(email.MoveFirst());
+            Assert.Equal("huber@example.org", email.Name);
+            Assert.Equal(100000002, email.Kontonummer);
+            Assert.False(email.MoveNext());
+
+            // Only the open items that are not settled.
+            IOposIterator opos = connector.Opos();
+            Assert.True(opos.Init());
+            Assert.True(opos.MoveFirst());
+            Assert.Equal("RE2", opos.Rechnungsnummer);
+            Assert.Equal(50m, opos.BetragSoll);
+            Assert.False(opos.MoveNext());
         }
     }
 }

@@ -1,8 +1,9 @@
 // BU12 cash-discount check of part 012 (SkontopruefungService) through the service as the host builds it, on open items,
 // payment terms and business partners of client 9171 put into the booking database: debtor 100000001 owes invoices RE1
 // (1190.00) and RE2 (500.00) of 10 January under payment terms 10 (14 days 2 %); debtor 100000002 owes RE3 (1000.00)
-// without terms in the item, its partner data allow 3 % within 10 days. GetZahlungsbedingungsinfo reads a posted line's
-// open-item entry with the payment terms it names.
+// without terms in the item, its partner data allow 3 % within 10 days; debtor 100000003, RE4 without terms, has no
+// partner. GetZahlungsbedingungsinfo reads a posted line's open-item entry with the payment terms it names.
+// GetSkontosammelkonto: the collective account of the FSDE (u_krw_2044) valid on the voucher date.
 using System;
 using System.IO;
 using System.Linq;
@@ -25,9 +26,10 @@ namespace Torderel.Tests.Buchen
             + " INSERT INTO TORDEREL.u_irw_Geschaeftspartner (MdtId, WJ, Kontonummer, GeschaeftspartnerTyp, SkontoProzDeb, FaelligTageDeb) VALUES (9171, 20230101, 100000001, 'D', 0, 0), (9171, 20230101, 100000002, 'D', 3, 10);"
             + " INSERT INTO TORDEREL.u_irw_OposBewegungExtVer (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontorolle, Kontobewegungstyp, Erweiterungszaehler, Belegkategorie, Kontonummer, Kontotyp, Gegenkontonummer, Gegenkontotyp, GegenkontoSteuersatz, SollHabenKennz, Teilumsatz, Umsatz, Waehrung, Belegdatum)"
             + " VALUES (9171, 20230101, 60, 1, 1, 0, 1, 1, 1, 10, 100000001, 40, 8400, 20, 19, 'S', 1190, 1190, 'EUR', '2023-01-10'), (9171, 20230101, 60, 2, 1, 0, 1, 1, 1, 10, 100000001, 40, 8400, 20, 19, 'S', 500, 500, 'EUR', '2023-01-10'),"
-            + " (9171, 20230101, 60, 3, 1, 0, 1, 1, 1, 10, 100000002, 40, 8400, 20, 19, 'S', 1000, 1000, 'EUR', '2023-01-10');"
+            + " (9171, 20230101, 60, 3, 1, 0, 1, 1, 1, 10, 100000002, 40, 8400, 20, 19, 'S', 1000, 1000, 'EUR', '2023-01-10'),"
+            + " (9171, 20230101, 60, 4, 1, 0, 1, 1, 1, 10, 100000003, 40, 8400, 20, 19, 'S', 1000, 1000, 'EUR', '2023-01-10');"
             + " INSERT INTO TORDEREL.u_irw_OposEingabe (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontorolle, Kontobewegungstyp, Erweiterungszaehler, Erfassungsebene, OpNummer, ZahlBedNr)"
-            + " VALUES (9171, 20230101, 60, 1, 1, 0, 1, 1, 1, 4, 'RE1', 10), (9171, 20230101, 60, 2, 1, 0, 1, 1, 1, 4, 'RE2', 10), (9171, 20230101, 60, 3, 1, 0, 1, 1, 1, 4, 'RE3', 0)";
+            + " VALUES (9171, 20230101, 60, 1, 1, 0, 1, 1, 1, 4, 'RE1', 10), (9171, 20230101, 60, 2, 1, 0, 1, 1, 1, 4, 'RE2', 10), (9171, 20230101, 60, 3, 1, 0, 1, 1, 1, 4, 'RE3', 0), (9171, 20230101, 60, 4, 1, 0, 1, 1, 1, 4, 'RE4', 0)";
 
         private static Context Client()
         {
@@ -62,14 +64,37 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(erlaubt, (int)pruefung.KzSkontoErlaubt);
         }
 
-        [Fact]
-        public void BerechneSkonto_TakesTheTermsOfTheBusinessPartner_WhenTheInvoiceHasNone()
+        [Theory]
+        [InlineData(100000002, "RE3", "Herkunft aus Debkred")]
+        [InlineData(100000003, "RE4", "Herkunft aus Madmpd")]   // no partner in the master data: the client's open-item terms
+        public void BerechneSkonto_TakesTheTermsOfTheBusinessPartner_OrOfTheClient_WhenTheInvoiceHasNone(int debitor, string rechnung, string herkunft)
         {
-            SiSkontopruefung pruefung = Pay(100000002, "RE3", 970, 30, new DateTime(2023, 1, 18)).Value.Cast<SiSkontopruefung>().Single();
+            SiSkontopruefung pruefung = Pay(debitor, rechnung, 970, 30, new DateTime(2023, 1, 18)).Value.Cast<SiSkontopruefung>().Single();
 
-            Assert.Equal("Herkunft aus Debkred", (string)pruefung.HerkunftGueltigeZB);
-            Assert.Equal(3m, (decimal)pruefung.GueltigSkontoProz);
-            Assert.Equal(3, (int)pruefung.KzSkontoErlaubt);
+            Assert.Equal(herkunft, (string)pruefung.HerkunftGueltigeZB);
+            if (debitor == 100000002)
+            {
+                Assert.Equal(3m, (decimal)pruefung.GueltigSkontoProz);
+                Assert.Equal(3, (int)pruefung.KzSkontoErlaubt);
+            }
+        }
+
+        [Theory]
+        [InlineData(100000001, ' ', "2023-01-20", 8736)]   // the debtor's function 3/11: type 121, FSDE 1001 of 2021 on: 19
+        [InlineData(100000001, ' ', "2020-09-15", 8735)]   // FSDE 1001 of the second half of 2020: 16
+        [InlineData(0, 'H', "2023-01-20", 3736)]           // no personal account: the credit flag gives type 120
+        [InlineData(0, 'X', "2023-01-20", 0)]              // an unknown flag: traced, no account
+        public void GetSkontosammelkonto_IsTheCollectiveAccountOfTheFsdeValidOnTheVoucherDate(int konto, char shkz, string datum, int expected)
+        {
+            BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_krw_2044 WHERE MdtId = 9171; DELETE FROM TORDEREL.u_irw_TMP_SAMMELZ WHERE MdtId = 9171; DELETE FROM TORDEREL.u_irw_KrwTmpKtoFkt WHERE MdtId = 9171;"
+                + " INSERT INTO TORDEREL.u_krw_2044 (MdtId, WJ, IFsdeVon, IFsdeBis, IGueltigVon, IGueltigBis, IBfFsde, ISteuersatz, IFsdeZUnabh) VALUES (9171, 20230101, 1000, 1099, 20070101, 20200630, 4, 1900, 19), (9171, 20230101, 1000, 1099, 20200701, 20201231, 4, 1600, 16), (9171, 20230101, 1000, 1099, 20210101, 99991231, 4, 1900, 19);"
+                + " INSERT INTO TORDEREL.u_irw_TMP_SAMMELZ (MdtId, WJ, FSDT, FSDEvon, FSDEbis, SKtoNr) VALUES (9171, 20230101, 121, 19, 19, 8736), (9171, 20230101, 121, 16, 16, 8735), (9171, 20230101, 120, 19, 19, 3736);"
+                + " INSERT INTO TORDEREL.u_irw_KrwTmpKtoFkt (MdtId, WJ, KtoVon, KtoBis, AnspFkt, FE, HFNr, HFTyp, SkiKtoFkt) VALUES (9171, 20230101, 100000000, 699999999, 0, 1, 11, 3, 'K')");
+            ISkontopruefungService service = BuchenJobTests.Root().Services.Get<ISkontopruefungService>(true);
+
+            var param = new SkontosammelkontoParams { LetztesPersonenkonto = konto, SHKzSkontosammelkonto = shkz, Belegdatum = DateTime.Parse(datum) };
+
+            Assert.Equal(expected, service.GetSkontosammelkonto(Client(), param).Value);
         }
 
         [Fact]

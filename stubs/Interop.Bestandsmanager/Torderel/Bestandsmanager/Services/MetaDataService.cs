@@ -70,6 +70,11 @@ namespace Torderel.Bestandsmanager.Services
             if (table.Fields.Count == 0)
                 return null;
             table.AliasName = System.Text.RegularExpressions.Regex.Replace(table.TableName, "^[uv]_[a-z]+_", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            // the table's id in the database (the data dictionary's file id)
+            var id = new SqlCommand("SELECT OBJECT_ID(@p0)");
+            id.Parameters.AddWithValue("@p0", table.FullTableName);
+            object fileId = StatementDataAccess.ExecuteScalar(database, id);
+            table.FileId = fileId is DBNull || fileId == null ? 0 : Convert.ToInt32(fileId);
             var keys = new SqlCommand("SELECT CAST(k.COLUMN_NAME AS varchar(128)) FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS c JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE k"
                 + " ON k.CONSTRAINT_SCHEMA = c.CONSTRAINT_SCHEMA AND k.CONSTRAINT_NAME = c.CONSTRAINT_NAME"
                 + " WHERE c.CONSTRAINT_TYPE = 'PRIMARY KEY' AND c.TABLE_SCHEMA = @p0 AND c.TABLE_NAME = @p1 ORDER BY k.ORDINAL_POSITION");

@@ -89,7 +89,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
             return result;
         }
 
-        /// <summary>The client-years of client bnr/mnr on the data path (not those in the recycle bin).</summary>
+        /// <summary>
+        /// The stocks of client bnr/mnr on the data path (not those in the recycle bin): the client
+        /// itself, then its client-years.
+        /// </summary>
         internal ServiceResultBestandsdienste<OrdnungsbegriffCollection> ReadOrdnungsbegriffCollectionPc(DatabaseInfo dbInfo, int bnr, int mnr)
         {
             var result = new ServiceResultBestandsdienste<OrdnungsbegriffCollection>(ValidationManager, new OrdnungsbegriffCollection());
@@ -104,6 +107,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                     {
                         while (reader.Read())
                         {
+                            if (result.Value.Count == 0)
+                                result.Value.Add(new Ordnungsbegriff(bnr, mnr) { MdtId = Convert.ToInt32(reader["MdtId"]), DatabaseInfo = dbInfo });
                             Ordnungsbegriff ob = new Ordnungsbegriff(bnr, mnr, Convert.ToInt32(reader["WJ"]));
                             ob.MdtId = Convert.ToInt32(reader["MdtId"]);
                             ob.DatabaseInfo = dbInfo;

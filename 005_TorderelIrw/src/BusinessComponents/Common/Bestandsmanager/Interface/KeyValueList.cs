@@ -40,7 +40,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
             get { return entries.Count; }
         }
 
-        public IList<KeyValue> Entries
+        /// <summary>A List (not IList), so that XmlSerializer reads the entries of settings given as XML.</summary>
+        public List<KeyValue> Entries
         {
             get { return entries; }
         }

@@ -240,17 +240,23 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface.TorderelKommun
 		/// <returns>Abgleichmodus.</returns>
 		public static BuchungsAbgleichModus ToBuchungsAbleichModus(MbBelegmenge mbBelegmenge)
 		{
-			// Maps each value to the member of the same name; any value outside the four listed
-			// throws ArgumentException.
+			// Maps each value to the member of the same name, and the reconciliation's selections
+			// (BuchungsnachverarbeiterService): all vouchers to Standard, the given batches to the
+			// special batches, given accounts or order numbers to all that they select; any other
+			// value throws ArgumentException.
 			switch (mbBelegmenge)
 			{					
 				case MbBelegmenge.AlleDerSelektierendenMB:
+				case MbBelegmenge.Konten:
+				case MbBelegmenge.HauptFunktionen:
 					return BuchungsAbgleichModus.AlleDerSelektierendenMB;
 				case MbBelegmenge.NurBelegeInMbStapeln:
 					return BuchungsAbgleichModus.NurBelegeInMbStapeln;				
 				case MbBelegmenge.NurBelegeInSpeziellenMbStapeln:
+				case MbBelegmenge.Stapel:
 					return BuchungsAbgleichModus.NurBelegeInSpeziellenMbStapeln;
 				case MbBelegmenge.Standard:
+				case MbBelegmenge.Alle:
 					return BuchungsAbgleichModus.Standard;
 				default:
 					throw new ArgumentException("Unknown type value \"" + mbBelegmenge.ToString() + "\".");

@@ -5,7 +5,8 @@
  * batch (all on one posted batch, which the Fibu machine fills with the vouchers it posted); their errors
  * and refresh infos are gathered into one result. The open-item records the Opos machine puts on the posted
  * batch are written after it, and each machine then writes its summaries (WriteVerdichtungen). A machine
- * that cannot be found is traced and skipped. In check mode (BuchVerarbModus Pruefen) the batch is only checked, through
+ * that cannot be found is traced and skipped. Open-item activation (OposAktivieren, which the list has no row for) runs
+ * the Opos machine alone on the already posted vouchers. In check mode (BuchVerarbModus Pruefen) the batch is only checked, through
  * ICheckService. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
  * through AutomAufteilenBusinessObject, which gets its services from the work item when it is needed (it uses this service's users in turn). As in the
  * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
@@ -100,7 +101,19 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			// (Kost, Opos, Luf) put their records.
 			TransferStapel gebucht = new TransferStapel();
 			var machines = new List<IExtenderBuchungsmaschineService>();
-			foreach (KeyValuePair<string, string> entry in new BuchungsmaschineServiceList(buchenParameter.BuchMaschineTyp))
+			Dictionary<string, string> machineList;
+			if (buchenParameter.BuchMaschineTyp == BuchungsmaschineTyp.OposAktivieren)
+			{
+				// Open-item activation (post-processing of personal-account groups): the vouchers are posted already; the Opos
+				// machine alone puts its open items on them.
+				gebucht.belege.AddRange(transferStapel.belege);
+				machineList = new Dictionary<string, string> { { "Opos", "Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IOposBuchungsmaschineService" } };
+			}
+			else
+			{
+				machineList = new BuchungsmaschineServiceList(buchenParameter.BuchMaschineTyp);
+			}
+			foreach (KeyValuePair<string, string> entry in machineList)
 			{
 				IExtenderBuchungsmaschineService machine = ExtendedTypeCatalogService.CreateInstance(entry.Value, null) as IExtenderBuchungsmaschineService;
 				if (machine == null)
@@ -114,8 +127,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 				result.RefreshInfo.Add(machineResult.RefreshInfo);
 				if (machine is IOposBuchungsmaschineService && gebucht.belege.Count > 0)
 				{
-					// The open-item records the Opos machine put on the posted vouchers (its inputs and movements).
-					WorkItem.Services.Get<IDataAccessService>(true).Write(context, BuchenContainerBusinessObject.ConvertOposToExtendedDOS(gebucht));
+					// The open-item records the Opos machine put on the posted vouchers (its inputs and movements): it works on
+					// the checked vouchers only (check status 1 or 2); the others keep the input the Fibu machine wrote.
+					TransferStapel opos = new TransferStapel();
+					opos.belege.AddRange(gebucht.belege.FindAll(b => b.beleg.Belegpruefstatus == 1 || b.beleg.Belegpruefstatus == 2));
+					WorkItem.Services.Get<IDataAccessService>(true).Write(context, BuchenContainerBusinessObject.ConvertOposToExtendedDOS(opos));
 				}
 			}
 			// Then each machine's summaries of the posted batch (Opos: the open items' settlement list).

@@ -1091,9 +1091,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                statement1.Where.And.Add(iGueltigVonField.Compare(jjjjmmtt, CompareType.LessThanOrEqualTo));
                statement1.Where.And.Add(iGueltigBisField.Compare(jjjjmmtt, CompareType.GreaterThanOrEqualTo));
 
-               // Only Ohne_Datum_Ohne_Steuersatzart is allowed past the date level; other values
+               // Only Ohne_Datum_Ohne_Steuersatzart and NurAnwendungsrelevant (the rows the
+               // application uses on the date) are allowed past the date level; other values
                // raise a BuchenException.
-               if (param.Selektionsmenge != BsFsdeParam.Selektion.Ohne_Datum_Ohne_Steuersatzart)
+               if (param.Selektionsmenge != BsFsdeParam.Selektion.Ohne_Datum_Ohne_Steuersatzart
+                  && param.Selektionsmenge != BsFsdeParam.Selektion.NurAnwendungsrelevant)
                {
                   ThrowExceptionIf(true, "selection not implemented (Fsde)");
                }

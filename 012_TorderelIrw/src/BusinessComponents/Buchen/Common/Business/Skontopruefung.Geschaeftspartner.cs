@@ -1,8 +1,9 @@
 /*
  * The business-partner lookup of the cash-discount check: the partner of one account number, read
  * the way the booking cache reads partners (a Bereich filter on that account, the standard data
- * group, an operative list). It returns the first partner found, or null when the account has
- * none: every personal account has its partner, SetBlockZahlungsbedingung reads it unchecked.
+ * group, an operative list). It always returns a partner, as HoleOposMpd does for the client data:
+ * the first one found, or, when the master data hold none for the account, an empty one of the
+ * kind the account number tells, so that SetBlockZahlungsbedingung goes on to the client's terms.
  */
 namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {
@@ -32,7 +33,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 return gpListe[0] as IGeschaeftspartner;
             }
 
-            return null;
+            return new GeschaeftspartnerSmart
+            {
+                GeschaeftspartnerTyp = GetGeschaeftspartnertyp(kontonr),
+                ZahlbedNrDeb = (short)0, SkontoProzDeb = 0m, FaelligTageDeb = (short)0,
+                Zahlart1Skonto = 0m, Zahlart1Tage = (short)0, Zahlart2Skonto = 0m, Zahlart2Tage = (short)0,
+                Zahlart3TageBrutto = (short)0, Zahlart4Skonto = 0m, Zahlart4Tage = (short)0,
+                Zahlart5Skonto = 0m, Zahlart5Tage = (short)0
+            };
         }
     }
 }

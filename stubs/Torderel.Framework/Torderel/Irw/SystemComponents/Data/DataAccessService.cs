@@ -166,7 +166,7 @@ namespace Torderel.Irw.SystemComponents.Data
             return StatementDataAccess.GetInternalDataAccessInfo(StatementDataAccess.DatabaseOf(args[0]));
         }
 
-        /// <summary>The client id of bnr/mnr in recycle bin recyclerNr (0: the client itself); a bin not yet used gets a new id.</summary>
+        /// <summary>The client id of bnr/mnr in recycle bin recyclerNr (0: the client itself, entered when new); a bin not yet used gets a new id.</summary>
         public int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int recyclerNr)
         {
             var command = new SqlCommand("SELECT coalesce((SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1 AND RecyclerNr = @p2),"
@@ -175,6 +175,15 @@ namespace Torderel.Irw.SystemComponents.Data
             command.Parameters.AddWithValue("@p1", mnr);
             command.Parameters.AddWithValue("@p2", recyclerNr);
             object mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
+            if ((mdtId is DBNull || mdtId == null) && recyclerNr == 0)
+            {
+                // a client new to the data path (e.g. imported into it) gets the next free id
+                var insert = new SqlCommand("INSERT INTO torderel.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr, RecyclerNr) SELECT coalesce(max(MdtId), 0) + 1, @p0, @p1, 0 FROM torderel.u_dzs_MdtIdTab");
+                insert.Parameters.AddWithValue("@p0", bnr);
+                insert.Parameters.AddWithValue("@p1", mnr);
+                StatementDataAccess.ExecuteNonQuery(databaseInfo, insert);
+                mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
+            }
             return mdtId is DBNull || mdtId == null ? 0 : Convert.ToInt32(mdtId);
         }
 

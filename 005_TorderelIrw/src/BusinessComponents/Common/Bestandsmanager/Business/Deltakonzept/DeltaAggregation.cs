@@ -316,6 +316,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
           for (int idxPos = 0; idxPos < ob.PositionInfo.Count; idxPos++ ) {
             OrdnungsbegriffPosition posInfo = ob.PositionInfo[idxPos];
             Ordnungsbegriff obSplit = (string.IsNullOrEmpty(posInfo.RealOrdnungsbegriff) ? ob : new Ordnungsbegriff(posInfo.RealOrdnungsbegriff)).AsClusterdOB(Ordnungsbegriff.CompareMode.DetailAggregaten);
+            if (this.dmappe.IsSaveAs) {
+              // Save-as: the real key keeps its years and type, the client is the destination's
+              // that Execute gave ob.
+              obSplit.Bnr = ob.Bnr;
+              obSplit.Mnr = ob.Mnr;
+              obSplit.ZmsdNr = ob.ZmsdNr;
+              obSplit.SddId = ob.SddId;
+              obSplit.OBId = ob.OBId;
+            }
             DeltaAuftrag deltaAuftrag = DeltaAuftragCollection.FindMatchingDeltaAuftrag(this.dmappe.Auftraege(), obSplit);
             if (deltaAuftrag==null) {
               deltaAuftrag = this.dmappe.AddAuftrag() as DeltaAuftrag;

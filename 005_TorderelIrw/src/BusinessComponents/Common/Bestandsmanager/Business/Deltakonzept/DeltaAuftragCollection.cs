@@ -868,7 +868,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 
             this.param = cparam;
 
-            dbInfo = AuftragActionConstants.ActionName.IsActionWithDbDestination(this.param.ActionName) ?
+            // A delete works on the one path it is given: the callers in this part give it as SourcePath.
+            dbInfo = AuftragActionConstants.ActionName.IsActionWithDbDestination(this.param.ActionName) &&
+                !(AuftragActionConstants.ActionName.IsDelete(this.param.ActionName) && String.IsNullOrEmpty(this.param.DestinationPath)) ?
                 new DatabaseInfo(this.param.DestinationPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}") :
                     AuftragActionConstants.ActionName.IsActionWithDbSource(this.param.ActionName) ?
                             new DatabaseInfo(this.param.SourcePath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}") : null;

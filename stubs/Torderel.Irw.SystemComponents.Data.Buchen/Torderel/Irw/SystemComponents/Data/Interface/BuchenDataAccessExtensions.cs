@@ -113,14 +113,18 @@ namespace Torderel.Irw.SystemComponents.Data.Interface
 
         /// <summary>
         /// The first of count new identifiers of the list type: after the highest one the client's table holds
-        /// and after those handed out before (the identifier is the type's first ...Identifikator / ...Id column).
+        /// and after those handed out before (the identifier is the type's own ...Identifikator / ...ID / ...Id column: not the
+        /// client, year or voucher key it belongs to, nor the copy of another row's id, M + that id: OposBewegung OpBewegungID,
+        /// BelegVerweis BelegverweisIdentifikator).
         /// </summary>
         public static int CreateIdentifier<TList>(this IDataAccessService service, DatabaseInfo databaseInfo, int mdtId, int wjBegin, int count)
         {
             string name = DataObjectTypes.NameOfList(typeof(TList));
             IList<string> columns = DataObjectTypes.Columns(name) ?? new List<string>();
-            string column = columns.FirstOrDefault(c => c.EndsWith("Identifikator", StringComparison.OrdinalIgnoreCase))
-                ?? columns.FirstOrDefault(c => c.EndsWith("Id", StringComparison.Ordinal) && c != "MdtId" && c != "WjId");
+            var keys = new[] { "MdtId", "WjId", "Stapelidentifikator", "Belegidentifikator" };
+            List<string> ids = columns.Where(c => (c.EndsWith("Identifikator", StringComparison.OrdinalIgnoreCase) || c.EndsWith("ID", StringComparison.Ordinal)
+                || c.EndsWith("Id", StringComparison.Ordinal)) && !keys.Contains(c, StringComparer.OrdinalIgnoreCase)).ToList();
+            string column = ids.FirstOrDefault(c => !ids.Contains(c.Substring(1)));
             if (column == null)
                 throw new InvalidOperationException("The data type " + name + " has no identifier column.");
             string table = StatementDataAccess.TableName(name);

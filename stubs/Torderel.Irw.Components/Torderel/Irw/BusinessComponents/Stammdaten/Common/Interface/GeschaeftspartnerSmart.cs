@@ -6,6 +6,7 @@ using System.Collections.Generic;
 namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 {
     [Serializable]
+    [Torderel.Irw.Kernel.IrwTypeCatalogEntry(typeof(IGeschaeftspartner))]   // the partner read by list type (not the data set's Geschaeftspartner)
     public class GeschaeftspartnerSmart : Torderel.Irw.BusinessComponents.Common.Buchen.Interface.SmartObjectBase, Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IGeschaeftspartner, IExtendedGeschaeftspartnerFuerBuchen
     {
         public static Type DefinedType

@@ -23,5 +23,6 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic KontoBezeichnungKurz { get; set; }
         dynamic Kontonummer { get; set; }
         dynamic Kundennummer { get; set; }
+        dynamic AdressatId { get; set; }
     }
 }

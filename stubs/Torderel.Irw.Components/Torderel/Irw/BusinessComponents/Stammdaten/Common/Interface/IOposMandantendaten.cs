@@ -23,7 +23,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         dynamic OpKontengruppe7 { get; set; }
         dynamic OpKontengruppe8 { get; set; }
         dynamic OpKontengruppe9 { get; set; }
-        dynamic SkontoProzDeb { get; set; }
+        decimal? SkontoProzDeb { get; set; }
         decimal? Zahlart1Skonto { get; set; }
         dynamic Zahlart1Tage { get; set; }
         decimal? Zahlart2Skonto { get; set; }

@@ -182,9 +182,9 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
             set { Set("ForderungsartUnterstuetzenDeb", value); }
         }
 
-        public dynamic SkontoProzDeb
+        public decimal? SkontoProzDeb
         {
-            get { return this["SkontoProzDeb"]; }
+            get { return this["SkontoProzDeb"] as decimal?; }
             set { Set("SkontoProzDeb", value); }
         }
 

@@ -6,10 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Opos.Common.Interface.Enums
 {
     public interface IOPOSSaldenOpNummer
     {
-        dynamic Belegdatum { get; set; }
-        dynamic Kontonummer { get; set; }
-        dynamic RechBlockNummer { get; set; }
-        dynamic UmsatzHaben { get; set; }
-        dynamic UmsatzSoll { get; set; }
+        DateTime? Belegdatum { get; set; }
+        int Kontonummer { get; set; }
+        string RechBlockNummer { get; set; }
+        decimal? UmsatzHaben { get; set; }
+        decimal? UmsatzSoll { get; set; }
     }
 }
