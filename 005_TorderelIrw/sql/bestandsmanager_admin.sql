@@ -175,3 +175,42 @@ CREATE TABLE torderel.u_irw_Database (
 CREATE FUNCTION torderel.p_p_irw_bestandsdienste_checkstddaten() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 SELECT CASE WHEN EXISTS (SELECT 1 FROM torderel.u_irw_Database WHERE Version >= @Aktualisierung::varchar) THEN 0 ELSE 1 END AS return_value
 $b$::text $p$;
+
+-- The check log (alias Pruefprotokoll): one row per client-year and check run (PrueflaufNummer), Fehler 1 for a
+-- mistake found, with its message (Statusmeldung).
+CREATE TABLE torderel.u_irw_Pruefprotokoll (
+  Id serial PRIMARY KEY,
+  PrueflaufNummer int NOT NULL,
+  MdtId int NOT NULL,
+  BerNr int NOT NULL,
+  MandNr int NOT NULL,
+  WJ int NOT NULL,
+  Fehler smallint NOT NULL DEFAULT 0,
+  Statusmeldung varchar(255),
+  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Starts a check run of client-year BerNr/MdtNr/WJ: the next run number (PruefNr) with one log row, a mistake
+-- where the client has no such year.
+CREATE FUNCTION torderel.p_p_irw_dzsview_pruefungstarten() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+INSERT INTO torderel.u_irw_Pruefprotokoll (PrueflaufNummer, MdtId, BerNr, MandNr, WJ, Fehler, Statusmeldung)
+SELECT coalesce((SELECT max(PrueflaufNummer) FROM torderel.u_irw_Pruefprotokoll), 0) + 1, m.MdtId, m.BerNr, m.MdtNr, @WJ::int,
+       CASE WHEN v.MdtId IS NULL THEN 1 ELSE 0 END, CASE WHEN v.MdtId IS NULL THEN 'Wirtschaftsjahr fehlt' ELSE 'Geprüft' END
+  FROM torderel.u_dzs_MdtIdTab m LEFT JOIN torderel.v_irw_VerwaltI v ON v.MdtId = m.MdtId AND v.WJ = @WJ::int
+ WHERE m.BerNr = @BerNr::int AND m.MdtNr = @MdtNr::int AND m.RecyclerNr = 0;
+SELECT max(PrueflaufNummer) AS PruefNr FROM torderel.u_irw_Pruefprotokoll
+$b$::text $p$;
+
+-- The check log of a client (MdtId, or bnr/mnr), year and run, at most maxAngezeigteFehlerProPruefung mistakes per
+-- run, only the mistakes with showErrorsOnly 1.
+CREATE FUNCTION torderel.f_irw_pruefprotokoll(p_mdtid int, p_bnr int, p_mnr int, p_wj int, p_prueflaufnummer int,
+  p_maxangezeigtefehlerpropruefung int, p_showerrorsonly int)
+RETURNS TABLE (MdtId int, PrueflaufNummer int, BerNr int, MandNr int, WJ int, Fehler smallint, Statusmeldung varchar)
+LANGUAGE sql AS $f$
+SELECT t.MdtId, t.PrueflaufNummer, t.BerNr, t.MandNr, t.WJ, t.Fehler, t.Statusmeldung
+  FROM (SELECT p.*, row_number() OVER (PARTITION BY p.PrueflaufNummer, p.Fehler ORDER BY p.Id) AS Nr FROM torderel.u_irw_Pruefprotokoll p
+         WHERE (p_mdtid IS NULL OR p.MdtId = p_mdtid) AND (p_bnr IS NULL OR p.BerNr = p_bnr) AND (p_mnr IS NULL OR p.MandNr = p_mnr)
+           AND (p_wj IS NULL OR p.WJ = p_wj) AND (p_prueflaufnummer IS NULL OR p.PrueflaufNummer = p_prueflaufnummer)
+           AND (p_showerrorsonly = 0 OR p.Fehler = 1)) t
+ WHERE t.Fehler = 0 OR t.Nr <= p_maxangezeigtefehlerpropruefung
+$f$;

@@ -123,5 +123,32 @@ namespace Torderel.Tests.Bestandsmanager
                     Directory.Delete(Destination, true);
             }
         }
+
+        [Fact]
+        public void BM8_ClientYearsAreBackedUpThroughExecute()
+        {
+            db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId IN (9801, 9802)", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId IN (9801, 9802)",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9801, 9801, 1), (9802, 9801, 2)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9801, 9801, 1, 20230101, 'Adler GmbH'), (9801, 9801, 1, 20240101, 'Adler GmbH'), (9802, 9801, 2, 20240101, 'Biber KG')");
+            string folder = Path.Combine(Path.GetTempPath(), "bm8x-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var password = new System.Security.SecureString();
+                password.AppendChar('g');
+                var bdParams = new BestandsdiensteParams("Export2DDM") { SourcePath = db.DataPath, DestinationPath = folder, BackupPassword = password };
+                bdParams.Ordnungsbegriffe = new OrdnungsbegriffCollection { new Ordnungsbegriff(9801, 1), new Ordnungsbegriff(9801, 2) };
+                Assert.True(Dienste.Execute(bdParams).NoError());
+                // one archive named after the first client, its description lists both
+                string archive = Directory.GetFiles(folder, "*.dvsdRW").Single();
+                Assert.StartsWith("EI-Rechnungswesen-Daten 9801-1", Path.GetFileName(archive));
+                Assert.Contains("Anzahl Mandanten 2", File.ReadAllText(archive));
+            }
+            finally
+            {
+                db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId IN (9801, 9802)", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId IN (9801, 9802)");
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
     }
 }

@@ -165,5 +165,25 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(new[] { "30/1/10", "50/1/20", "51/1/20" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9157 ORDER BY 1"));
             Assert.Equal(new[] { "30" }, QueryIrw("SELECT Stapelidentifikator FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9157"));
         }
+
+        [Fact]
+        public void Delete_MarksTheGivenVouchersRowsDeleted_AndLeavesTheOtherVouchers()
+        {
+            // As BubiConnector deletes the replaced vouchers of a payment order (BU19): voucher 1 of batch 7 goes, voucher 2 stays.
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9155; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9155; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9155;"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator) VALUES (9155, 20230101, 7, 1), (9155, 20230101, 7, 2);"
+                + " INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer) VALUES (9155, 20230101, 7, 1, 1000), (9155, 20230101, 7, 2, 1200);"
+                + " INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator) VALUES (9155, 20230101, 1000, 7, 1); SELECT 1");
+            IBuchungsmaschineService service = BuchenJobTests.Root().Services.Get<IBuchungsmaschineService>(true);
+            var parameter = new DeleteDataParams();
+            parameter.BelegKeyList.Add(new BelegKey(7, 1));
+
+            service.Delete(new Context(new DatabaseInfo(Path.GetTempPath(), null), 9155, 4711, 1, 20230101), parameter);
+
+            Assert.Equal(new[] { "u_irw_Beleg/2", "u_irw_Belegsatz/2" }, QueryIrw(
+                "SELECT 'u_irw_Beleg', Belegidentifikator FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9155 AND DelVersion = 2147483647"
+                + " UNION ALL SELECT 'u_irw_Belegsatz', Belegidentifikator FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9155 AND DelVersion = 2147483647"
+                + " UNION ALL SELECT 'u_irw_Kontobewegung', Belegidentifikator FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9155 AND DelVersion = 2147483647 ORDER BY 1"));
+        }
     }
 }

@@ -39,6 +39,13 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(12, info.Nummer);
             Assert.Equal(69m, info.Abstimmsumme);
             Assert.Equal('S', info.AbstimmsummeSH);
+
+            // Without the id filter a group of the batch newer than the journal's last (3, no voucher yet) shows its own sum.
+            BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_irw_Beleggruppe WHERE MdtId = 9151",
+                "INSERT INTO TORDEREL.u_irw_Beleggruppe (MdtId, WJ, Stapelidentifikator, Beleggruppenzaehler, Abstimmwert, SollHabenKennz) VALUES (9151, 20230101, 9151, 1, 69, 'S'), (9151, 20230101, 9151, 3, -40, 'H')");
+            info = service.GetBasisInfos(context, new BelegKey { Stapelidentifikator = 9151, Belegidentifikator = 2 }, false).Value;
+            Assert.Equal(40m, info.Abstimmsumme);
+            Assert.Equal('H', info.AbstimmsummeSH);
         }
 
         [Fact]

@@ -139,13 +139,23 @@ namespace Torderel.Tests.Buchen
         [InlineData(3, 1)]   // the firm's accounts are shorter than its chart's: the mixer's error 00220
         public void Tabellenmischer_MixesTheClientsTablesWithTheFirmsChart_AndReportsTheMixersError(short kanzleiKontolaenge, int errors)
         {
+            // The firm's own row (client 0) is kept aside as client -9162 and put back afterwards.
             BuchenJobTests.ExecuteIrw(
-                "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9162; DELETE FROM TORDEREL.u_irw_VerwaltSKI WHERE MdtId = 9162; DELETE FROM TORDEREL.u_irw_BeraterProgrammDaten WHERE MdtId = 0;"
+                "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9162; DELETE FROM TORDEREL.u_irw_VerwaltSKI WHERE MdtId = 9162;"
+                + " DELETE FROM TORDEREL.u_irw_BeraterProgrammDaten WHERE MdtId = -9162; UPDATE TORDEREL.u_irw_BeraterProgrammDaten SET MdtId = -9162 WHERE MdtId = 0;"
                 + " INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9162, 0, 9162);"
                 + " INSERT INTO TORDEREL.u_irw_VerwaltSKI (MdtId, WJ, Typ, Nr, Name, LaengeKtoNr) VALUES (9162, 20230101, 100, 3, '', 4);"
                 + " INSERT INTO TORDEREL.u_irw_BeraterProgrammDaten (MdtId, WJ, BasisSKR, LaengeSachKtoNr, PCBereinigt) VALUES (0, 20230101, '03', " + kanzleiKontolaenge + ", 0)");
 
-            IValidationResultCollection result = Service<ITabellenmischerService>().MischeBuchungstabellenPro(Client(), new TabellenmischerParams { MischeKontenfunktionen = true }).ErrorContainer;
+            IValidationResultCollection result;
+            try
+            {
+                result = Service<ITabellenmischerService>().MischeBuchungstabellenPro(Client(), new TabellenmischerParams { MischeKontenfunktionen = true }).ErrorContainer;
+            }
+            finally
+            {
+                BuchenJobTests.ExecuteIrw("DELETE FROM TORDEREL.u_irw_BeraterProgrammDaten WHERE MdtId = 0; UPDATE TORDEREL.u_irw_BeraterProgrammDaten SET MdtId = 0 WHERE MdtId = -9162");
+            }
 
             Assert.Equal(errors, result.Count);
             Assert.All(result, r => Assert.Equal("00220", r.MessageId));

@@ -4,7 +4,7 @@ namespace Torderel.Irw.Kernel
     public interface IPruefprotokollList : Torderel.Irw.Kernel.IExtendedMappedDataObjectList
     {
         dynamic Add(params object[] args);
-        dynamic Count { get; set; }
+        dynamic Count { get; }
         dynamic NewPruefprotokoll(params object[] args);
         new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator();
         new dynamic this[int index] { get; }

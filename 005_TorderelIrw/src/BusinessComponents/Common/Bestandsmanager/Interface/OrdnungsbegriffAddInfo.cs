@@ -8,8 +8,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
     {
         public bool AnlagExists { get; set; }
         public System.DateTime? AnlagLetzteAenderung { get; set; }
-        public OrdnungsbegriffCollection BereichDataCol { get; set; }
-        public OrdnungsbegriffCollection SendDataCol { get; set; }
+        public OrdnungsbegriffCollection BereichDataCol { get; set; } = new OrdnungsbegriffCollection();
+        public OrdnungsbegriffCollection SendDataCol { get; set; } = new OrdnungsbegriffCollection();
         public int IsEOMandant { get; set; }
         public string Mandantenname { get; set; }
         public string Unternehmensbezeichnung { get; set; }

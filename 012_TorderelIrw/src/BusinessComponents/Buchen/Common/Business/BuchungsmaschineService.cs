@@ -9,10 +9,12 @@
  * the Opos machine alone on the already posted vouchers. In check mode (BuchVerarbModus Pruefen) the batch is only checked, through
  * ICheckService. The automatic split (when BuchenParameter.AutomAufteilen asks for it) goes
  * through AutomAufteilenBusinessObject, which gets its services from the work item when it is needed (it uses this service's users in turn). As in the
- * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse.
+ * extender machines, batches must arrive as TransferStapel; the IBuchenContainer overloads refuse. Delete marks the given
+ * vouchers' rows deleted (the tables the restore of deleted vouchers brings back).
  */
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
@@ -176,8 +178,36 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 
 		public ServiceResultErrorContainerRefreshInfoBase Delete(Context contextIn, DeleteDataParams deleteparams)
 		{
-			throw new NotSupportedException("Delete: the booking database is not available here");
+			Guard.ArgumentNotNull(contextIn, "contextIn");
+			Guard.ArgumentNotNull(deleteparams, "deleteparams");
+			ServiceResultErrorContainerRefreshInfoBase result = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
+			// The vouchers of the key list are deleted with the version of this transaction: their current rows in the tables
+			// that p_p_IRW_Fibu_RestoreDeletedBelege_Main restores get that version as DelVersion.
+			ISqlDataAccessService sql = WorkItem.Services.Get<ISqlDataAccessService>(true);
+			int delVersion = WorkItem.Services.Get<IDataAccessService>(true).GetTransactionNumber(contextIn);
+			foreach (BelegKey key in deleteparams.BelegKeyList)
+			{
+				foreach (string table in DeletedBelegTables)
+				{
+					using (SqlCommand cmd = new SqlCommand("UPDATE TORDEREL." + table + " SET DelVersion = @DelVersion WHERE MdtId = @MdtId AND WJ = @WJ"
+						+ " AND Stapelidentifikator = @StapelId AND Belegidentifikator = @BelegId AND DelVersion = 2147483647"))
+					{
+						cmd.Parameters.AddWithValue("@DelVersion", delVersion);
+						cmd.Parameters.AddWithValue("@MdtId", contextIn.MdtId);
+						cmd.Parameters.AddWithValue("@WJ", contextIn.WjBegin);
+						cmd.Parameters.AddWithValue("@StapelId", key.Stapelidentifikator);
+						cmd.Parameters.AddWithValue("@BelegId", key.Belegidentifikator);
+						sql.ExecuteNonQuery(contextIn.DatabaseInfo, cmd);
+					}
+				}
+				result.RefreshInfo[contextIn].Bewegungsdaten.StapelIds.Add(key.Stapelidentifikator);
+			}
+			result.RefreshInfo[contextIn].TemporalDataVersion.Set(WorkItem.Services.Get<IDataAccessService>(true).GetTemporalDataVersionForRefreshInfo(contextIn));
+			return result;
 		}
+
+		private static readonly string[] DeletedBelegTables = { "u_irw_Beleg", "u_irw_Belegsatz", "u_irw_StandardErweiterung", "u_irw_ZusatzattributOhneTyp",
+			"u_irw_KontoBewegung", "u_irw_OposEingabe", "u_irw_BelegVerweis" };
 
 		public ServiceResultValueBase<List<TransferBeleg>> GetFinreAufgeteilteBelege(Context context, List<FinreBuchungAufteilung> finreBuchungAufteilungs, TransferBeleg inTfBeleg)
 		{

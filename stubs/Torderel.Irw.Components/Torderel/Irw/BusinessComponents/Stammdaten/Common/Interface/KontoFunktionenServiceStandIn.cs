@@ -1,7 +1,8 @@
 // Stands in for the product service behind IKontoFunktionenService (outside the repository): the functions of account
 // ranges. Personal accounts ('K') are the ranges of the client's account functions of that kind (SkiKtoFkt 'K' in
 // torderel.u_irw_KrwTmpKtoFkt, FE the personal-account group); a client without such ranges has its personal accounts
-// told by the G/L account length (personal accounts have one digit more). Other questions say they are not known here.
+// told by the G/L account length (personal accounts have one digit more). Asked without kinds: the client's functions of
+// every range meeting the ranges asked for; Exists: whether Get finds any. Other kinds say they are not known here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,7 +27,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
 
         public Torderel.Irw.Kernel.ServiceResultValueBase<bool> Exists(Torderel.Irw.Kernel.Context context, KontoFunktionenParams parameters)
         {
-            throw new NotSupportedException("IKontoFunktionenService.Exists: the product component is not available here");
+            return new ServiceResultValueBase<bool>(((IKrwTmpKtoFktList)Get(context, parameters).Value).Count > 0);
         }
 
         /// <summary>(context, KontoFunktionenParams): the client's personal-account ranges that meet a range asked for.</summary>
@@ -34,12 +35,16 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             Context context = a1;
             KontoFunktionenParams parameters = a2;
-            if (!parameters.KontonummerArten.SequenceEqual(new[] { 'K' }))
+            bool personenkonten = parameters.KontonummerArten.SequenceEqual(new[] { 'K' });
+            if (!personenkonten && parameters.KontonummerArten.Any())
             {
-                throw new NotSupportedException("IKontoFunktionenService.Get: only personal accounts ('K') are known here");
+                throw new NotSupportedException("IKontoFunktionenService.Get: only personal accounts ('K') or all kinds are known here");
             }
             IFilter filter = StatementService.CreateFilter();
-            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, "SkiKtoFkt", "K", CompareType.EqualTo);
+            if (personenkonten)
+            {
+                filter.And.Compare(KrwTmpKtoFktConstants.DataObject, "SkiKtoFkt", "K", CompareType.EqualTo);
+            }
             var funktionen = new KrwTmpKtoFktList();
             foreach (IKrwTmpKtoFkt funktion in DataAccessService.Read<IKrwTmpKtoFktList>(context, filter))
             {
@@ -48,7 +53,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
                     funktionen.Add(funktion);
                 }
             }
-            if (funktionen.Count > 0)
+            if (funktionen.Count > 0 || !personenkonten)
             {
                 return new ServiceResultValueBase<IKrwTmpKtoFktList>(funktionen);
             }

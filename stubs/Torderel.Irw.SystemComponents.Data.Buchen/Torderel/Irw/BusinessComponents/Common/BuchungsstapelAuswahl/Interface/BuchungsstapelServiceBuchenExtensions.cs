@@ -1,6 +1,6 @@
 // Stands in for the members of the batch-selection service (IBuchungsstapelService) that only the Buchen/Fibu
 // parts call: batch status checks, moving vouchers, recurring-booking batch, new batch ids and voucher groups,
-// writing batch headers. The status check (a finalized batch) reads the batch header.
+// writing batch headers. The status check (a finalized batch) reads the batch header; moving vouchers places them in the target batch; the voucher groups are read from torderel.u_irw_Beleggruppe.
 // The recurring-booking batch (a batch of the client year's torderel.u_irw_Buchungsstapel of category WkbStapelkategorie,
 // made with the next free batch id when asked to), writing batch headers (category, name, a new number) and new voucher groups (torderel.u_irw_Beleggruppe, the next counter of
 // the batch's groups and vouchers) work on the booking database; the other members say it is not available.
@@ -86,9 +86,33 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
             return result;
         }
 
-        public static dynamic MoveBelege(this IBuchungsstapelService service, Context context, object parameter)
+        /// <summary>Moves the vouchers of the id list (BuchungsstapelMoveBelegeParams) into the target batch: each voucher's rows
+        /// take the target batch, and the voucher its place there: the target group and the journal counters from the target
+        /// counter on, in list order.</summary>
+        public static ServiceResultErrorContainerRefreshInfoBase MoveBelege(this IBuchungsstapelService service, Context context, BuchungsstapelMoveBelegeParams parameter)
         {
-            throw NoDatabase("MoveBelege");
+            DatabaseInfo database = StatementDataAccess.DatabaseOf(context);
+            int zaehler = (int)parameter.ZielPrimanotaZaehler;
+            foreach (int belegId in (IEnumerable<int>)parameter.BelegIdentList)
+            {
+                SqlCommand beleg = Command("UPDATE TORDEREL.u_irw_Beleg SET Primanotazaehler = @Pnz, Beleggruppenzaehler = @Bgz WHERE MdtId = @MdtId AND WJ = @WJ"
+                    + " AND Stapelidentifikator = @StapelId AND Belegidentifikator = @BelegId AND DelVersion = 2147483647", context);
+                beleg.Parameters.AddWithValue("@Pnz", zaehler++);
+                beleg.Parameters.AddWithValue("@Bgz", (short)parameter.ZielBeleggruppe);
+                beleg.Parameters.AddWithValue("@StapelId", (int)parameter.StapelIdentifikator);
+                beleg.Parameters.AddWithValue("@BelegId", belegId);
+                StatementDataAccess.ExecuteNonQuery(database, beleg);
+                foreach (string table in new[] { "u_irw_Beleg", "u_irw_Belegsatz", "u_irw_StandardErweiterung", "u_irw_ZusatzattributOhneTyp", "u_irw_KontoBewegung", "u_irw_OposEingabe", "u_irw_BelegVerweis" })
+                {
+                    SqlCommand move = Command("UPDATE TORDEREL." + table + " SET Stapelidentifikator = @ZielStapelId WHERE MdtId = @MdtId AND WJ = @WJ"
+                        + " AND Stapelidentifikator = @StapelId AND Belegidentifikator = @BelegId AND DelVersion = 2147483647", context);
+                    move.Parameters.AddWithValue("@ZielStapelId", (int)parameter.ZielStapelIdentifikator);
+                    move.Parameters.AddWithValue("@StapelId", (int)parameter.StapelIdentifikator);
+                    move.Parameters.AddWithValue("@BelegId", belegId);
+                    StatementDataAccess.ExecuteNonQuery(database, move);
+                }
+            }
+            return new ServiceResultErrorContainerRefreshInfoBase(new ValidationManager());
         }
 
         /// <summary>The batch category of the client year's recurring-booking batch.</summary>
@@ -147,9 +171,22 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
             }
         }
 
-        public static dynamic GetBeleggruppenList(this IBuchungsstapelService service, Context context, object parameter)
+        /// <summary>The voucher groups of the batch (torderel.u_irw_Beleggruppe) in counter order.</summary>
+        public static IBeleggruppeList GetBeleggruppenList(this IBuchungsstapelService service, Context context, BuchungsstapelBeleggruppenParams parameter)
         {
-            throw NoDatabase("GetBeleggruppenList");
+            SqlCommand read = Command("SELECT Beleggruppenzaehler, coalesce(Abstimmwert, 0), coalesce(SollHabenKennz, ' ') FROM TORDEREL.u_irw_Beleggruppe"
+                + " WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND DelVersion = 2147483647 ORDER BY Beleggruppenzaehler", context);
+            read.Parameters.AddWithValue("@StapelId", (int)parameter.StapelIdentifikator);
+            var list = new BeleggruppeList();
+            using (System.Data.IDataReader reader = StatementDataAccess.ExecuteReader(StatementDataAccess.DatabaseOf(context), read))
+            {
+                while (reader.Read())
+                {
+                    list.Add(new Beleggruppe { Stapelidentifikator = (int)parameter.StapelIdentifikator, Beleggruppenzaehler = Convert.ToInt16(reader[0]),
+                        Abstimmwert = Convert.ToDecimal(reader[1]), SollHabenKennz = Convert.ToString(reader[2])[0] });
+                }
+            }
+            return list;
         }
 
         /// <summary>A new voucher group of the batch: the counter after the batch's highest group or voucher group.</summary>

@@ -253,12 +253,12 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>
         /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years (as ReadBmjList) each with every area
         /// of the stand-in client (its table Bereich) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
-        /// ordered by year and area, as the kernel's IVerwaltMdtBereichList.
+        /// ordered by year and area, as the kernel's IVerwaltMdtBereichList; the stand-in client is no EO client (IstEOMandant 0).
         /// </summary>
         dynamic IContextService.ReadBmjBereiche(params object[] args)
         {
             var table = new System.Data.DataTable();
-            foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name" })
+            foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name", "Mandantenname", "IstEOMandant" })
                 table.Columns.Add(column, typeof(object));
             System.Data.DataTable areas = MdtDatenStore.Read("Bereich");
             foreach (IVerwaltI year in ReadBmjList((DatabaseInfo)args[0], (ContextServiceBmjReadParams)args[1]))
@@ -267,7 +267,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                     .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))
                     table.Rows.Add(year.MdtId, year.BerNr, year.MandNr, year.WjBeg, year.WjBeg, year.WjEnd, year.WjId, year.FibuWJ, year.KostWJ,
                         System.Convert.ToInt32(area["BereichsID"]),
-                        area["Rechnungslegungszweck"] is DBNull ? null : (object)System.Convert.ToInt32(area["Rechnungslegungszweck"]), year.Name);
+                        area["Rechnungslegungszweck"] is DBNull ? null : (object)System.Convert.ToInt32(area["Rechnungslegungszweck"]), year.Name, year.Name, 0);
             Type listType = KernelType("Torderel.Irw.Kernel.IVerwaltMdtBereichList");
             return new ServiceResultValueErrorContainerBase<object>(null, Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, table));
         }
@@ -334,11 +334,85 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return type;
         }
 
-        // Interface members that only the Bestandsmanager (part 005) calls; not stood in here.
-        dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args) { throw new System.NotSupportedException("ReadBmjBusinessContextInfoList"); }
-        dynamic IContextService.ReadKanzleiList(params object[] args) { throw new System.NotSupportedException("ReadKanzleiList"); }
-        dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzIrwIBereicheList"); }
-        dynamic IContextService.ReadVerwaltRzKList(params object[] args) { throw new System.NotSupportedException("ReadVerwaltRzKList"); }
+        /// <summary>
+        /// ReadBmjBusinessContextInfoList(databaseInfo, bnr, mnr, wjBegin or null): the years of client bnr/mnr (v_irw_VerwaltI
+        /// of its client id, recycle bin 0) as business context entries (MdtId, WJ, RZKonsoTeilnehmer). The stand-in database
+        /// keeps no data-centre consolidation, so no year takes part in one (0).
+        /// </summary>
+        dynamic IContextService.ReadBmjBusinessContextInfoList(params object[] args)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.WJ, 0 AS RZKonsoTeilnehmer"
+                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ = @p2) ORDER BY v.WJ");
+            command.Parameters.AddWithValue("@p0", System.Convert.ToInt32(args[1]));
+            command.Parameters.AddWithValue("@p1", System.Convert.ToInt32(args[2]));
+            command.Parameters.AddWithValue("@p2", args.Length > 3 && args[3] != null ? System.Convert.ToInt32(args[3]) : 0);
+            return KernelList("Torderel.Irw.Kernel.IBusinessContextInfoList", (DatabaseInfo)args[0], command);
+        }
+
+        /// <summary>
+        /// ReadKanzleiList(databaseInfo, bnr, year): the programme data of consultant bnr's firm (client 0, recycle bin 0) in the
+        /// year (u_irw_BeraterProgrammDaten: base chart, G/L account length) with the firm's national law of that year
+        /// (u_irw_AllgemeineMdtDaten); the stand-in tables keep no personal account length (null).
+        /// </summary>
+        dynamic IContextService.ReadKanzleiList(params object[] args)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT CAST(b.BasisSKR AS int) AS BasisSKR, a.NationalesRecht,"
+                + " CAST(COALESCE(b.LaengeSachKtoNr, a.LaengeSachKtoNr, 0) AS int) AS LaengeSachKtoNr, NULL AS LaengePersKtoNr"
+                + " FROM torderel.u_irw_BeraterProgrammDaten b JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = b.MdtId"
+                + " LEFT JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = b.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= b.WJ AND b.WJ <= a.DatumBis"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = 0 AND m.RecyclerNr = 0 AND b.DelVersion = 2147483647 AND (@p1 = 0 OR b.WJ / 10000 = @p1) ORDER BY b.WJ");
+            command.Parameters.AddWithValue("@p0", System.Convert.ToInt32(args[1]));
+            command.Parameters.AddWithValue("@p1", Year(System.Convert.ToInt32(args[2])));
+            return KernelList("Torderel.Irw.Kernel.IVerwaltKanzleiList", (DatabaseInfo)args[0], command);
+        }
+
+        /// <summary>
+        /// ReadVerwaltRzIrwIBereicheList(databaseInfo, ContextServiceBmjReadParams): the client's years (v_irw_VerwaltI, recycle
+        /// bin 0, within WjVon/WjBis) with the master data of the year (the current u_irw_AllgemeineMdtDaten row of its first
+        /// day: end, chart, account length, currency, national law) and its accounting purpose (u_irw_MdtDatenNumZus); the
+        /// stand-in database keeps no areas, so each year is its one main area (BereichsId 0).
+        /// </summary>
+        dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args)
+        {
+            var parameters = (ContextServiceBmjReadParams)args[1];
+            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, COALESCE(a.WjEnd, a.DatumBis) AS WjEnd,"
+                + " CAST(a.Skr AS int) AS Skr, CAST(a.LaengeSachKtoNr AS int) AS LaengeSachKtoNr, a.Basiswaehrung, a.NationalesRecht,"
+                + " 1 AS AnzahlBereiche, 0 AS BereichsId, CAST(n.RLZDefault AS int) AS Rechnungslegungszweck, v.Name, v.Name AS Mandantenname, 0 AS IstEOMandant"
+                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
+                + " LEFT JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = v.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= v.WJ AND v.WJ <= a.DatumBis"
+                + " LEFT JOIN torderel.u_irw_MdtDatenNumZus n ON n.MdtId = v.MdtId AND n.DelVersion = 2147483647"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
+            command.Parameters.AddWithValue("@p0", parameters.Bnr);
+            command.Parameters.AddWithValue("@p1", parameters.Mnr);
+            command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
+            command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
+            Type listType = KernelType("Torderel.Irw.Kernel.IVerwaltRzIrwIBereicheList");
+            return Activator.CreateInstance(typeof(ServiceResultValueBase<>).MakeGenericType(listType),
+                Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Load((DatabaseInfo)args[0], command)));
+        }
+
+        /// <summary>
+        /// ReadVerwaltRzKList(databaseInfo, bnr): the administered objects (current u_irw_VerwaltSKI rows) of consultant bnr's
+        /// firm (client 0, recycle bin 0) as nodes: owner, year (WjBeg), type and name.
+        /// </summary>
+        dynamic IContextService.ReadVerwaltRzKList(params object[] args)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT s.MdtId, m.BerNr, m.MdtNr AS MandNr, s.WJ AS WjBeg, s.Typ, s.Name"
+                + " FROM torderel.u_irw_VerwaltSKI s JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = s.MdtId"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = 0 AND m.RecyclerNr = 0 AND s.DelVersion = 2147483647 ORDER BY s.WJ, s.Typ, s.Nr, s.Name");
+            command.Parameters.AddWithValue("@p0", System.Convert.ToInt32(args[1]));
+            return KernelList("Torderel.Irw.Kernel.VerwaltRzKList", (DatabaseInfo)args[0], command);
+        }
+
+        /// <summary>The rows as the kernel list type of the name, in a ServiceResultValueErrorContainerBase of that list type.</summary>
+        private static object KernelList(string listTypeName, DatabaseInfo databaseInfo, System.Data.SqlClient.SqlCommand command)
+        {
+            Type listType = KernelType(listTypeName);
+            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Load(databaseInfo, command));
+            return Activator.CreateInstance(typeof(ServiceResultValueErrorContainerBase<>).MakeGenericType(listType), null, list);
+        }
+
         void IContextService.ResetCache(params object[] args) { }
     }
 }
