@@ -11,6 +11,10 @@ using System.Diagnostics;
 using System.IO;
 using Torderel.Irw.InventoryCheck.Business;
 
+// The collections share the database IRW (a restore or a deletion of one part's tests reaches rows of
+// another's): they run one after the other.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Torderel.Tests.Sql
 {
     public class SqlServerDatabase : IDisposable
