@@ -1,22 +1,19 @@
 /*
  * DeltaVerwaltAktualitaet: one row of f_irw_Bestandsdienste_GetDeltaVerwaltAktualitaet (a client-year's FIBU, asset
  * and cost objects and its last send and fetch), the item of DeltaVerwaltAktualitaetList. Its values are the columns
- * of its row; a column the row has not holds null.
+ * of its row (DeltaVerwaltRow).
  */
-using System;
 using System.Data;
-using System.Linq;
-using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public class DeltaVerwaltAktualitaet : MappedDataObjectBase, IDeltaVerwaltAktualitaet
+    public class DeltaVerwaltAktualitaet : DeltaVerwaltRow, IDeltaVerwaltAktualitaet
     {
         private static readonly string[] Names = { "MdtId", "WJ", "ObjektNrFibu0", "ObjektIdFibu0", "ObjektNrAnlag", "ObjektIdAnlag", "ObjektNrKost", "ObjektIdKost", "LetztesSenden", "LetztesHolen" };
 
         public DeltaVerwaltAktualitaet(DataRow data, string typeName)
-            : base(data, typeName)
+            : base(data, typeName, Names)
         {
         }
 
@@ -31,37 +28,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public dynamic ObjektNrKost { get { return Value("ObjektNrKost"); } set { SetPropertyValue("ObjektNrKost", value); } }
         public dynamic WJ { get { return Value("WJ"); } set { SetPropertyValue("WJ", value); } }
 
-        public override string NameFromIndex(int propertyIndex)
+        protected override DeltaVerwaltRow Create(DataRow data)
         {
-            return propertyIndex >= 0 && propertyIndex < Names.Length ? Names[propertyIndex] : null;
-        }
-
-        public override int IndexFromName(string propertyName)
-        {
-            return Array.FindIndex(Names, n => string.Equals(n, propertyName, StringComparison.OrdinalIgnoreCase));
-        }
-
-        public override object[] ToArray()
-        {
-            return Names.Select(Value).ToArray();
-        }
-
-        public override IDataObject Clone()
-        {
-            return new DeltaVerwaltAktualitaet(DataContainer, TypeName);
-        }
-
-        public override IDataObject Copy()
-        {
-            DataRow row = DataContainer.Table.NewRow();
-            row.ItemArray = DataContainer.ItemArray;
-            return new DeltaVerwaltAktualitaet(row, TypeName) { IsNew = true };
-        }
-
-        private object Value(string name)
-        {
-            DataRow row = DataContainer;
-            return row.Table.Columns.Contains(name) && !(row[name] is DBNull) ? row[name] : null;
+            return new DeltaVerwaltAktualitaet(data, TypeName);
         }
     }
 }

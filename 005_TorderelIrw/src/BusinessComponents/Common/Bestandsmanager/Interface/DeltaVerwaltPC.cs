@@ -1,23 +1,19 @@
 /*
  * DeltaVerwaltPC: one row of a data path's delivery administration (torderel.u_irw_DeltaVerwaltPC, or the rows of
  * f_irw_Bestandsdienste_GetLastDeltaVerwaltPC), the item of DeltaVerwaltPCList. Its values are the columns of its
- * row; a column the row has not holds null.
+ * row (DeltaVerwaltRow).
  */
-using System;
 using System.Data;
-using System.Linq;
-using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public class DeltaVerwaltPC : MappedDataObjectBase, IDeltaVerwaltPC
+    public class DeltaVerwaltPC : DeltaVerwaltRow, IDeltaVerwaltPC
     {
         private static readonly string[] Names = { "MdtId", "WJ", "DbLocalNr", "DestinationNr", "ObjektId", "ObjektName", "ObjektNr", "Satzart", "SendeNrBm",
             "SendePosition", "TransactionNr", "TransactionNrMin", "AdditionalInfo", "AdditionalInfo2", "CCItem", "CCTimestamp", "VersionInfo" };
 
         public DeltaVerwaltPC(DataRow data, string typeName)
-            : base(data, typeName)
+            : base(data, typeName, Names)
         {
         }
 
@@ -39,37 +35,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public dynamic VersionInfo { get { return Value("VersionInfo"); } set { SetPropertyValue("VersionInfo", value); } }
         public dynamic WJ { get { return Value("WJ"); } set { SetPropertyValue("WJ", value); } }
 
-        public override string NameFromIndex(int propertyIndex)
+        protected override DeltaVerwaltRow Create(DataRow data)
         {
-            return propertyIndex >= 0 && propertyIndex < Names.Length ? Names[propertyIndex] : null;
-        }
-
-        public override int IndexFromName(string propertyName)
-        {
-            return Array.FindIndex(Names, n => string.Equals(n, propertyName, StringComparison.OrdinalIgnoreCase));
-        }
-
-        public override object[] ToArray()
-        {
-            return Names.Select(Value).ToArray();
-        }
-
-        public override IDataObject Clone()
-        {
-            return new DeltaVerwaltPC(DataContainer, TypeName);
-        }
-
-        public override IDataObject Copy()
-        {
-            DataRow row = DataContainer.Table.NewRow();
-            row.ItemArray = DataContainer.ItemArray;
-            return new DeltaVerwaltPC(row, TypeName) { IsNew = true };
-        }
-
-        private object Value(string name)
-        {
-            DataRow row = DataContainer;
-            return row.Table.Columns.Contains(name) && !(row[name] is DBNull) ? row[name] : null;
+            return new DeltaVerwaltPC(data, TypeName);
         }
     }
 }
