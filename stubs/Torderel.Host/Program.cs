@@ -88,6 +88,17 @@ namespace Torderel.Host
             {
                 throw new ArgumentException("service needs a type and a method.");
             }
+            // A service start has no user to answer a message box: each message is printed and answered at once with
+            // the box's default button (OK).
+            var messageManager = root.Services.Get<Torderel.Framework.Messages.IMessageManager>() as Torderel.Framework.Messages.MessageManager;
+            if (messageManager != null && messageManager.Answer == null)
+            {
+                messageManager.Answer = message =>
+                {
+                    Console.WriteLine("Meldung " + message.MessageId + (string.IsNullOrEmpty(message.Text) ? string.Empty : ": " + message.TextWithReplacedParameters));
+                    return Torderel.Framework.Messages.MessageResult.OK;
+                };
+            }
             Type type = FindType(args[1]);
             object target = null;
             bool first = true;
@@ -387,6 +398,25 @@ namespace Torderel.Host
             return types[0];
         }
 
+        /// <summary>The XML serializer of a type; it also reads the text of a SecureString element (a
+        /// BestandsdiensteParams' BackupPassword), which the serializer itself passes by.</summary>
+        private static System.Xml.Serialization.XmlSerializer Serializer(Type type)
+        {
+            var serializer = new System.Xml.Serialization.XmlSerializer(type);
+            serializer.UnknownNode += (sender, e) =>
+            {
+                var secure = e.ObjectBeingDeserialized as System.Security.SecureString;
+                if (secure != null && e.NodeType == System.Xml.XmlNodeType.Text)
+                {
+                    foreach (char c in e.Text)
+                    {
+                        secure.AppendChar(c);
+                    }
+                }
+            };
+            return serializer;
+        }
+
         /// <summary>Converts a command-line argument to the parameter's type.</summary>
         public static object Convert(string value, Type type)
         {
@@ -432,7 +462,7 @@ namespace Torderel.Host
                     using (var reader = File.OpenRead(file))
                     {
                         return configuration == null
-                            ? new System.Xml.Serialization.XmlSerializer(type).Deserialize(reader)
+                            ? Serializer(type).Deserialize(reader)
                             : Activator.CreateInstance(type, new System.Xml.Serialization.XmlSerializer(configuration.SerializedType).Deserialize(reader));
                     }
                 }

@@ -1,6 +1,7 @@
 // BU1 batch check through the check plug-ins of a machine type, as the host builds CheckService from the part
 // assemblies: the recurring-booking check of WechselkursBuchung reports the voucher whose schedule is wrong; the Fibu
-// check of Import warns of a voucher that repeats a posted debtor booking (client 9155).
+// check of Import warns of a voucher that repeats a posted debtor booking (client 9155); the AHK check plug-in checks the AHK
+// value vouchers read for its booking container (client 9301).
 using System.IO;
 using System.Linq;
 using Torderel.Framework.Validation;
@@ -63,6 +64,37 @@ namespace Torderel.Tests.Buchen
             Assert.Equal("02090", finding.MessageId);
             Assert.Equal(1, finding.AdditionalValues[ValidationResultConstants.Belegidentifikator]);
             Assert.Equal(BuchenSeverity.Warning, finding.AdditionalValues[ValidationResultConstants.Severity]);
+        }
+
+        [Fact]
+        public void AhkCheck_ChecksTheReadAhkValueVouchers_ReportsTheAccountThatIsNoAssetAccountAndTheVoucherWithoutAmounts()
+        {
+            // Client 9301: accounts 200-299 are asset accounts (function 40000); voucher 2's second line is on 320, voucher 3 has no amount.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9301",
+                "DELETE FROM TORDEREL.u_irw_KrwTmpKtoFkt WHERE MdtId = 9301",
+                "INSERT INTO TORDEREL.u_irw_KrwTmpKtoFkt (MdtId, WJ, KtoVon, KtoBis, AnspFkt) VALUES (9301, 20230101, 200, 299, 40000)",
+                "INSERT INTO TORDEREL.u_irw_AhkWertebeleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, AHKAnfangsbestand, AHKErhZugaenge) VALUES (9301, 20230101, 60, 2, 210, 0, 250), (9301, 20230101, 60, 2, 320, 800, 0), (9301, 20230101, 60, 3, 210, 0, 0)");
+            WorkItem root = BuchenJobTests.Root();
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9301, 1001, 200, 20230101);
+            var data = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkBuchenDataService>(true);
+            IBuchenContainer input = root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer();
+            IBuchenContainer output = root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer();
+            input.Container.Add("Ahk", data.GetBuchenData(context, new BuchenDataParams { Stapelidentifikator = 60, Belegidentifikator = 2 }));
+
+            ServiceResultErrorContainerBase result = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkCheckService>(true)
+                .Check(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.AhkBuchhalten }, input, output);
+
+            IValidationResult finding = Assert.Single(result.ErrorContainer.Cast<IValidationResult>());
+            Assert.Equal("01506", finding.MessageId);
+            // The checked copy of the vouchers, the empty amounts set to 0.
+            var checkedList = (IAhkWertebelegList)((Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkBuchenData)output.Container["Ahk"]).DOS.DataObjectLists["AhkWertebeleg"];
+            Assert.Equal(new[] { "210/0/250/0", "320/800/0/0" }, checkedList.Select(w => w.Kontonummer + "/" + (int)w.AHKAnfangsbestand + "/" + (int)w.AHKErhZugaenge + "/" + (int)w.AHKAbgaenge).ToArray());
+
+            input.Container["Ahk"] = data.GetBuchenData(context, new BuchenDataParams { Stapelidentifikator = 60, Belegidentifikator = 3 });
+            result = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkCheckService>(true)
+                .Check(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.AhkBuchhalten }, input, root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer());
+            Assert.Equal("01503", Assert.Single(result.ErrorContainer.Cast<IValidationResult>()).MessageId);
         }
     }
 }

@@ -2,7 +2,8 @@
 // tables of the database IRW (client 9151 to 9154, 9171 on): BU16 entry-screen info line and journal search, BU17 entry
 // settings kept in the data path, BU22 cost dispositions, BU23 immediate-entry account movements and the immediate entry's
 // booking machine; BU15 the municipal add-on's order numbers; BU18 the quick correction (handing an open batch's voucher on
-// to the entry screen) and the account picker the entry screen asks for.
+// to the entry screen; through the example start a finalized batch's message is answered without a user) and the account
+// picker the entry screen asks for.
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -228,6 +229,33 @@ namespace Torderel.Tests.Buchen
             {
                 workItem.Terminate();
             }
+        }
+
+        [Fact]
+        public void Schnellkorrektur_ThroughTheExampleStart_AnswersTheMessageOfAFinalizedBatchWithoutAUser_AndReturns()
+        {
+            // Batch 7 of client 9302 is finalized: a service start has no user, so message 02197 is printed and answered at once.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9302",
+                "DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9302",
+                "INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie, Festschreibenummer) VALUES (9302, 20230101, 7, 10, 3)",
+                "INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, Buchungstyp) VALUES (9302, 20230101, 7, 1)");
+            System.IO.TextWriter console = System.Console.Out;
+            var output = new StringWriter();
+            System.Console.SetOut(output);
+            int exit;
+            try
+            {
+                exit = Torderel.Host.Program.Main(new[] { "service", "ISchnellkorrekturManager", "StartSchnellkorrektur", "Primanota",
+                    Path.GetTempPath() + ",1001,200,20230101,9302", "Stapelidentifikator=7;Belegidentifikator=1", "Update=true" });
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+
+            Assert.Equal(0, exit);
+            Assert.Contains("Meldung 02197", output.ToString());
         }
 
         [Fact]

@@ -1,5 +1,5 @@
 // Buchen/Fibu checks of part 012 through its services as the host builds them: BU13 VAT-id check (UstidService over the
-// COM booking module), BU15 municipal add-on (TorderelKommunalManager over the add-on's services).
+// COM booking module), BU15 municipal add-on (TorderelKommunalManager over the add-on's services, the address add-on's too).
 using System;
 using System.IO;
 using Torderel.ConfigDB;
@@ -53,6 +53,28 @@ namespace Torderel.Tests.Buchen
             IValidationResult unknown = Assert.Single(manager.Confirm(context, new[] { 5 }).ErrorContainer);
             Assert.EndsWith("4001", unknown.MessageId);
             Assert.Equal(BuchenSeverity.Error, unknown.AdditionalValues[ValidationResultConstants.Severity]);
+        }
+
+        [Fact]
+        public void KommunalManager_AsksTheLvaAddOnWhetherAddressAccountsMayGo_AndTracesTheAddOnsFailureOnAMissingRequest()
+        {
+            WorkItem root = BuchenJobTests.Root();
+            Context context = BuchenJobTests.Context();
+            ITorderelKommunalManager manager = root.Services.Get<ITorderelKommunalManager>(true);
+            root.Services.Get<Torderel.Irw.BusinessComponents.Common.Buchen.Interface.IConfigDBManager>(true).ConfigDB = new LvaAddOnInstalled();
+
+            Assert.True(manager.NotifyAdressatHasChanged(context, new TorderelKommunalAdressSyncParams
+                { Mode = TorderelKommunalAdressSyncMode.CanDelete, DeleteKonten = new System.Collections.Generic.List<int> { 70000 } }).Value);
+            Assert.False(manager.NotifyAdressatHasChanged(context, null).Value);
+        }
+
+        /// <summary>A machine with the address add-on (AK001000) installed too.</summary>
+        public class LvaAddOnInstalled : MunicipalAddOnInstalled, IConfigDB
+        {
+            public new IConfigComponent GetComponent(string componentId)
+            {
+                return componentId == "AK001000" ? this : base.GetComponent(componentId);
+            }
         }
 
         /// <summary>The configuration database of a machine with the municipal booking add-on (AK001003) installed.</summary>

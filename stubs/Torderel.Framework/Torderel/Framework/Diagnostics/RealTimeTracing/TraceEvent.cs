@@ -6,7 +6,11 @@ namespace Torderel.Framework.Diagnostics.RealTimeTracing
 {
     public static class TraceEvent
     {
-        public static dynamic TraceError(dynamic a1) { throw new NotSupportedException("TraceEvent.TraceError: not stood in"); }
+        /// <summary>Records an error (an exception) in the real-time trace (here: the framework's tracer).</summary>
+        public static void TraceError(Exception exception)
+        {
+            Tracer.Error("RealTimeTracing", exception);
+        }
 
         /// <summary>Records an exception in the real-time trace (here: the framework's tracer).</summary>
         public static void TraceException(Exception exception)

@@ -1,6 +1,6 @@
 // Stands in for the class ExtendedDataObjectSet of the product outside the repository; only what the Buchen/Fibu parts use:
 // a named set of data-object lists, each found by the name of its row type (BelegList as "Beleg"). Enumerated, the set hands
-// out each list as a DataObjectList: a list of data objects as is, a list of booking data objects (a list that keeps its
+// out each list as a DataObjectList: a list of data objects (also one typed by its data objects' interface) as is, a list of booking data objects (a list that keeps its
 // objects and gives their rows as its DataContainer) as a DataObjectList over those rows (RowList).
 using System;
 using System.Collections;
@@ -78,7 +78,7 @@ namespace Torderel.Irw.Kernel.Kernel.MappedObjects
             {
                 foreach (IEnumerable item in items.ToArray())
                 {
-                    DataTable rows = item is DataObjectList && !(item is IEnumerable<object>) ? null : Torderel.Irw.SystemComponents.Data.StatementDataAccess.Container(item);
+                    DataTable rows = item is DataObjectList && (!(item is IEnumerable<object>) || item is IEnumerable<IDataObject>) ? null : Torderel.Irw.SystemComponents.Data.StatementDataAccess.Container(item);
                     yield return rows == null ? item : new RowList(rows);
                 }
             }

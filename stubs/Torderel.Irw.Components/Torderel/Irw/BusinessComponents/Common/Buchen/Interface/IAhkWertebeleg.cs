@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
-    public interface IAhkWertebeleg
+    public interface IAhkWertebeleg : Torderel.Framework.Data.Daly.DataObjects.IDataObject
     {
         dynamic AHKAbgaenge { get; set; }
         dynamic AHKAnfangsbestand { get; set; }
