@@ -66,6 +66,9 @@ CREATE TABLE torderel.u_anl_InfoLoeschDb (
 -- The asset client's number at the central master data (ZmsdNr), logged when a client is deleted.
 ALTER TABLE torderel.u_anl_MdtNumZus ADD COLUMN IF NOT EXISTS ZmsdNr int;
 
+-- The client's number at the central master data (ZmsdNr) among its numbers, listed with the clients of a data path.
+ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS ZmsdNr int;
+
 -- Deletes (KzArt 1) the asset client MdtId: its numbers, years and users; returns 0.
 CREATE FUNCTION torderel.p_anl_mdtdelete() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 DELETE FROM torderel.u_anl_MdtUser WHERE MdtId = @MdtId::int AND @KzArt::int = 1 AND KzExclusiv <> 'E';

@@ -214,16 +214,32 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM18_ComEntryAnswersItsRootCategory()
         {
-            using (var info = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerInfo())
+            // a client with its central number on the data path that Environment.settings lists (/tmp/bmadm/p1: database IRW)
+            Action<string[]> irw = sqls => Array.ForEach(sqls, sql => BestandsmanagerJobTests.Rows(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString, sql));
+            irw(new[] { "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9441, 9441, 1, 20240101, 'Dohle AG')",
+                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr) VALUES (9441, 24)" });
+            try
             {
-                var category = (Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)info.GetRootKategorie();
+                using (var info = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerInfo())
+                {
+                    info.CreateAuftrag(0);
+                    var category = (Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)info.GetRootKategorie();
 
-                Assert.Equal(2, category.Typ);
-                Assert.Equal("Rechnungswesen-Daten pro", category.Info);
-                Assert.Equal("Datenbestand", category.SubKategorieInfoHeader);
-                Assert.Same(category, info.GetRootKategorie());
-                // a query for another application gets no answer
-                Assert.Equal(string.Empty, info.QueryKategorie("(ANWENDUNG=='Lohn')(ZMSDNR=='024')"));
+                    Assert.Equal(2, category.Typ);
+                    Assert.Equal("Rechnungswesen-Daten pro", category.Info);
+                    Assert.Equal("Datenbestand", category.SubKategorieInfoHeader);
+                    Assert.Same(category, info.GetRootKategorie());
+                    Assert.Equal("/tmp/bmadm/p1", ((Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)category.GetFirstSubKategorie()).InternalName);
+                    // a query for another application gets no answer
+                    Assert.Equal(string.Empty, info.QueryKategorie("(ANWENDUNG=='Lohn')(ZMSDNR=='024')"));
+                    Assert.StartsWith("Rechnungswesen-Daten pro 20.0|/tmp/bmadm/p1|Mandant|", info.QueryKategorie("(ANWENDUNG=='Rechnungswesen-Daten pro')(ZMSDNR=='024')"));
+                }
+            }
+            finally
+            {
+                irw(new[] { "DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9441",
+                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9441" });
             }
         }
 
@@ -284,6 +300,28 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal(new[] { 1, 2 }, report.Select(r => r.MandNr));
             Assert.Equal(new[] { "Adler GmbH", "Biber KG" }, report.Select(r => r.Name));
             Assert.All(report, r => Assert.Equal("Reorganisiert", r.ReorgInfo));
+        }
+
+        [Fact]
+        public void BM15_CheckBMLogsEachCheckedYearAndALockedClient()
+        {
+            var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1), new Ordnungsbegriff(9431, 2) };
+
+            var log = manager.CheckBM(db.DatabaseInfo, obs, 1).Value.Cast<Pruefprotokoll>().ToArray();
+
+            Assert.Equal(new[] { "9431/20230101", "9431/20240101", "9432/20240101" }, log.Select(p => p.MdtId + "/" + p.WJ));
+            Assert.All(log, p => Assert.Equal("Geprüft", p.Statusmeldung));
+            // a second call lists its own runs only
+            Assert.Equal(3, manager.CheckBM(db.DatabaseInfo, obs, 1).Value.Cast<Pruefprotokoll>().Count());
+            // a client held exclusively elsewhere is not checked
+            var held = new Ordnungsbegriff(9431, 2) { MdtId = 9432 }.AsContext(db.DatabaseInfo);
+            using (root.Services.Get<Torderel.Irw.SystemComponents.DataAccessDependent.Interface.IAccessManager>(true).GetNewAccessPermit(held, "Torderel.Irw.SystemComponents.BestandsdiensteBm.Excl"))
+            {
+                var locked = manager.CheckBM(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 2) }, 1);
+                Assert.Equal("Gesperrt", locked.Value.Cast<Pruefprotokoll>().Single().Statusmeldung);
+                Assert.False(locked.NoError());
+            }
         }
 
         [Fact]

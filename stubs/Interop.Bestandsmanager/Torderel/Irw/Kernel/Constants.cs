@@ -3,8 +3,9 @@ namespace Torderel.Irw.Kernel
 {
     public static class Constants
     {
-        public static dynamic cBackupDataItemKanzlei { get; set; }
-        public static dynamic cBackupDataItemMandant { get; set; }
-        public static dynamic cBackupDataItemStandard { get; set; }
+        // The kinds of a backup's records, told apart by name (the layout of a record's info string goes by its kind).
+        public static dynamic cBackupDataItemKanzlei { get; set; } = "Kanzlei";
+        public static dynamic cBackupDataItemMandant { get; set; } = "Mandant";
+        public static dynamic cBackupDataItemStandard { get; set; } = "Standard";
     }
 }

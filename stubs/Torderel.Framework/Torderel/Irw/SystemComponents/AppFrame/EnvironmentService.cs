@@ -1,7 +1,8 @@
 // Stand-in for the application's environment service (IEnvironmentService and the extended/specific views of it):
 // product name, component ids and versions are the plain values of Environment.settings beside the assembly (lines
 // Name=value); paths are the program folder; the current data path is the active data directory of the
-// configuration database (ConfigDB, component IRW10000); no derivative or old-stock data path; an optional component
+// configuration database (ConfigDB, component IRW10000); the data paths of a category those Environment.settings lists
+// (DataPaths=description|path;...); no derivative or old-stock data path; an optional component
 // is installed when Environment.settings lists it (InstalledComponents=S0000150,...).
 using Torderel.Framework.PlugInModel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
@@ -35,10 +36,50 @@ namespace Torderel.Irw.SystemComponents.AppFrame
         dynamic IEnvironmentService.GetConfigPath(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetConfigPathBasis(params object[] args) { return System.AppDomain.CurrentDomain.BaseDirectory; }
         dynamic IEnvironmentService.GetDataCategory(params object[] args) { return Setting("DataCategory", args); }
-        /// <summary>GetDataPathInfoList(componentId, category): no data path of a category is configured here (Value null).</summary>
+        /// <summary>
+        /// GetDataPathInfoList(componentId, category): the data paths of the category that Environment.settings lists
+        /// (DataPaths.category, else DataPaths: description|path;description|path...), local directories of this machine,
+        /// as the kernel's EnvironmentDatapathInfoList (none listed: an empty list).
+        /// </summary>
         dynamic IEnvironmentService.GetDataPathInfoList
         {
-            get { return new System.Func<object, object, Torderel.Irw.Kernel.ServiceResultValueBase<object>>((component, category) => new Torderel.Irw.Kernel.ServiceResultValueBase<object>(null)); }
+            get { return new System.Func<object, object, Torderel.Irw.Kernel.ServiceResultValueBase<object>>((component, category) => new Torderel.Irw.Kernel.ServiceResultValueBase<object>(DataPathInfoList(category))); }
+        }
+
+        private static object DataPathInfoList(object category)
+        {
+            dynamic list = System.Activator.CreateInstance(KernelType("Torderel.Irw.Kernel.EnvironmentDatapathInfoList"));
+            string paths;
+            try
+            {
+                paths = Setting("DataPaths", category);
+            }
+            catch (System.Collections.Generic.KeyNotFoundException)
+            {
+                return list;
+            }
+            foreach (string entry in paths.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                dynamic info = System.Activator.CreateInstance(KernelType("Torderel.Irw.Kernel.EnvironmentDatapathInfo"));
+                info.DatapathDescription = entry.Split('|')[0].Trim();
+                info.Datapath = entry.Substring(entry.IndexOf('|') + 1).Trim();
+                info.IsRemoteDirectory = 0;
+                info.MachineName = System.Environment.MachineName;
+                list.Add(info);
+            }
+            return list;
+        }
+
+        /// <summary>A kernel type of the loaded assemblies by its full name (the Bestandsmanager's are not referenced here).</summary>
+        private static System.Type KernelType(string fullName)
+        {
+            foreach (System.Reflection.Assembly assembly in System.AppDomain.CurrentDomain.GetAssemblies())
+            {
+                System.Type type = assembly.GetType(fullName);
+                if (type != null)
+                    return type;
+            }
+            throw new System.InvalidOperationException("No loaded assembly holds " + fullName + ".");
         }
         dynamic IEnvironmentService.GetGeneralizedVersionRz(params object[] args) { return Setting("GeneralizedVersionRz", args); }
         int IEnvironmentService.GetInstalledDerivat() { return 0; }

@@ -4,7 +4,7 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 {
     public interface IVerwaltI
     {
-        short BerNr { get; }
+        int BerNr { get; }
 
         int MandNr { get; }
 

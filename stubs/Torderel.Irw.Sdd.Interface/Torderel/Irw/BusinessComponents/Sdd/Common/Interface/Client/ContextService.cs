@@ -12,7 +12,25 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
     [Service(typeof(IContextService), AddOnDemand = true)]
     public partial class ContextService : IContextService
     {
+        /// <summary>
+        /// The client's years on the data path's database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis;
+        /// Jahr: the calendar year), oldest first; a client the database does not keep: its years in the stand-in client.
+        /// </summary>
         public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr"
+                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
+                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
+            command.Parameters.AddWithValue("@p0", parameters.Bnr);
+            command.Parameters.AddWithValue("@p1", parameters.Mnr);
+            command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
+            command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
+            var list = (VerwaltIList)Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(VerwaltIList), Load(databaseInfo, command));
+            return list.Count > 0 ? list : ReadBmjListOfClient(parameters);
+        }
+
+        /// <summary>The client's years in the stand-in client (SddClient.xml).</summary>
+        private static IVerwaltIList ReadBmjListOfClient(ContextServiceBmjReadParams parameters)
         {
             return Select(parameters.Bnr, parameters.Mnr, v => (!parameters.WjVon.HasValue || v.WjBeg >= parameters.WjVon.Value)
                 && (!parameters.WjBis.HasValue || v.WjBeg <= parameters.WjBis.Value)
@@ -36,7 +54,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
-            return ReadBmjList(databaseInfo, parameters).LastOrDefault();
+            return ReadBmjListOfClient(parameters).LastOrDefault();
         }
 
         public IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin)
@@ -106,15 +124,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// The clients (stocks) on the data path's database: ReadBmList(databaseInfo, ContextServiceBmjReadParams) or
-        /// ReadBmList(databaseInfo, _, _, bnr, mnr); consultant/client 0 = all, recycle bin 0 unless the parameters name one.
+        /// ReadBmList(databaseInfo, _, _, bnr, mnr); consultant/client 0 = all, recycle bin 0 unless the parameters name one;
+        /// ZmsdNr: the client's number at the central master data (its current u_irw_MdtDatenNumZus row).
         /// </summary>
         public ServiceResultValueBase<VerwaltBMList> ReadBmList(params object[] args)
         {
             var parameters = args.Length > 1 ? args[1] as ContextServiceBmjReadParams : null;
             int bnr = parameters != null ? parameters.Bnr : args.Length > 4 ? System.Convert.ToInt32(args[3]) : 0;
             int mnr = parameters != null ? parameters.Mnr : args.Length > 4 ? System.Convert.ToInt32(args[4]) : 0;
-            var command = new System.Data.SqlClient.SqlCommand("SELECT m.MdtId, m.BerNr, m.MdtNr, m.RecyclerNr, max(v.Name), min(v.WJ), max(v.WJ)"
+            var command = new System.Data.SqlClient.SqlCommand("SELECT m.MdtId, m.BerNr, m.MdtNr, m.RecyclerNr, max(v.Name), min(v.WJ), max(v.WJ), max(n.ZmsdNr)"
                 + " FROM torderel.u_dzs_MdtIdTab m JOIN torderel.v_irw_VerwaltI v ON v.MdtId = m.MdtId"
+                + " LEFT JOIN torderel.u_irw_MdtDatenNumZus n ON n.MdtId = m.MdtId AND n.DelVersion = 2147483647"
                 + " WHERE (@p0 = 0 OR m.BerNr = @p0) AND (@p1 = 0 OR m.MdtNr = @p1) AND m.RecyclerNr = @p2"
                 + " GROUP BY m.MdtId, m.BerNr, m.MdtNr, m.RecyclerNr ORDER BY m.BerNr, m.MdtNr");
             command.Parameters.AddWithValue("@p0", bnr);
@@ -127,7 +147,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                     list.Add(new VerwaltBM
                     {
                         MdtId = reader.GetInt32(0), BerNr = reader.GetInt32(1), MandNr = reader.GetInt32(2), RecyclerNr = reader.GetInt32(3),
-                        Name = reader.IsDBNull(4) ? string.Empty : reader.GetString(4), WjVonBis = reader.GetInt32(5) + "-" + reader.GetInt32(6)
+                        Name = reader.IsDBNull(4) ? string.Empty : reader.GetString(4), WjVonBis = reader.GetInt32(5) + "-" + reader.GetInt32(6),
+                        ZmsdNr = reader.IsDBNull(7) ? (int?)null : reader.GetInt32(7)
                     });
             }
             return new ServiceResultValueBase<VerwaltBMList>(list);
@@ -251,7 +272,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         }
 
         /// <summary>
-        /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years (as ReadBmjList) each with every area
+        /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years in the stand-in client each with every area
         /// of the stand-in client (its table Bereich) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
         /// ordered by year and area, as the kernel's IVerwaltMdtBereichList; the stand-in client is no EO client (IstEOMandant 0).
         /// </summary>
@@ -261,7 +282,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name", "Mandantenname", "IstEOMandant" })
                 table.Columns.Add(column, typeof(object));
             System.Data.DataTable areas = MdtDatenStore.Read("Bereich");
-            foreach (IVerwaltI year in ReadBmjList((DatabaseInfo)args[0], (ContextServiceBmjReadParams)args[1]))
+            foreach (IVerwaltI year in ReadBmjListOfClient((ContextServiceBmjReadParams)args[1]))
                 foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
                     .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))
                     .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))

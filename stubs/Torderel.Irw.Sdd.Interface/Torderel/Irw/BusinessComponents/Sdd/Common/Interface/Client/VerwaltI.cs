@@ -6,9 +6,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
     public class VerwaltI : MdtDatenObject<IVerwaltI>, IVerwaltI
     {
-        public short BerNr
+        public int BerNr
         {
-            get { return GetValue<short>("BerNr"); }
+            get { return GetValue<int>("BerNr"); }
             set { SetValue("BerNr", value); }
         }
 
