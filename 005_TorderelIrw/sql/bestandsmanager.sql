@@ -151,6 +151,29 @@ DELETE FROM torderel.u_irw_AllgemeineMdtDaten WHERE MdtId = @MdtId::int AND Datu
 DELETE FROM torderel.v_irw_VerwaltI WHERE MdtId = @MdtId::int AND WJ = @WJ::int
 $b$::text $p$;
 
+-- Switches the stocks of client bnr/mnr: its shadow stock (RecyclerNr 2, as an import or a move leaves it)
+-- becomes the live one (0), and the live one goes into the recycle bin (1) with UseRecycler, replacing what the
+-- bin held, or is deleted without it. deleteSchatten asks for no stock to be left in the shadow: after the
+-- switch none is.
+CREATE FUNCTION torderel.p_p_irw_bestandsdienste_switchbm() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
+DELETE FROM torderel.u_irw_VerwaltSKI WHERE MdtId IN (SELECT MdtId FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END);
+DELETE FROM torderel.u_irw_MdtDatenNumZus WHERE MdtId IN (SELECT MdtId FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END);
+DELETE FROM torderel.u_irw_AllgemeineMdtDaten WHERE MdtId IN (SELECT MdtId FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END);
+DELETE FROM torderel.u_irw_OposMandantendaten WHERE MdtId IN (SELECT MdtId FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END);
+DELETE FROM torderel.v_irw_VerwaltI WHERE MdtId IN (SELECT MdtId FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END);
+DELETE FROM torderel.u_dzs_MdtIdTab
+ WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = CASE WHEN @UseRecycler::int = 1 THEN 1 ELSE 0 END;
+UPDATE torderel.u_dzs_MdtIdTab SET RecyclerNr = 1 WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = 0;
+UPDATE torderel.u_dzs_MdtIdTab SET RecyclerNr = 0 WHERE BerNr = @bnr::int AND MdtNr = @mnr::int AND RecyclerNr = 2;
+UPDATE torderel.v_irw_VerwaltI v SET RecyclerNr = m.RecyclerNr FROM torderel.u_dzs_MdtIdTab m
+ WHERE m.MdtId = v.MdtId AND m.BerNr = @bnr::int AND m.MdtNr = @mnr::int
+$b$::text $p$;
+
 -- Deletes the whole stock of client id MdtId.
 CREATE FUNCTION torderel.p_p_irw_bestandsdienste_deletebm() RETURNS text LANGUAGE sql AS $p$ SELECT $b$
 DELETE FROM torderel.u_irw_VerwaltSKI WHERE MdtId = @MdtId::int;
@@ -180,6 +203,15 @@ SELECT v.MdtId, m.RecyclerNr, m.BerNr, m.MdtNr, v.WJ, v.WJ, 1,
   FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId
  WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR v.WJ = p_wj)
 $f$;
+
+-- Cost-accounting systems of a client (Kost): the system number and its data folders.
+CREATE TABLE torderel.u_irw_VerwaltMdtKost (
+  MdtId int NOT NULL,
+  KostSystemNr int NOT NULL,
+  FMDir varchar(64),
+  FNDir varchar(64),
+  PRIMARY KEY (MdtId, KostSystemNr)
+);
 
 -- Cost-accounting systems of a client-year (Kost): the system number and its data folders.
 CREATE TABLE torderel.u_irw_VerwaltMdtKostWJ (

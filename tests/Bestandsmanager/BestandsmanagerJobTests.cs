@@ -1,5 +1,5 @@
 // Tests of the Bestandsmanager (part 005) jobs BM19-BM25 and of the export, import, copy/transfer and
-// collection jobs (BM1, BM2, BM4, BM7), through the part's own classes. The second data path of the
+// collection jobs (BM1, BM2, BM4, BM7) and the recycle bin (BM5), through the part's own classes. The second data path of the
 // import and the transfer has its own database (bmtest_jobs); the first is the program's "Irw".
 using System;
 using System.IO;
@@ -401,6 +401,34 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal("3|20230101|03;3|20240101|03", second.Rows(string.Format(ClientYears, 9418)));
             // the client is back: there is nothing to transfer back any more
             Assert.Equal("00454", service.Execute(job("TransferBack", "/tmp/bm4", "/tmp/bm4")).ErrorContainer.Single().MessageId);
+        }
+
+        [Fact]
+        public void BM5_ClientsGoIntoTheRecycleBinAndComeBackFromIt()
+        {
+            TwoClients(9420, 9641);
+            var service = Service();
+            Func<string, int, BestandsdiensteParams> job = (action, mnr) =>
+            {
+                var p = new BestandsdiensteParams(action) { SourcePath = "/tmp/bm5", DestinationPath = "/tmp/bm5" };
+                p.Ordnungsbegriffe.Add(new Ordnungsbegriff(9420, mnr));
+                return p;
+            };
+            const string Stocks = "SELECT m.MdtNr, m.RecyclerNr, v.WJ, v.RecyclerNr FROM TORDEREL.u_dzs_MdtIdTab m JOIN TORDEREL.v_irw_VerwaltI v ON v.MdtId = m.MdtId WHERE m.BerNr = 9420 ORDER BY 1, 2, 3";
+
+            // 9420/1 is copied into the bin, 9420/2 moved there
+            Assert.True(service.Execute(job("Copy2Recycler", 1)).NoError());
+            Assert.True(service.Execute(job("Move2Recycler", 2)).NoError());
+            Assert.Equal("1|0|20230101|0;1|0|20240101|0;1|1|20230101|1;1|1|20240101|1;2|1|20240101|1", Rows(IrwConnectionString, Stocks));
+
+            // 9420/2 comes back from the bin: its stock there is exported and imported as the live one
+            string package = EmptyFolder("bm5-recycler");
+            BestandsdiensteParams export = job("ExportRecycler", 2);
+            export.DestinationPath = package;
+            export.Ordnungsbegriffe[0].MdtId = int.Parse(Rows(IrwConnectionString, "SELECT MdtId FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9420 AND MdtNr = 2"));
+            Assert.True(service.Execute(export).NoError());
+            Assert.True(service.Execute(new BestandsdiensteParams("ImportRecycler") { SourcePath = package, DestinationPath = "/tmp/bm5" }).NoError());
+            Assert.Equal("2|0|20240101|0;2|1|20240101|1", Rows(IrwConnectionString, Stocks.Replace("m.BerNr = 9420", "m.BerNr = 9420 AND m.MdtNr = 2")));
         }
 
         [Fact]
