@@ -153,6 +153,9 @@ namespace Torderel.Tests.Bestandsmanager
 
             Assert.Equal(new[] { 20230101, 20240101 }, status.Select(s => s.WJ));
             Assert.All(status, s => Assert.Equal(0, s.Info));   // nothing changed since the last send
+            // a client's master data never sent to the data centre counts as changed; a client without a stock has none
+            Assert.True(Dienste.ExistChangesRz(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1) { Typ = 300 } }, null).Value);
+            Assert.False(Dienste.ExistChangesRz(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 9) { Typ = 300 } }, null).Value);
         }
 
         [Theory]
