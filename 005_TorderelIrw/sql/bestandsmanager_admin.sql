@@ -217,3 +217,45 @@ SELECT t.MdtId, t.PrueflaufNummer, t.BerNr, t.MandNr, t.WJ, t.Fehler, t.Statusme
            AND (p_showerrorsonly = 0 OR p.Fehler = 1)) t
  WHERE t.Fehler = 0 OR t.Nr <= p_maxangezeigtefehlerpropruefung
 $f$;
+
+-- The migrated cost-accounting module (Kost, BM16 DelMigratedWin of Typ 380): its client ids (u_dzs_BMIdTab, the
+-- firm's own row BerNr 0 / MdtNr 0), the firms of a client's cost system (u_kor_7003: firm Fld01420, consultant
+-- Fld01422, client Fld01423, system Fld01434) and the users of the firms (u_kor_7006: user Fld05400, kind Fld05401,
+-- firm Fld05402; an active row, DelVersion 0x7FFFFFFF, holds the firm). Every table with a BMId column keeps the
+-- module's rows by client id and system (WBId).
+CREATE TABLE torderel.u_dzs_BMIdTab (
+  BMId int PRIMARY KEY,
+  BerNr int NOT NULL,
+  MdtNr int NOT NULL,
+  RecyclerNr int NOT NULL DEFAULT 0
+);
+CREATE TABLE torderel.u_kor_7003 (
+  BMId int NOT NULL,
+  WBId int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 1,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Fld01420 int,
+  Fld01422 int,
+  Fld01423 int,
+  Fld01434 int
+);
+CREATE TABLE torderel.u_kor_7006 (
+  BMId int NOT NULL,
+  WBId int NOT NULL,
+  InsVersion int,
+  DelVersion int,
+  Fld90001 int,
+  Fld05400 varchar(64),
+  Fld05401 varchar(8),
+  Fld05402 int,
+  Fld05403 varchar(64), Fld05404 varchar(64), Fld05405 varchar(64), Fld05406 varchar(64), Fld05407 varchar(64), Fld05408 varchar(64), Fld05409 varchar(64), Fld05410 varchar(64), Fld05411 varchar(64), Fld05412 varchar(64), Fld05413 varchar(64), Fld05414 varchar(64), Fld05415 varchar(64), Fld05416 varchar(64), Fld05417 varchar(64), Fld05418 varchar(64), Fld05419 varchar(64), Fld05420 varchar(64), Fld05421 varchar(64), Fld05422 varchar(64), Fld05423 varchar(64), Fld05424 varchar(64), Fld05425 varchar(64), Fld05426 varchar(64), Fld05427 varchar(64), Fld05428 varchar(64), Fld05429 varchar(64), Fld05430 varchar(64), Fld05431 varchar(64), Fld05432 varchar(64), Fld05433 varchar(64)
+);
+-- The legacy accounting program's client administration (KaReWe, BM16 DelMigratedWin of Typ 340): a client's years
+-- by client id (BMId) under the firm's id.
+CREATE TABLE torderel.u_krw_2600 (
+  BMId int NOT NULL,
+  WBId int NOT NULL,
+  Ber_nr int,
+  Mand_nr int,
+  Jahr int
+);

@@ -9,8 +9,10 @@
 //   GRANT EXECUTE ON x -> GRANT EXECUTE ON FUNCTION x, SELECT TOP n ... -> SELECT ... LIMIT n, table hints
 //   WITH (NOLOCK) dropped, CONVERT(type, value[, style]) -> CAST(value AS type) (a date as text in style
 //   104/112: to_char), DBCC (trace flags) -> a statement that does nothing, INFORMATION_SCHEMA.COLUMNS ->
-//   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types),
-//   UPDATE ... OUTPUT list INTO target WHERE ... -> WITH deleted AS (...), (UPDATE ...) INSERT INTO target.
+//   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types), and
+//   .TABLES -> tds_information_schema_tables, N'...' -> '...',
+//   UPDATE ... OUTPUT list INTO target WHERE ... -> WITH deleted AS (...), (UPDATE ...) INSERT INTO target,
+//   a batch of local variables (DECLARE @v, SELECT @v = ..., a cursor loop, sp_executesql) -> a DO block.
 // + on strings, OBJECT_ID and the tinyint type come from compat.sql; table-valued functions and
 // schema-qualified names need no change.
 using System;
@@ -180,6 +182,8 @@ namespace SqlServerStandIn
                 if (second >= 0 && (tokens[second].IsWord("PROCEDURE") || tokens[second].IsWord("PROC")))
                     return Concat(tokens.GetRange(0, first)) + CreateProcedure(tokens, second + 1);
             }
+            if (first >= 0 && tokens[first].IsWord("DECLARE"))
+                return VariableBatch(tokens);
             return TranslateStatements(tokens);
         }
 
@@ -345,6 +349,96 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// A batch of local variables, as a DO block of PL/pgSQL: DECLARE @v type as the variable v_v, SELECT @v = x
+        /// ... as SELECT x INTO v_v ..., SET @v = x as v_v := x, a cursor loop (DECLARE c CURSOR FOR query; OPEN c;
+        /// FETCH NEXT FROM c INTO @a, ...; WHILE @@FETCH_STATUS = 0 BEGIN ... END; CLOSE c; DEALLOCATE c) as FOR v_a,
+        /// ... IN query LOOP ... END LOOP (the FETCH within the loop is the loop's own), EXECUTE sp_executesql @s as
+        /// EXECUTE of the text (T-SQL text: a DELETE without FROM gets it). Other statements as they translate.
+        /// </summary>
+        private static string VariableBatch(List<SqlToken> tokens)
+        {
+            List<SqlToken> t = tokens.Select(x => x.Kind == SqlTokenKind.Word && x.Text.StartsWith("@") && !x.Text.StartsWith("@@")
+                ? new SqlToken(SqlTokenKind.Word, "v_" + x.Text.Substring(1)) : x).ToList();
+            StringBuilder declarations = new StringBuilder();
+            int i = 0;
+            string body = VariableStatements(t, ref i, declarations, new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase), false);
+            return "DO $tds_var$ DECLARE " + declarations + "BEGIN " + body + "END $tds_var$";
+        }
+
+        private static string VariableStatements(List<SqlToken> t, ref int i, StringBuilder declarations, Dictionary<string, string> cursors, bool block)
+        {
+            StringBuilder sb = new StringBuilder();
+            string fetched = null;
+            while (true)
+            {
+                int k = NextSignificant(t, i);
+                if (k < 0)
+                {
+                    if (block)
+                        throw new TSqlException(102, "Incorrect syntax near 'BEGIN': END is missing.");
+                    i = t.Count;
+                    return sb.ToString();
+                }
+                if (t[k].IsSymbol(";")) { i = k + 1; continue; }
+                if (block && t[k].IsWord("END")) { i = k + 1; return sb.ToString(); }
+                int end = t[k].IsWord("WHILE") ? k : SimpleStatementEnd(t, k);
+                int second = NextSignificant(t, k + 1);
+                if (t[k].IsWord("DECLARE") && t[NextSignificant(t, second + 1)].IsWord("CURSOR"))
+                {
+                    int query = NextSignificant(t, t.FindIndex(k, x => x.IsWord("FOR")) + 1);
+                    end = SimpleStatementEnd(t, query);
+                    cursors[t[second].Text] = TranslateStatement(t.GetRange(query, end - query));
+                }
+                else if (t[k].IsWord("DECLARE"))
+                    declarations.Append(Expression(t.GetRange(second, end - second))).Append("; ");
+                else if (t[k].IsWord("FETCH"))
+                {
+                    int from = t.FindIndex(k, x => x.IsWord("FROM")), into = t.FindIndex(k, x => x.IsWord("INTO"));
+                    fetched = block ? fetched : Concat(t.GetRange(into + 1, end - into - 1)) + " IN " + cursors[t[NextSignificant(t, from + 1)].Text];
+                }
+                else if (t[k].IsWord("WHILE"))
+                {
+                    int begin = t.FindIndex(k, x => x.IsWord("BEGIN"));
+                    i = begin + 1;
+                    sb.Append("FOR ").Append(fetched).Append(" LOOP ").Append(VariableStatements(t, ref i, declarations, cursors, true)).Append("END LOOP; ");
+                    continue;
+                }
+                else if (t[k].IsWord("SET"))
+                {
+                    int assign = t.FindIndex(k, x => x.IsSymbol("="));
+                    sb.Append(Concat(t.GetRange(second, assign - second))).Append(" := ").Append(Expression(t.GetRange(assign + 1, end - assign - 1))).Append("; ");
+                }
+                else if ((t[k].IsWord("EXECUTE") || t[k].IsWord("EXEC")) && t[second].IsWord("sp_executesql"))
+                    sb.Append("EXECUTE regexp_replace(").Append(Concat(t.GetRange(second + 1, end - second - 1)).Trim())
+                        .Append(@", '^\s*delete\s+(?!from\s)', 'delete from ', 'i'); ");
+                else if (t[k].IsWord("SELECT") && t[second].Text.StartsWith("v_") && t[NextSignificant(t, second + 1)].IsSymbol("="))
+                {
+                    // SELECT @a = x, @b = y FROM ...: the values before FROM, the variables after INTO
+                    int from = t.FindIndex(k, x => x.IsWord("FROM"));
+                    List<string> names = new List<string>(), values = new List<string>();
+                    int item = second;
+                    for (int j = second, depth = 0; j <= from; j++)
+                    {
+                        if (t[j].IsSymbol("(")) depth++;
+                        else if (t[j].IsSymbol(")")) depth--;
+                        else if (j == from || (depth == 0 && t[j].IsSymbol(",")))
+                        {
+                            int assign = t.FindIndex(item, x => x.IsSymbol("="));
+                            names.Add(Concat(t.GetRange(item, assign - item)).Trim());
+                            values.Add(Expression(t.GetRange(assign + 1, j - assign - 1)));
+                            item = j + 1;
+                        }
+                    }
+                    sb.Append("SELECT ").Append(string.Join(", ", values)).Append(" INTO ").Append(string.Join(", ", names)).Append(' ')
+                        .Append(TranslateStatement(t.GetRange(from, end - from))).Append("; ");
+                }
+                else if (!(t[k].IsWord("OPEN") || t[k].IsWord("CLOSE") || t[k].IsWord("DEALLOCATE")))
+                    sb.Append(TranslateStatement(t.GetRange(k, end - k))).Append("; ");
+                i = end;
+            }
+        }
+
+        /// <summary>
         /// A DO block (IF ... ELSE ...) cannot take the parameters of the statement: with parameters it runs as
         /// a temporary procedure named after <paramref name="name"/> that gets them as its arguments ($1, $2,
         /// ... in the block; a text parameter as text), called with the parameters and dropped.
@@ -463,9 +557,9 @@ namespace SqlServerStandIn
                             countEnds[close] = countEnds.TryGetValue(close, out int c) ? c + 1 : 1;
                             sb.Append("CAST(").Append(token.Text);
                         }
-                        else if (token.IsWord("INFORMATION_SCHEMA") && i + 2 < t.Count && t[i + 1].IsSymbol(".") && t[i + 2].IsWord("COLUMNS"))
+                        else if (token.IsWord("INFORMATION_SCHEMA") && i + 2 < t.Count && t[i + 1].IsSymbol(".") && (t[i + 2].IsWord("COLUMNS") || t[i + 2].IsWord("TABLES")))
                         {
-                            sb.Append("tds_information_schema_columns");
+                            sb.Append("tds_information_schema_").Append(t[i + 2].Text.ToLowerInvariant());
                             i += 2;
                         }
                         else if (token.IsWord("@@SPID"))
@@ -474,6 +568,10 @@ namespace SqlServerStandIn
                             sb.Append(pgType);
                         else
                             sb.Append(token.Text);
+                        break;
+                    case SqlTokenKind.String:
+                        // N'...': PostgreSQL's N'' is char, which drops trailing blanks
+                        sb.Append(token.Text[0] == '\'' ? token.Text : token.Text.Substring(1));
                         break;
                     default:
                         sb.Append(token.Text);

@@ -2,6 +2,7 @@
 -- start.sh installs this file into template1, so every database created afterwards has them.
 
 DROP VIEW IF EXISTS tds_information_schema_columns;
+DROP VIEW IF EXISTS tds_information_schema_tables;
 DROP COLLATION IF EXISTS tds_ci;
 DROP DOMAIN IF EXISTS tinyint CASCADE;
 DROP FUNCTION IF EXISTS tds_isnull(anyelement, anycompatible);
@@ -54,3 +55,9 @@ SELECT c.table_catalog::varchar AS table_catalog,
                  WHEN 'integer' THEN 'int' WHEN 'numeric' THEN 'decimal' WHEN 'timestamp without time zone' THEN 'datetime'
                  WHEN 'boolean' THEN 'bit' WHEN 'double precision' THEN 'float' WHEN 'bytea' THEN 'varbinary'
                  WHEN 'uuid' THEN 'uniqueidentifier' ELSE c.data_type END END AS data_type) t;
+
+-- INFORMATION_SCHEMA.TABLES as SQL Server answers it: the names compared without case.
+CREATE VIEW tds_information_schema_tables AS
+SELECT table_catalog::varchar AS table_catalog, table_schema::varchar COLLATE tds_ci AS table_schema,
+       table_name::varchar COLLATE tds_ci AS table_name, table_type::varchar AS table_type
+  FROM information_schema.tables;

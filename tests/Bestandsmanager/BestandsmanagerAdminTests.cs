@@ -276,6 +276,59 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM16_MigratedCostSystemIsDeletedAndOneAFirmHoldsKept()
+        {
+            // client 9431/1 (BMId 9441; the firms' rows under the firm id 9440) has cost systems 5 (firm 3) and 6 (firm 4)
+            db.Execute("DELETE FROM TORDEREL.u_dzs_BMIdTab", "DELETE FROM TORDEREL.u_kor_7003", "DELETE FROM TORDEREL.u_kor_7006",
+                "INSERT INTO TORDEREL.u_dzs_BMIdTab (BMId, BerNr, MdtNr) VALUES (9440, 0, 0), (9441, 9431, 1)",
+                "INSERT INTO TORDEREL.u_kor_7003 (BMId, WBId, Fld01420, Fld01422, Fld01423, Fld01434) VALUES (9440, 0, 3, 9431, 1, 5), (9440, 0, 4, 9431, 1, 6), (9441, 5, 3, 9431, 1, 5), (9441, 6, 4, 9431, 1, 6)",
+                "INSERT INTO TORDEREL.u_kor_7006 (BMId, WBId, DelVersion, Fld05400, Fld05402) VALUES (1, 0, 2147483647, 'anna', 4)");
+            var service = (BestandsdiensteWinService)root.Services.Get<IBestandsdiensteWinService>(true);
+            Func<int, Ordnungsbegriff> system = nr =>
+            {
+                var ob = new Ordnungsbegriff(9431, 1) { Typ = 380, MdtId = 9441, Datapath = db.DataPath };
+                ob.AsKeyValueList().Add("KostSystemNr", nr);
+                return ob;
+            };
+
+            ServiceResultBestandsdienste<bool> result = service.DelMigratedWin(db.DatabaseInfo, new OrdnungsbegriffCollection { system(5), system(6) }, new ProgressHandler());
+
+            // system 6, whose firm another user holds, is kept and reported (04536)
+            Assert.Equal("04536", result.ErrorContainer.Single().MessageId);
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_kor_7003 WHERE Fld01434 = 5")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_kor_7003 WHERE Fld01434 = 6")));
+            Assert.Equal("anna", db.Scalar("SELECT string_agg(Fld05400, ',') FROM TORDEREL.u_kor_7006"));
+        }
+
+        [Fact]
+        public void BM16_MigratedAccountingYearIsDeletedAndALockedClientKept()
+        {
+            // client 9431/2 (BMId 9442) has the years 2023 and 2024, 9431/3 (9443) is held by another program
+            db.Execute("DELETE FROM TORDEREL.u_dzs_BMIdTab", "DELETE FROM TORDEREL.u_krw_2600",
+                "INSERT INTO TORDEREL.u_dzs_BMIdTab (BMId, BerNr, MdtNr) VALUES (9440, 0, 0), (9442, 9431, 2), (9443, 9431, 3)",
+                "INSERT INTO TORDEREL.u_krw_2600 (BMId, WBId, Ber_nr, Mand_nr, Jahr) VALUES (9440, 0, 9431, 2, 2023), (9440, 0, 9431, 2, 2024), "
+                    + "(9442, 20230101, 9431, 2, 2023), (9442, 20240101, 9431, 2, 2024), (9443, 20230101, 9431, 3, 2023)");
+            // a data path of its own (the same database): the access administration keeps its locks there as files
+            const string DataPath = "/tmp/torderel-bm16";
+            Directory.CreateDirectory(DataPath);
+            string held = Path.Combine(DataPath, "zgv-901-9431-3-0-0-0.lck");
+            File.WriteAllText(held, string.Empty);
+            var service = (BestandsdiensteWinService)root.Services.Get<IBestandsdiensteWinService>(true);
+            Func<int, Ordnungsbegriff> year2023 = mnr =>
+            {
+                var ob = new Ordnungsbegriff(9431, mnr) { Typ = 340, MdtId = 9440 + mnr, Datapath = DataPath };
+                ob.AsKeyValueList().Add("_WjVonBis", "2023");
+                return ob;
+            };
+
+            ServiceResultBestandsdienste<bool> result = service.DelMigratedWin(db.DatabaseInfo, new OrdnungsbegriffCollection { year2023(2), year2023(3) }, new ProgressHandler());
+            File.Delete(held);
+
+            Assert.Equal("04536", result.ErrorContainer.Single().MessageId);
+            Assert.Equal("9440/2024 9442/2024 9443/2023", db.Scalar("SELECT string_agg(CAST(BMId AS varchar) + '/' + CAST(Jahr AS varchar), ' ' ORDER BY BMId, Jahr) FROM TORDEREL.u_krw_2600"));
+        }
+
+        [Fact]
         public void BM3_DeleteDataRemovesTheRowsOfTheChosenClientOnly()
         {
             db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9434", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9434",
