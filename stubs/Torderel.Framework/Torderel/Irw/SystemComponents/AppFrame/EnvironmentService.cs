@@ -48,7 +48,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame
 
         private static object DataPathInfoList(object category)
         {
-            dynamic list = System.Activator.CreateInstance(KernelType("Torderel.Irw.Kernel.EnvironmentDatapathInfoList"));
+            dynamic list = System.Activator.CreateInstance(KernelType("EnvironmentDatapathInfoList"));
             string paths;
             try
             {
@@ -60,7 +60,7 @@ namespace Torderel.Irw.SystemComponents.AppFrame
             }
             foreach (string entry in paths.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries))
             {
-                dynamic info = System.Activator.CreateInstance(KernelType("Torderel.Irw.Kernel.EnvironmentDatapathInfo"));
+                dynamic info = System.Activator.CreateInstance(KernelType("EnvironmentDatapathInfo"));
                 info.DatapathDescription = entry.Split('|')[0].Trim();
                 info.Datapath = entry.Substring(entry.IndexOf('|') + 1).Trim();
                 info.IsRemoteDirectory = 0;
@@ -70,16 +70,10 @@ namespace Torderel.Irw.SystemComponents.AppFrame
             return list;
         }
 
-        /// <summary>A kernel type of the loaded assemblies by its full name (the Bestandsmanager's are not referenced here).</summary>
-        private static System.Type KernelType(string fullName)
+        /// <summary>The kernel's class of a data-object name (the Bestandsmanager's are not referenced here).</summary>
+        private static System.Type KernelType(string name)
         {
-            foreach (System.Reflection.Assembly assembly in System.AppDomain.CurrentDomain.GetAssemblies())
-            {
-                System.Type type = assembly.GetType(fullName);
-                if (type != null)
-                    return type;
-            }
-            throw new System.InvalidOperationException("No loaded assembly holds " + fullName + ".");
+            return Torderel.Irw.SystemComponents.Data.DataObjectTypes.ClassOf(Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName(name));
         }
         dynamic IEnvironmentService.GetGeneralizedVersionRz(params object[] args) { return Setting("GeneralizedVersionRz", args); }
         int IEnvironmentService.GetInstalledDerivat() { return 0; }
