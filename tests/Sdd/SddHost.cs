@@ -71,6 +71,9 @@ namespace Torderel.Tests.Sdd
                 }
             };
             Application.Idle += idle;
+            // An exception a window's event leaves fails the test (Mono would show it in a dialog of its own that no step closes).
+            System.Threading.ThreadExceptionEventHandler thrown = (sender, e) => failure = failure ?? e.Exception;
+            Application.ThreadException += thrown;
             // A window that stays open fails the test after a minute instead of holding up the whole run.
             var limit = new Timer { Interval = 60000 };
             limit.Tick += delegate
@@ -96,6 +99,7 @@ namespace Torderel.Tests.Sdd
             {
                 limit.Dispose();
                 Application.Idle -= idle;
+                Application.ThreadException -= thrown;
             }
         }
 

@@ -14,10 +14,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
     {
         /// <summary>
         /// The client's years on the data path's database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis;
-        /// Jahr: the calendar year), oldest first; a client the database does not keep: its years in the stand-in client.
+        /// Jahr: the calendar year), oldest first; a client the database does not keep, or the data path's stand-in client
+        /// holds: its years in the stand-in client.
         /// </summary>
         public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
+            // A data path whose stand-in client (its SddClient.xml, opened) holds the client: the years that file keeps.
+            string file = databaseInfo == null || string.IsNullOrEmpty(databaseInfo.Datapath) ? null : System.IO.Path.Combine(databaseInfo.Datapath, MdtDatenStore.FileName);
+            if (file != null && file == MdtDatenStore.File && new VerwaltIList(MdtDatenStore.Read("VerwaltI")).Any(v => v.BerNr == parameters.Bnr && v.MandNr == parameters.Mnr))
+            {
+                return ReadBmjListOfClient(parameters);
+            }
             var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr"
                 + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
                 + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
