@@ -1,14 +1,14 @@
 /*
  * DeltaVerwaltAktualitaet: one row of f_irw_Bestandsdienste_GetDeltaVerwaltAktualitaet (a client-year's FIBU, asset
  * and cost objects and its last send and fetch), the item of DeltaVerwaltAktualitaetList. Its values are the columns
- * of its row (DeltaVerwaltRow).
+ * of its row (RowDataObject).
  */
 using System.Data;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public class DeltaVerwaltAktualitaet : DeltaVerwaltRow, IDeltaVerwaltAktualitaet
+    public class DeltaVerwaltAktualitaet : RowDataObject, IDeltaVerwaltAktualitaet
     {
         private static readonly string[] Names = { "MdtId", "WJ", "ObjektNrFibu0", "ObjektIdFibu0", "ObjektNrAnlag", "ObjektIdAnlag", "ObjektNrKost", "ObjektIdKost", "LetztesSenden", "LetztesHolen" };
 
@@ -28,7 +28,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public dynamic ObjektNrKost { get { return Value("ObjektNrKost"); } set { SetPropertyValue("ObjektNrKost", value); } }
         public dynamic WJ { get { return Value("WJ"); } set { SetPropertyValue("WJ", value); } }
 
-        protected override DeltaVerwaltRow Create(DataRow data)
+        protected override RowDataObject Create(DataRow data)
         {
             return new DeltaVerwaltAktualitaet(data, TypeName);
         }

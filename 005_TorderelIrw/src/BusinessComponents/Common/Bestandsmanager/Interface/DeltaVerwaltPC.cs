@@ -1,13 +1,14 @@
 /*
  * DeltaVerwaltPC: one row of a data path's delivery administration (torderel.u_irw_DeltaVerwaltPC, or the rows of
  * f_irw_Bestandsdienste_GetLastDeltaVerwaltPC), the item of DeltaVerwaltPCList. Its values are the columns of its
- * row (DeltaVerwaltRow).
+ * row (RowDataObject).
  */
 using System.Data;
+using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 {
-    public class DeltaVerwaltPC : DeltaVerwaltRow, IDeltaVerwaltPC
+    public class DeltaVerwaltPC : RowDataObject, IDeltaVerwaltPC
     {
         private static readonly string[] Names = { "MdtId", "WJ", "DbLocalNr", "DestinationNr", "ObjektId", "ObjektName", "ObjektNr", "Satzart", "SendeNrBm",
             "SendePosition", "TransactionNr", "TransactionNrMin", "AdditionalInfo", "AdditionalInfo2", "CCItem", "CCTimestamp", "VersionInfo" };
@@ -35,7 +36,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public dynamic VersionInfo { get { return Value("VersionInfo"); } set { SetPropertyValue("VersionInfo", value); } }
         public dynamic WJ { get { return Value("WJ"); } set { SetPropertyValue("WJ", value); } }
 
-        protected override DeltaVerwaltRow Create(DataRow data)
+        protected override RowDataObject Create(DataRow data)
         {
             return new DeltaVerwaltPC(data, TypeName);
         }

@@ -1,40 +1,17 @@
 // Stand-in for the kernel's list of MdtDatenNumZus rows (IMdtDatenNumZusList) that the context service's
 // ReadMdtDatenNumZus and the data access service's reads fill from torderel.u_irw_MdtDatenNumZus.
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
 {
-    public class MdtDatenNumZusList : ExtendedMappedDataObjectList<MdtDatenNumZus>, IMdtDatenNumZusList
+    public class MdtDatenNumZusList : RowDataObjectList<MdtDatenNumZus>, IMdtDatenNumZusList
     {
         public MdtDatenNumZusList()
-            : base("MdtDatenNumZus", true)
+            : base("MdtDatenNumZus")
         {
-        }
-
-        protected override IDataObject CreateTypedDataObject()
-        {
-            return new MdtDatenNumZus();
-        }
-
-        protected override IDataObject CreateTypedDataObject(DataRow dataContainer, string typeName)
-        {
-            return new MdtDatenNumZus(dataContainer) { TypeName = typeName };
-        }
-
-        public override object Clone()
-        {
-            return Copy();
-        }
-
-        public override IDataObjectCollection Copy()
-        {
-            var copy = new MdtDatenNumZusList();
-            copy.FillMappedFromDataTable(CloneContainer());
-            return copy;
         }
 
         dynamic IMdtDatenNumZusList.Add(params object[] args)

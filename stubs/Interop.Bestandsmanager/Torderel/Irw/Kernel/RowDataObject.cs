@@ -1,26 +1,29 @@
-/*
- * DeltaVerwaltRow: base of the rows of a data path's delivery administration that the part reads by name
- * (DeltaVerwaltPC, DeltaVerwaltAktualitaet). Its values are the columns of its row; a column the row has not holds null.
- */
+// Base of the stand-in data objects (and of part 005's delivery-administration rows) whose values are the columns
+// of their row, read by name: a column the row has not holds null.
 using System;
 using System.Data;
 using System.Linq;
 using Torderel.Framework.Data.Daly.DataObjects;
-using Torderel.Irw.Kernel;
 
-namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
+namespace Torderel.Irw.Kernel
 {
-    public abstract class DeltaVerwaltRow : MappedDataObjectBase
+    public abstract class RowDataObject : MappedDataObjectBase
     {
         private readonly string[] names;
 
-        protected DeltaVerwaltRow(DataRow data, string typeName, string[] names)
+        protected RowDataObject(string[] names)
+        {
+            this.names = names;
+        }
+
+        protected RowDataObject(DataRow data, string typeName, string[] names)
             : base(data, typeName)
         {
             this.names = names;
         }
 
-        protected abstract DeltaVerwaltRow Create(DataRow data);
+        /// <summary>The same kind of object on the row.</summary>
+        protected abstract RowDataObject Create(DataRow data);
 
         public override string NameFromIndex(int propertyIndex)
         {
@@ -39,19 +42,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 
         public override IDataObject Clone()
         {
-            return Create(DataContainer);
+            RowDataObject clone = Create(DataContainer);
+            clone.TypeName = TypeName;
+            return clone;
         }
 
         public override IDataObject Copy()
         {
             DataRow row = DataContainer.Table.NewRow();
             row.ItemArray = DataContainer.ItemArray;
-            DeltaVerwaltRow copy = Create(row);
+            RowDataObject copy = Create(row);
+            copy.TypeName = TypeName;
             copy.IsNew = true;
             return copy;
         }
 
-        protected object Value(string name)
+        /// <summary>The value of the row's column (null: DBNull, or a column the row has not).</summary>
+        protected virtual object Value(string name)
         {
             DataRow row = DataContainer;
             return row.Table.Columns.Contains(name) && !(row[name] is DBNull) ? row[name] : null;
