@@ -25,13 +25,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 return ReadBmjListOfClient(parameters);
             }
-            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr"
-                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
-                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
-            command.Parameters.AddWithValue("@p0", parameters.Bnr);
-            command.Parameters.AddWithValue("@p1", parameters.Mnr);
-            command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
-            command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr", parameters);
             var list = (VerwaltIList)Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(VerwaltIList), Load(databaseInfo, command));
             return list.Count > 0 ? list : ReadBmjListOfClient(parameters);
         }
@@ -200,19 +194,23 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         dynamic IContextService.ReadVerwaltRzIList(params object[] args)
         {
             var parameters = (ContextServiceBmjReadParams)args[1];
-            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname"
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname", parameters);
+            Type item = Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName("VerwaltRzI");
+            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), Load((DatabaseInfo)args[0], command));
+            return new ServiceResultValueErrorContainerBase<object>(null, list);
+        }
+
+        /// <summary>The select of the columns over the client's years on the database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis), oldest first.</summary>
+        private static System.Data.SqlClient.SqlCommand YearsCommand(string columns, ContextServiceBmjReadParams parameters)
+        {
+            var command = new System.Data.SqlClient.SqlCommand("SELECT " + columns
                 + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
                 + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
             command.Parameters.AddWithValue("@p0", parameters.Bnr);
             command.Parameters.AddWithValue("@p1", parameters.Mnr);
             command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
             command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
-            var table = new System.Data.DataTable();
-            using (System.Data.IDataReader reader = Torderel.Irw.SystemComponents.Data.StatementDataAccess.ExecuteReader((DatabaseInfo)args[0], command))
-                table.Load(reader);
-            Type item = Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName("VerwaltRzI");
-            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), table);
-            return new ServiceResultValueErrorContainerBase<object>(null, list);
+            return command;
         }
 
         /// <summary>
