@@ -218,10 +218,9 @@ namespace Torderel.Tests.Bestandsmanager
         public void BM18_ComEntryAnswersItsRootCategory()
         {
             // a client with its central number on the data path that Environment.settings lists (/tmp/bmadm/p1: database IRW)
-            Action<string[]> irw = sqls => Array.ForEach(sqls, sql => BestandsmanagerJobTests.Rows(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString, sql));
-            irw(new[] { "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1)",
+            BestandsmanagerJobTests.Irw("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1)",
                 "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9441, 9441, 1, 20240101, 'Dohle AG')",
-                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr) VALUES (9441, 24)" });
+                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr) VALUES (9441, 24)");
             try
             {
                 using (var info = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerInfo())
@@ -241,8 +240,8 @@ namespace Torderel.Tests.Bestandsmanager
             }
             finally
             {
-                irw(new[] { "DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9441",
-                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9441" });
+                BestandsmanagerJobTests.Irw("DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9441",
+                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9441");
             }
         }
 

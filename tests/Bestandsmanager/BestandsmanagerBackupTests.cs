@@ -50,15 +50,6 @@ namespace Torderel.Tests.Bestandsmanager
         /// <summary>A data path without a connection string of its own: the database IRW.</summary>
         private const string RestorePath = "/tmp/torderel-bm8/restore";
 
-        /// <summary>Runs statements on the database IRW; the rows of the last, columns joined by "|", rows by ";".</summary>
-        private static string Irw(params string[] statements)
-        {
-            string rows = null;
-            foreach (string sql in statements)
-                rows = BestandsmanagerJobTests.Rows(System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString, sql);
-            return rows;
-        }
-
         private static string Kategorie(string name, string internalName, string content)
         {
             return "<Kategorie Name=\"" + name + "\" InternalName=\"" + internalName + "\">" + content + "</Kategorie>";
@@ -164,15 +155,15 @@ namespace Torderel.Tests.Bestandsmanager
                 var restore = new BestandsdiensteParams("ImportPC") { SourcePath = folder, DestinationPath = RestorePath, BackupName = archive, BackupPassword = new System.Security.SecureString() };
                 restore.BackupPassword.AppendChar('f');
                 Assert.True(Dienste.Execute(restore).NoError());
-                Assert.Equal("", Irw("SELECT MandNr, WJ, Name FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801 ORDER BY 1, 2"));
+                Assert.Equal("", BestandsmanagerJobTests.Rows(BestandsmanagerJobTests.IrwConnectionString, "SELECT MandNr, WJ, Name FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801 ORDER BY 1, 2"));
                 restore = new BestandsdiensteParams("ImportPC") { SourcePath = folder, DestinationPath = RestorePath, BackupName = archive, BackupPassword = password };
                 Assert.True(Dienste.Execute(restore).NoError());
-                Assert.Equal("1|20230101|Adler GmbH;1|20240101|Adler GmbH;2|20240101|Biber KG", Irw("SELECT MandNr, WJ, Name FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801 ORDER BY 1, 2"));
+                Assert.Equal("1|20230101|Adler GmbH;1|20240101|Adler GmbH;2|20240101|Biber KG", BestandsmanagerJobTests.Rows(BestandsmanagerJobTests.IrwConnectionString, "SELECT MandNr, WJ, Name FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801 ORDER BY 1, 2"));
             }
             finally
             {
                 db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId IN (9801, 9802)", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId IN (9801, 9802)");
-                Irw("DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801", "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9801");
+                BestandsmanagerJobTests.Irw("DELETE FROM TORDEREL.v_irw_VerwaltI WHERE BerNr = 9801", "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE BerNr = 9801");
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
             }

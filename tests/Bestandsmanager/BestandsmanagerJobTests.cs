@@ -46,13 +46,13 @@ namespace Torderel.Tests.Bestandsmanager
             this.second = second;
         }
 
-        private static string IrwConnectionString
+        internal static string IrwConnectionString
         {
             get { return System.Configuration.ConfigurationManager.ConnectionStrings["Irw"].ConnectionString; }
         }
 
         /// <summary>Runs statements on the first data path's database (Irw).</summary>
-        private static void Irw(params string[] statements)
+        internal static void Irw(params string[] statements)
         {
             using (var connection = new System.Data.SqlClient.SqlConnection(IrwConnectionString))
             {
