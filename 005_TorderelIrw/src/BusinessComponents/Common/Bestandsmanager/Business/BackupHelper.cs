@@ -121,9 +121,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
         /// </summary>
         internal static Dictionary<string, OrdnungsbegriffCollection> SplitOrdnungsbegriffCollection2BackupFiles(BestandsdiensteParams bdParams)
         {
-            // Groups the requested data sets by backup file path. A null value for a key means the
-            // whole file is handled, without a list of data sets.
-            Dictionary<string, OrdnungsbegriffCollection> result = new Dictionary<string, OrdnungsbegriffCollection>();
+            // Groups the requested data sets by backup file path, paths compared without case. A null
+            // value for a key means the whole file is handled, without a list of data sets.
+            Dictionary<string, OrdnungsbegriffCollection> result = new Dictionary<string, OrdnungsbegriffCollection>(StringComparer.OrdinalIgnoreCase);
 
             // With no data sets given, exactly one entry is returned. Its key is the backup name
             // when such a file exists, otherwise the name combined with the source path, and the
@@ -141,25 +141,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                     else
                     {
                         // fileIdent (= Backup-Name [= verkürzter Vollpfad der Backupdatei + '_'])
-                        bkName = Path.Combine(bdParams.SourcePath, bdParams.BackupName).ToUpper();
+                        bkName = Path.Combine(bdParams.SourcePath, bdParams.BackupName);
                     }
                 }
 
-                // Only the combined path is upper-cased here. An existing file path or the bare
-                // source path keeps its original casing.
                 result.Add(bkName, null);
             }
             else
             {
                 foreach (Ordnungsbegriff ob in bdParams.Ordnungsbegriffe)
                 {
-                    // Upper-casing lets the case-sensitive dictionary merge paths that differ only
-                    // in case. For example, data sets with "c:\bk\a" and "C:\BK\A" land in one
-                    // collection under "C:\BK\A". Data sets without their own path fall back to
-                    // source path plus backup name.
-                    string bkName = (String.IsNullOrEmpty(ob.BackupPathName)
+                    // Paths that differ only in case land in one collection (the dictionary ignores
+                    // case): data sets with "c:\bk\a" and "C:\BK\A" share the first one's key. Data
+                    // sets without their own path fall back to source path plus backup name; the key
+                    // keeps its casing, so the archive is found on a file system that tells case apart.
+                    string bkName = String.IsNullOrEmpty(ob.BackupPathName)
                                         ? Path.Combine(bdParams.SourcePath, bdParams.BackupName)
-                                        : ob.BackupPathName).ToUpper();
+                                        : ob.BackupPathName;
                     OrdnungsbegriffCollection ohlCol = null;
                     if (!result.TryGetValue(bkName, out ohlCol))
                     {

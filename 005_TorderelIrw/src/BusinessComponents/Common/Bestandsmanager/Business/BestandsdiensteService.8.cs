@@ -220,7 +220,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                     BestandsdiensteParams bdpReadDest = new BestandsdiensteParams("UpdateStd");
                                     bdpReadDest.DestinationPath = dbInfo.Datapath;
                                     bdpReadDest.SourcePath = svrCurrentImportPath.Value.Key;
-                                    bdpReadDest.BackupName = this.Setup.SetupXml.Standarddaten.VollstaendigArchivName;
+                                    // The full archive as the lookup found it in the import path
+                                    // (none there: empty).
+                                    bdpReadDest.BackupName = svrCurrentImportPath.Value.Value;
 
                                     // A copy of the keys is given to the parameters, so Execute
                                     // works on its own collection and not on obCol.
@@ -260,7 +262,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                         // a minimum version set, this reads "T" after the first
                                         // import has read "V". Without that configuration it reads
                                         // "V" alone.
-                                        bdpReadDest.BackupName = !isTeilArchivExistingMinVersion || string.IsNullOrEmpty(this.Setup.SetupXml.Standarddaten.TeilArchivName) ? this.Setup.SetupXml.Standarddaten.VollstaendigArchivName : this.Setup.SetupXml.Standarddaten.TeilArchivName;
+                                        bdpReadDest.BackupName = !isTeilArchivExistingMinVersion || string.IsNullOrEmpty(this.Setup.SetupXml.Standarddaten.TeilArchivName) ? svrCurrentImportPath.Value.Value : this.Setup.SetupXml.Standarddaten.TeilArchivName;
                                         bdpReadDest.Ordnungsbegriffe.AddCopy(obCol);
                                         bdpReadDest.Settings.SetValue("_Overwrite", Ordnungsbegriff.OverwriteMode.Normal);   //D3_20080426125923
 

@@ -43,9 +43,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
                 return Is(name, Export2RZ);
             }
 
+            /// <summary>The import kinds, and the standard-data update, which imports the standard archive.</summary>
             public static bool IsImport(string name)
             {
-                return StartsWith(name, "Import");
+                return StartsWith(name, "Import") || IsUpdateStdData(name);
             }
 
             public static bool IsDelete(string name)

@@ -7,9 +7,10 @@ namespace Torderel.Irw.SystemComponents.Common.Interface
         public enum Component
         {
             JAOeffentlBilanz,
-            STDDATEN,
             Bestandsmanager,
             SStandarddaten,
+            /// <summary>The standard data component under its short name (the standard-data update's import path).</summary>
+            STDDATEN = SStandarddaten,
             RechnungswesenStandarddaten
         }
 
