@@ -126,13 +126,14 @@ namespace Torderel.Tests.Sdd
         public void Mahnzinsstaffel_RefreshAndOk_SavesTheLastSixDirectoryRates()
         {
             string client = SddHost.NewClient();
-            string shown = null;
+            string shown = null, shownRate = null;
             SddHost.RunWorkItem(client, "OposMahnzinsstaffelWorkItem", null,
                 dialog =>
                 {
                     var link = SddHost.Find<LinkLabel>(dialog, "llblRefresh");
                     typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    shownRate = SddHost.Find<TextBox>(dialog, "txtProz6").Text;
                     SddHost.Click(dialog, "btnOk");
                 },
                 message =>
@@ -146,6 +147,8 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(new DateTime(2022, 7, 1), (DateTime)opos["ZinsStaffel1GueltigAb"]);
             Assert.Equal(new DateTime(2025, 1, 1), (DateTime)opos["ZinsStaffel6GueltigAb"]);
             Assert.Equal(2.27m, Convert.ToDecimal(opos["ZinsStaffel6Proz"]));
+            // The window shows what OK saves.
+            Assert.Equal(2.27m.ToString("N2"), shownRate);
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Data;
 
 namespace Torderel.Framework.Data.Daly.DataObjects
 {
-    public class DataObject : IDataObject, INotifyPropertyChanged
+    public class DataObject : IDataObject, INotifyPropertyChanged, IEditableObject
     {
         private DataRow row;
 
@@ -142,6 +142,14 @@ namespace Torderel.Framework.Data.Daly.DataObjects
                 handler(this, new PropertyChangedEventArgs(name));
             }
         }
+
+        // Mono's CurrencyManager hands a changed value of its current item to the controls bound through a
+        // BindingSource only while that item is being edited; values reach the row at once, so the edit keeps nothing.
+        void IEditableObject.BeginEdit() { }
+
+        void IEditableObject.EndEdit() { }
+
+        void IEditableObject.CancelEdit() { }
 
         /// <summary>Copies every column the two rows share from source into this object.</summary>
         public void CopyFrom(IDataObject source)
