@@ -57,7 +57,7 @@ CREATE TABLE torderel.u_irw_Bestandsprotokoll (
   LfdNr int,
   Username varchar(60),
   VersionInfo varchar(60),
-  Zeitpunkt timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+  EntryTimestamp timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
 
 -- Typ, Name and Nr may be left out (a client's own entry): a parameter not passed stays @name and reads the
@@ -281,7 +281,7 @@ CREATE TABLE torderel.u_irw_DeltaVerwaltPC (
   AdditionalInfo int,
   AdditionalInfo2 varchar(260),
   CCItem varchar(260),
-  CCTimestamp varchar(60),
+  CCTimestamp timestamp,
   VersionInfo varchar(60)
 );
 
@@ -292,6 +292,24 @@ SELECT d.* FROM torderel.u_irw_DeltaVerwaltPC d JOIN torderel.u_dzs_MdtIdTab m O
  WHERE (m.MdtId = p_mdtid OR (m.BerNr = p_bnr AND m.MdtNr = p_mnr)) AND (p_wj IS NULL OR d.WJ = p_wj)
    AND (coalesce(p_destinationnr, 0) = 0 OR d.DestinationNr = p_destinationnr)
 $f$;
+
+-- The change log of a client's data: one row per change of a year (WJ), area, cost system (KostSystemNr 0: none)
+-- or asset item, versioned as the data (InsVersion/DelVersion: the transactions that logged and removed it). Read by
+-- ExistChangesInPrevYearRz (changes of an earlier year newer than its last delivery), GetAnlagActuality and the asset
+-- check of DeltaVerwaltung.ExistChanges.
+CREATE TABLE torderel.u_irw_DeltaAendprot (
+  MdtId int NOT NULL,
+  WJ int NOT NULL DEFAULT 0,
+  InsVersion int NOT NULL,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  Bereich smallint,
+  KostSystemNr int NOT NULL DEFAULT 0,
+  WgId int,
+  RueckId int,
+  InvestAbz smallint,
+  Status smallint,
+  EntryTimestamp timestamp NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
 
 -- The identifier of the database (DbId) and its local number (DbLocalNr, joined from u_irw_DeltaVerwaltPC and
 -- u_dzs_TransLog.DbNr); GetDatabaseId reads the first row with Active = 1.

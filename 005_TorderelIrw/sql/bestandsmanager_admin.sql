@@ -10,7 +10,7 @@ SELECT p.Id, p.Aktion, p.AktionInfo, p.BerNr, p.MandNr, p.WjBeg,
        (SELECT max(a.DatumBis) FROM torderel.u_dzs_MdtIdTab m JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = m.MdtId
          WHERE m.BerNr = p.BerNr AND m.MdtNr = p.MandNr AND m.RecyclerNr = 0 AND a.DatumVon = p.WjBeg) AS WjEnd,
        CAST(NULL AS varchar(30)) AS WjVonBis, p.ZmsdNr, p.Typ, p.Name, p.Nr, p.Username, p.VersionInfo,
-       p.Zeitpunkt AS EntryTimestamp
+       p.EntryTimestamp
   FROM torderel.u_irw_Bestandsprotokoll p;
 
 -- Editing locks of a client (WjBeg 0) or client-year (alias Bearbeitungssperren): who locked it, where and why.
@@ -237,7 +237,8 @@ CREATE TABLE torderel.u_kor_7003 (
   Fld01420 int,
   Fld01422 int,
   Fld01423 int,
-  Fld01434 int
+  Fld01434 int,
+  Fld05625 varchar(1)   -- 'X': the system was migrated (CheckTrafoStatusKor)
 );
 CREATE TABLE torderel.u_kor_7006 (
   BMId int NOT NULL,
@@ -258,4 +259,14 @@ CREATE TABLE torderel.u_krw_2600 (
   Ber_nr int,
   Mand_nr int,
   Jahr int
+);
+-- Its field values per client id and year (WBId yyyyMMdd); field 554 the year's conversion status, migrated when
+-- (Wert & 0x140) = 0x040 (CheckTrafoStatusKrw).
+CREATE TABLE torderel.u_krw_3010 (
+  BMId int NOT NULL,
+  WBId int NOT NULL,
+  InsVersion int NOT NULL DEFAULT 1,
+  DelVersion int NOT NULL DEFAULT 2147483647,
+  FeldId int NOT NULL,
+  Wert int
 );

@@ -233,7 +233,7 @@ namespace SqlServerStandIn
                 if (k >= 0 && (t[k].IsWord("PROCEDURE") || t[k].IsWord("PROC")))
                     t[k] = new SqlToken(SqlTokenKind.Word, "FUNCTION");
             }
-            else if ((t[i].IsWord("INSERT") && !t[NextSignificant(t, i + 1)].IsWord("INTO")) || (t[i].IsWord("DELETE") && !t.Exists(x => x.IsWord("FROM"))))
+            else if ((t[i].IsWord("INSERT") && !t[NextSignificant(t, i + 1)].IsWord("INTO")) || (t[i].IsWord("DELETE") && !t[NextSignificant(t, i + 1)].IsWord("FROM")))
             {
                 // T-SQL may leave INTO/FROM out: INSERT <table> ..., DELETE <table> WHERE ...
                 t.Insert(i + 1, new SqlToken(SqlTokenKind.Word, t[i].IsWord("INSERT") ? " INTO" : " FROM"));

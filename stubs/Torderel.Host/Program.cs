@@ -1,15 +1,17 @@
 // The example start of the hosted parts (stands in for the product's application shell): loads the
 // part assemblies beside the exe into a root work item and runs one job named on the command line.
 //   Torderel.Host.exe [--deny Component:Role:d1:d2...]... service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...
-//   Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>] [-- <Method> [args...]]
-// A workitem job with "-- <Method> args" calls that method of the work item instead of Run(); the
+//   Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin yyyyMMdd>] [-- <Method> [args...]]...
+// A workitem job with "-- <Method> args" calls that method of the work item instead of Run() (further calls follow it); the
 // argument "data:<ListType>" is the client's data-object list of that type, read through the data
 // access service for the work item's Context and written back through it when the job ends.
 // The logged-in user is a NUKO principal with every right except those "--deny" withdraws.
 // "--" calls the next method on the previous result (after a void method: on the same object); a first
-// method "new" makes an object of the type with the constructor of that many arguments. Arguments are
-// converted to the parameter types:
-// "null"; "service" = the host's service of an interface parameter; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
+// method "new" makes an object of the type with the constructor of that many arguments. "-- %N <Method> args" calls
+// the method on the result of the N-th call (after a void method: its object; a workitem start's %1: the work item),
+// "-- service <Type> <Method> args" on another service or type as at the start. Arguments are converted to the
+// parameter types:
+// "%N" = the result of the N-th call; "null"; "service" = the host's service of an interface parameter; "@file" = the file's content (string, byte[], a Stream to read, other classes from XML);
 // ">file" = a Stream written to the file; "hex:C1C2" = bytes; a Type by name; an Encoding by name; a DatabaseInfo from
 // its data path; a Context from "datapath,consult,client,wjBegin[,mdtId]" (the first one is the main context); enums by
 // name; a booking batch from its text form (TransferStapelConverter); a list from "a,b,c"; other classes from
@@ -54,9 +56,10 @@ namespace Torderel.Host
             if (args.Length < 2 || (args[0] != "service" && args[0] != "workitem"))
             {
                 Console.Error.WriteLine("usage: Torderel.Host.exe [--deny Component:Role:d1:d2...]... service <ServiceInterfaceOrClass> <Method> [args...] [-- <Method> [args...]]...");
-                Console.Error.WriteLine("       Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>] [-- <Method> [args...]]");
+                Console.Error.WriteLine("       Torderel.Host.exe [--deny ...]... workitem <WorkItemId> [<datapath> <consult> <client> <wjBegin>] [-- <Method> [args...]]...");
                 return 2;
             }
+            callResults.Clear();
             try
             {
                 LoadParts(Path.GetDirectoryName(typeof(Program).Assembly.Location));
@@ -108,11 +111,36 @@ namespace Torderel.Host
             if (calls.Length > 1 && calls[0].Length == 1 && calls[0][0].StartsWith("@", StringComparison.Ordinal))
             {
                 target = Convert(calls[0][0], type);
+                callResults.Add(target);
                 first = false;
                 calls = calls.Skip(1).ToArray();
             }
-            foreach (string[] call in calls)
+            RunCalls(type, target, first, calls);
+            return 0;
+        }
+
+        /// <summary>Runs the calls of a chain; each call's result (after a void method: its object) is kept for "%N".</summary>
+        private static void RunCalls(Type type, object target, bool first, System.Collections.Generic.IEnumerable<string[]> calls)
+        {
+            foreach (string[] each in calls)
             {
+                string[] call = each;
+                // "%N Method args": the method of the N-th call's result; "service <Type> Method args": of another
+                // service or type, as at the start.
+                if (call[0].StartsWith("%", StringComparison.Ordinal))
+                {
+                    target = Convert(call[0], typeof(object));
+                    type = target.GetType();
+                    first = false;
+                    call = call.Skip(1).ToArray();
+                }
+                else if (call[0] == "service")
+                {
+                    type = FindType(call[1]);
+                    target = null;
+                    first = true;
+                    call = call.Skip(2).ToArray();
+                }
                 if (first && call[0] == "new")
                 {
                     // "new args...": an object of the type made with the constructor of that many arguments.
@@ -129,6 +157,7 @@ namespace Torderel.Host
                     {
                         root.Items.Add(target);
                     }
+                    callResults.Add(target);
                     first = false;
                     continue;
                 }
@@ -148,9 +177,9 @@ namespace Torderel.Host
                     target = result;
                     type = result == null ? method.ReturnType : result.GetType();
                 }
+                callResults.Add(target);
                 first = false;
             }
-            return 0;
         }
 
         private static string[][] Split(string[] args)
@@ -302,6 +331,9 @@ namespace Torderel.Host
             {
                 workItem.Run();
             }
+            // Further "-- Method args" go on as a service start's do, "%1" being the work item.
+            callResults.Add(workItem);
+            RunCalls(workItem.GetType(), workItem, false, parts.Skip(2));
             // Non-modal windows stay open in a message loop until the last one closes.
             if (WindowWorkspace.OpenWindows.Count > 0)
             {
@@ -346,6 +378,8 @@ namespace Torderel.Host
         }
 
         private static WorkItem dataRoot;
+        /// <summary>The result of each call of the chain, for "%N" (N from 1).</summary>
+        private static readonly System.Collections.Generic.List<object> callResults = new System.Collections.Generic.List<object>();
         private static Context dataContext;
         private static readonly System.Collections.Generic.List<object> dataLists = new System.Collections.Generic.List<object>();
 
@@ -423,6 +457,17 @@ namespace Torderel.Host
             if (value == "null")
             {
                 return null;
+            }
+            int call;
+            if (value.StartsWith("%", StringComparison.Ordinal) && int.TryParse(value.Substring(1), out call))
+            {
+                // "%N": the result of the N-th call (an argument of another type is not it).
+                object result = callResults[call - 1];
+                if (result != null && !type.IsInstanceOfType(result))
+                {
+                    throw new InvalidCastException(value + " is a " + result.GetType().Name + ", not a " + type.Name + ".");
+                }
+                return result;
             }
             if (value == "service" && type.IsInterface && root != null)
             {

@@ -25,9 +25,11 @@ namespace Torderel.Tests.Anlag
         [Fact]
         public void Inventar_SavesAnAssetsFieldsIntoItsRowAndReadsThemBack()
         {
-            Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "set_InventarBez", "Gabelstapler", "--", "set_Menge", "3,5", "--", "Save");
+            Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "set_InventarBez", "Gabelstapler", "--", "set_Menge", "3,5",
+                "--", "set_AhkBetrag", "38500,00", "--", "Save");
 
             Assert.Contains("get_InventarBez: Gabelstapler", Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "get_InventarBez"));
+            Assert.Contains("get_AhkBetrag: 38500,00", Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4712", "--", "get_AhkBetrag"));
             Assert.Contains("get_InventarBez: Drehbank", Session(AnlagDatabase.ClientA, "get_Inventar", "SelectInventar", "4711", "--", "get_InventarBez"));
             Assert.Contains("get_InventarBez: LKW", Session(AnlagDatabase.ClientB, "get_Inventar", "SelectInventar", "4712", "--", "get_InventarBez"));
             Assert.Equal(3.5m, db.ScalarIrw("SELECT Menge FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9161 AND WgId = 4712"));
@@ -36,6 +38,8 @@ namespace Torderel.Tests.Anlag
         [Theory]
         // AN2: an asset the client has not is not selected; the area's depreciation types come from the text catalogue.
         [InlineData("get_Inventar", new[] { "SelectInventar", "4713", "--", "get_ErrorCode" }, "get_ErrorCode: 1")]
+        // AN2: a useful life that is no number is not saved (the engine's error: ErrorCode 1, false).
+        [InlineData("get_Inventar", new[] { "SelectInventar", "4711", "--", "set_Nd", "07/03", "--", "Save" }, "Save: False")]
         [InlineData("get_Inventar", new[] { "SelectInventar", "4711", "--", "get_ItemsComboAfaArt" }, "Value: degressiv")]
         // AN3: the locked asset is locked, the other one not.
         [InlineData("get_InventarDienste", new[] { "InventarSperren", "4711", "--", "IsInventarGesperrt", "4711" }, "IsInventarGesperrt: True")]

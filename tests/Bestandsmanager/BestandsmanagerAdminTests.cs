@@ -168,6 +168,21 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal(due, Dienste.IsUpdateStdDataNecessary(db.DatabaseInfo).Value);
         }
 
+        [Fact]
+        public void BM11_StandardDataUpdateReplacesTheStandardRowsFromTheShippedArchive()
+        {
+            // the standard's program table set 1 (BerNr 0, MdtNr 1) with an outdated row
+            db.Execute("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9430, 0, 1)",
+                "INSERT INTO TORDEREL.u_irw_Programmtabelle (MdtId, Schluessel, Bezeichnung) VALUES (9430, 'USt7', 'alt')");
+
+            Assert.True(Dienste.UpdateStdData(db.DatabaseInfo, true).NoError());
+            Assert.Equal("USt19|Umsatzsteuer 19 %;USt7|Umsatzsteuer 7 %;VSt19|Vorsteuer 19 %",
+                BestandsmanagerJobTests.Rows(db.ConnectionString, "SELECT Schluessel, Bezeichnung FROM TORDEREL.u_irw_Programmtabelle WHERE MdtId = 9430 ORDER BY 1"));
+            // an archive the import path does not hold
+            Dienste.Setup.SetupXml.Standarddaten.VollstaendigArchivName = "Fehlt.dvsdRW";
+            Assert.Equal("00426", Dienste.UpdateStdData(db.DatabaseInfo, true).ErrorContainer.Single().MessageId);
+        }
+
         [Theory]
         [InlineData(9431, 1, 1, 1)]
         [InlineData(9431, 2, 340, 0)]   // an object other than the year itself is not entered for a client-year
@@ -185,9 +200,14 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM12_ReorgKanzleiEndsOverlappingPeriodsAndOrdersStatistics()
         {
+            db.Execute("INSERT INTO TORDEREL.u_irw_TmpMischerLog (MdtId, WJ) VALUES (9433, 20240101), (9431, 20240101)");
+
             ServiceResultBestandsdienste<int> result = Dienste.ReorgKanzlei(db.DatabaseInfo, 9431, 0);
 
             Assert.Equal(0, result.Value);
+            // the firm's mixer log is cleared, its client's kept
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_TmpMischerLog WHERE MdtId IN (9431, 9433)")));
+            Assert.Equal(9431, Convert.ToInt32(db.Scalar("SELECT MdtId FROM TORDEREL.u_irw_TmpMischerLog WHERE MdtId IN (9431, 9433)")));
             Assert.Equal(20231231, Convert.ToInt32(db.Scalar("SELECT DatumBis FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9432 AND DatumVon = 20230101")));
             Assert.Equal(20241231, Convert.ToInt32(db.Scalar("SELECT DatumBis FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9432 AND DatumVon = 20240101")));
             Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_AsyncOrder")));

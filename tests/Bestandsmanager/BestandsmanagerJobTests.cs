@@ -13,6 +13,7 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression;
+using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
@@ -170,7 +171,7 @@ namespace Torderel.Tests.Bestandsmanager
             try
             {
                 DnstMetadataXmlFile file = DnstMetadataXmlFile.ReadMetadataXmlFile(null, null);
-                Assert.Equal("Mandantenstammdaten", file.SelectionLists.Single().Name);
+                Assert.Equal("Mandantenstammdaten", file.SelectionLists[0].Name);
                 Assert.Equal(DataCategory.SaveData, file.SelectionLists[0].Category);
                 Assert.Equal(new[] { "TORDEREL.u_irw_AllgemeineMdtDaten", "TORDEREL.v_irw_VerwaltI" }, file.SelectionLists[0].Selections.Select(x => x.TableName));
                 // every action the services run is there; the path copies read from the database
@@ -429,6 +430,19 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.True(service.Execute(export).NoError());
             Assert.True(service.Execute(new BestandsdiensteParams("ImportRecycler") { SourcePath = package, DestinationPath = "/tmp/bm5" }).NoError());
             Assert.Equal("2|0|20240101|0;2|1|20240101|1", Rows(IrwConnectionString, Stocks.Replace("m.BerNr = 9420", "m.BerNr = 9420 AND m.MdtNr = 2")));
+        }
+
+        [Theory]
+        [InlineData(5, 20230101)]
+        [InlineData(3, null)]   // logged before the year's last delivery: it went with it
+        public void BM10_ChangesOfAnEarlierYearNewerThanItsLastDeliveryGiveThatYear(int loggedIn, int? year)
+        {
+            TwoClients(9422, 9661);
+            Irw("DELETE FROM TORDEREL.u_irw_DeltaVerwaltPC WHERE MdtId = 9661", "DELETE FROM TORDEREL.u_irw_DeltaAendprot WHERE MdtId = 9661",
+                "INSERT INTO TORDEREL.u_irw_DeltaVerwaltPC (MdtId, WJ, ObjektName, TransactionNr) VALUES (9661, 20230101, 'FIBU000', 4)",
+                "INSERT INTO TORDEREL.u_irw_DeltaAendprot (MdtId, WJ, InsVersion) VALUES (9661, 20230101, " + loggedIn + ")");
+
+            Assert.Equal(year, Service().ExistChangesInPrevYearRz(new DatabaseInfo("/tmp/bm10", null), 9422, 1, 20240101).Value);
         }
 
         [Fact]

@@ -70,6 +70,19 @@ namespace Torderel.Tests.Host
         }
 
         [Fact]
+        public void Service_HandsAnEarlierCallsResultToALaterCall_AndCallsMethodsOnAnEarlierResult()
+        {
+            // A key put on an Ordnungsbegriff (call 1) lives only in that object: a collection made further on ("service
+            // ... new", call 4) takes it as "%1", and the methods called on the collection ("%4") read the key back.
+            string output;
+            int code = Run(out output, "service", "Ordnungsbegriff", "new", "4711", "1", "--", "AsKeyValueList", "--", "Add", "KostSystemNr", "5",
+                "--", "service", "OrdnungsbegriffCollection", "new", "--", "Add", "%1", "--", "%4", "get_Item", "0", "--", "AsKeyValueList", "--", "GetValue", "KostSystemNr");
+
+            Assert.Equal(0, code);
+            Assert.Contains("GetValue: 5", output);
+        }
+
+        [Fact]
         public void WorkItem_ShowsTheViewOfItsSmartPartKeyInAWindow_WhoseCloseActionEndsIt()
         {
             // Sdd's BereicheVerwaltenWorkItem shows the view registered under

@@ -1,8 +1,9 @@
 // Stand-in for the AnlagConnect engine's coclass InventarClass (COM, not rebuilt).
 // Only the members the Anlag business layer calls. The record fields hold what they are given for the selected
 // asset (WgId): SelectInventar loads the asset's row of torderel.u_anl_InventarStamm (client and year of SetOb)
-// in the engine's database, Save writes the fields back into the columns of the same name (and keeps every field
-// for the process); the combo lists come from torderel.u_anl_Texte. Other actions report success.
+// in the engine's database, Save writes the fields back into the columns of the same name (ErrorCode 1 for a
+// text that is no number in a number column); the combo lists come from torderel.u_anl_Texte. Other actions
+// report success.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,9 +18,6 @@ namespace Torderel.Interop.AnlagConnect
     public class InventarClass
     {
         private static readonly CultureInfo German = new CultureInfo("de-DE");
-
-        /// <summary>The saved records of the process, by "connection string|MdtId|WjId|WgId".</summary>
-        private static readonly Dictionary<string, Dictionary<string, object>> Saved = new Dictionary<string, Dictionary<string, object>>();
 
         /// <summary>The fields of the selected asset, by property name.</summary>
         private Dictionary<string, object> record = new Dictionary<string, object>();
@@ -263,13 +261,34 @@ namespace Torderel.Interop.AnlagConnect
         public string SAfaGesProz { get { return Get<string>(); } set { Set(value); } }
         public string SAfaProz1 { get { return Get<string>(); } set { Set(value); } }
         public string SAfaRestBegZeit { get { return Get<string>(); } set { Set(value); } }
-        /// <summary>Keeps the record of the selected asset and writes its fields into the asset's row; a new asset (WgId 0)
-        /// gets the next WgId of the client (SavedWgId) and a row of its own in the area given.</summary>
+        /// <summary>Writes the fields of the selected asset into its row; a new asset (WgId 0) gets the next WgId of the
+        /// client (SavedWgId) and a row of its own in the area given. A text that is no number for a number column
+        /// saves nothing: ErrorCode 1, false.</summary>
         public bool Save()
         {
             ErrorCode = 0;
             using (SqlConnection connection = Engine.Open())
             {
+                DataTable columns = Row(connection);
+                var update = new SqlCommand { Connection = connection };
+                var sql = new StringBuilder();
+                foreach (KeyValuePair<string, object> field in record)
+                {
+                    DataColumn column = columns.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, field.Key, StringComparison.OrdinalIgnoreCase));
+                    if (column == null || column.ColumnName.Equals("WgId", StringComparison.OrdinalIgnoreCase))
+                    {
+                        continue;
+                    }
+                    object value = FromInterop(field.Value, column.DataType);
+                    if (value == null)
+                    {
+                        ErrorCode = 1;
+                        return false;
+                    }
+                    string parameter = "@p" + update.Parameters.Count.ToString(CultureInfo.InvariantCulture);
+                    sql.Append(sql.Length == 0 ? "UPDATE torderel.u_anl_InventarStamm SET " : ", ").Append(column.ColumnName).Append(" = ").Append(parameter);
+                    update.Parameters.AddWithValue(parameter, value);
+                }
                 if (WgId == 0)
                 {
                     var next = new SqlCommand("SELECT COALESCE(MAX(WgId), 0) + 1 FROM torderel.u_anl_InventarStamm WHERE MdtId = @mdt", connection);
@@ -282,20 +301,6 @@ namespace Torderel.Interop.AnlagConnect
                     insert.Parameters.AddWithValue("@wg", WgId);
                     insert.ExecuteNonQuery();
                 }
-                DataTable columns = Row(connection);
-                var update = new SqlCommand { Connection = connection };
-                var sql = new StringBuilder();
-                foreach (KeyValuePair<string, object> field in record)
-                {
-                    DataColumn column = columns.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, field.Key, StringComparison.OrdinalIgnoreCase));
-                    if (column == null || column.ColumnName.Equals("WgId", StringComparison.OrdinalIgnoreCase))
-                    {
-                        continue;
-                    }
-                    string parameter = "@p" + update.Parameters.Count.ToString(CultureInfo.InvariantCulture);
-                    sql.Append(sql.Length == 0 ? "UPDATE torderel.u_anl_InventarStamm SET " : ", ").Append(column.ColumnName).Append(" = ").Append(parameter);
-                    update.Parameters.AddWithValue(parameter, FromInterop(field.Value, column.DataType));
-                }
                 if (sql.Length > 0)
                 {
                     update.CommandText = sql + " WHERE MdtId = @mdt AND WjId = @wj AND WgId = @wg" + (bereich != 0 ? " AND Bereich = @ber" : string.Empty);
@@ -307,10 +312,6 @@ namespace Torderel.Interop.AnlagConnect
                 }
             }
             SavedWgId = WgId;
-            lock (Saved)
-            {
-                Saved[Key(WgId)] = new Dictionary<string, object>(record);
-            }
             return true;
         }
         public int SavedWgId { get; set; }
@@ -323,21 +324,11 @@ namespace Torderel.Interop.AnlagConnect
         public string SelComboBewegung { get { return Get<string>(); } set { Set(value); } }
         public string SelComboSAfaArt { get { return Get<string>(); } set { Set(value); } }
         public string SelComboVermoegensart { get { return Get<string>(); } set { Set(value); } }
-        /// <summary>Selects the asset: the record this process saved for it, else its row in the engine's database
-        /// (ErrorCode 1 when it has none).</summary>
+        /// <summary>Selects the asset: its row in the engine's database (ErrorCode 1 when it has none).</summary>
         public void SelectInventar(int p0)
         {
             WgId = p0;
             ErrorCode = 0;
-            lock (Saved)
-            {
-                Dictionary<string, object> saved;
-                if (Saved.TryGetValue(Key(p0), out saved))
-                {
-                    record = new Dictionary<string, object>(saved);
-                    return;
-                }
-            }
             record = new Dictionary<string, object>();
             using (SqlConnection connection = Engine.Open())
             {
@@ -363,11 +354,6 @@ namespace Torderel.Interop.AnlagConnect
             }
         }
 
-        private string Key(int wgId)
-        {
-            return Engine.ConnectionString + "|" + Engine.MdtId + "|" + Engine.WjId + "|" + wgId;
-        }
-
         /// <summary>The row of the selected asset (the first area's unless one is given), with the table's columns.</summary>
         private DataTable Row(SqlConnection connection)
         {
@@ -389,7 +375,8 @@ namespace Torderel.Interop.AnlagConnect
             return table;
         }
 
-        /// <summary>A column's value as the engine hands it out: text in German notation (dates dd.MM.yyyy).</summary>
+        /// <summary>A column's value as the engine hands it out: text in German notation (dates dd.MM.yyyy), a flag
+        /// (object) as it stands.</summary>
         private static object ToInterop(object value, Type type)
         {
             if (value == DBNull.Value)
@@ -400,6 +387,10 @@ namespace Torderel.Interop.AnlagConnect
             {
                 return Convert.ToInt16(value, CultureInfo.InvariantCulture);
             }
+            if (type == typeof(object))
+            {
+                return value;
+            }
             if (value is DateTime)
             {
                 return ((DateTime)value).ToString("dd.MM.yyyy", German);
@@ -407,7 +398,8 @@ namespace Torderel.Interop.AnlagConnect
             return Convert.ToString(value, German).Trim();
         }
 
-        /// <summary>A field's value for a column of the type: empty text is NULL, text is read in German notation.</summary>
+        /// <summary>A field's value for a column of the type: empty text is NULL, text is read in German notation;
+        /// null for a text that is no number for a number column.</summary>
         private static object FromInterop(object value, Type type)
         {
             string text = value as string;
@@ -423,9 +415,10 @@ namespace Torderel.Interop.AnlagConnect
             {
                 return DateTime.Parse(text, German);
             }
-            if (text != null && type != typeof(string))
+            decimal number;
+            if (text != null)
             {
-                return Convert.ChangeType(decimal.Parse(text, NumberStyles.Currency, German), type, CultureInfo.InvariantCulture);
+                return decimal.TryParse(text, NumberStyles.Currency, German, out number) ? Convert.ChangeType(number, type, CultureInfo.InvariantCulture) : null;
             }
             return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }

@@ -13,15 +13,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         private static readonly string[] Names = { "MdtId", "WJ", "DbLocalNr", "DestinationNr", "ObjektId", "ObjektName", "ObjektNr", "Satzart", "SendeNrBm",
             "SendePosition", "TransactionNr", "TransactionNrMin", "AdditionalInfo", "AdditionalInfo2", "CCItem", "CCTimestamp", "VersionInfo" };
 
-        public DeltaVerwaltPC(DataRow data, string typeName)
-            : base(data, typeName, Names)
+        public DeltaVerwaltPC()
+            : base(Names)
+        {
+        }
+
+        public DeltaVerwaltPC(DataRow data)
+            : base(data, "DeltaVerwaltPC", Names)
         {
         }
 
         public dynamic AdditionalInfo { get { return Value("AdditionalInfo"); } set { SetPropertyValue("AdditionalInfo", value); } }
         public dynamic AdditionalInfo2 { get { return Value("AdditionalInfo2"); } set { SetPropertyValue("AdditionalInfo2", value); } }
         public dynamic CCItem { get { return Value("CCItem"); } set { SetPropertyValue("CCItem", value); } }
-        public dynamic CCTimestamp { get { return Value("CCTimestamp"); } set { SetPropertyValue("CCTimestamp", value); } }
+        public System.DateTime? CCTimestamp { get { return (System.DateTime?)Value("CCTimestamp"); } set { SetPropertyValue("CCTimestamp", value); } }
         public dynamic DbLocalNr { get { return Value("DbLocalNr"); } set { SetPropertyValue("DbLocalNr", value); } }
         public dynamic DestinationNr { get { return Value("DestinationNr"); } set { SetPropertyValue("DestinationNr", value); } }
         public dynamic MdtId { get { return Value("MdtId"); } set { SetPropertyValue("MdtId", value); } }
@@ -38,7 +43,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
 
         protected override RowDataObject Create(DataRow data)
         {
-            return new DeltaVerwaltPC(data, TypeName);
+            return new DeltaVerwaltPC(data);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         dynamic AdditionalInfo { get; set; }
         dynamic AdditionalInfo2 { get; set; }
         dynamic CCItem { get; set; }
-        dynamic CCTimestamp { get; set; }
+        System.DateTime? CCTimestamp { get; set; }
         dynamic DbLocalNr { get; set; }
         dynamic DestinationNr { get; set; }
         dynamic MdtId { get; set; }
