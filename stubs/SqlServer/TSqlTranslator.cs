@@ -10,7 +10,7 @@
 //   WITH (NOLOCK) dropped, CONVERT(type, value[, style]) -> CAST(value AS type) (a date as text in style
 //   104/112: to_char), DBCC (trace flags) -> a statement that does nothing, INFORMATION_SCHEMA.COLUMNS ->
 //   the view tds_information_schema_columns (compat.sql: SQL Server's type names and column types), and
-//   .TABLES -> tds_information_schema_tables, N'...' -> '...',
+//   .TABLES -> tds_information_schema_tables, N'...' -> '...', a date compared as 'dd.mm.yyyy hh:mm:ss' -> ISO order,
 //   UPDATE ... OUTPUT list INTO target WHERE ... -> WITH deleted AS (...), (UPDATE ...) INSERT INTO target,
 //   a batch of local variables (DECLARE @v, SELECT @v = ..., a cursor loop, sp_executesql) -> a DO block.
 // + on strings, OBJECT_ID and the tinyint type come from compat.sql; table-valued functions and
@@ -571,7 +571,9 @@ namespace SqlServerStandIn
                         break;
                     case SqlTokenKind.String:
                         // N'...': PostgreSQL's N'' is char, which drops trailing blanks
-                        sb.Append(token.Text[0] == '\'' ? token.Text : token.Text.Substring(1));
+                        string text = token.Text[0] == '\'' ? token.Text : token.Text.Substring(1);
+                        int before = PreviousSignificant(t, i - 1);
+                        sb.Append(before >= 0 && t[before].Kind == SqlTokenKind.Symbol && "=<>".IndexOf(t[before].Text[t[before].Text.Length - 1]) >= 0 ? GermanDate(text) : text);
                         break;
                     default:
                         sb.Append(token.Text);
@@ -582,6 +584,16 @@ namespace SqlServerStandIn
                         sb.Append(" AS int)");
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// A date compared as 'dd.mm.yyyy[ hh:mm[:ss]]' (a German client's DateTime in the SQL text, which SQL Server in
+        /// German reads day first) in ISO order: PostgreSQL reads a dotted date month first.
+        /// </summary>
+        private static string GermanDate(string literal)
+        {
+            var date = System.Text.RegularExpressions.Regex.Match(literal, @"^'(\d{1,2})\.(\d{1,2})\.(\d{4})( \d{1,2}:\d{2}(:\d{2})?)?'$");
+            return date.Success ? "'" + date.Groups[3].Value + "-" + date.Groups[2].Value + "-" + date.Groups[1].Value + date.Groups[4].Value + "'" : literal;
         }
 
         private static readonly string[] TableHints = { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "PAGLOCK" };

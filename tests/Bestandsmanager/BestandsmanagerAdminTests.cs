@@ -404,8 +404,8 @@ namespace Torderel.Tests.Bestandsmanager
         {
             string path = Path.Combine(Path.GetTempPath(), "bm17-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(path);
-            File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><AllgemeineMdtDaten><DatumVon>20240101</DatumVon><DatumBis>20241231</DatumBis>"
-                + "<NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten></SddClient>");
+            File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI>"
+                + "<AllgemeineMdtDaten><DatumVon>20240101</DatumVon><DatumBis>20241231</DatumBis><NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten></SddClient>");
             // the master-data stand-in keeps the client last opened for the whole process: put it back afterwards
             FieldInfo data = typeof(MdtDatenStore).GetField("data", BindingFlags.NonPublic | BindingFlags.Static);
             FieldInfo file = typeof(MdtDatenStore).GetField("file", BindingFlags.NonPublic | BindingFlags.Static);
@@ -414,6 +414,10 @@ namespace Torderel.Tests.Bestandsmanager
             {
                 var service = (BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true);
                 var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20240101) { Datapath = path } };
+                // a client the data path does not hold has no master data there: nothing is switched off
+                Assert.True(service.SetOffRefSys(null, new OrdnungsbegriffCollection { new Ordnungsbegriff(5861, 7, 20240101) { Datapath = path } }, new ProgressHandler()).NoError());
+                Assert.False(service.DeactivateOK());
+                Assert.Contains("<NutzungReferenzsystem>1</NutzungReferenzsystem>", File.ReadAllText(Path.Combine(path, MdtDatenStore.FileName)));
 
                 Assert.True(service.SetOffRefSys(null, obs, new ProgressHandler()).NoError());
 

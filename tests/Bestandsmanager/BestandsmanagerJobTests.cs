@@ -432,6 +432,33 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal("2|0|20240101|0;2|1|20240101|1", Rows(IrwConnectionString, Stocks.Replace("m.BerNr = 9420", "m.BerNr = 9420 AND m.MdtNr = 2")));
         }
 
+        [Fact]
+        public void BM10_OnlyAClientChangedSinceTheLastSendIsReportedChanged()
+        {
+            TwoClients(9421, 9651);
+            Irw("DELETE FROM TORDEREL.u_irw_DeltaVerwaltPC WHERE MdtId IN (9651, 9652)", "DELETE FROM TORDEREL.u_dzs_TransLog WHERE MdtId IN (9651, 9652)",
+                "INSERT INTO TORDEREL.u_dzs_TransLog (MdtId, TransNo, WJ) VALUES (9651, 1, 20230101), (9652, 1, 20240101)");
+            var service = Service();
+            var path = new DatabaseInfo("/tmp/bm10", null);
+            Func<int[], OrdnungsbegriffCollection> clients = mnrs => new OrdnungsbegriffCollection(mnrs.Select(mnr => new Ordnungsbegriff(9421, mnr) { Typ = 300 }));
+
+            // the send to the data centre: its deliveries are recorded when it is completed
+            IDeltaAuftragCollection send = service.CreateDeltaMappe();
+            var parameters = new BestandsdiensteParams("Export2RZ") { SourcePath = "/tmp/bm10", DestinationPath = EmptyFolder("bm10-send"), DestinationId = DeltaVerwaltung.GetDestinationRz(), Ordnungsbegriffe = clients(new[] { 1, 2 }) };
+            Assert.True(((DeltaAuftragCollection)send).Execute(parameters).NoError());
+            Assert.True(service.EndExport2Rz(send).NoError());
+            Assert.False(service.ExistChangesRz(path, clients(new[] { 1, 2 }), null).Value);
+
+            // transaction 2 of client 9421/1 replaces its 2024 row by a new version
+            Irw("INSERT INTO TORDEREL.u_dzs_TransLog (MdtId, TransNo, WJ) VALUES (9651, 2, 20240101)",
+                "UPDATE TORDEREL.u_irw_AllgemeineMdtDaten SET DelVersion = 2 WHERE MdtId = 9651 AND DatumVon = 20240101",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, Skr) VALUES (9651, 20240101, 20241231, 2, '04')");
+
+            Assert.True(service.ExistChangesRz(path, clients(new[] { 1 }), null).Value);
+            Assert.False(service.ExistChangesRz(path, clients(new[] { 2 }), null).Value);
+            Assert.Equal(new[] { 1 }, service.ReadChangesRz(path, clients(new[] { 1, 2 })).Value.Select(ob => ob.Mnr));
+        }
+
         [Theory]
         [InlineData(5, 20230101)]
         [InlineData(3, null)]   // logged before the year's last delivery: it went with it

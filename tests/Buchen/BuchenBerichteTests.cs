@@ -1,6 +1,6 @@
 // Buchen reads of part 012 beside the booking tables, through its services as the host builds them, on rows the tests
-// put into the database IRW (012_TorderelIrw/sql/buchen_berichte.sql, buchen.sql; clients 9201 to 9203, and client 1,
-// consultant 4711 of the Sdd stand-in's client years, batch 9241): BU20 bank
+// put into the database IRW (012_TorderelIrw/sql/buchen_berichte.sql, buchen.sql; clients 9201 to 9203, and client 33,
+// consultant 9244 with client id 9242, batch 9241): BU20 bank
 // statement lines with their balances, BU21 the learn file of booking proposals, BU24 the Fibu reports on a booking.
 using System;
 using System.IO;
@@ -112,20 +112,24 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void Anzahlungen_GivesTheDownPaymentBookingsOfTheOrderAndType_OrAllOfTheAccount_AndNothingForYearsTheWrongWayRound()
         {
-            // Client 1 of consultant 4711 (the Sdd stand-in's client years 2021-2024); voucher 2 uses up order 4711's
-            // down payment, voucher 3 is one of order 4712.
+            // Client 33 of consultant 9244, client id 9242 on the data path's database (its year 2023); voucher 2 uses up
+            // order 4711's down payment, voucher 3 is one of order 4712.
             int kategorie = (int)Belegkategorie.StandardBelege;
             BuchenJobTests.ExecuteIrw(
-                "DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 1 AND Stapelidentifikator = 9241",
-                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 1 AND Stapelidentifikator = 9241",
-                "DELETE FROM TORDEREL.u_irw_ZusatzattributOhneTyp WHERE MdtId = 1 AND Stapelidentifikator = 9241",
-                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Umsatz, SollHabenKennz) VALUES (1, 20230101, 9241, 1, 1, 0, 1000, 'H'), (1, 20230101, 9241, 2, 1, 0, 400, 'S'), (1, 20230101, 9241, 3, 1, 0, 200, 'H')",
+                "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9242",
+                "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9242",
+                "DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9242 AND Stapelidentifikator = 9241",
+                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9242 AND Stapelidentifikator = 9241",
+                "DELETE FROM TORDEREL.u_irw_ZusatzattributOhneTyp WHERE MdtId = 9242 AND Stapelidentifikator = 9241",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9242, 9244, 33)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ) VALUES (9242, 9244, 33, 20230101)",
+                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Umsatz, SollHabenKennz) VALUES (9242, 20230101, 9241, 1, 1, 0, 1000, 'H'), (9242, 20230101, 9241, 2, 1, 0, 400, 'S'), (9242, 20230101, 9241, 3, 1, 0, 200, 'H')",
                 "INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Belegdatum, Belegkategorie, SollHabenKennz, Teilumsatz) VALUES "
-                    + "(1, 20230101, 1710, 9241, 1, 1, 0, '2023-02-01', " + kategorie + ", 'H', 1000), (1, 20230101, 1710, 9241, 2, 1, 0, '2023-05-01', " + kategorie + ", 'S', 400), (1, 20230101, 1710, 9241, 3, 1, 0, '2023-03-01', " + kategorie + ", 'H', 200)",
+                    + "(9242, 20230101, 1710, 9241, 1, 1, 0, '2023-02-01', " + kategorie + ", 'H', 1000), (9242, 20230101, 1710, 9241, 2, 1, 0, '2023-05-01', " + kategorie + ", 'S', 400), (9242, 20230101, 1710, 9241, 3, 1, 0, '2023-03-01', " + kategorie + ", 'H', 200)",
                 "INSERT INTO TORDEREL.u_irw_ZusatzattributOhneTyp (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Zusatzattributname, Zusatzattributinhalt) VALUES "
-                    + "(1, 20230101, 9241, 1, 'D_ANZAHLUNG', 'Auftrag \"4711\" Typ AA'), (1, 20230101, 9241, 2, 'D_ANZAHLUNG', 'Auftrag \"4711\" Typ AV'), (1, 20230101, 9241, 3, 'D_ANZAHLUNG', 'Auftrag \"4712\" Typ AA')");
+                    + "(9242, 20230101, 9241, 1, 'D_ANZAHLUNG', 'Auftrag \"4711\" Typ AA'), (9242, 20230101, 9241, 2, 'D_ANZAHLUNG', 'Auftrag \"4711\" Typ AV'), (9242, 20230101, 9241, 3, 'D_ANZAHLUNG', 'Auftrag \"4712\" Typ AA')");
             IAnzahlungenDataService service = BuchenJobTests.Root().Services.Get<IAnzahlungenDataService>(true);
-            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 1, 4711, 1, 20230101);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9242, 9244, 33, 20230101);
             Func<string, SHKennzeichen, BuchungstypAnzahlungen[], AnzahlungenKonfig> konfig = (auftrag, seite, typen) =>
                 new AnzahlungenKonfig { WJVon = 20230101, WJBis = 20231231, Kontonummer = 1710, Auftragsnummer = auftrag, SHKz = seite, BuchungstypenList = typen.ToList() };
 

@@ -122,7 +122,7 @@ namespace Torderel.Tests.Host
 
             string output;
             int code = Run(out output, "workitem", "Torderel.Irw.BusinessComponents.Sdd.Common.BereicheVerwaltenWorkItem",
-                Path.GetTempPath(), "1000", "1", "20240101");
+                Path.GetTempPath(), "4711", "1", "20240101");
 
             Assert.Equal(0, code);
             Assert.Equal("BereicheVerwaltenView", shownView);

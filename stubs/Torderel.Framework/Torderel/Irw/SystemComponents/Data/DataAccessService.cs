@@ -43,15 +43,15 @@ namespace Torderel.Irw.SystemComponents.Data
             return new TemporalDataVersion { TransactionNumber = GetConsistentTransactionNumber(context) };
         }
 
-        /// <summary>The client data's number, else the client's last transaction in torderel.u_dzs_TransLog.</summary>
+        /// <summary>The client's last transaction in torderel.u_dzs_TransLog; for a client the database logs none of, the client data's number (else 0).</summary>
         private long TransactionNumber(DatabaseInfo databaseInfo, int mdtId)
         {
-            if (ClientData != null)
-                return ClientData.TransactionNumber;
             var command = new SqlCommand("SELECT MAX(TransNo) FROM torderel.u_dzs_TransLog WHERE MdtId = @p0");
             command.Parameters.AddWithValue("@p0", mdtId);
             object last = StatementDataAccess.ExecuteScalar(databaseInfo, command);
-            return last is DBNull || last == null ? 0 : Convert.ToInt64(last);
+            if (last is DBNull || last == null)
+                return ClientData != null ? ClientData.TransactionNumber : 0;
+            return Convert.ToInt64(last);
         }
 
         public T ReadAll<T>(Context context) where T : class
@@ -169,21 +169,28 @@ namespace Torderel.Irw.SystemComponents.Data
         /// <summary>The client id of bnr/mnr in recycle bin recyclerNr (0: the client itself, entered when new); a bin not yet used gets a new id.</summary>
         public int GetMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int recyclerNr)
         {
-            var command = new SqlCommand("SELECT coalesce((SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1 AND RecyclerNr = @p2),"
-                + " CASE WHEN @p2 > 0 THEN (SELECT max(MdtId) + @p2 FROM torderel.u_dzs_MdtIdTab) END)");
-            command.Parameters.AddWithValue("@p0", bnr);
-            command.Parameters.AddWithValue("@p1", mnr);
-            command.Parameters.AddWithValue("@p2", recyclerNr);
-            object mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
-            if ((mdtId is DBNull || mdtId == null) && recyclerNr == 0)
+            int mdtId = ReadMdtId(databaseInfo, bnr, mnr, recyclerNr);
+            if (mdtId == 0 && recyclerNr == 0)
             {
                 // a client new to the data path (e.g. imported into it) gets the next free id
                 var insert = new SqlCommand("INSERT INTO torderel.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr, RecyclerNr) SELECT coalesce(max(MdtId), 0) + 1, @p0, @p1, 0 FROM torderel.u_dzs_MdtIdTab");
                 insert.Parameters.AddWithValue("@p0", bnr);
                 insert.Parameters.AddWithValue("@p1", mnr);
                 StatementDataAccess.ExecuteNonQuery(databaseInfo, insert);
-                mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
+                mdtId = ReadMdtId(databaseInfo, bnr, mnr, recyclerNr);
             }
+            return mdtId;
+        }
+
+        /// <summary>The client id of bnr/mnr in recycle bin recyclerNr as GetMdtId reads it, without entering a new client (0: none).</summary>
+        public static int ReadMdtId(DatabaseInfo databaseInfo, int bnr, int mnr, int recyclerNr)
+        {
+            var command = new SqlCommand("SELECT coalesce((SELECT MdtId FROM torderel.u_dzs_MdtIdTab WHERE BerNr = @p0 AND MdtNr = @p1 AND RecyclerNr = @p2),"
+                + " CASE WHEN @p2 > 0 THEN (SELECT max(MdtId) + @p2 FROM torderel.u_dzs_MdtIdTab) END)");
+            command.Parameters.AddWithValue("@p0", bnr);
+            command.Parameters.AddWithValue("@p1", mnr);
+            command.Parameters.AddWithValue("@p2", recyclerNr);
+            object mdtId = StatementDataAccess.ExecuteScalar(databaseInfo, command);
             return mdtId is DBNull || mdtId == null ? 0 : Convert.ToInt32(mdtId);
         }
 

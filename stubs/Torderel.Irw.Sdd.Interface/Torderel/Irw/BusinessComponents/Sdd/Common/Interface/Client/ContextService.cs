@@ -21,31 +21,37 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         {
             // A data path whose stand-in client (its SddClient.xml, opened) holds the client: the years that file keeps.
             string file = databaseInfo == null || string.IsNullOrEmpty(databaseInfo.Datapath) ? null : System.IO.Path.Combine(databaseInfo.Datapath, MdtDatenStore.FileName);
-            if (file != null && file == MdtDatenStore.File && new VerwaltIList(MdtDatenStore.Read("VerwaltI")).Any(v => v.BerNr == parameters.Bnr && v.MandNr == parameters.Mnr))
+            if (file != null && file == MdtDatenStore.File && MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr))
             {
-                return ReadBmjListOfClient(parameters);
+                return ReadBmjListOfClient(databaseInfo, parameters);
             }
-            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr", parameters);
-            var list = (VerwaltIList)Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(VerwaltIList), Load(databaseInfo, command));
-            return list.Count > 0 ? list : ReadBmjListOfClient(parameters);
+            VerwaltIList list = DatabaseYears(databaseInfo, parameters);
+            return list.Count > 0 ? list : ReadBmjListOfClient(databaseInfo, parameters);
         }
 
-        /// <summary>The client's years in the stand-in client (SddClient.xml).</summary>
-        private static IVerwaltIList ReadBmjListOfClient(ContextServiceBmjReadParams parameters)
+        /// <summary>The client's years on the database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis; Jahr: the calendar year), oldest first.</summary>
+        private static VerwaltIList DatabaseYears(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
-            return Select(parameters.Bnr, parameters.Mnr, v => (!parameters.WjVon.HasValue || v.WjBeg >= parameters.WjVon.Value)
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr", parameters);
+            return (VerwaltIList)Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(VerwaltIList), Load(databaseInfo, command));
+        }
+
+        /// <summary>The client's years in the stand-in client (SddClient.xml; one it does not hold: on the database).</summary>
+        private static IVerwaltIList ReadBmjListOfClient(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
+        {
+            return Select(databaseInfo, parameters.Bnr, parameters.Mnr, v => (!parameters.WjVon.HasValue || v.WjBeg >= parameters.WjVon.Value)
                 && (!parameters.WjBis.HasValue || v.WjBeg <= parameters.WjBis.Value)
                 && (!parameters.OnlyFibu || v.FibuWJ > 0));
         }
 
         public IVerwaltIList ReadBmjList(Context context, int consult, int client, int? wjVon)
         {
-            return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
+            return Select(context.DatabaseInfo, consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
         }
 
         public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, int consult, int client, int? wjVon)
         {
-            return Select(consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
+            return Select(databaseInfo, consult, client, v => !wjVon.HasValue || v.WjBeg >= wjVon.Value);
         }
 
         public IVerwaltIList ReadBmjList(Context context)
@@ -55,17 +61,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
-            return ReadBmjListOfClient(parameters).LastOrDefault();
+            return ReadBmjListOfClient(databaseInfo, parameters).LastOrDefault();
         }
 
         public IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin)
         {
-            return Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+            return Select(context.DatabaseInfo, consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
         }
 
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, string sddId, int? berNr, int consult, int client, int? wjBegin)
         {
-            return Select(consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
+            return Select(databaseInfo, consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
         }
 
         public ServiceResultValueBase<Context> CreateContextBmj(DatabaseInfo databaseInfo, ContextServiceMdtCreateParams parameters)
@@ -82,7 +88,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public Context CreateContextBmj(DatabaseInfo databaseInfo, int consult, int client, int? wjBegin, ContextServiceMdtCreateParams parameters)
         {
-            IVerwaltI year = Select(consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
+            IVerwaltI year = Select(databaseInfo, consult, client, v => !wjBegin.HasValue || v.WjBeg == wjBegin.Value).LastOrDefault();
             return CreateContext(databaseInfo, consult, client, wjBegin ?? (year == null ? 0 : year.WjBeg));
         }
 
@@ -97,7 +103,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public Context CreateContextBmjVJ(Context context)
         {
-            IVerwaltI previous = Select(context.Consult, context.Client, v => v.WjBeg < context.WjBegin).LastOrDefault();
+            IVerwaltI previous = Select(context.DatabaseInfo, context.Consult, context.Client, v => v.WjBeg < context.WjBegin).LastOrDefault();
             return previous == null ? null : CreateContext(context.DatabaseInfo, context.Consult, context.Client, previous.WjBeg);
         }
 
@@ -160,19 +166,27 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return ReadBmList(args);
         }
 
+        /// <summary>
+        /// The Context of the client year: its client id the data path's (u_dzs_MdtIdTab, recycle bin 0); a client the database
+        /// does not keep: the stand-in client's number where its file holds it, else none (0).
+        /// </summary>
         private static Context CreateContext(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
         {
-            IVerwaltI year = Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
-            return new Context(databaseInfo, client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
+            IVerwaltI year = Select(databaseInfo, consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+            int mdtId = databaseInfo == null ? 0 : Torderel.Irw.SystemComponents.Data.DataAccessService.ReadMdtId(databaseInfo, consult, client, 0);
+            return new Context(databaseInfo, mdtId != 0 || !MdtDatenStore.Holds(consult, client) ? mdtId : client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
         }
 
-        /// <summary>The client's fiscal years (all clients of the file when none matches), oldest first.</summary>
-        private static IVerwaltIList Select(int consult, int client, Func<IVerwaltI, bool> filter)
+        /// <summary>The client's fiscal years in the stand-in client, or on the database where the stand-in client does not hold it; oldest first.</summary>
+        private static IVerwaltIList Select(DatabaseInfo databaseInfo, int consult, int client, Func<IVerwaltI, bool> filter)
         {
-            var all = new VerwaltIList(MdtDatenStore.Read("VerwaltI"));
-            var own = all.Where(v => v.BerNr == consult && v.MandNr == client).ToList();
+            var own = new VerwaltIList(MdtDatenStore.Read("VerwaltI")).Where(v => v.BerNr == consult && v.MandNr == client).ToList();
+            if (own.Count == 0 && databaseInfo != null)
+            {
+                own = DatabaseYears(databaseInfo, new ContextServiceBmjReadParams(consult, client, null)).ToList();
+            }
             var result = new VerwaltIList();
-            foreach (IVerwaltI year in (own.Count > 0 ? own : all.ToList()).Where(filter).OrderBy(v => v.WjBeg))
+            foreach (IVerwaltI year in own.Where(filter).OrderBy(v => v.WjBeg))
             {
                 var copy = result.New();
                 ((VerwaltI)copy).CopyFrom((Torderel.Framework.Data.Daly.DataObjects.IDataObject)year);
@@ -184,7 +198,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         IVerwaltI IContextService.ReadBmj(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
         {
-            return Select(consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+            return Select(databaseInfo, consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
         }
 
         /// <summary>
@@ -287,7 +301,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name", "Mandantenname", "IstEOMandant" })
                 table.Columns.Add(column, typeof(object));
             System.Data.DataTable areas = MdtDatenStore.Read("Bereich");
-            foreach (IVerwaltI year in ReadBmjListOfClient((ContextServiceBmjReadParams)args[1]))
+            foreach (IVerwaltI year in ReadBmjListOfClient((DatabaseInfo)args[0], (ContextServiceBmjReadParams)args[1]))
                 foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
                     .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))
                     .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))

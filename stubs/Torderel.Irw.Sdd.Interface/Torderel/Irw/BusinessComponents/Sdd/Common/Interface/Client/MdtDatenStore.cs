@@ -89,7 +89,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>The client year last opened (the object the SDD editor has open).</summary>
         public static Context CurrentContext { get; private set; }
 
-        /// <summary>Uses the client of the Context's data path when one is there.</summary>
+        /// <summary>
+        /// Uses the client of the Context's data path when one is there. A client that file does not hold (its years
+        /// name another) and the Context gives no client id for (MdtId 0) is missing there: an empty client, kept in memory only.
+        /// </summary>
         public static void Open(Context context)
         {
             if (context != null)
@@ -103,6 +106,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 Load(path);
             }
+            if (path != null && path == file && context.MdtId == 0 && !Holds(context.Consult, context.Client))
+            {
+                Load(null);
+            }
+        }
+
+        /// <summary>Whether the client's years (VerwaltI) are those of consultant/client.</summary>
+        public static bool Holds(int consult, int client)
+        {
+            return Data.Tables["VerwaltI"].Rows.Cast<DataRow>().Any(r => consult.Equals(r["BerNr"]) && client.Equals(r["MandNr"]));
         }
 
         /// <summary>A copy of the table of the list (empty when the client has none).</summary>
