@@ -292,7 +292,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years in the stand-in client each with every area
-        /// of the stand-in client (its table Bereich) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
+        /// of the stand-in client (its table Bereich; a client it does not hold has none there) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
         /// ordered by year and area, as the kernel's IVerwaltMdtBereichList; the stand-in client is no EO client (IstEOMandant 0).
         /// </summary>
         dynamic IContextService.ReadBmjBereiche(params object[] args)
@@ -300,8 +300,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             var table = new System.Data.DataTable();
             foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name", "Mandantenname", "IstEOMandant" })
                 table.Columns.Add(column, typeof(object));
-            System.Data.DataTable areas = MdtDatenStore.Read("Bereich");
-            foreach (IVerwaltI year in ReadBmjListOfClient((DatabaseInfo)args[0], (ContextServiceBmjReadParams)args[1]))
+            var parameters = (ContextServiceBmjReadParams)args[1];
+            System.Data.DataTable areas = MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr) ? MdtDatenStore.Read("Bereich") : new System.Data.DataTable();
+            foreach (IVerwaltI year in ReadBmjListOfClient((DatabaseInfo)args[0], parameters))
                 foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
                     .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))
                     .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))
