@@ -25,8 +25,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 return ReadBmjListOfClient(databaseInfo, parameters);
             }
+            // Else the database's years; where it has none, those of the stand-in client if it holds the client (for another one Select would only ask the database again).
             VerwaltIList list = DatabaseYears(databaseInfo, parameters);
-            return list.Count > 0 ? list : ReadBmjListOfClient(databaseInfo, parameters);
+            return list.Count > 0 || !MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr) ? list : ReadBmjListOfClient(databaseInfo, parameters);
         }
 
         /// <summary>The client's years on the database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis; Jahr: the calendar year), oldest first.</summary>
