@@ -21,7 +21,7 @@ namespace Torderel.Tests.Anlag
         {
             Torderel.Host.Program.LoadParts(Path.GetDirectoryName(typeof(AnlagDatabase).Assembly.Location));
             ExecuteIrw(
-                "DELETE FROM TORDEREL.u_anl_InventarStamm WHERE MdtId IN (9161, 9162)",
+                "DELETE FROM TORDEREL.u_anl_InventarStamm WHERE MdtId IN (9161, 9162, 9163)",
                 "DELETE FROM TORDEREL.u_anl_Texte WHERE Kennung = 'AfaArtSteu'",
                 "DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId IN (9161, 9162)",
                 "DELETE FROM TORDEREL.u_irw_KontenUeberleitung WHERE MdtId IN (9161, 9162)",

@@ -35,6 +35,27 @@ namespace Torderel.Tests.Anlag
             Assert.Equal(3.5m, db.ScalarIrw("SELECT Menge FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9161 AND WgId = 4712"));
         }
 
+        // AN2: a new asset (client 9163) reads its empty AfA type and change flags as 0 (Auto); a date or number its
+        // column can't take saves nothing (the engine's error: ErrorCode 1, false).
+        [Fact]
+        public void Inventar_NewAssetsEmptyFieldsReadZeroAndAValueItsColumnCannotTakeSavesNothing()
+        {
+            const string client = @"T:\Anlag\Host,1001,202,20230101,9163,DatabaseName=ANLAG.MDF,WjId=23";
+            foreach (string[] bad in new[] { new[] { "set_AfaBeginnDatum", "31.02.2024" }, new[] { "set_AbgWj", "70000" } })
+            {
+                string refused = Session(client, "get_Inventar", "Init", "--", "InitBereich", "30", "--", bad[0], bad[1], "--", "Save", "--", "%2", "get_ErrorCode");
+                Assert.Contains("Save: False", refused);
+                Assert.Contains("get_ErrorCode: 1", refused);
+            }
+            Assert.Null(db.ScalarIrw("SELECT WgId FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9163"));
+
+            Session(client, "get_Inventar", "Init", "--", "InitBereich", "30", "--", "Save");
+            string read = Session(client, "get_Inventar", "SelectInventar", "1", "--", "get_AfaArt", "--", "%2", "get_AfaProzFlag", "--", "%2", "get_NdFlag");
+            Assert.Contains("get_AfaArt: 0", read);
+            Assert.Contains("get_AfaProzFlag: Auto", read);
+            Assert.Contains("get_NdFlag: Auto", read);
+        }
+
         [Theory]
         // AN2: an asset the client has not is not selected; the area's depreciation types come from the text catalogue.
         [InlineData("get_Inventar", new[] { "SelectInventar", "4713", "--", "get_ErrorCode" }, "get_ErrorCode: 1")]

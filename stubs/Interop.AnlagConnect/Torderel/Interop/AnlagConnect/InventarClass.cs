@@ -1,9 +1,9 @@
 // Stand-in for the AnlagConnect engine's coclass InventarClass (COM, not rebuilt).
 // Only the members the Anlag business layer calls. The record fields hold what they are given for the selected
 // asset (WgId): SelectInventar loads the asset's row of torderel.u_anl_InventarStamm (client and year of SetOb)
-// in the engine's database, Save writes the fields back into the columns of the same name (ErrorCode 1 for a
-// text that is no number in a number column); the combo lists come from torderel.u_anl_Texte. Other actions
-// report success.
+// in the engine's database (an empty number or change flag reads 0), Save writes the fields back into the columns
+// of the same name (ErrorCode 1 for a value its column can't take: a text that is no number or no date, a number too
+// big); the combo lists come from torderel.u_anl_Texte. Other actions report success.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +28,7 @@ namespace Torderel.Interop.AnlagConnect
         private T Get<T>([CallerMemberName] string name = null)
         {
             object value;
-            return record.TryGetValue(name, out value) ? (T)value : default(T);
+            return record.TryGetValue(name, out value) ? (T)value : (T)(typeof(T) == typeof(string) ? null : ToInterop(DBNull.Value, typeof(T)));
         }
 
         private void Set(object value, [CallerMemberName] string name = null)
@@ -262,8 +262,8 @@ namespace Torderel.Interop.AnlagConnect
         public string SAfaProz1 { get { return Get<string>(); } set { Set(value); } }
         public string SAfaRestBegZeit { get { return Get<string>(); } set { Set(value); } }
         /// <summary>Writes the fields of the selected asset into its row; a new asset (WgId 0) gets the next WgId of the
-        /// client (SavedWgId) and a row of its own in the area given. A text that is no number for a number column
-        /// saves nothing: ErrorCode 1, false.</summary>
+        /// client (SavedWgId) and a row of its own in the area given. A value its column can't take (a text that is no
+        /// number or no date, a number too big) saves nothing: ErrorCode 1, false.</summary>
         public bool Save()
         {
             ErrorCode = 0;
@@ -279,7 +279,15 @@ namespace Torderel.Interop.AnlagConnect
                     {
                         continue;
                     }
-                    object value = FromInterop(field.Value, column.DataType);
+                    object value;
+                    try
+                    {
+                        value = FromInterop(field.Value, column.DataType);
+                    }
+                    catch (Exception e) when (e is FormatException || e is OverflowException)
+                    {
+                        value = null;
+                    }
                     if (value == null)
                     {
                         ErrorCode = 1;
@@ -376,12 +384,12 @@ namespace Torderel.Interop.AnlagConnect
         }
 
         /// <summary>A column's value as the engine hands it out: text in German notation (dates dd.MM.yyyy), a flag
-        /// (object) as it stands.</summary>
+        /// (object) as it stands; empty: text "", a number 0, a change flag the byte 0 (Auto).</summary>
         private static object ToInterop(object value, Type type)
         {
             if (value == DBNull.Value)
             {
-                return type == typeof(string) ? string.Empty : null;
+                return type == typeof(string) ? string.Empty : type == typeof(short) ? (object)(short)0 : (byte)0;
             }
             if (type == typeof(short))
             {
@@ -399,7 +407,8 @@ namespace Torderel.Interop.AnlagConnect
         }
 
         /// <summary>A field's value for a column of the type: empty text is NULL, text is read in German notation;
-        /// null for a text that is no number for a number column.</summary>
+        /// null for a text that is no number for a number column; a FormatException or OverflowException for a date or
+        /// number the column can't take.</summary>
         private static object FromInterop(object value, Type type)
         {
             string text = value as string;
