@@ -402,7 +402,8 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM17_ReferenceSystemIsSwitchedOffInTheClientsMasterData()
         {
-            string path = Path.Combine(Path.GetTempPath(), "bm17-" + Guid.NewGuid().ToString("N"));
+            // the data path's database is the fixture's (App.config), which gives 9431/2 its client id
+            const string path = "/tmp/torderel-bm17";
             Directory.CreateDirectory(path);
             File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI>"
                 + "<AllgemeineMdtDaten><DatumVon>20240101</DatumVon><DatumBis>20241231</DatumBis><NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten></SddClient>");
@@ -414,10 +415,14 @@ namespace Torderel.Tests.Bestandsmanager
             {
                 var service = (BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true);
                 var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20240101) { Datapath = path } };
-                // a client the data path does not hold has no master data there: nothing is switched off
-                Assert.True(service.SetOffRefSys(null, new OrdnungsbegriffCollection { new Ordnungsbegriff(5861, 7, 20240101) { Datapath = path } }, new ProgressHandler()).NoError());
-                Assert.False(service.DeactivateOK());
-                Assert.Contains("<NutzungReferenzsystem>1</NutzungReferenzsystem>", File.ReadAllText(Path.Combine(path, MdtDatenStore.FileName)));
+                // a client the data path does not hold has no master data there, with a client id (9431/2: 9432) or without: nothing is switched off
+                foreach (var other in new[] { new Ordnungsbegriff(5861, 7, 20240101), new Ordnungsbegriff(9431, 2, 20240101) })
+                {
+                    other.Datapath = path;
+                    Assert.True(service.SetOffRefSys(null, new OrdnungsbegriffCollection { other }, new ProgressHandler()).NoError());
+                    Assert.False(service.DeactivateOK());
+                    Assert.Contains("<NutzungReferenzsystem>1</NutzungReferenzsystem>", File.ReadAllText(Path.Combine(path, MdtDatenStore.FileName)));
+                }
 
                 Assert.True(service.SetOffRefSys(null, obs, new ProgressHandler()).NoError());
 

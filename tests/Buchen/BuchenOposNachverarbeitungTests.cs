@@ -34,11 +34,11 @@ namespace Torderel.Tests.Buchen
         {
             BuchenJobTests.ExecuteIrw(Rows);
             IBuchungsnachverarbeiterService service = BuchenJobTests.Root().Services.Get<IBuchungsnachverarbeiterService>(true);
-            // The client's open-item data (account groups 1 and 6 kept as open items) from the stand-in client beside the program.
+            // The client's open-item data (account groups 1 and 6 kept as open items) from the stand-in client beside the program (4711/1).
             string datapath = Path.Combine(Path.GetTempPath(), "bu4-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(datapath);
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(BuchenOposNachverarbeitungTests).Assembly.Location), "SddClient.xml"), Path.Combine(datapath, "SddClient.xml"));
-            var context = new Context(new DatabaseInfo(datapath, null), 9173, 1001, 200, 20230101);
+            var context = new Context(new DatabaseInfo(datapath, null), 9173, 4711, 1, 20230101);
 
             ServiceResultRefreshInfoBase result = service.OposNachverarbeiten(context, new BuchungsnachverarbeiterParams { PersonengruppenList = new List<int> { gruppe } });
 

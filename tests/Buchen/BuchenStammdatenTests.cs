@@ -28,7 +28,7 @@ namespace Torderel.Tests.Buchen
 
         private static Context Client(string datapath = null)
         {
-            return new Context(new DatabaseInfo(datapath ?? Path.GetTempPath(), null), 9161, 1001, 200, 20230101) { IsMandantBmj = true };
+            return new Context(new DatabaseInfo(datapath ?? Path.GetTempPath(), null), 9161, 4711, 1, 20230101) { IsMandantBmj = true };
         }
 
         private static T Service<T>()

@@ -91,7 +91,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// Uses the client of the Context's data path when one is there. A client that file does not hold (its years
-        /// name another) and the Context gives no client id for (MdtId 0) is missing there: an empty client, kept in memory only.
+        /// name another consultant/client), whatever its client id, is missing there: an empty client, kept in memory only.
         /// </summary>
         public static void Open(Context context)
         {
@@ -106,7 +106,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 Load(path);
             }
-            if (path != null && path == file && context.MdtId == 0 && !Holds(context.Consult, context.Client))
+            if (path != null && path == file && !Holds(context.Consult, context.Client))
             {
                 Load(null);
             }
