@@ -55,7 +55,7 @@ CREATE TABLE torderel.u_irw_ElektrKontoauszug (
   Kundenreferenz varchar(255),
   Primanotennummer varchar(255),
   Umsatz numeric(19,4),
-  Valutadatum timestamp,
+  Valutadatum int,
   Verwendungszweck varchar(1000),
   WaehrungAnfangsbestand varchar(255),
   WaehrungEndbestand varchar(255),
@@ -93,7 +93,7 @@ CREATE TABLE torderel.u_irw_ElektrZahlsatz (
   Geschaeftspartnername varchar(255),
   Geschaeftsvorgangscode varchar(255),
   Umsatz numeric(19,4),
-  Valutadatum timestamp,
+  Valutadatum int,
   Verwendungszweck varchar(1000),
   Waehrung varchar(255)
 );

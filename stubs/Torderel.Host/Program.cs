@@ -628,6 +628,11 @@ namespace Torderel.Host
             object item = made == null
                 ? Activator.CreateInstance(underlying.IsInterface ? Torderel.Irw.SystemComponents.Data.DataObjectTypes.ClassOf(underlying) : underlying)
                 : made.Invoke(made.GetParameters().Select(p => Convert(valueOf(p.Name), p.ParameterType)).ToArray());
+            // A work item made for the job (BubiConnector's "Context=...") is one of the host's: it finds the host's services.
+            if (item is WorkItem && root != null)
+            {
+                root.WorkItems.Add((WorkItem)item);
+            }
             foreach (string assignment in assignments)
             {
                 int equals = assignment.IndexOf('=');

@@ -1,13 +1,15 @@
 // BU19 booking proposals of part 012: the proposal reads and the copy of a voucher's references through
 // VorschlagsbuchenService as the host builds it, and a proposal batch built and written through BubiConnector on a work
 // item of the host, with its iterators over business partners (their banks, their mail entries) and open items, on rows
-// the tests put into the booking tables of the database IRW (clients 9175, 9176, 9179).
+// the tests put into the booking tables of the database IRW (clients 9175, 9176, 9179); the batch's period, the debit
+// default, bank statements and payment orders (clients 9180-9184).
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using Torderel.Framework.WorkItemModel;
+using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business;
 using Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Interface;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
@@ -54,6 +56,7 @@ namespace Torderel.Tests.Buchen
         {
             BuchenJobTests.ExecuteIrw(
                 "DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9176",
+                "DELETE FROM TORDEREL.u_irw_Stapel WHERE MdtId = 9176",
                 "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9176",
                 "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9176",
                 "INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie) VALUES (9176, 20230101, 4, 10)");
@@ -76,6 +79,102 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(20L, Convert.ToInt64(Scalar("SELECT max(Stapelkategorie) FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9176 AND StapelIdentifikator = 5")));
             Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT count(*) FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9176 AND Stapelidentifikator = 5")));
             Assert.Equal(1200L, Convert.ToInt64(Scalar("SELECT max(Kontonummer) FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9176 AND Stapelidentifikator = 5 AND Belegidentifikator = 2")));
+        }
+
+        private static Context Mandant(int mdtId)
+        {
+            return new Context(new DatabaseInfo(Path.GetTempPath(), null), mdtId, 1001, 200, 20230101);
+        }
+
+        private static void Clear(int mdtId)
+        {
+            BuchenJobTests.ExecuteIrw(new[] { "Buchungsstapel", "Stapel", "Beleg", "Belegsatz", "BelegVerweis", "ElektrKontoauszug" }.Select(t => "DELETE FROM TORDEREL.u_irw_" + t + " WHERE MdtId = " + mdtId).ToArray());
+        }
+
+        /// <summary>A connector on a work item of the host for the client (its open client), its batch of March made (a new one; with
+        /// zaStapel in payment-order mode for voucher 1 of that batch) and one voucher begun.</summary>
+        private static BubiConnector Connector(int mdtId, int zaStapel = 0)
+        {
+            WorkItem root = BuchenJobTests.Root();
+            WorkItemBase workItem = root.WorkItems.AddNew<WorkItemBase>();
+            workItem.Context = Mandant(mdtId);
+            root.Services.Get<IMainContextManager>(true).MainContext = workItem.Context;
+            var connector = new BubiConnector(workItem);
+            if (zaStapel == 0)
+            {
+                Clear(mdtId);
+            }
+            else
+            {
+                connector.SetZahlungsauftragMode(zaStapel, 1, 1, 1, null);
+            }
+            connector.CreateStapel(new DateTime(2023, 3, 1), new DateTime(2023, 3, 31), "Bank März", "BA");
+            connector.CreateBeleg();
+            return connector;
+        }
+
+        [Fact]
+        public void BubiConnector_WritesTheBatchWithItsPeriod_AsTheBatchInformationReadsIt()
+        {
+            BubiConnector connector = Connector(9180);
+            connector.Write();
+
+            StapelInfo info = BuchenJobTests.Root().Services.Get<IBuchenDataCachingService>(true).GetStapelinfo(Mandant(9180), connector.Stapelidentifikator).Value;
+            Assert.Equal(new DateTime(2023, 3, 31), info.PeriodeBis);
+        }
+
+        [Fact]
+        public void BubiConnector_StoresALineWithoutDebitOrCreditAsDebit()
+        {
+            Connector(9181).Write();
+
+            Assert.Equal("S", Scalar("SELECT SollHabenKennz FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9181"));
+        }
+
+        [Fact]
+        public void BubiConnector_WritesAVouchersBankStatement_WhoseLinesTheStatementReferenceGives()
+        {
+            BubiConnector connector = Connector(9183);
+            connector.CurrentKontoauszug.Umsatz = 119m;
+            int verweis = connector.CurrentKontoauszug.Belegverweisidentifikator;
+            connector.Write();
+
+            IVorschlagsbuchenService service = BuchenJobTests.Root().Services.Get<IVorschlagsbuchenService>(true);
+            IElektrKontoauszug auszug = Assert.Single(service.GetElektrKontoauszugList(Mandant(9183), new ElektrBelegParams { BelegVerweisidentifikator = verweis }).Value);
+            Assert.Equal(119m, (decimal)auszug.Umsatz);
+        }
+
+        [Fact]
+        public void BubiConnectorInPaymentOrderMode_ReplacesAVoucherWithADocumentLink_AndCopiesNoStatement()
+        {
+            BubiConnector connector = Connector(9184);
+            connector.AddBeleglink("DMS 4711");
+            connector.Write();
+
+            Connector(9184, connector.Stapelidentifikator).Write();
+
+            // Voucher 1 is replaced by voucher 2; the link is no bank statement, so nothing is copied onto voucher 2.
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT max(Belegidentifikator) FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9184 AND DelVersion = 2147483647 HAVING count(*) = 1")));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM TORDEREL.u_irw_BelegVerweis WHERE MdtId = 9184")));
+        }
+
+        [Fact]
+        public void BubiConnector_ThroughTheExampleStart_WritesAVoucherWithItsBankStatement_ComparingTheClientsOpenItemSettings()
+        {
+            string datapath = Path.Combine(Path.GetTempPath(), "bu19-kontoauszug");
+            Directory.CreateDirectory(datapath);
+            File.WriteAllText(Path.Combine(datapath, "SddClient.xml"), "<SddClient><VerwaltI><BerNr>1001</BerNr><MandNr>200</MandNr><WjBeg>20230101</WjBeg></VerwaltI>"
+                + "<OposMandantendaten><AusgleichRnrFaelligkeit>1</AusgleichRnrFaelligkeit><ForderungsartUnterstuetzenDeb>0</ForderungsartUnterstuetzenDeb></OposMandantendaten></SddClient>");
+            Clear(9182);
+            TextWriter console = Console.Out;
+            Console.SetOut(TextWriter.Null);
+            int exit = Torderel.Host.Program.Main(new[] { "service", "BubiConnector", "new", "Context=" + datapath + ",1001,200,20230101,9182", "--", "CreateStapel", "2023-04-01", "2023-04-30", "Bank", "BA",
+                "--", "%1", "CreateBeleg", "--", "%1", "get_CurrentKontoauszug", "--", "set_Umsatz", "119", "--", "%1", "Write" });
+            Console.SetOut(console);
+
+            Assert.Equal(0, exit);
+            Assert.Equal(119m, Convert.ToDecimal(Scalar("SELECT k.Umsatz FROM TORDEREL.u_irw_ElektrKontoauszug k JOIN TORDEREL.u_irw_BelegVerweis v ON v.MdtId = k.MdtId"
+                + " AND v.BelegverweisIdentifikator = k.Belegverweisidentifikator JOIN TORDEREL.u_irw_Beleg b ON b.MdtId = v.MdtId AND b.Stapelidentifikator = v.Stapelidentifikator WHERE k.MdtId = 9182")));
         }
 
         [Fact]

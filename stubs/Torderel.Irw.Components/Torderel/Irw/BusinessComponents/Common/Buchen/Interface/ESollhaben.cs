@@ -6,6 +6,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum ESollhaben
     {
-        Soll
+        // The character the booking tables store (SollHabenKennz).
+        Soll = 'S'
     }
 }

@@ -6,8 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum EVerweisart
     {
-        Belegverweis,
-        Digital,
-        NichtVorhanden
+        // The same Verweisart column as StapelVerweisart: a document link is VerweisartEnum.Dokumentenmanager (0); the
+        // kinds VerweisartEnum lacks come after its last (6).
+        Belegverweis = 7,
+        Digital = 0,
+        NichtVorhanden = 8
     }
 }

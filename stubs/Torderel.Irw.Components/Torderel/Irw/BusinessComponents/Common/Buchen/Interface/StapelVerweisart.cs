@@ -6,9 +6,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public enum StapelVerweisart
     {
-        ElektrKassenbeleg,
-        ElektrKontoauszug,
-        ElektrRechnungsbeleg,
-        ElektrZahlsatz
+        // The reference kinds of the Verweisart column, numbered as VerweisartEnum numbers the same kinds.
+        ElektrKassenbeleg = 1,
+        ElektrKontoauszug = 4,
+        ElektrRechnungsbeleg = 2,
+        ElektrZahlsatz = 3
     }
 }

@@ -19,6 +19,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Common.Interface
         bool IsKostWJ { get; }
 
         bool NutzungNaturalbuchfuehrung { get; }
+
+        // Read by the Buchen parts (BubiConnector, BuchenProperties): the client's open-item settings (OposMandantendaten), numbers.
         dynamic AusgleichRnrFaelligkeit { get; set; }
         dynamic ForderungsartUnterstuetzenDeb { get; set; }
         dynamic GetVerwaltMdtBereichList();

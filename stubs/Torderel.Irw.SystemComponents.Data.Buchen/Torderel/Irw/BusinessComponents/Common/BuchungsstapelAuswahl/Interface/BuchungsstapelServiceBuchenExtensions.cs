@@ -2,11 +2,12 @@
 // parts call: batch status checks, moving vouchers, recurring-booking batch, new batch ids and voucher groups,
 // writing batch headers. The status check (a finalized batch) reads the batch header; moving vouchers places them in the target batch; the voucher groups are read from torderel.u_irw_Beleggruppe.
 // The recurring-booking batch (a batch of the client year's torderel.u_irw_Buchungsstapel of category WkbStapelkategorie,
-// made with the next free batch id when asked to), writing batch headers (category, name, a new number) and new voucher groups (torderel.u_irw_Beleggruppe, the next counter of
+// made with the next free batch id when asked to), writing batch headers (category, name, a new number; a new batch also its row of torderel.u_irw_Stapel) and new voucher groups (torderel.u_irw_Beleggruppe, the next counter of
 // the batch's groups and vouchers) work on the booking database; the other members say it is not available.
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
@@ -35,13 +36,20 @@ namespace Torderel.Irw.BusinessComponents.Common.BuchungsstapelAuswahl.Interface
             {
                 if (parameters.KzWhatToDo == BuchungsstapelWriteParams.WhatToDo.Save)
                 {
-                    // A new batch (booking proposals) gets its header row first.
-                    SqlCommand insert = Command("INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie, Bearbeitungsstatus)"
-                        + " SELECT @MdtId, @WJ, @StapelId, @Kategorie, @Status WHERE NOT EXISTS (SELECT 1 FROM TORDEREL.u_irw_Buchungsstapel"
-                        + " WHERE MdtId = @MdtId AND WJ = @WJ AND StapelIdentifikator = @StapelId AND DelVersion = 2147483647)", context);
+                    // A new batch (booking proposals) gets its header row first, and its batch row (u_irw_Stapel: period, booking type, ...).
+                    SqlCommand insert = Command("INSERT INTO TORDEREL.u_irw_Buchungsstapel (MdtId, WJ, StapelIdentifikator, Stapelkategorie, Bearbeitungsstatus, Unterkategorie, Buchungsstapelpruefstatus, LetzterBelegkreis)"
+                        + " SELECT @MdtId, @WJ, @StapelId, @Kategorie, @Status, @Unterkategorie, @Buchungsstapelpruefstatus, @LetzterBelegkreis WHERE NOT EXISTS (SELECT 1 FROM TORDEREL.u_irw_Buchungsstapel"
+                        + " WHERE MdtId = @MdtId AND WJ = @WJ AND StapelIdentifikator = @StapelId AND DelVersion = 2147483647);"
+                        + " INSERT INTO TORDEREL.u_irw_Stapel (MdtId, WJ, Stapelidentifikator, Bereichsnummer, Buchungstyp, Diktatkuerzel, Herkunftskennzeichen, PeriodeVon, PeriodeBis, Stapelbezeichnung, Stapelinhaltsart, WjMonat, WjMonatsende)"
+                        + " SELECT @MdtId, @WJ, @StapelId, @Bereichsnummer, @Buchungstyp, @Diktatkuerzel, @Herkunftskennzeichen, @PeriodeVon, @PeriodeBis, @Stapelbezeichnung, @Stapelinhaltsart, @WJMonat, @WJMonatsende"
+                        + " WHERE NOT EXISTS (SELECT 1 FROM TORDEREL.u_irw_Stapel WHERE MdtId = @MdtId AND WJ = @WJ AND Stapelidentifikator = @StapelId AND DelVersion = 2147483647)", context);
                     insert.Parameters.AddWithValue("@StapelId", (int)stapel.Stapelidentifikator);
                     insert.Parameters.AddWithValue("@Kategorie", (int)stapel.Stapelkategorie);
                     insert.Parameters.AddWithValue("@Status", stapel.Bearbeitungsstatus == null ? (object)DBNull.Value : (int)stapel.Bearbeitungsstatus);
+                    foreach (string column in new[] { "Unterkategorie", "Buchungsstapelpruefstatus", "LetzterBelegkreis", "Bereichsnummer", "Buchungstyp", "Diktatkuerzel", "Herkunftskennzeichen", "PeriodeVon", "PeriodeBis", "Stapelbezeichnung", "Stapelinhaltsart", "WJMonat", "WJMonatsende" })
+                    {
+                        insert.Parameters.AddWithValue("@" + column, ((DataObject)stapel)[column] ?? DBNull.Value);
+                    }
                     StatementDataAccess.ExecuteNonQuery(database, insert);
                 }
                 SqlCommand update = Command("UPDATE TORDEREL.u_irw_Buchungsstapel SET Stapelkategorie = @Kategorie, Stapelbezeichnung = @Bezeichnung"
