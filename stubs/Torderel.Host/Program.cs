@@ -673,7 +673,7 @@ namespace Torderel.Host
                 return;
             }
             PropertyInfo[] properties = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.GetGetMethod() != null).ToArray();
+                .Where(p => p.GetIndexParameters().Length == 0 && p.GetGetMethod() != null && !(value is SmartDataObject && p.DeclaringType == typeof(Torderel.Framework.Data.Daly.DataObjects.DataObject))).ToArray();
             Console.WriteLine(indent + name + ": " + value.GetType().Name);
             foreach (PropertyInfo property in properties)
             {

@@ -2,7 +2,7 @@
 // VorschlagsbuchenService as the host builds it, and a proposal batch built and written through BubiConnector on a work
 // item of the host, with its iterators over business partners (their banks, their mail entries) and open items, on rows
 // the tests put into the booking tables of the database IRW (clients 9175, 9176, 9179); the batch's period, the debit
-// default, bank statements and payment orders (clients 9180-9184).
+// default, bank statements and payment orders (clients 9180-9185).
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -156,6 +156,20 @@ namespace Torderel.Tests.Buchen
             // Voucher 1 is replaced by voucher 2; the link is no bank statement, so nothing is copied onto voucher 2.
             Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT max(Belegidentifikator) FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9184 AND DelVersion = 2147483647 HAVING count(*) = 1")));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM TORDEREL.u_irw_BelegVerweis WHERE MdtId = 9184")));
+        }
+
+        [Fact]
+        public void BubiConnectorInPaymentOrderMode_ReplacesAVoucherWithABankStatement_AndCopiesItsReferenceAndStatement()
+        {
+            BubiConnector connector = Connector(9185);
+            connector.CurrentKontoauszug.Umsatz = 119m;
+            connector.Write();
+
+            Assert.Equal(0, Connector(9185, connector.Stapelidentifikator).Write());
+
+            // Voucher 2 replaces voucher 1 and gets a copy of its statement reference and of the statement under a new id.
+            Assert.Equal(119m, Convert.ToDecimal(Scalar("SELECT k.Umsatz FROM TORDEREL.u_irw_BelegVerweis v JOIN TORDEREL.u_irw_ElektrKontoauszug k ON k.MdtId = v.MdtId"
+                + " AND k.Belegverweisidentifikator = v.BelegverweisIdentifikator WHERE v.MdtId = 9185 AND v.Belegidentifikator = 2 AND v.Verweisart = 4")));
         }
 
         [Fact]

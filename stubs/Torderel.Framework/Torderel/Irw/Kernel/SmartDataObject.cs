@@ -1,21 +1,18 @@
-// Stand-in for the kernel's SmartDataObject: the base of the generated "smart" data objects, which keep their
-// values in fields, report changes through INotifyPropertyChanged and are read by position or name.
+// Stand-in for the kernel's SmartDataObject: the base of the generated "smart" data objects, data objects without a
+// row that keep their values in fields, report changes through INotifyPropertyChanged and are read by position or name.
 using System;
 using System.Collections.Specialized;
-using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
+using Torderel.Framework.Data.Daly.DataObjects;
 
 namespace Torderel.Irw.Kernel
 {
     [Serializable]
     [DataContract]
-    public abstract class SmartDataObject : IBaseObject, INotifyPropertyChanged
+    public abstract class SmartDataObject : DataObject, IBaseObject
     {
-        [field: NonSerialized]
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public abstract object this[string index] { get; set; }
+        public abstract override object this[string index] { get; set; }
 
         public abstract object this[int index] { get; set; }
 
@@ -41,11 +38,7 @@ namespace Torderel.Irw.Kernel
 
         protected void NotifyPropertyChanged(string propertyName)
         {
-            var handler = PropertyChanged;
-            if (handler != null)
-            {
-                handler(this, new PropertyChangedEventArgs(propertyName));
-            }
+            OnPropertyChanged(propertyName);
         }
     }
 }

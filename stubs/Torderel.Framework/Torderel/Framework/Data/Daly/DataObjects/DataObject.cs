@@ -90,7 +90,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
             }
         }
 
-        public object this[string propertyName]
+        public virtual object this[string propertyName]
         {
             get
             {
@@ -152,7 +152,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         void IEditableObject.CancelEdit() { }
 
         /// <summary>Copies every column the two rows share from source into this object.</summary>
-        public void CopyFrom(IDataObject source)
+        public virtual void CopyFrom(IDataObject source)
         {
             foreach (DataColumn column in row.Table.Columns)
             {

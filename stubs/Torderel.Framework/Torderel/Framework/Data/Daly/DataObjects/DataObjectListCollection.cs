@@ -54,7 +54,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
         /// <summary>
         /// A list of plain objects (a generated list of smart objects, not a data object list): it enters the set
         /// as a table named after the list type without its "List" suffix, with one column per public property
-        /// and one row per object, holding the values the objects have now.
+        /// (not those of DataObject, a smart object's base) and one row per object, holding the values the objects have now.
         /// </summary>
         public void Add(IEnumerable list)
         {
@@ -69,7 +69,7 @@ namespace Torderel.Framework.Data.Daly.DataObjects
                 var values = new List<KeyValuePair<string, object>>();
                 foreach (PropertyInfo property in item.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
                 {
-                    if (property.CanRead && property.GetIndexParameters().Length == 0)
+                    if (property.CanRead && property.GetIndexParameters().Length == 0 && property.DeclaringType != typeof(DataObject))
                     {
                         if (!table.Columns.Contains(property.Name))
                         {

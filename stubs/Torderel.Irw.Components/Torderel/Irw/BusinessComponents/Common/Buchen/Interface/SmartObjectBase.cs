@@ -1,11 +1,13 @@
 // Stand-in helper for the generated booking data objects (the *Smart classes of the booking components): the
 // kernel's SmartDataObject contract (values by name or position, filled from a data reader) over the public
-// properties of the class, the property-wise Copy the Smart classes offer and whether a property holds a value.
+// properties of the class (not the row members of DataObject), the property-wise Copy the Smart classes offer (and the
+// data object's CopyFrom) and whether a property holds a value.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using Torderel.Framework.Data.Daly.DataObjects;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
@@ -18,7 +20,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             get
             {
                 return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                    .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite).ToArray();
+                    .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
             }
         }
 
@@ -81,7 +83,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         {
             var table = new DataTable(smartType.Name.EndsWith("Smart", StringComparison.Ordinal) ? smartType.Name.Substring(0, smartType.Name.Length - 5) : smartType.Name);
             PropertyInfo[] properties = smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite).ToArray();
+                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
             foreach (PropertyInfo property in properties)
             {
                 table.Columns.Add(property.Name, typeof(object));
@@ -94,6 +96,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             return table;
         }
 
+        /// <summary>Copies the source's properties (a smart object has no row to copy).</summary>
+        public override void CopyFrom(IDataObject source)
+        {
+            CopyProperties(this, source);
+        }
+
         /// <summary>Copies every readable and writable property of the source onto the target.</summary>
         protected static void CopyProperties(object target, object source)
         {
@@ -101,7 +109,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             {
                 return;
             }
-            foreach (PropertyInfo property in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0))
+            foreach (PropertyInfo property in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(DataObject)))
             {
                 PropertyInfo targetProperty = target.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
                 if (property.CanRead && targetProperty != null && targetProperty.CanWrite)

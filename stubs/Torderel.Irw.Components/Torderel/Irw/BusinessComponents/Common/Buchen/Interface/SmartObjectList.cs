@@ -29,7 +29,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         private static PropertyInfo[] Properties(Type smartType)
         {
             return smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite).ToArray();
+                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
         }
 
         private static DataTable Table(Type smartType)
