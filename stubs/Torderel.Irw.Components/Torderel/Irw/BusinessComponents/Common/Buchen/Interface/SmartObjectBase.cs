@@ -17,11 +17,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
     {
         private PropertyInfo[] Properties
         {
-            get
-            {
-                return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                    .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
-            }
+            get { return PropertiesOf(GetType()); }
+        }
+
+        /// <summary>The values of a booking data object of the type: its readable and writable properties, in order (not the row
+        /// members of DataObject); the columns of its list's table.</summary>
+        public static PropertyInfo[] PropertiesOf(Type smartType)
+        {
+            return smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
         }
 
         public override object this[string index]
@@ -82,8 +86,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
         public static DataTable RowsOf(System.Collections.IEnumerable items, Type smartType)
         {
             var table = new DataTable(smartType.Name.EndsWith("Smart", StringComparison.Ordinal) ? smartType.Name.Substring(0, smartType.Name.Length - 5) : smartType.Name);
-            PropertyInfo[] properties = smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
+            PropertyInfo[] properties = PropertiesOf(smartType);
             foreach (PropertyInfo property in properties)
             {
                 table.Columns.Add(property.Name, typeof(object));

@@ -26,12 +26,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
             this.smartType = smartType;
         }
 
-        private static PropertyInfo[] Properties(Type smartType)
-        {
-            return smartType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.CanRead && p.CanWrite && p.DeclaringType != typeof(DataObject)).ToArray();
-        }
-
         private static DataTable Table(Type smartType)
         {
             return SmartObjectBase.RowsOf(new object[0], smartType);
@@ -120,7 +114,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
                     rows.Remove(followed);
                 }
             }
-            PropertyInfo[] properties = Properties(smartType);
+            PropertyInfo[] properties = SmartObjectBase.PropertiesOf(smartType);
             foreach (T item in items)
             {
                 Followed followed = rows.FirstOrDefault(f => ReferenceEquals(f.Item, item));
