@@ -79,7 +79,7 @@ setsid nohup dotnet "$dll" --port "$tds_port" \
 echo $! >"$pid_file"
 for _ in $(seq 1 100); do
   listening && exit 0
-  running || break
+  kill -0 "$!" 2>/dev/null || break
   sleep 0.2
 done
 echo "the SQL Server stand-in did not start, see $pg_dir/sqlserver.log" >&2
