@@ -36,12 +36,14 @@ namespace Torderel.Tests.Anlag
         }
 
         // AN2: a new asset (client 9163) reads its empty AfA type and change flags as 0 (Auto); a date or number its
-        // column can't take saves nothing (the engine's error: ErrorCode 1, false).
+        // column can't take or the database refuses (an amount, a name too long) saves nothing, its row included (the
+        // engine's error: ErrorCode 1, false); a good save after it on the same object gives true.
         [Fact]
         public void Inventar_NewAssetsEmptyFieldsReadZeroAndAValueItsColumnCannotTakeSavesNothing()
         {
             const string client = @"T:\Anlag\Host,1001,202,20230101,9163,DatabaseName=ANLAG.MDF,WjId=23";
-            foreach (string[] bad in new[] { new[] { "set_AfaBeginnDatum", "31.02.2024" }, new[] { "set_AbgWj", "70000" } })
+            foreach (string[] bad in new[] { new[] { "set_AfaBeginnDatum", "31.02.2024" }, new[] { "set_AbgWj", "70000" },
+                new[] { "set_AhkBetrag", "1000000000000000000000" } })
             {
                 string refused = Session(client, "get_Inventar", "Init", "--", "InitBereich", "30", "--", bad[0], bad[1], "--", "Save", "--", "%2", "get_ErrorCode");
                 Assert.Contains("Save: False", refused);
@@ -49,8 +51,14 @@ namespace Torderel.Tests.Anlag
             }
             Assert.Null(db.ScalarIrw("SELECT WgId FROM TORDEREL.u_anl_InventarStamm WHERE MdtId = 9163"));
 
-            Session(client, "get_Inventar", "Init", "--", "InitBereich", "30", "--", "Save");
-            string read = Session(client, "get_Inventar", "SelectInventar", "1", "--", "get_AfaArt", "--", "%2", "get_AfaProzFlag", "--", "%2", "get_NdFlag");
+            string saved = Session(client, "get_Inventar", "Init", "--", "InitBereich", "30", "--", "set_InventarBez", new string('X', 300), "--", "Save",
+                "--", "%2", "get_ErrorCode", "--", "%2", "set_InventarBez", "Presse", "--", "%2", "Save");
+            Assert.Contains("Save: False", saved);
+            Assert.Contains("get_ErrorCode: 1", saved);
+            Assert.Contains("Save: True", saved);
+            string read = Session(client, "get_Inventar", "SelectInventar", "1", "--", "get_AfaArt", "--", "%2", "get_AfaProzFlag", "--", "%2", "get_NdFlag",
+                "--", "%2", "get_InventarBez");
+            Assert.Contains("get_InventarBez: Presse", read);
             Assert.Contains("get_AfaArt: 0", read);
             Assert.Contains("get_AfaProzFlag: Auto", read);
             Assert.Contains("get_NdFlag: Auto", read);

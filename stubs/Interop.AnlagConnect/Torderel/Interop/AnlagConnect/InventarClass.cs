@@ -3,7 +3,7 @@
 // asset (WgId): SelectInventar loads the asset's row of torderel.u_anl_InventarStamm (client and year of SetOb)
 // in the engine's database (an empty number or change flag reads 0), Save writes the fields back into the columns
 // of the same name (ErrorCode 1 for a value its column can't take: a text that is no number or no date, a number too
-// big); the combo lists come from torderel.u_anl_Texte. Other actions report success.
+// big, one the database refuses); the combo lists come from torderel.u_anl_Texte. Other actions report success.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -263,7 +263,8 @@ namespace Torderel.Interop.AnlagConnect
         public string SAfaRestBegZeit { get { return Get<string>(); } set { Set(value); } }
         /// <summary>Writes the fields of the selected asset into its row; a new asset (WgId 0) gets the next WgId of the
         /// client (SavedWgId) and a row of its own in the area given. A value its column can't take (a text that is no
-        /// number or no date, a number too big) saves nothing: ErrorCode 1, false.</summary>
+        /// number or no date, a number too big, one the database refuses, as a text too long) saves nothing, a new
+        /// asset's row included: ErrorCode 1, false.</summary>
         public bool Save()
         {
             ErrorCode = 0;
@@ -297,12 +298,14 @@ namespace Torderel.Interop.AnlagConnect
                     sql.Append(sql.Length == 0 ? "UPDATE torderel.u_anl_InventarStamm SET " : ", ").Append(column.ColumnName).Append(" = ").Append(parameter);
                     update.Parameters.AddWithValue(parameter, value);
                 }
+                int wgId = WgId;
+                SqlTransaction transaction = connection.BeginTransaction();
                 if (WgId == 0)
                 {
-                    var next = new SqlCommand("SELECT COALESCE(MAX(WgId), 0) + 1 FROM torderel.u_anl_InventarStamm WHERE MdtId = @mdt", connection);
+                    var next = new SqlCommand("SELECT COALESCE(MAX(WgId), 0) + 1 FROM torderel.u_anl_InventarStamm WHERE MdtId = @mdt", connection, transaction);
                     next.Parameters.AddWithValue("@mdt", Engine.MdtId);
                     WgId = Convert.ToInt32(next.ExecuteScalar(), CultureInfo.InvariantCulture);
-                    var insert = new SqlCommand("INSERT INTO torderel.u_anl_InventarStamm (MdtId, Bereich, WjId, WgId) VALUES (@mdt, @ber, @wj, @wg)", connection);
+                    var insert = new SqlCommand("INSERT INTO torderel.u_anl_InventarStamm (MdtId, Bereich, WjId, WgId) VALUES (@mdt, @ber, @wj, @wg)", connection, transaction);
                     insert.Parameters.AddWithValue("@mdt", Engine.MdtId);
                     insert.Parameters.AddWithValue("@ber", bereich);
                     insert.Parameters.AddWithValue("@wj", Engine.WjId);
@@ -316,8 +319,20 @@ namespace Torderel.Interop.AnlagConnect
                     update.Parameters.AddWithValue("@wj", Engine.WjId);
                     update.Parameters.AddWithValue("@wg", WgId);
                     update.Parameters.AddWithValue("@ber", bereich);
-                    update.ExecuteNonQuery();
+                    update.Transaction = transaction;
+                    try
+                    {
+                        update.ExecuteNonQuery();
+                    }
+                    catch (SqlException)
+                    {
+                        transaction.Rollback();
+                        WgId = wgId;
+                        ErrorCode = 1;
+                        return false;
+                    }
                 }
+                transaction.Commit();
             }
             SavedWgId = WgId;
             return true;
