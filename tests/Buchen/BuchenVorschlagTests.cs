@@ -172,13 +172,15 @@ namespace Torderel.Tests.Buchen
                 + " AND k.Belegverweisidentifikator = v.BelegverweisIdentifikator WHERE v.MdtId = 9185 AND v.Belegidentifikator = 2 AND v.Verweisart = 4")));
         }
 
-        [Fact]
-        public void BubiConnector_ThroughTheExampleStart_WritesAVoucherWithItsBankStatement_ComparingTheClientsOpenItemSettings()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void BubiConnector_ThroughTheExampleStart_WritesAVoucherWithItsBankStatement_ComparingTheClientsOpenItemSettings(int forderungsart)
         {
-            string datapath = Path.Combine(Path.GetTempPath(), "bu19-kontoauszug");
+            string datapath = Path.Combine(Path.GetTempPath(), "bu19-kontoauszug" + forderungsart);
             Directory.CreateDirectory(datapath);
             File.WriteAllText(Path.Combine(datapath, "SddClient.xml"), "<SddClient><VerwaltI><BerNr>1001</BerNr><MandNr>200</MandNr><WjBeg>20230101</WjBeg></VerwaltI>"
-                + "<OposMandantendaten><AusgleichRnrFaelligkeit>1</AusgleichRnrFaelligkeit><ForderungsartUnterstuetzenDeb>0</ForderungsartUnterstuetzenDeb></OposMandantendaten></SddClient>");
+                + "<OposMandantendaten><AusgleichRnrFaelligkeit>1</AusgleichRnrFaelligkeit><ForderungsartUnterstuetzenDeb>" + forderungsart + "</ForderungsartUnterstuetzenDeb></OposMandantendaten></SddClient>");
             Clear(9182);
             TextWriter console = Console.Out;
             Console.SetOut(TextWriter.Null);

@@ -9,5 +9,6 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Opos.Common.Interface.Enums
         public dynamic KontoBis { get; set; }
         public dynamic KontoVon { get; set; }
         public dynamic Postenumfang { get; set; }
+        public dynamic Raffung { get; set; }
     }
 }
