@@ -439,5 +439,70 @@ namespace Torderel.Tests.Bestandsmanager
                 Directory.Delete(path, true);
             }
         }
+
+        [Fact]
+        public void BM17_OnlyTheAskedYearsRecordIsSwitchedOff()
+        {
+            const string path = "/tmp/torderel-bm17";
+            string client = Path.Combine(path, MdtDatenStore.FileName);
+            string y23 = "<AllgemeineMdtDaten><DatumVon>20230101</DatumVon><DatumBis>20231231</DatumBis><NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten>";
+            string y24 = y23.Replace("2023", "2024");
+            Directory.CreateDirectory(path);
+            KeepingTheStandInClient(() =>
+            {
+                // whichever record comes first in the file
+                foreach (var asked in new[] { Tuple.Create(y23 + y24, "20240101"), Tuple.Create(y24 + y23, "20230101") })
+                {
+                    File.WriteAllText(client, "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20230101</WjBeg></VerwaltI>"
+                        + "<VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI>" + asked.Item1 + "</SddClient>");
+                    MdtDatenStore.Load(null);
+                    var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, int.Parse(asked.Item2)) { Datapath = path } };
+                    Assert.True(((BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true)).SetOffRefSys(null, obs, new ProgressHandler()).NoError());
+                    var written = new System.Data.DataSet();
+                    written.ReadXml(client);
+                    Assert.All(written.Tables["AllgemeineMdtDaten"].Rows.Cast<System.Data.DataRow>(),
+                        r => Assert.Equal((string)r["DatumVon"] == asked.Item2 ? "0" : "1", r["NutzungReferenzsystem"]));
+                }
+            });
+            Directory.Delete(path, true);
+        }
+
+        [Fact]
+        public void BM17_AClientOnADataPathWithoutAFileLeavesTheShippedClient()
+        {
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(MdtDatenStore).Assembly.Location), MdtDatenStore.FileName);
+            string before = File.ReadAllText(shipped);
+            KeepingTheStandInClient(() =>
+            {
+                try
+                {
+                    MdtDatenStore.Load(shipped);
+                    var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20240101) { Datapath = "/tmp/torderel-bm17-nofile" } };
+                    Assert.True(((BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true)).SetOffRefSys(null, obs, new ProgressHandler()).NoError());
+                    Assert.Equal(before, File.ReadAllText(shipped));
+                }
+                finally
+                {
+                    File.WriteAllText(shipped, before);
+                }
+            });
+        }
+
+        /// <summary>Runs the body and puts back the client the master-data stand-in keeps for the whole process.</summary>
+        private static void KeepingTheStandInClient(Action body)
+        {
+            FieldInfo data = typeof(MdtDatenStore).GetField("data", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo file = typeof(MdtDatenStore).GetField("file", BindingFlags.NonPublic | BindingFlags.Static);
+            object oldData = data.GetValue(null), oldFile = file.GetValue(null);
+            try
+            {
+                body();
+            }
+            finally
+            {
+                data.SetValue(null, oldData);
+                file.SetValue(null, oldFile);
+            }
+        }
     }
 }

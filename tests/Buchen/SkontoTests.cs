@@ -33,7 +33,7 @@ namespace Torderel.Tests.Buchen
 
         private static Context Client()
         {
-            return new Context(new DatabaseInfo(Path.GetTempPath(), null), 9171, 1001, 200, 20230101) { Basiswaehrung = "EUR" };
+            return new Context(new DatabaseInfo(Path.GetTempPath(), null), 9171, 4711, 1, 20230101) { Basiswaehrung = "EUR" };
         }
 
         private static ServiceResultValueErrorContainerBase<ISiSkontopruefungList> Pay(int debitor, string rechnung, decimal zahlung, decimal skonto, DateTime datum)

@@ -31,5 +31,32 @@ namespace Torderel.Tests.Sdd
             // The client has a year before 2024 (message 10459).
             Assert.Contains("10459", writer.ToString());
         }
+
+        [Fact]
+        public void HighestYears_AreThoseOfTheDataPathsClientInAFreshChecker()
+        {
+            // a data path nothing has opened yet, whose client 4717/3 has years from April, 2024/25 its last Fibu year
+            string path = Path.Combine(Path.GetTempPath(), "sddclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(path);
+            File.WriteAllText(Path.Combine(path, "SddClient.xml"), "<SddClient><VerwaltI><BerNr>4717</BerNr><MandNr>3</MandNr><WjBeg>20240401</WjBeg><FibuWJ>1</FibuWJ></VerwaltI>"
+                + "<VerwaltI><BerNr>4717</BerNr><MandNr>3</MandNr><WjBeg>20250401</WjBeg><FibuWJ>0</FibuWJ></VerwaltI></SddClient>");
+            TextWriter console = Console.Out;
+            var writer = new StringWriter();
+            Console.SetOut(writer);
+            try
+            {
+                Torderel.Host.Program.Main(new[] { "service", SddHost.Prefix + "InternalShares.SddPlausiChecker", "new", path + ",4717,3,20240401,77",
+                    "--", "get_HighestFibuYear", "--", "%1", "get_HighestYear", "--", "%1", "CanChangeEndOfFiscalYear", "null", "2025-02-28" });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("get_HighestFibuYear: 20240401", writer.ToString());
+            Assert.Contains("get_HighestYear: 20250401", writer.ToString());
+            // 2024/25 is not the highest year: its end is not to be moved
+            Assert.Contains("05120", writer.ToString());
+        }
     }
 }

@@ -11,7 +11,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
     /// <summary>
     /// Reads and writes the master-data lists of the stand-in client (MdtDatenStore). A list is the
-    /// whole table of the client; Write stores every list of the set and accepts its changes.
+    /// whole table of the client (GetData with UseContextDates: the Context year's rows, which the list's
+    /// Write stores back by their changes); Write of a set stores every list of the set and accepts its changes.
     /// </summary>
     [Service(typeof(IMdtDatenService), AddOnDemand = true)]
     public class MdtDatenService : IMdtDatenService
@@ -37,10 +38,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new ServiceResultValueBase<DataObjectSet>(set);
         }
 
+        /// <summary>The list of the client (UseContextDates: its rows of the Context's year, MdtDatenStore.InYear).</summary>
         public ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class
         {
             MdtDatenStore.Open(context);
-            return new ServiceResultValueBase<T>((T)Read(typeof(T)));
+            var list = (DataObjectList)Read(typeof(T));
+            foreach (DataRow row in list.DataContainer.Rows.Cast<DataRow>().Where(r => serviceParams.UseContextDates && !MdtDatenStore.InYear(r, context)).ToList())
+            {
+                list.DataContainer.Rows.Remove(row);
+            }
+            return new ServiceResultValueBase<T>((T)(object)list);
         }
 
         /// <summary>A new list of the list interface over a copy of the client's table.</summary>

@@ -90,8 +90,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public static Context CurrentContext { get; private set; }
 
         /// <summary>
-        /// Uses the client of the Context's data path when one is there. A client that file does not hold (its years
-        /// name another consultant/client), whatever its client id, is missing there: an empty client, kept in memory only.
+        /// Uses the client of the Context's data path when one is there, else the client kept (at first the one beside this
+        /// assembly). A client it does not hold (its years name another consultant/client), whatever its client id, is
+        /// missing there: an empty client, kept in memory only.
         /// </summary>
         public static void Open(Context context)
         {
@@ -106,7 +107,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 Load(path);
             }
-            if (path != null && path == file && !Holds(context.Consult, context.Client))
+            if (path != null && (path == file || !System.IO.File.Exists(path)) && !Holds(context.Consult, context.Client))
             {
                 Load(null);
             }
