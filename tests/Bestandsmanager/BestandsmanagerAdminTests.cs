@@ -407,11 +407,7 @@ namespace Torderel.Tests.Bestandsmanager
             Directory.CreateDirectory(path);
             File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI>"
                 + "<AllgemeineMdtDaten><DatumVon>20240101</DatumVon><DatumBis>20241231</DatumBis><NutzungReferenzsystem>1</NutzungReferenzsystem></AllgemeineMdtDaten></SddClient>");
-            // the master-data stand-in keeps the client last opened for the whole process: put it back afterwards
-            FieldInfo data = typeof(MdtDatenStore).GetField("data", BindingFlags.NonPublic | BindingFlags.Static);
-            FieldInfo file = typeof(MdtDatenStore).GetField("file", BindingFlags.NonPublic | BindingFlags.Static);
-            object oldData = data.GetValue(null), oldFile = file.GetValue(null);
-            try
+            KeepingTheStandInClient(() =>
             {
                 var service = (BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true);
                 var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, 20240101) { Datapath = path } };
@@ -431,13 +427,8 @@ namespace Torderel.Tests.Bestandsmanager
                 // an entry without its data path is refused
                 obs[0].Datapath = null;
                 Assert.Throws<ArgumentNullException>(() => service.SetOffRefSys(null, obs, new ProgressHandler()));
-            }
-            finally
-            {
-                data.SetValue(null, oldData);
-                file.SetValue(null, oldFile);
-                Directory.Delete(path, true);
-            }
+            });
+            Directory.Delete(path, true);
         }
 
         [Fact]
@@ -488,7 +479,7 @@ namespace Torderel.Tests.Bestandsmanager
             });
         }
 
-        /// <summary>Runs the body and puts back the client the master-data stand-in keeps for the whole process.</summary>
+        /// <summary>Runs the body and puts back the client the master-data stand-in keeps for the whole process (the client last opened).</summary>
         private static void KeepingTheStandInClient(Action body)
         {
             FieldInfo data = typeof(MdtDatenStore).GetField("data", BindingFlags.NonPublic | BindingFlags.Static);

@@ -21,10 +21,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         {
             // A data path whose stand-in client (its SddClient.xml, opened here if not yet) holds the client: the years that file keeps.
             string file = databaseInfo == null || string.IsNullOrEmpty(databaseInfo.Datapath) ? null : System.IO.Path.Combine(databaseInfo.Datapath, MdtDatenStore.FileName);
-            if (file != null && file != MdtDatenStore.File && System.IO.File.Exists(file))
-            {
-                MdtDatenStore.Load(file);
-            }
+            MdtDatenStore.LoadIfNew(file);
             if (file != null && file == MdtDatenStore.File && MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr))
             {
                 return ReadBmjListOfClient(databaseInfo, parameters);

@@ -42,16 +42,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public ServiceResultValueBase<T> GetData<T>(Context context, IMdtDatenServiceParams serviceParams) where T : class
         {
             MdtDatenStore.Open(context);
-            var list = (DataObjectList)Read(typeof(T));
-            foreach (DataRow row in list.DataContainer.Rows.Cast<DataRow>().Where(r => serviceParams.UseContextDates && !MdtDatenStore.InYear(r, context)).ToList())
-            {
-                list.DataContainer.Rows.Remove(row);
-            }
-            return new ServiceResultValueBase<T>((T)(object)list);
+            return new ServiceResultValueBase<T>((T)Read(typeof(T), serviceParams.UseContextDates ? context : null));
         }
 
-        /// <summary>A new list of the list interface over a copy of the client's table.</summary>
-        public static object Read(Type listInterface)
+        /// <summary>A new list of the list interface over a copy of the client's table (with a Context: its year's rows).</summary>
+        public static object Read(Type listInterface, Context year = null)
         {
             Type type = MdtDatenStore.FindListType(listInterface);
             if (type == null)
@@ -59,7 +54,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 throw new NotSupportedException("No master-data list implements " + listInterface.FullName + ".");
             }
             string tableName = ((DataObjectList)Activator.CreateInstance(type)).Name;
-            DataTable stored = MdtDatenStore.Read(tableName);
+            DataTable stored = MdtDatenStore.ReadYear(tableName, year);
             DataObjectList list = (DataObjectList)Activator.CreateInstance(type);
             foreach (DataRow row in stored.Rows)
             {

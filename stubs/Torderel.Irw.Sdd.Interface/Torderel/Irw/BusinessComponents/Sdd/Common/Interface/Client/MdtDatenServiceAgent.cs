@@ -69,14 +69,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 Type type = MdtDatenStore.FindListClass(table.TableName);
                 if (type != null)
                 {
-                    DataTable rows = MdtDatenStore.Read(table.TableName);
-                    if (yearOnly)
-                    {
-                        foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => !MdtDatenStore.InYear(r, context)).ToList())
-                        {
-                            rows.Rows.Remove(row);
-                        }
-                    }
+                    DataTable rows = MdtDatenStore.ReadYear(table.TableName, yearOnly ? context : null);
                     var list = (DataObjectList)Activator.CreateInstance(type, rows);
                     set.DataObjectLists.Add(list);
                 }

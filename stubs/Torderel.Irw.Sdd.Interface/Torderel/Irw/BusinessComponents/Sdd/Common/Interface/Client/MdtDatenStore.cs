@@ -74,6 +74,15 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             data = set;
         }
 
+        /// <summary>Reads the client from the file when it is there and is not the file read.</summary>
+        public static void LoadIfNew(string path)
+        {
+            if (path != null && System.IO.File.Exists(path) && path != file)
+            {
+                Load(path);
+            }
+        }
+
         /// <summary>Raised when the editor has saved the client year's data (the SDD editor's object saved).</summary>
         public static event Action<Context> Saved;
 
@@ -103,10 +112,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             string path = context == null || context.DatabaseInfo == null || string.IsNullOrEmpty(context.DatabaseInfo.Datapath)
                 ? null
                 : Path.Combine(context.DatabaseInfo.Datapath, FileName);
-            if (path != null && System.IO.File.Exists(path) && path != file)
-            {
-                Load(path);
-            }
+            LoadIfNew(path);
             if (path != null && (path == file || !System.IO.File.Exists(path)) && !Holds(context.Consult, context.Client))
             {
                 Load(null);
@@ -124,6 +130,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         {
             DataTable table = Data.Tables[tableName];
             return table == null ? new DataTable(tableName) : table.Copy();
+        }
+
+        /// <summary>A copy of the table of the list with its rows of the Context's year alone (InYear; no Context: all).</summary>
+        public static DataTable ReadYear(string tableName, Context context)
+        {
+            DataTable table = Read(tableName);
+            foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => !InYear(r, context)).ToList())
+            {
+                table.Rows.Remove(row);
+            }
+            return table;
         }
 
         /// <summary>Stores the rows of the table as the client's table and saves the file.</summary>
