@@ -36,18 +36,17 @@ namespace Torderel.Tests.Buchen
             return new Context(new DatabaseInfo(Path.GetTempPath(), null), 9171, 4711, 1, 20230101) { Basiswaehrung = "EUR" };
         }
 
-        private static ServiceResultValueErrorContainerBase<ISiSkontopruefungList> Pay(int debitor, string rechnung, decimal zahlung, decimal skonto, DateTime datum)
+        private static ServiceResultValueErrorContainerBase<ISiSkontopruefungList> Pay(int debitor, string rechnung, decimal zahlung, decimal skonto, DateTime datum, Context context = null)
         {
             BuchenJobTests.ExecuteIrw(Rows);
             ISkontopruefungService service = BuchenJobTests.Root().Services.Get<ISkontopruefungService>(true);
-            Context context = Client();
             // The bank (1200) receives the payment (debit), the debtor is the contra account.
             var zahlungsbeleg = new SkontopruefungParams
             {
                 BusaUmsatz = zahlung, BusaSkonto = skonto, BusaShkz = 'S', BusaKonto = 1200, BusaGegkto = debitor,
                 BusaWkz = "EUR", BusaBeleg1 = rechnung, BusaBelegdat = datum
             };
-            return service.BerechneSkonto(context, zahlungsbeleg);
+            return service.BerechneSkonto(context ?? Client(), zahlungsbeleg);
         }
 
         [Theory]
@@ -77,6 +76,19 @@ namespace Torderel.Tests.Buchen
                 Assert.Equal(3m, (decimal)pruefung.GueltigSkontoProz);
                 Assert.Equal(3, (int)pruefung.KzSkontoErlaubt);
             }
+        }
+
+        [Fact]
+        public void BerechneSkonto_ForAClientWithoutOpenItemSettings_AllowsNoDiscountUnderTheClientsTerms()
+        {
+            // 1001/200: no SddClient.xml on its data path holds it, so it has no open-item settings: no discount allowed
+            var client = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9171, 1001, 200, 20230101) { Basiswaehrung = "EUR" };
+
+            SiSkontopruefung pruefung = Pay(100000003, "RE4", 970, 30, new DateTime(2023, 1, 18), client).Value.Cast<SiSkontopruefung>().Single();
+
+            Assert.Equal("Herkunft aus Madmpd", (string)pruefung.HerkunftGueltigeZB);
+            Assert.Equal(0m, (decimal)pruefung.GueltigSkontoProz);
+            Assert.Equal(2, (int)pruefung.KzSkontoErlaubt);
         }
 
         [Theory]

@@ -12,6 +12,12 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface
         {
             // The properties are untyped (dynamic), so the table gets its typed columns here.
             Attach(CreateTable().NewRow(), null);
+            // A new object's number fields read 0, as the product's (not nullable there); a list's row keeps what it holds.
+            foreach (string name in new[] { "OpKontengruppe1", "OpKontengruppe2", "OpKontengruppe3", "OpKontengruppe4", "OpKontengruppe5", "OpKontengruppe6", "OpKontengruppe7", "OpKontengruppe8", "OpKontengruppe9",
+                "FaelligTageDeb", "FaelligkeitGutschriftDeb", "FaelligkeitGutschriftKred", "ForderungsartUnterstuetzenDeb", "Zahlart1Tage", "Zahlart2Tage", "Zahlart3TageBrutto", "Zahlart4Tage", "Zahlart5Tage", "ZahlbedNrDeb", "ZahlkondNrKred" })
+            {
+                SetValue(name, (short)0);
+            }
         }
 
         IOposMandantendaten IOposMandantendaten.Copy()
