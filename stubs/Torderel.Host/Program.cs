@@ -317,6 +317,8 @@ namespace Torderel.Host
             }
             dataRoot = root;
             dataContext = workItemBase == null ? null : workItemBase.Context;
+            // Only this job's lists go back into the client (a former job in the same process handed in its own).
+            dataLists.Clear();
             if (parts.Length > 1)
             {
                 // "-- Method args": the method of the work item (the overload whose "data:" types match).

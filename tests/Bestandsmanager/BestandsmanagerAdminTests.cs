@@ -397,6 +397,13 @@ namespace Torderel.Tests.Bestandsmanager
                 Assert.Equal("Gesperrt", locked.Value.Cast<Pruefprotokoll>().Single().Statusmeldung);
                 Assert.False(locked.NoError());
             }
+            // a data path (the fixture's database) whose file holds 9431/1's year 2024 alone: the database's years too
+            const string path = "/tmp/torderel-bm17";
+            Directory.CreateDirectory(path);
+            File.WriteAllText(Path.Combine(path, MdtDatenStore.FileName), "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI></SddClient>");
+            KeepingTheStandInClient(() => Assert.Equal(new[] { "9431/20230101", "9431/20240101", "9432/20240101" },
+                manager.CheckBM(new DatabaseInfo(path, null), obs, 1).Value.Cast<Pruefprotokoll>().Select(p => p.MdtId + "/" + p.WJ)));
+            Directory.Delete(path, true);
         }
 
         [Fact]
@@ -447,8 +454,11 @@ namespace Torderel.Tests.Bestandsmanager
                     File.WriteAllText(client, "<SddClient><VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20230101</WjBeg></VerwaltI>"
                         + "<VerwaltI><BerNr>9431</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg></VerwaltI>" + asked.Item1 + "</SddClient>");
                     MdtDatenStore.Load(null);
-                    var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, int.Parse(asked.Item2)) { Datapath = path } };
+                    // the other year asked on a data path without a file: not in this path's file, and no file there
+                    var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(9431, 1, int.Parse(asked.Item2)) { Datapath = path },
+                        new Ordnungsbegriff(9431, 1, asked.Item2 == "20240101" ? 20230101 : 20240101) { Datapath = "/tmp/torderel-bm17-nofile" } };
                     Assert.True(((BestandsdiensteRefSysService)root.Services.Get<IBestandsdiensteRefSysService>(true)).SetOffRefSys(null, obs, new ProgressHandler()).NoError());
+                    Assert.False(File.Exists(Path.Combine("/tmp/torderel-bm17-nofile", MdtDatenStore.FileName)));
                     var written = new System.Data.DataSet();
                     written.ReadXml(client);
                     Assert.All(written.Tables["AllgemeineMdtDaten"].Rows.Cast<System.Data.DataRow>(),

@@ -13,14 +13,18 @@ namespace Torderel.Tests.Sdd
         [Fact]
         public void CanChangeBeginOfFiscalYear_NamesThePreviousYearOfTheClient()
         {
-            string client = SddHost.NewClient();
+            // a data path nothing has opened yet whose file alone (no database rows) gives client 4717/4 the years from April 2023 and 2024
+            string client = Path.Combine(Path.GetTempPath(), "sddclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(client);
+            File.WriteAllText(Path.Combine(client, "SddClient.xml"), "<SddClient><VerwaltI><BerNr>4717</BerNr><MandNr>4</MandNr><WjBeg>20230401</WjBeg></VerwaltI>"
+                + "<VerwaltI><BerNr>4717</BerNr><MandNr>4</MandNr><WjBeg>20240401</WjBeg></VerwaltI></SddClient>");
             TextWriter console = Console.Out;
             var writer = new StringWriter();
             Console.SetOut(writer);
             int exit;
             try
             {
-                exit = Torderel.Host.Program.Main(new[] { "service", SddHost.Prefix + "InternalShares.SddPlausiChecker", "new", client + ",4711,1,20240101", "--", "CanChangeBeginOfFiscalYear", "2024-07-01" });
+                exit = Torderel.Host.Program.Main(new[] { "service", SddHost.Prefix + "InternalShares.SddPlausiChecker", "new", client + ",4717,4,20240401", "--", "CanChangeBeginOfFiscalYear", "2024-07-01" });
             }
             finally
             {
@@ -28,7 +32,7 @@ namespace Torderel.Tests.Sdd
             }
 
             Assert.Equal(0, exit);
-            // The client has a year before 2024 (message 10459).
+            // The client has a year before 2024/25 (message 10459).
             Assert.Contains("10459", writer.ToString());
         }
 

@@ -12,34 +12,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
     [Service(typeof(IContextService), AddOnDemand = true)]
     public partial class ContextService : IContextService
     {
-        /// <summary>
-        /// The client's years on the data path's database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis;
-        /// Jahr: the calendar year), oldest first; a client the database does not keep, or the data path's stand-in client
-        /// holds: its years in the stand-in client.
-        /// </summary>
+        /// <summary>The client's years on the data path (Select) within WjVon/WjBis (OnlyFibu: those with a Fibu year), oldest first.</summary>
         public IVerwaltIList ReadBmjList(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
-        {
-            // A data path whose stand-in client (its SddClient.xml, opened here if not yet) holds the client: the years that file keeps.
-            string file = databaseInfo == null || string.IsNullOrEmpty(databaseInfo.Datapath) ? null : System.IO.Path.Combine(databaseInfo.Datapath, MdtDatenStore.FileName);
-            MdtDatenStore.LoadIfNew(file);
-            if (file != null && file == MdtDatenStore.File && MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr))
-            {
-                return ReadBmjListOfClient(databaseInfo, parameters);
-            }
-            // Else the database's years; where it has none, those of the stand-in client if it holds the client (for another one Select would only ask the database again).
-            VerwaltIList list = DatabaseYears(databaseInfo, parameters);
-            return list.Count > 0 || !MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr) ? list : ReadBmjListOfClient(databaseInfo, parameters);
-        }
-
-        /// <summary>The client's years on the database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis; Jahr: the calendar year), oldest first.</summary>
-        private static VerwaltIList DatabaseYears(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
-        {
-            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ, v.WJ AS WjBeg, v.WJ / 10000 AS Jahr, v.Name, v.Name AS Mandantenname, m.RecyclerNr", parameters);
-            return (VerwaltIList)Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(VerwaltIList), Load(databaseInfo, command));
-        }
-
-        /// <summary>The client's years in the stand-in client (SddClient.xml; one it does not hold: on the database).</summary>
-        private static IVerwaltIList ReadBmjListOfClient(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
             return Select(databaseInfo, parameters.Bnr, parameters.Mnr, v => (!parameters.WjVon.HasValue || v.WjBeg >= parameters.WjVon.Value)
                 && (!parameters.WjBis.HasValue || v.WjBeg <= parameters.WjBis.Value)
@@ -63,7 +37,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
-            return ReadBmjListOfClient(databaseInfo, parameters).LastOrDefault();
+            return ReadBmjList(databaseInfo, parameters).LastOrDefault();
         }
 
         public IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin)
@@ -179,16 +153,33 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return new Context(databaseInfo, mdtId != 0 || !MdtDatenStore.Holds(consult, client) ? mdtId : client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
         }
 
-        /// <summary>The client's fiscal years in the stand-in client, or on the database where the stand-in client does not hold it; oldest first.</summary>
+        /// <summary>
+        /// The client's fiscal years on the data path, each once, oldest first: those the database keeps (v_irw_VerwaltI of its
+        /// client id, recycle bin 0) and those the path's stand-in client holds (MdtDatenStore.FileOf, loaded here if not yet; no
+        /// data path: the client kept). A year has the database's columns (MdtId, Name, ...; a year only the file holds: those of
+        /// the client's last year there) and the file's others (WjEnd, WjId, FibuWJ, ...); WJ and Jahr: of its begin.
+        /// </summary>
         private static IVerwaltIList Select(DatabaseInfo databaseInfo, int consult, int client, Func<IVerwaltI, bool> filter)
         {
-            var own = new VerwaltIList(MdtDatenStore.Read("VerwaltI")).Where(v => v.BerNr == consult && v.MandNr == client).ToList();
-            if (own.Count == 0 && databaseInfo != null)
+            string file = MdtDatenStore.FileOf(databaseInfo);
+            MdtDatenStore.LoadIfNew(file);
+            System.Data.DataTable own = MdtDatenStore.Read("VerwaltI");
+            foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => file != null && file != MdtDatenStore.File || !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
+                own.Rows.Remove(other);
+            var database = databaseInfo == null ? new System.Data.DataTable() : Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname, m.RecyclerNr", new ContextServiceBmjReadParams(consult, client, null)));
+            var kept = database.Rows.Cast<System.Data.DataRow>().ToList();
+            foreach (System.Data.DataRow year in kept.Where(d => !own.Rows.Cast<System.Data.DataRow>().Any(r => r["WjBeg"].Equals(d["WjBeg"]))))
+                own.ImportRow(year);
+            foreach (System.Data.DataRow year in own.Rows)
             {
-                own = DatabaseYears(databaseInfo, new ContextServiceBmjReadParams(consult, client, null)).ToList();
+                System.Data.DataRow there = kept.LastOrDefault(d => d["WjBeg"].Equals(year["WjBeg"])) ?? kept.LastOrDefault();
+                foreach (System.Data.DataColumn column in database.Columns.Cast<System.Data.DataColumn>().Where(c => there != null && c.ColumnName != "WjBeg"))
+                    year[column.ColumnName] = there[column];
+                year["WJ"] = year["WjBeg"];
+                year["Jahr"] = System.Convert.ToInt32(year["WjBeg"]) / 10000;
             }
             var result = new VerwaltIList();
-            foreach (IVerwaltI year in own.Where(filter).OrderBy(v => v.WjBeg))
+            foreach (IVerwaltI year in new VerwaltIList(own).Where(filter).OrderBy(v => v.WjBeg))
             {
                 var copy = result.New();
                 ((VerwaltI)copy).CopyFrom((Torderel.Framework.Data.Daly.DataObjects.IDataObject)year);
@@ -293,8 +284,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         }
 
         /// <summary>
-        /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years in the stand-in client each with every area
-        /// of the stand-in client (its table Bereich; a client it does not hold has none there) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
+        /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years (ReadBmjList) each with every area
+        /// of the data path's stand-in client (its table Bereich; a client it does not hold has none there) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
         /// ordered by year and area, as the kernel's IVerwaltMdtBereichList; the stand-in client is no EO client (IstEOMandant 0).
         /// </summary>
         dynamic IContextService.ReadBmjBereiche(params object[] args)
@@ -303,8 +294,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             foreach (string column in new[] { "MdtId", "BerNr", "MandNr", "WJ", "WjBeg", "WjEnd", "WjId", "FibuWJ", "KostWJ", "BereichsId", "Rechnungslegungszweck", "Name", "Mandantenname", "IstEOMandant" })
                 table.Columns.Add(column, typeof(object));
             var parameters = (ContextServiceBmjReadParams)args[1];
+            IVerwaltIList years = ReadBmjList((DatabaseInfo)args[0], parameters);
             System.Data.DataTable areas = MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr) ? MdtDatenStore.Read("Bereich") : new System.Data.DataTable();
-            foreach (IVerwaltI year in ReadBmjListOfClient((DatabaseInfo)args[0], parameters))
+            foreach (IVerwaltI year in years)
                 foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
                     .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))
                     .OrderBy(a => System.Convert.ToInt32(a["BereichsID"])))

@@ -13,7 +13,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
     /// <summary>
     /// The master data of the stand-in client, one table per data-object list (AllgemeineMdtDaten,
     /// Bereich, MdtDatenImBereich, VerwaltI, ...). It is read from SddClient.xml in the Context's data
-    /// path, else beside this assembly; writes go back into the tables and into that file.
+    /// path, for a path without one from the file beside this assembly (FileOf); writes go back into the tables and into that file.
     /// </summary>
     public static class MdtDatenStore
     {
@@ -22,6 +22,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         private static DataSet data;
         private static string file;
         private static long transactionNumber = 1;
+        private static readonly string Beside = Path.Combine(Path.GetDirectoryName(typeof(MdtDatenStore).Assembly.Location), FileName);
 
         /// <summary>The client's tables (loaded on first use).</summary>
         public static DataSet Data
@@ -30,10 +31,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 if (data == null)
                 {
-                    Load(Path.Combine(Path.GetDirectoryName(typeof(MdtDatenStore).Assembly.Location), FileName));
+                    Load(Beside);
                 }
                 return data;
             }
+        }
+
+        /// <summary>The file of the data path's client: its own SddClient.xml where it has one, else the one beside this assembly (no data path: none).</summary>
+        public static string FileOf(DatabaseInfo databaseInfo)
+        {
+            string own = databaseInfo == null || string.IsNullOrEmpty(databaseInfo.Datapath) ? null : Path.Combine(databaseInfo.Datapath, FileName);
+            return own == null || System.IO.File.Exists(own) ? own : Beside;
         }
 
         /// <summary>The file the data was read from and is written back to (null: memory only).</summary>
@@ -99,9 +107,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public static Context CurrentContext { get; private set; }
 
         /// <summary>
-        /// Uses the client of the Context's data path when one is there, else the client kept (at first the one beside this
-        /// assembly). A client it does not hold (its years name another consultant/client), whatever its client id, is
-        /// missing there: an empty client, kept in memory only.
+        /// Uses the client of the Context's data path (FileOf: its own file, for a path without one the file beside this
+        /// assembly, never another data path's; no data path: the client kept). A client that file does not hold (its years
+        /// name another consultant/client), whatever its client id, is missing there: an empty client, kept in memory only.
         /// </summary>
         public static void Open(Context context)
         {
@@ -109,11 +117,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 CurrentContext = context;
             }
-            string path = context == null || context.DatabaseInfo == null || string.IsNullOrEmpty(context.DatabaseInfo.Datapath)
-                ? null
-                : Path.Combine(context.DatabaseInfo.Datapath, FileName);
+            string path = context == null ? null : FileOf(context.DatabaseInfo);
             LoadIfNew(path);
-            if (path != null && (path == file || !System.IO.File.Exists(path)) && !Holds(context.Consult, context.Client))
+            if (path != null && (path != file || !Holds(context.Consult, context.Client)))
             {
                 Load(null);
             }
