@@ -164,7 +164,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             string file = MdtDatenStore.FileOf(databaseInfo);
             MdtDatenStore.LoadIfNew(file);
             System.Data.DataTable own = MdtDatenStore.Read("VerwaltI");
-            foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => file != null && file != MdtDatenStore.File || !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
+            // A file of the path that is not there (none beside this assembly either): no years of the client kept.
+            bool fileRead = file == null || file == MdtDatenStore.File;
+            foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => !fileRead || !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
                 own.Rows.Remove(other);
             var database = databaseInfo == null ? new System.Data.DataTable() : Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname, m.RecyclerNr", new ContextServiceBmjReadParams(consult, client, null)));
             var kept = database.Rows.Cast<System.Data.DataRow>().ToList();
@@ -173,8 +175,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             foreach (System.Data.DataRow year in own.Rows)
             {
                 System.Data.DataRow there = kept.LastOrDefault(d => d["WjBeg"].Equals(year["WjBeg"])) ?? kept.LastOrDefault();
-                foreach (System.Data.DataColumn column in database.Columns.Cast<System.Data.DataColumn>().Where(c => there != null && c.ColumnName != "WjBeg"))
-                    year[column.ColumnName] = there[column];
+                if (there != null)
+                    foreach (System.Data.DataColumn column in database.Columns.Cast<System.Data.DataColumn>().Where(c => c.ColumnName != "WjBeg"))
+                        year[column.ColumnName] = there[column];
                 year["WJ"] = year["WjBeg"];
                 year["Jahr"] = System.Convert.ToInt32(year["WjBeg"]) / 10000;
             }
