@@ -237,9 +237,11 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM18_ComEntryAnswersItsRootCategory()
         {
-            // a client with its central number on the data path that Environment.settings lists (/tmp/bmadm/p1: database IRW)
+            // a client with its central number on the data path that Environment.settings lists (/tmp/bmadm/p1: database IRW),
+            // its year's end in its master data (the path's file does not hold the client)
             BestandsmanagerJobTests.Irw("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1)",
                 "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9441, 9441, 1, 20240101, 'Dohle AG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjEnd) VALUES (9441, 20240101, 20991231, 1, 20241231)",
                 "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr) VALUES (9441, 24)");
             try
             {
@@ -253,6 +255,12 @@ namespace Torderel.Tests.Bestandsmanager
                     Assert.Equal("Datenbestand", category.SubKategorieInfoHeader);
                     Assert.Same(category, info.GetRootKategorie());
                     Assert.Equal("/tmp/bmadm/p1", ((Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)category.GetFirstSubKategorie()).InternalName);
+                    var clients = (Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)
+                        ((Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)category.GetFirstSubKategorie()).GetSubKategorieIN("Mandant");
+                    var infos = new System.Collections.Generic.List<string>();
+                    for (object client = clients.GetFirstSubKategorie(); client != null; client = clients.GetNextSubKategorie())
+                        infos.Add(((Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)client).Info);
+                    Assert.Contains("24¦Dohle AG¦9441¦1¦20240101-20241231¦", infos);
                     // a query for another application gets no answer
                     Assert.Equal(string.Empty, info.QueryKategorie("(ANWENDUNG=='Lohn')(ZMSDNR=='024')"));
                     Assert.StartsWith("Rechnungswesen-Daten pro 20.0|/tmp/bmadm/p1|Mandant|", info.QueryKategorie("(ANWENDUNG=='Rechnungswesen-Daten pro')(ZMSDNR=='024')"));
@@ -261,8 +269,20 @@ namespace Torderel.Tests.Bestandsmanager
             finally
             {
                 BestandsmanagerJobTests.Irw("DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9441",
+                    "DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9441",
                     "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9441");
             }
+        }
+
+        [Fact]
+        public void BM12_ReadAndCompareWithSddReadsTheAskedYear()
+        {
+            // the fixture's 9431/1 keeps 2023 and 2024
+            Func<int?, ZentralerMdtParams> read = wj => Dienste.ReadAndCompareWithSdd(db.DatabaseInfo, new ZentralerMdtParams(9431, 1, 0, Guid.Empty) { WJ = wj }).Value;
+
+            Assert.Equal(20230101, read(20230101).WJ);
+            Assert.Null(read(20250101).VerwaltI);
+            Assert.Equal(20240101, read(null).WJ);
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 // The SDD listener (SD22) as the host starts it (the host's root work item and its services): a save of
 // the SDD editor (the master-data agent's Put) is handed to the synchronisation behind the wait dialog,
 // and the synchronisation's refresh (master data changed) brings the editor's new short name of the
-// company to the open client.
+// company to the open client. A read of the client's years in between leaves the client the editor has open.
 using System;
 using System.Data;
 using System.Linq;
@@ -31,6 +31,23 @@ namespace Torderel.Tests.Sdd
             ui.Start();
             ui.Join();
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        [Fact]
+        public void EditorSave_OfAClientThePathsFileDoesNotHold_WritesNoFile()
+        {
+            string client = SddHost.NewClient();
+            string file = System.IO.Path.Combine(client, MdtDatenStore.FileName);
+            byte[] before = System.IO.File.ReadAllBytes(file);
+            WorkItem root = WorkItem.CreateRootWorkItem();
+            var context = (Context)Torderel.Host.Program.Convert(client + ",4711,3,20240401", typeof(Context));
+            var agent = root.Services.Get<IMdtDatenServiceAgent>(true);
+
+            agent.Get(context);
+            root.Services.Get<Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IContextService>(true).ReadBmjList(context);
+            agent.Put(context, null);
+
+            Assert.Equal(before, System.IO.File.ReadAllBytes(file));
         }
 
         private static void SaveWhileListening()

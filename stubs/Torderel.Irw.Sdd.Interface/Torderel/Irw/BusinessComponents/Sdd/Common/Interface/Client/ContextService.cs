@@ -35,9 +35,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             return ReadBmjList(context, context.Consult, context.Client, null);
         }
 
+        /// <summary>With WjVon: the client's year that begins on WjVon (none: null); without: its last year.</summary>
         public IVerwaltI ReadBmj(DatabaseInfo databaseInfo, ContextServiceBmjReadParams parameters)
         {
-            return ReadBmjList(databaseInfo, parameters).LastOrDefault();
+            IVerwaltIList years = ReadBmjList(databaseInfo, parameters);
+            return parameters.WjVon.HasValue ? years.FirstOrDefault(v => v.WjBeg == parameters.WjVon.Value) : years.LastOrDefault();
         }
 
         public IVerwaltI ReadBmj(Context context, int consult, int client, int wjBegin)
@@ -144,31 +146,31 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// The Context of the client year: its client id the data path's (u_dzs_MdtIdTab, recycle bin 0); a client the database
-        /// does not keep: the stand-in client's number where its file holds it, else none (0).
+        /// does not keep: the stand-in client's number where the path's file holds it (its years there), else none (0).
         /// </summary>
         private static Context CreateContext(DatabaseInfo databaseInfo, int consult, int client, int wjBegin)
         {
-            IVerwaltI year = Select(databaseInfo, consult, client, v => v.WjBeg == wjBegin).FirstOrDefault();
+            IVerwaltIList years = Select(databaseInfo, consult, client, v => true);
+            IVerwaltI year = years.FirstOrDefault(v => v.WjBeg == wjBegin);
             int mdtId = databaseInfo == null ? 0 : Torderel.Irw.SystemComponents.Data.DataAccessService.ReadMdtId(databaseInfo, consult, client, 0);
-            return new Context(databaseInfo, mdtId != 0 || !MdtDatenStore.Holds(consult, client) ? mdtId : client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
+            return new Context(databaseInfo, mdtId != 0 || years.Count == 0 ? mdtId : client, consult, client, wjBegin) { WjEnd = year == null ? 0 : year.WjEnd.GetValueOrDefault() };
         }
 
         /// <summary>
         /// The client's fiscal years on the data path, each once, oldest first: those the database keeps (v_irw_VerwaltI of its
-        /// client id, recycle bin 0) and those the path's stand-in client holds (MdtDatenStore.FileOf, loaded here if not yet; no
-        /// data path: the client kept). A year has the database's columns (MdtId, Name, ...; a year only the file holds: those of
-        /// the client's last year there) and the file's others (WjEnd, WjId, FibuWJ, ...); WJ and Jahr: of its begin.
+        /// client id, recycle bin 0) and those the path's stand-in client holds (MdtDatenStore.FileOf, read without changing the
+        /// client kept; no data path: the client kept). A year has the database's columns (MdtId, Name, ...; a year only the file
+        /// holds: those of the client's last year there) and the file's others (WjEnd, WjId, FibuWJ, ...); a year only the database
+        /// keeps: its end as ReadVerwaltRzIrwIBereicheList takes it (of overlapping rows the latest end); WJ and Jahr: of its begin.
         /// </summary>
         private static IVerwaltIList Select(DatabaseInfo databaseInfo, int consult, int client, Func<IVerwaltI, bool> filter)
         {
-            string file = MdtDatenStore.FileOf(databaseInfo);
-            MdtDatenStore.LoadIfNew(file);
-            System.Data.DataTable own = MdtDatenStore.Read("VerwaltI");
-            // A file of the path that is not there (none beside this assembly either): no years of the client kept.
-            bool fileRead = file == null || file == MdtDatenStore.File;
-            foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => !fileRead || !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
+            System.Data.DataTable own = MdtDatenStore.Read(MdtDatenStore.Of(MdtDatenStore.FileOf(databaseInfo)), "VerwaltI");
+            foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
                 own.Rows.Remove(other);
-            var database = databaseInfo == null ? new System.Data.DataTable() : Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname, m.RecyclerNr", new ContextServiceBmjReadParams(consult, client, null)));
+            var database = databaseInfo == null ? new System.Data.DataTable() : Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname, m.RecyclerNr,"
+                + " (SELECT max(COALESCE(a.WjEnd, a.DatumBis)) FROM torderel.u_irw_AllgemeineMdtDaten a WHERE a.MdtId = v.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= v.WJ AND v.WJ <= a.DatumBis) AS WjEnd",
+                new ContextServiceBmjReadParams(consult, client, null)));
             var kept = database.Rows.Cast<System.Data.DataRow>().ToList();
             foreach (System.Data.DataRow year in kept.Where(d => !own.Rows.Cast<System.Data.DataRow>().Any(r => r["WjBeg"].Equals(d["WjBeg"]))))
                 own.ImportRow(year);
@@ -176,7 +178,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             {
                 System.Data.DataRow there = kept.LastOrDefault(d => d["WjBeg"].Equals(year["WjBeg"])) ?? kept.LastOrDefault();
                 if (there != null)
-                    foreach (System.Data.DataColumn column in database.Columns.Cast<System.Data.DataColumn>().Where(c => c.ColumnName != "WjBeg"))
+                    foreach (System.Data.DataColumn column in database.Columns.Cast<System.Data.DataColumn>().Where(c => c.ColumnName != "WjBeg" && c.ColumnName != "WjEnd"))
                         year[column.ColumnName] = there[column];
                 year["WJ"] = year["WjBeg"];
                 year["Jahr"] = System.Convert.ToInt32(year["WjBeg"]) / 10000;
@@ -288,7 +290,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// ReadBmjBereiche(databaseInfo, ContextServiceBmjReadParams): the client's years (ReadBmjList) each with every area
-        /// of the data path's stand-in client (its table Bereich; a client it does not hold has none there) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
+        /// of the data path's stand-in client (its file's table Bereich; a client it does not hold has none there) that is valid in the year (DatumVon &lt;= year's first day &lt;= DatumBis),
         /// ordered by year and area, as the kernel's IVerwaltMdtBereichList; the stand-in client is no EO client (IstEOMandant 0).
         /// </summary>
         dynamic IContextService.ReadBmjBereiche(params object[] args)
@@ -298,7 +300,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 table.Columns.Add(column, typeof(object));
             var parameters = (ContextServiceBmjReadParams)args[1];
             IVerwaltIList years = ReadBmjList((DatabaseInfo)args[0], parameters);
-            System.Data.DataTable areas = MdtDatenStore.Holds(parameters.Bnr, parameters.Mnr) ? MdtDatenStore.Read("Bereich") : new System.Data.DataTable();
+            System.Data.DataSet path = MdtDatenStore.Of(MdtDatenStore.FileOf((DatabaseInfo)args[0]));
+            System.Data.DataTable areas = MdtDatenStore.Holds(path, parameters.Bnr, parameters.Mnr) ? MdtDatenStore.Read(path, "Bereich") : new System.Data.DataTable();
             foreach (IVerwaltI year in years)
                 foreach (System.Data.DataRow area in areas.Rows.Cast<System.Data.DataRow>()
                     .Where(a => System.Convert.ToInt32(a["DatumVon"]) <= year.WjBeg && year.WjBeg <= System.Convert.ToInt32(a["DatumBis"]))

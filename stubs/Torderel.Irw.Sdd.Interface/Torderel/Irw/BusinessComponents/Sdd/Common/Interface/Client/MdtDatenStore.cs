@@ -128,13 +128,43 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>Whether the client's years (VerwaltI) are those of consultant/client.</summary>
         public static bool Holds(int consult, int client)
         {
-            return Data.Tables["VerwaltI"].Rows.Cast<DataRow>().Any(r => consult.Equals(r["BerNr"]) && client.Equals(r["MandNr"]));
+            return Holds(Data, consult, client);
+        }
+
+        /// <summary>Whether the years (VerwaltI) of the client's tables are those of consultant/client.</summary>
+        public static bool Holds(DataSet set, int consult, int client)
+        {
+            return set.Tables["VerwaltI"].Rows.Cast<DataRow>().Any(r => consult.Equals(r["BerNr"]) && client.Equals(r["MandNr"]));
+        }
+
+        /// <summary>
+        /// The client's tables in the file: the client kept where it was read from that file (no file named: the client kept),
+        /// else those the file holds, read without changing the client kept (a file that is not there: an empty client).
+        /// </summary>
+        public static DataSet Of(string path)
+        {
+            if (path == null || path == file)
+            {
+                return Data;
+            }
+            var set = CreateSchema();
+            if (System.IO.File.Exists(path))
+            {
+                set.ReadXml(path, XmlReadMode.IgnoreSchema);
+            }
+            return set;
         }
 
         /// <summary>A copy of the table of the list (empty when the client has none).</summary>
         public static DataTable Read(string tableName)
         {
-            DataTable table = Data.Tables[tableName];
+            return Read(Data, tableName);
+        }
+
+        /// <summary>A copy of the table of the list in the client's tables (empty when they have none).</summary>
+        public static DataTable Read(DataSet set, string tableName)
+        {
+            DataTable table = set.Tables[tableName];
             return table == null ? new DataTable(tableName) : table.Copy();
         }
 
