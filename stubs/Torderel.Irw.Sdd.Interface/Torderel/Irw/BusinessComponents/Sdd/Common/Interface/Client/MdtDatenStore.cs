@@ -58,10 +58,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>Reads the client from the file; a missing file gives an empty client.</summary>
         public static void Load(string path)
         {
-            var set = CreateSchema();
+            var set = Parse(path);
             if (path != null && System.IO.File.Exists(path))
             {
-                set.ReadXml(path, XmlReadMode.IgnoreSchema);
                 // Tables no list class describes (IvZins, Bearbeitungsstand, Anlagen, ...) are kept as the file has them.
                 var inferred = new DataSet();
                 inferred.ReadXml(path, XmlReadMode.InferSchema);
@@ -143,12 +142,14 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// </summary>
         public static DataSet Of(string path)
         {
-            if (path == null || path == file)
-            {
-                return Data;
-            }
+            return path == null || path == file ? Data : Parse(path);
+        }
+
+        /// <summary>The tables the list classes describe, with the rows the file holds (a file that is not there: none).</summary>
+        private static DataSet Parse(string path)
+        {
             var set = CreateSchema();
-            if (System.IO.File.Exists(path))
+            if (path != null && System.IO.File.Exists(path))
             {
                 set.ReadXml(path, XmlReadMode.IgnoreSchema);
             }
