@@ -11,6 +11,11 @@ ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS BdfvInfo varc
 -- The stock's id (ObId, a copy's new id), when the central client register first filled it, and its key-data match mode.
 ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS ObId uuid, ADD COLUMN IF NOT EXISTS ErstbestueckungSdd timestamp,
   ADD COLUMN IF NOT EXISTS AbgleichKernstammdaten smallint;
+-- The client's id at the central master data (SddId), its last backup (LetzteSicherung: in hundredths of a second, which
+-- the stand-in hands on as a datetime unchanged, so a row read with it is found again when written) and its follow-up
+-- status (NacharbeitenstatusBM), which DatabaseAccess.WriteMdtDaten reads and writes.
+ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS SddId uuid, ADD COLUMN IF NOT EXISTS LetzteSicherung timestamp(2),
+  ADD COLUMN IF NOT EXISTS NacharbeitenstatusBM int;
 
 -- Status rows of the stocks of a client (Aktion: 101 imported, 160 transferred away, 165/166 transferred
 -- back, 167 a stock carried by a transfer; AktionInfo: the other data path of a transfer; StatusInfo:

@@ -238,10 +238,10 @@ namespace Torderel.Tests.Bestandsmanager
         public void BM18_ComEntryAnswersItsRootCategory()
         {
             // a client with its central number on the data path that Environment.settings lists (/tmp/bmadm/p1: database IRW),
-            // its year's end in its master data (the path's file does not hold the client)
-            BestandsmanagerJobTests.Irw("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1)",
-                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9441, 9441, 1, 20240101, 'Dohle AG')",
-                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjEnd) VALUES (9441, 20240101, 20991231, 1, 20241231)",
+            // its year's end in its master data (day and month; the path's file does not hold the client), and one whose year begins in July
+            BestandsmanagerJobTests.Irw("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9441, 9441, 1), (9442, 9441, 2)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9441, 9441, 1, 20240101, 'Dohle AG'), (9442, 9441, 2, 20230701, 'Elster KG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjEnd) VALUES (9441, 20240101, 20991231, 1, 3112), (9442, 20230701, 99991231, 1, 3006)",
                 "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr) VALUES (9441, 24)");
             try
             {
@@ -261,6 +261,7 @@ namespace Torderel.Tests.Bestandsmanager
                     for (object client = clients.GetFirstSubKategorie(); client != null; client = clients.GetNextSubKategorie())
                         infos.Add(((Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM.DDMInfoServerKategorie)client).Info);
                     Assert.Contains("24¦Dohle AG¦9441¦1¦20240101-20241231¦", infos);
+                    Assert.Contains("¦Elster KG¦9441¦2¦20230701-20240630¦", infos);
                     // a query for another application gets no answer
                     Assert.Equal(string.Empty, info.QueryKategorie("(ANWENDUNG=='Lohn')(ZMSDNR=='024')"));
                     Assert.StartsWith("Rechnungswesen-Daten pro 20.0|/tmp/bmadm/p1|Mandant|", info.QueryKategorie("(ANWENDUNG=='Rechnungswesen-Daten pro')(ZMSDNR=='024')"));
@@ -268,9 +269,9 @@ namespace Torderel.Tests.Bestandsmanager
             }
             finally
             {
-                BestandsmanagerJobTests.Irw("DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9441",
-                    "DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId = 9441",
-                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9441");
+                BestandsmanagerJobTests.Irw("DELETE FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9441", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId IN (9441, 9442)",
+                    "DELETE FROM TORDEREL.u_irw_AllgemeineMdtDaten WHERE MdtId IN (9441, 9442)",
+                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId IN (9441, 9442)");
             }
         }
 
@@ -283,6 +284,27 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal(20230101, read(20230101).WJ);
             Assert.Null(read(20250101).VerwaltI);
             Assert.Equal(20240101, read(null).WJ);
+        }
+
+        [Fact]
+        public void BM12_ReadAndCompareWithSddStoresTheClientsNumbers()
+        {
+            // 9445/1 keeps 2023 (national law AT) and has no numbers row: the caller's numbers are written back and read with the year
+            var sddId = new Guid("11111111-2222-3333-4444-555555555555");
+            db.Execute("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9445, 9445, 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9445, 9445, 1, 20230101, 'Falke OHG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, NationalesRecht) VALUES (9445, 20230101, 20231231, 1, 'AT')");
+            Func<int, Guid, ZentralerMdtParams> compare = (zmsdNr, id) =>
+                Dienste.ReadAndCompareWithSdd(db.DatabaseInfo, new ZentralerMdtParams(9445, 1, zmsdNr, id) { UpdateIrwIfNecessary = true }).Value;
+
+            compare(4242, sddId);
+            ZentralerMdtParams again = compare(0, Guid.Empty);
+
+            Assert.Equal(4242, again.VerwaltI.ZmsdNr);
+            Assert.Equal(sddId, again.VerwaltI.SddId);
+            Assert.Equal(4242, again.ZmsdNr);   // a caller without a number gets the stored one
+            Assert.Equal("AT", again.NationalesRecht);
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9445")));
         }
 
         [Fact]

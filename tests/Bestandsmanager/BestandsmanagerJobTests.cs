@@ -90,8 +90,8 @@ namespace Torderel.Tests.Bestandsmanager
                 "DELETE FROM TORDEREL.u_irw_Bestandsstatus WHERE Bnr = " + bnr,
                 string.Format("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES ({0}, {1}, 1), ({0} + 1, {1}, 2)", mdtId, bnr),
                 string.Format("INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES ({0}, {1}, 1, 20230101, 'Muster GmbH'), ({0}, {1}, 1, 20240101, 'Muster GmbH'), ({0} + 1, {1}, 2, 20240101, 'Beispiel KG')", mdtId, bnr),
-                string.Format("INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjAnf, WjEnd, Skr) VALUES ({0}, 20230101, 20231231, 1, 20230101, 20231231, '03'), "
-                    + "({0}, 20240101, 20241231, 1, 20240101, 20241231, '03'), ({0} + 1, 20240101, 20241231, 1, 20240101, 20241231, '04')", mdtId));
+                string.Format("INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, WjAnf, WjEnd, Skr) VALUES ({0}, 20230101, 20231231, 1, 101, 3112, '03'), "
+                    + "({0}, 20240101, 20241231, 1, 101, 3112, '03'), ({0} + 1, 20240101, 20241231, 1, 101, 3112, '04')", mdtId));
         }
 
         private static string EmptyFolder(string name)

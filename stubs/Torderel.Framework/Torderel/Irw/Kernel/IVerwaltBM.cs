@@ -10,6 +10,7 @@ namespace Torderel.Irw.Kernel
         int RecyclerNr { get; set; }
         int? ZmsdNr { get; set; }
         System.Guid? SddId { get; set; }
+        System.Guid ObId { get; set; }
         /// <summary>The first and last year of the stock, "JJJJMMTT-JJJJMMTT".</summary>
         string WjVonBis { get; set; }
     }

@@ -28,7 +28,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface
         public string NationalesRecht { get; set; }
         public string Unternehmensbezeichnung { get; set; }
         public string UnternehmensnameKurz { get; set; }
-        public dynamic VerwaltI { get; set; }
+        public Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IVerwaltI VerwaltI { get; set; }
 
         public bool CreateSddIfNecessary { get; set; }
         public bool UpdateIrwIfNecessary { get; set; }

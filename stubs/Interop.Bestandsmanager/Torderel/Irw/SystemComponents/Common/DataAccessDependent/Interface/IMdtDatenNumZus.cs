@@ -7,5 +7,12 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         dynamic InsVersion { get; set; }
         dynamic MdtId { get; set; }
         dynamic ObId { get; set; }
+        dynamic BdfvInfo { get; set; }
+        System.DateTime? ErstbestueckungSdd { get; set; }
+        short? AbgleichKernstammdaten { get; set; }
+        int? ZmsdNr { get; set; }
+        System.Guid? SddId { get; set; }
+        System.DateTime? LetzteSicherung { get; set; }
+        int? NacharbeitenstatusBM { get; set; }
     }
 }

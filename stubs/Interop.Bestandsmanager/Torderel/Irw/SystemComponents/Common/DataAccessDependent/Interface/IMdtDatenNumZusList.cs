@@ -7,6 +7,6 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         dynamic Count { get; set; }
         dynamic NewMdtDatenNumZus(params object[] args);
         new System.Collections.Generic.IEnumerator<dynamic> GetEnumerator();
-        new dynamic this[int index] { get; }
+        new IMdtDatenNumZus this[int index] { get; }
     }
 }

@@ -35,7 +35,7 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
             return this.Cast<object>().GetEnumerator();
         }
 
-        dynamic IMdtDatenNumZusList.this[int index]
+        IMdtDatenNumZus IMdtDatenNumZusList.this[int index]
         {
             get { return this[index]; }
         }

@@ -7,7 +7,7 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
     public interface IVerwaltBMList : IEnumerable<IVerwaltBM>
     {
         int Count { get; }
-        /// <summary>The entry at the index (read dynamically by the Bestandsmanager: ObId, LetzteSicherung, CCTimestamp, ...).</summary>
-        dynamic this[int index] { get; }
+        /// <summary>The entry at the index (the Bestandsmanager reads its ObId and the HasValue/Value of its ZmsdNr and SddId).</summary>
+        IVerwaltBM this[int index] { get; }
     }
 }

@@ -40,5 +40,11 @@ namespace Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface
         int? NutzungKanzKtoBeschrift { get; }
         int RecyclerNr { get; }
         int? Skr { get; }
+        /// <summary>The national law of the year's master data.</summary>
+        string NationalesRecht { get; }
+        /// <summary>The client's numbers at the central master data and its stock's id (none: Guid.Empty).</summary>
+        int? ZmsdNr { get; }
+        System.Guid? SddId { get; }
+        System.Guid ObId { get; }
     }
 }

@@ -159,19 +159,19 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>
         /// The client's fiscal years on the data path, each once, oldest first: those the database keeps (v_irw_VerwaltI of its
         /// client id, recycle bin 0) and those the path's stand-in client holds (MdtDatenStore.FileOf, read without changing the
-        /// client kept; no data path: the client kept). A year has the database's columns (MdtId, Name, ...; a year only the file
-        /// holds: those of the client's last year there) and the file's others (WjEnd, WjId, FibuWJ, ...); a year only the database
-        /// keeps: its end as ReadVerwaltRzIrwIBereicheList takes it (of overlapping rows the latest end); WJ and Jahr: of its begin.
+        /// client kept; no data path: the client kept). A year has the database's columns (MdtId, Name, the national law of its
+        /// master data, the client's numbers ZmsdNr, SddId, ObId and follow-up status, ...; a year only the file holds: those of
+        /// the client's last year there) and the file's others (WjEnd, WjId, FibuWJ, ...); a year only the database keeps: its end
+        /// as ReadVerwaltRzIrwIBereicheList takes it (of overlapping rows the latest end); WJ and Jahr: of its begin.
         /// </summary>
         private static IVerwaltIList Select(DatabaseInfo databaseInfo, int consult, int client, Func<IVerwaltI, bool> filter)
         {
             System.Data.DataTable own = MdtDatenStore.Read(MdtDatenStore.Of(MdtDatenStore.FileOf(databaseInfo)), "VerwaltI");
             foreach (System.Data.DataRow other in own.Rows.Cast<System.Data.DataRow>().Where(r => !consult.Equals(r["BerNr"]) || !client.Equals(r["MandNr"])).ToList())
                 own.Rows.Remove(other);
-            var database = databaseInfo == null ? new System.Data.DataTable() : Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname, m.RecyclerNr,"
-                + " (SELECT max(COALESCE(a.WjEnd, a.DatumBis)) FROM torderel.u_irw_AllgemeineMdtDaten a WHERE a.MdtId = v.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= v.WJ AND v.WJ <= a.DatumBis) AS WjEnd",
-                new ContextServiceBmjReadParams(consult, client, null)));
-            var kept = database.Rows.Cast<System.Data.DataRow>().ToList();
+            var database = databaseInfo == null ? new System.Data.DataTable() : Ends(Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname,"
+                + " m.RecyclerNr, a.WjEnd, a.DatumBis AS Bis, a.NationalesRecht, n.ZmsdNr, n.SddId, n.ObId, n.NacharbeitenstatusBM", new ContextServiceBmjReadParams(consult, client, null), MasterData)));
+            var kept = database.Rows.Cast<System.Data.DataRow>().GroupBy(d => d["WjBeg"]).Select(g => g.OrderBy(d => d["WjEnd"] as int? ?? 0).Last()).ToList();
             foreach (System.Data.DataRow year in kept.Where(d => !own.Rows.Cast<System.Data.DataRow>().Any(r => r["WjBeg"].Equals(d["WjBeg"]))))
                 own.ImportRow(year);
             foreach (System.Data.DataRow year in own.Rows)
@@ -206,23 +206,44 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         dynamic IContextService.ReadVerwaltRzIList(params object[] args)
         {
             var parameters = (ContextServiceBmjReadParams)args[1];
-            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname", parameters);
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname", parameters, string.Empty);
             Type item = Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName("VerwaltRzI");
             object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), Load((DatabaseInfo)args[0], command));
             return new ServiceResultValueErrorContainerBase<object>(null, list);
         }
 
-        /// <summary>The select of the columns over the client's years on the database (v_irw_VerwaltI of its client id, recycle bin 0, within WjVon/WjBis), oldest first.</summary>
-        private static System.Data.SqlClient.SqlCommand YearsCommand(string columns, ContextServiceBmjReadParams parameters)
+        /// <summary>
+        /// The select of the columns over the client's years on the database (v_irw_VerwaltI v of its client id m, recycle bin 0,
+        /// within WjVon/WjBis) and the joined tables, oldest first.
+        /// </summary>
+        private static System.Data.SqlClient.SqlCommand YearsCommand(string columns, ContextServiceBmjReadParams parameters, string joins)
         {
             var command = new System.Data.SqlClient.SqlCommand("SELECT " + columns
-                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
+                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId" + joins
                 + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
             command.Parameters.AddWithValue("@p0", parameters.Bnr);
             command.Parameters.AddWithValue("@p1", parameters.Mnr);
             command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
             command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
             return command;
+        }
+
+        /// <summary>The joins of a year v's master data (a: the current u_irw_AllgemeineMdtDaten rows of its first day) and of the client's numbers (n: its current u_irw_MdtDatenNumZus rows).</summary>
+        private const string MasterData = " LEFT JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = v.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= v.WJ AND v.WJ <= a.DatumBis"
+            + " LEFT JOIN torderel.u_irw_MdtDatenNumZus n ON n.MdtId = v.MdtId AND n.DelVersion = 2147483647";
+
+        /// <summary>
+        /// The years' ends (WjEnd, yyyymmdd) from their master data: its WjEnd, a day and month (TTMM), as the first such date from the
+        /// year's begin (WjBeg) on, as DateTimeHelper.ConvertTTMMToDateTime takes it for a Context of the year; without one its DatumBis
+        /// (column Bis) where that is not the open end 99991231; else none. The column Bis goes.
+        /// </summary>
+        private static System.Data.DataTable Ends(System.Data.DataTable years)
+        {
+            foreach (System.Data.DataRow year in years.Rows)
+                year["WjEnd"] = year["WjEnd"] as int? > 0 ? DateTimeHelper.ConvertTTMMToDateTime(new Context(null, 0, 0, 0, (int)year["WjBeg"]), (int)year["WjEnd"]).ConvertDateTimeToJJJJMMTT()
+                    : year["Bis"] as int? != 99991231 ? year["Bis"] : DBNull.Value;
+            years.Columns.Remove("Bis");
+            return years;
         }
 
         /// <summary>
@@ -416,21 +437,13 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// </summary>
         dynamic IContextService.ReadVerwaltRzIrwIBereicheList(params object[] args)
         {
-            var parameters = (ContextServiceBmjReadParams)args[1];
-            var command = new System.Data.SqlClient.SqlCommand("SELECT v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, COALESCE(a.WjEnd, a.DatumBis) AS WjEnd,"
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, a.WjEnd, a.DatumBis AS Bis,"
                 + " CAST(a.Skr AS int) AS Skr, CAST(a.LaengeSachKtoNr AS int) AS LaengeSachKtoNr, a.Basiswaehrung, a.NationalesRecht,"
-                + " 1 AS AnzahlBereiche, 0 AS BereichsId, CAST(n.RLZDefault AS int) AS Rechnungslegungszweck, v.Name, v.Name AS Mandantenname, 0 AS IstEOMandant"
-                + " FROM torderel.v_irw_VerwaltI v JOIN torderel.u_dzs_MdtIdTab m ON m.MdtId = v.MdtId"
-                + " LEFT JOIN torderel.u_irw_AllgemeineMdtDaten a ON a.MdtId = v.MdtId AND a.DelVersion = 2147483647 AND a.DatumVon <= v.WJ AND v.WJ <= a.DatumBis"
-                + " LEFT JOIN torderel.u_irw_MdtDatenNumZus n ON n.MdtId = v.MdtId AND n.DelVersion = 2147483647"
-                + " WHERE m.BerNr = @p0 AND m.MdtNr = @p1 AND m.RecyclerNr = 0 AND (@p2 = 0 OR v.WJ >= @p2) AND (@p3 = 0 OR v.WJ <= @p3) ORDER BY v.WJ");
-            command.Parameters.AddWithValue("@p0", parameters.Bnr);
-            command.Parameters.AddWithValue("@p1", parameters.Mnr);
-            command.Parameters.AddWithValue("@p2", parameters.WjVon.GetValueOrDefault());
-            command.Parameters.AddWithValue("@p3", parameters.WjBis.GetValueOrDefault());
+                + " 1 AS AnzahlBereiche, 0 AS BereichsId, CAST(n.RLZDefault AS int) AS Rechnungslegungszweck, v.Name, v.Name AS Mandantenname, 0 AS IstEOMandant",
+                (ContextServiceBmjReadParams)args[1], MasterData);
             Type listType = KernelType("Torderel.Irw.Kernel.IVerwaltRzIrwIBereicheList");
             return Activator.CreateInstance(typeof(ServiceResultValueBase<>).MakeGenericType(listType),
-                Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Load((DatabaseInfo)args[0], command)));
+                Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(listType, Ends(Load((DatabaseInfo)args[0], command))));
         }
 
         /// <summary>

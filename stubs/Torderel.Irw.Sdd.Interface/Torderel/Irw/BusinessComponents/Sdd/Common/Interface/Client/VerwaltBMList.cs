@@ -7,7 +7,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 {
     public class VerwaltBMList : List<VerwaltBM>, IVerwaltBMList
     {
-        dynamic IVerwaltBMList.this[int index] { get { return this[index]; } }
+        IVerwaltBM IVerwaltBMList.this[int index] { get { return this[index]; } }
 
         IEnumerator<IVerwaltBM> IEnumerable<IVerwaltBM>.GetEnumerator()
         {

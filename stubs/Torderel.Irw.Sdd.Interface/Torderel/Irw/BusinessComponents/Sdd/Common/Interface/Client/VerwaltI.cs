@@ -55,7 +55,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         }
 
         // What the Bestandsmanager (part 005) reads of the year through dynamic binding (ZentralerMdtParams.VerwaltI);
-        // a column the stand-in client's table has not holds null.
+        // a column the stand-in client's table has not holds null (ObId: Guid.Empty, as WriteMdtDaten takes it).
         public int MdtId { get { return Column<int>("MdtId"); } }
         public int WJ { get { return Column<int>("WJ") != 0 ? Column<int>("WJ") : WjBeg; } }
         public string Name { get { return Column<string>("Name"); } }
@@ -64,7 +64,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         public string NationalesRecht { get { return Column<string>("NationalesRecht"); } }
         public int? ZmsdNr { get { return Column<int?>("ZmsdNr"); } }
         public System.Guid? SddId { get { return Column<System.Guid?>("SddId"); } }
-        public int? ObId { get { return Column<int?>("ObId"); } }
+        public System.Guid ObId { get { return Column<System.Guid?>("ObId") ?? System.Guid.Empty; } }
         private T Column<T>(string name) { return DataContainer.Table.Columns.Contains(name) ? GetValue<T>(name) : default(T); }
 
         // IVerwaltI members that the Bestandsmanager (part 005) reads.
