@@ -16,6 +16,13 @@ ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS ObId uuid, AD
 -- status (NacharbeitenstatusBM), which DatabaseAccess.WriteMdtDaten reads and writes.
 ALTER TABLE torderel.u_irw_MdtDatenNumZus ADD COLUMN IF NOT EXISTS SddId uuid, ADD COLUMN IF NOT EXISTS LetzteSicherung timestamp(2),
   ADD COLUMN IF NOT EXISTS NacharbeitenstatusBM int;
+-- The data centre's administration of a client-year, which the context service reads (ReadVerwaltRzIList): where the data
+-- centre holds its data (DatenhaltungImRZ: 1 Pro, 2 Krw, 3 Anlag), its Fibu, asset and cost years, the application and
+-- data versions, the assets' last change, and for the archive the EO mark, the last archiving and the company's name.
+ALTER TABLE torderel.v_irw_VerwaltI ADD COLUMN IF NOT EXISTS DatenhaltungImRZ smallint, ADD COLUMN IF NOT EXISTS FibuWJ int,
+  ADD COLUMN IF NOT EXISTS AnlagWJ int, ADD COLUMN IF NOT EXISTS KostWJ int, ADD COLUMN IF NOT EXISTS VersionInfo varchar(60),
+  ADD COLUMN IF NOT EXISTS DataVersion int, ADD COLUMN IF NOT EXISTS AnlagLetzteAenderung timestamp, ADD COLUMN IF NOT EXISTS IstEOMandant smallint,
+  ADD COLUMN IF NOT EXISTS LetzteArchivierung timestamp, ADD COLUMN IF NOT EXISTS Unternehmensbezeichnung varchar(60);
 
 -- Status rows of the stocks of a client (Aktion: 101 imported, 160 transferred away, 165/166 transferred
 -- back, 167 a stock carried by a transfer; AktionInfo: the other data path of a transfer; StatusInfo:

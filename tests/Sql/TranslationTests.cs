@@ -72,7 +72,8 @@ namespace Torderel.Tests.Sql
 
             Assert.Equal(new object[] { 1000, 5, "Mandant 5" }, t.Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(new[] { "BerNr", "MdtNr", "Name" }, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(new[] { "MdtId", "BerNr", "MandNr", "WJ", "Name", "RecyclerNr", "GesperrtBisWj", "Inaktiv", "Transferkennzeichen", "JABearbForm" },
+            Assert.Equal(new[] { "MdtId", "BerNr", "MandNr", "WJ", "Name", "RecyclerNr", "GesperrtBisWj", "Inaktiv", "Transferkennzeichen", "JABearbForm",
+                "DatenhaltungImRZ", "FibuWJ", "AnlagWJ", "KostWJ", "VersionInfo", "DataVersion", "AnlagLetzteAenderung", "IstEOMandant", "LetzteArchivierung", "Unternehmensbezeichnung" },
                 all.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
 

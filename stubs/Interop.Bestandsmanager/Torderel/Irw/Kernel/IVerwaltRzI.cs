@@ -19,7 +19,7 @@ namespace Torderel.Irw.Kernel
         dynamic Unternehmensbezeichnung { get; set; }
         dynamic VersionInfo { get; set; }
         dynamic WjBeg { get; set; }
-        dynamic WjEnd { get; set; }
+        int? WjEnd { get; set; }
         dynamic ZmsdNr { get; set; }
     }
 }

@@ -48,13 +48,13 @@ namespace Torderel.Irw.Kernel
         public static DateTime ConvertTTMMToDateTime(Context context, int ttmm)
         {
             DateTime begin = context.WjBegin.ConvertJJJJMMTTToDateTime();
-            int day = ttmm / 100, month = ttmm % 100;
+            int day = Math.Max(ttmm / 100, 1), month = ttmm % 100;
             if (month < 1 || month > 12)
             {
                 return begin;
             }
-            var date = new DateTime(begin.Year, month, Math.Min(day < 1 ? 1 : day, DateTime.DaysInMonth(begin.Year, month)));
-            return date < begin ? date.AddYears(1) : date;
+            int year = month * 100 + day < begin.Month * 100 + begin.Day ? begin.Year + 1 : begin.Year;
+            return new DateTime(year, month, Math.Min(day, DateTime.DaysInMonth(year, month)));
         }
         /// <summary>The date of a date field left blank: SQL Server's zero date, 1 January 1900.</summary>
         public static DateTime BlankDate { get { return new DateTime(1900, 1, 1); } }

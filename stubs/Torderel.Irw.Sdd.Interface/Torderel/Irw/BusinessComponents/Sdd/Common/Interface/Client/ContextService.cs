@@ -201,14 +201,17 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
 
         /// <summary>
         /// ReadVerwaltRzIList(databaseInfo, ContextServiceBmjReadParams): the client's years on the data path's database
-        /// (v_irw_VerwaltI of its client id, recycle bin 0) as the data-centre administration entries (IVerwaltRzI).
+        /// (v_irw_VerwaltI of its client id, recycle bin 0) as the data-centre administration entries (IVerwaltRzI): the year's
+        /// administration values, its end (Ends) and the client's ZmsdNr and SddId (MasterData).
         /// </summary>
         dynamic IContextService.ReadVerwaltRzIList(params object[] args)
         {
             var parameters = (ContextServiceBmjReadParams)args[1];
-            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname", parameters, string.Empty);
+            var command = YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, a.WjEnd, a.DatumBis AS Bis, v.Name, v.Name AS Mandantenname, v.DatenhaltungImRZ,"
+                + " v.FibuWJ, v.AnlagWJ, v.KostWJ, v.VersionInfo, v.DataVersion, v.AnlagLetzteAenderung, v.IstEOMandant, v.LetzteArchivierung,"
+                + " v.Unternehmensbezeichnung, n.ZmsdNr, n.SddId", parameters, MasterData);
             Type item = Torderel.Irw.SystemComponents.Data.DataObjectTypes.OfName("VerwaltRzI");
-            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), Load((DatabaseInfo)args[0], command));
+            object list = Torderel.Irw.SystemComponents.Data.StatementDataAccess.Fill(typeof(List<>).MakeGenericType(item), Ends(Load((DatabaseInfo)args[0], command)));
             return new ServiceResultValueErrorContainerBase<object>(null, list);
         }
 
