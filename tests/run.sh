@@ -12,6 +12,8 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 cp "$(dirname "$runner")"/xunit.console.exe "$(dirname "$runner")"/xunit.runner.*.dll out/
 cp out/Torderel.Tests.dll.config out/xunit.console.exe.config
 rm -f out/test-results.xml
+# Each run begins with an empty central client register (the stand-in's file, kept from run to run).
+rm -f out/SddRegister.xml
 status=0
 (cd out && timeout -k 30 1200 xvfb-run -a mono xunit.console.exe Torderel.Tests.dll -noappdomain -xml test-results.xml) || status=$?
 # The plain closing line: counts from the runner's XML report (written once every test has run).

@@ -420,6 +420,42 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM15_ReorgInEOKeepsTheClientsSddIdOverARegisterReadAfresh()
+        {
+            // 9446/1 holds ZmsdNr 4751 and an SddId the central register does not know
+            db.Execute("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9446, 9446, 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9446, 9446, 1, 20240101, 'Gans AG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9446, 20240101, 20241231, 1)",
+                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr, SddId) VALUES (9446, 4751, '11111111-2222-3333-4444-555555555555')");
+            var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);
+            Dienste.Setup.SetupXml.ReorgDataInEO = true;
+            Func<string> numbers = () => BestandsmanagerJobTests.Rows(db.ConnectionString, "SELECT ZmsdNr, SddId FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9446");
+
+            // a central client register of its own, read from a copy of its file in the second run
+            string beside = SddRegister.File, own = Path.Combine(Path.GetTempPath(), "SddRegister-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                SddRegister.File = own;
+                manager.ReorgBM(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9446, 1) });
+                string first = numbers();
+                File.Copy(own, own + ".copy");
+                SddRegister.File = own + ".copy";
+                manager.ReorgBM(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9446, 1) });
+
+                // the number is kept, the SddId is the one the register gave the client it created
+                Assert.StartsWith("4751|", first);
+                Assert.NotEqual("4751|11111111-2222-3333-4444-555555555555", first);
+                Assert.Equal(first, numbers());
+            }
+            finally
+            {
+                SddRegister.File = beside;
+                File.Delete(own);
+                File.Delete(own + ".copy");
+            }
+        }
+
+        [Fact]
         public void BM15_CheckBMLogsEachCheckedYearAndALockedClient()
         {
             var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);

@@ -1,9 +1,11 @@
 // Stand-in for the product's IContextBusinessSddService as the Bestandsmanager (part 005) needs it from the container:
-// keeps the central-client numbers (ZmsdNr) it is given with UpdateNumZus (client, name, SDD id) and answers from
-// them; service overviews (UpdateLeistungsuebersicht) are kept as given; no SDD changes are recorded here.
+// keeps the central-client numbers (ZmsdNr) it is given with UpdateNumZus (client, name, SDD id) in the central register
+// (SddRegister, a file, with the clients NewSddMdt creates) and answers from it; service overviews (UpdateLeistungsuebersicht)
+// are kept as given; no SDD changes are recorded here.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
@@ -12,18 +14,18 @@ namespace Torderel.Bestandsmanager.Services
     [Service(typeof(IContextBusinessSddService), AddOnDemand = true)]
     public class ContextBusinessSddService : IContextBusinessSddService
     {
-        private static readonly Dictionary<int, Tuple<int, int, string, Guid>> NumZus = new Dictionary<int, Tuple<int, int, string, Guid>>();
+        private static Dictionary<int, Tuple<int, int, string, Guid>> NumZus
+        {
+            get { return SddRegister.Read(); }
+        }
 
         /// <summary>The service overviews given, in order (context, info).</summary>
         public static readonly List<KeyValuePair<Context, object>> Leistungsuebersichten = new List<KeyValuePair<Context, object>>();
 
-        /// <summary>UpdateNumZus(zmsdNr, bnr, mnr, name): the client a central client number stands for.</summary>
+        /// <summary>UpdateNumZus(zmsdNr, bnr, mnr, name): the client a central client number stands for (a known number keeps its SDD id).</summary>
         public dynamic UpdateNumZus(params object[] args)
         {
-            int zmsd = Convert.ToInt32(args[0]);
-            Tuple<int, int, string, Guid> old;
-            Guid sddId = NumZus.TryGetValue(zmsd, out old) ? old.Item4 : Guid.NewGuid();
-            NumZus[zmsd] = Tuple.Create(Convert.ToInt32(args[1]), Convert.ToInt32(args[2]), (string)args[3], sddId);
+            SddRegister.Register(Convert.ToInt32(args[0]), Convert.ToInt32(args[1]), Convert.ToInt32(args[2]), (string)args[3], Guid.Empty);
             return new ServiceResultValueBase<bool>(true);
         }
 
@@ -39,9 +41,9 @@ namespace Torderel.Bestandsmanager.Services
 
         public dynamic GetSddGuid(params object[] args)
         {
-            Tuple<int, int, string, Guid> entry;
+            Tuple<int, int, string, Guid> entry = null;
             bool found = args[0] != null && NumZus.TryGetValue(Convert.ToInt32(args[0]), out entry);
-            return new ServiceResultValueBase<Guid>(found ? NumZus[Convert.ToInt32(args[0])].Item4 : Guid.Empty);
+            return new ServiceResultValueBase<Guid>(found ? entry.Item4 : Guid.Empty);
         }
 
         /// <summary>GetBmFromGuidOrZmsd(sddId, zmsdNr): (bnr, mnr) of the central client, (0, 0) when unknown.</summary>

@@ -46,13 +46,21 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             });
         }
 
-        /// <summary>Creates the SDD client of the Context (args[0]): the Context gets its SddId when it has none.</summary>
+        /// <summary>
+        /// NewSddMdt(context, sddId, zmsdNr, eo, name, ..., anwSpez): creates the SDD client of the Context in the central
+        /// register (SddRegister) under its number, a Context without one (0) getting the register's next free number (anwSpez:
+        /// from 1000000000 on); the Context gets the SDD id the register keeps for it.
+        /// </summary>
         public dynamic NewSddMdt(params object[] args)
         {
             var context = args.Length > 0 ? args[0] as Context : null;
-            if (context != null && context.SddId == Guid.Empty)
+            if (context != null)
             {
-                context.SddId = Guid.NewGuid();
+                if (context.ZmsdNumber == 0)
+                {
+                    context.ZmsdNumber = SddRegister.NextNumber(args.Length > 8 && Convert.ToBoolean(args[8]));
+                }
+                context.SddId = SddRegister.Register(context.ZmsdNumber, context.Consult, context.Client, args.Length > 4 ? (string)args[4] : context.ClientName, context.SddId);
             }
             return context;
         }
