@@ -14,11 +14,11 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM9_YearsHeldInTheDataCentreGiveTheirTypedEntries()
         {
-            // 2023 and 2024 held in the data centre (DatenhaltungImRZ 1) with Fibu and cost years, no asset year
+            // 2023 and 2024 held in the data centre (DatenhaltungImRZ 1) with Fibu and cost years, no asset year; 2024 under two master-data rows
             BestandsmanagerJobTests.Irw("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9452, 9452, 1)",
                 "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name, DatenhaltungImRZ, FibuWJ, AnlagWJ, KostWJ, VersionInfo)"
                     + " VALUES (9452, 9452, 1, 20230101, 'Gans AG', 1, 1, 0, 1, '0200A'), (9452, 9452, 1, 20240101, 'Gans AG', 1, 1, 0, 1, '0200A')",
-                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9452, 20230101, 20231231, 1), (9452, 20240101, 20241231, 1)");
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9452, 20230101, 20231231, 1), (9452, 20231201, 20240630, 1), (9452, 20240101, 20241231, 1)");
             try
             {
                 typeof(BestandsdiensteService).ToString();

@@ -422,30 +422,53 @@ namespace Torderel.Tests.Bestandsmanager
         [Fact]
         public void BM15_ReorgInEOKeepsTheClientsSddIdOverARegisterReadAfresh()
         {
-            // 9446/1 holds ZmsdNr 4751 and an SddId the central register does not know
-            db.Execute("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (9446, 9446, 1)",
-                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (9446, 9446, 1, 20240101, 'Gans AG')",
-                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (9446, 20240101, 20241231, 1)",
-                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr, SddId) VALUES (9446, 4751, '11111111-2222-3333-4444-555555555555')");
+            var runs = ReorgInEOTwice(9446, () => { });
+
+            // the number is kept, the SddId is the one the register gave the client it created
+            Assert.StartsWith("4751|", runs[0]);
+            Assert.NotEqual("4751|11111111-2222-3333-4444-555555555555", runs[0]);
+            Assert.Equal(runs[0], runs[1]);
+        }
+
+        [Fact]
+        public void BM15_ReorgInEOOverARegisterHoldingAnotherNumberOfTheClientSettlesOnOneNumber()
+        {
+            var runs = ReorgInEOTwice(9447, () => SddRegister.Register(1000000099, 9447, 1, "Gans AG", Guid.NewGuid()));
+
+            // the register's number has another SddId: the client gets a new application-specific number, its only one
+            Assert.StartsWith("1000000100|", runs[0]);
+            Assert.Equal(runs[0], runs[1]);
+            Assert.Equal(runs[2], runs[3]);
+            Assert.Equal("1000000100", (string)System.Xml.Linq.XDocument.Parse(runs[3]).Root.Elements().Single().Attribute("ZmsdNr"));
+        }
+
+        /// <summary>
+        /// Client mdtId/1 (year 2024, ZmsdNr 4751 and an SddId the central register does not know) reorganised twice with
+        /// ReorgDataInEO over a central register of its own (given its entries by seed), the second run reading a copy of that
+        /// register's file: the numbers row after each run, then the register's file after each.
+        /// </summary>
+        private string[] ReorgInEOTwice(int mdtId, Action seed)
+        {
+            db.Execute("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (" + mdtId + ", " + mdtId + ", 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (" + mdtId + ", " + mdtId + ", 1, 20240101, 'Gans AG')",
+                "INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion) VALUES (" + mdtId + ", 20240101, 20241231, 1)",
+                "INSERT INTO TORDEREL.u_irw_MdtDatenNumZus (MdtId, ZmsdNr, SddId) VALUES (" + mdtId + ", 4751, '11111111-2222-3333-4444-555555555555')");
             var manager = (BestandsmanagerService)root.Services.Get<IBestandsmanagerService>(true);
             Dienste.Setup.SetupXml.ReorgDataInEO = true;
-            Func<string> numbers = () => BestandsmanagerJobTests.Rows(db.ConnectionString, "SELECT ZmsdNr, SddId FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = 9446");
+            Func<string> numbers = () => BestandsmanagerJobTests.Rows(db.ConnectionString, "SELECT ZmsdNr, SddId FROM TORDEREL.u_irw_MdtDatenNumZus WHERE MdtId = " + mdtId);
+            var obs = new OrdnungsbegriffCollection { new Ordnungsbegriff(mdtId, 1) };
 
-            // a central client register of its own, read from a copy of its file in the second run
             string beside = SddRegister.File, own = Path.Combine(Path.GetTempPath(), "SddRegister-" + Guid.NewGuid().ToString("N") + ".xml");
             try
             {
                 SddRegister.File = own;
-                manager.ReorgBM(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9446, 1) });
-                string first = numbers();
+                seed();
+                manager.ReorgBM(db.DatabaseInfo, obs);
+                string first = numbers(), registered = File.ReadAllText(own);
                 File.Copy(own, own + ".copy");
                 SddRegister.File = own + ".copy";
-                manager.ReorgBM(db.DatabaseInfo, new OrdnungsbegriffCollection { new Ordnungsbegriff(9446, 1) });
-
-                // the number is kept, the SddId is the one the register gave the client it created
-                Assert.StartsWith("4751|", first);
-                Assert.NotEqual("4751|11111111-2222-3333-4444-555555555555", first);
-                Assert.Equal(first, numbers());
+                manager.ReorgBM(db.DatabaseInfo, obs);
+                return new[] { first, numbers(), registered, File.ReadAllText(own + ".copy") };
             }
             finally
             {

@@ -171,7 +171,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 own.Rows.Remove(other);
             var database = databaseInfo == null ? new System.Data.DataTable() : Ends(Load(databaseInfo, YearsCommand("v.MdtId, v.BerNr, v.MandNr, v.WJ AS WjBeg, v.Name, v.Name AS Mandantenname,"
                 + " m.RecyclerNr, a.WjEnd, a.DatumBis AS Bis, a.NationalesRecht, n.ZmsdNr, n.SddId, n.ObId, n.NacharbeitenstatusBM", new ContextServiceBmjReadParams(consult, client, null), MasterData)));
-            var kept = database.Rows.Cast<System.Data.DataRow>().GroupBy(d => d["WjBeg"]).Select(g => g.OrderBy(d => d["WjEnd"] as int? ?? 0).Last()).ToList();
+            var kept = database.Rows.Cast<System.Data.DataRow>().ToList();
             foreach (System.Data.DataRow year in kept.Where(d => !own.Rows.Cast<System.Data.DataRow>().Any(r => r["WjBeg"].Equals(d["WjBeg"]))))
                 own.ImportRow(year);
             foreach (System.Data.DataRow year in own.Rows)
@@ -238,13 +238,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
         /// <summary>
         /// The years' ends (WjEnd, yyyymmdd) from their master data: its WjEnd, a day and month (TTMM), as the first such date from the
         /// year's begin (WjBeg) on, as DateTimeHelper.ConvertTTMMToDateTime takes it for a Context of the year; without one its DatumBis
-        /// (column Bis) where that is not the open end 99991231; else none. The column Bis goes.
+        /// (column Bis) where that is not the open end 99991231; else none. A year that overlapping master-data rows give more than once
+        /// keeps one row, that of the latest end. The column Bis goes.
         /// </summary>
         private static System.Data.DataTable Ends(System.Data.DataTable years)
         {
             foreach (System.Data.DataRow year in years.Rows)
                 year["WjEnd"] = year["WjEnd"] as int? > 0 ? DateTimeHelper.ConvertTTMMToDateTime(new Context(null, 0, 0, 0, (int)year["WjBeg"]), (int)year["WjEnd"]).ConvertDateTimeToJJJJMMTT()
                     : year["Bis"] as int? != 99991231 ? year["Bis"] : DBNull.Value;
+            foreach (System.Data.DataRow other in years.Rows.Cast<System.Data.DataRow>().GroupBy(d => d["WjBeg"]).SelectMany(g => g.OrderBy(d => d["WjEnd"] as int? ?? 0).Reverse().Skip(1)).ToList())
+                years.Rows.Remove(other);
             years.Columns.Remove("Bis");
             return years;
         }

@@ -30,7 +30,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
             }
         }
 
-        /// <summary>Registers consultant/client under the number and gives its SDD id: the one the number has, else sddId, else a new one.</summary>
+        /// <summary>Registers consultant/client under the number, its one number (the client's others go), and gives its SDD id: the one the number has, else sddId, else a new one.</summary>
         public static Guid Register(int zmsdNr, int bnr, int mnr, string name, Guid sddId)
         {
             lock (Lock)
@@ -38,6 +38,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client
                 var clients = Read();
                 Tuple<int, int, string, Guid> old;
                 sddId = clients.TryGetValue(zmsdNr, out old) ? old.Item4 : sddId == Guid.Empty ? Guid.NewGuid() : sddId;
+                foreach (int other in clients.Where(c => c.Key != zmsdNr && c.Value.Item1 == bnr && c.Value.Item2 == mnr).Select(c => c.Key).ToList())
+                    clients.Remove(other);
                 clients[zmsdNr] = Tuple.Create(bnr, mnr, name ?? string.Empty, sddId);
                 new XDocument(new XElement("SddRegister", clients.Select(c => new XElement("Mdt", new XAttribute("ZmsdNr", c.Key), new XAttribute("BerNr", c.Value.Item1),
                     new XAttribute("MandNr", c.Value.Item2), new XAttribute("Name", c.Value.Item3), new XAttribute("SddId", c.Value.Item4))))).Save(File);
