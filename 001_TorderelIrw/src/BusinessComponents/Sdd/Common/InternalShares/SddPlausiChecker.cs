@@ -81,7 +81,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
         private ISddDataManager sddDataManager;
         /// <summary>
         /// Client SKR numbers found for the year after the current fiscal year; it is built once
-        /// and Refresh does not clear it.
+        /// and Refresh clears it.
         /// </summary>
         private List<int> skrNextYearList;
         private bool? stapelForFestschreibungExists;
@@ -280,8 +280,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
         public void Refresh()
         {
             // Clears the cached query results so the next access reads them again; service
-            // references, hasEnteredIrw and skrNextYearList keep their values.
+            // references and hasEnteredIrw keep their values.
             highestBookingDate = null;
+            skrNextYearList = null;
             nextYearSkl = null;
             stapelForFestschreibungExists = null;
             existAccountBalancesInFiscalYear = null;
@@ -465,8 +466,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
             int skrInt;
             if (Int32.TryParse(skr, NumberStyles.Any, CultureInfo.InvariantCulture, out skrInt) && skrInt > -1)
             {
-                // The list is read once per instance and kept across Refresh calls, so later calls
-                // only do the Contains lookup.
+                // The list is read once and kept until Refresh clears it, so later calls only do
+                // the Contains lookup.
                 if (skrNextYearList == null)
                 {
                     skrNextYearList = new List<int>();
@@ -497,7 +498,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
         {
             // Each failure case below returns false, so false means either unequal or not
             // determinable.
-            if (Context == null)
+            if (Context == null || SddDataManager == null)
             {
                 return false;
             }
