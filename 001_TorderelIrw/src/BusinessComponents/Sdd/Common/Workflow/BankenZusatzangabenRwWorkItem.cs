@@ -801,6 +801,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                             extendedBank.BankverbID = bankAccountGuid;
                             extendedBank.bvBankverbId = bankAccountGuid;
                             extendedBank.SDDBankverbID = bankAccountGuid;
+                            ExtendedBank = extendedBank;
                             GetSddBankData();
                         }
                         extendedBankList.Add(extendedBank);
@@ -1211,6 +1212,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                         // Makes the restored values the Original version, so later HasChanged and
                         // GetFibuAccountIds calls see an unchanged record.
                         daten.AcceptChanges();
+                        lastCheckedFibuAccount = null;
+                        lastValidBankAccountId = ExtendedBank.FIBUKonto;
                     }
                 }
             }
