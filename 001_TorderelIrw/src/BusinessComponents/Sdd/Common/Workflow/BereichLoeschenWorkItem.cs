@@ -310,6 +310,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                             // section alone when it holds data.
                             msg = this.CreateSingleSectionUndeletableMessage(exc, selectedSection);
                         }
+                        else
+                        {
+                            msg = this.MessageManager.GetMessageObject("10522", MessageNotFoundBehaviour.ThrowException);
+                            msg.Text = exc.Message;
+                        }
                     }
                 }
 
