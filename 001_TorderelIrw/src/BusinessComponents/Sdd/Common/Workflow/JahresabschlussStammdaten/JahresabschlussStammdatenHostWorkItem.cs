@@ -326,7 +326,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.JahresabschlussSta
                 this.TerminateJaWorkItems();
                 this.CreateTabHostSmartPart();
             }
-            else if (this.jaWorkItems != null && this.jaWorkItems.Length > 1)
+            else if (this.jaWorkItems != null && this.jaWorkItems.Length > newSectionList.Count)
             {
                 // shut off all work items to avoid secutrity checks before switching to different SmartPart
                 this.TerminateJaWorkItems();
@@ -374,8 +374,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.JahresabschlussSta
         }
 
         /// <summary>
-        /// Each child gets copies of just the history entries whose BereichsID matches its own
-        /// Bereich.
+        /// Each child gets copies of just the history entries whose BereichsID matches that of its
+        /// own section entry.
         /// </summary>
         private void OnMdtDatenImBereichHistoryChanged()
         {
@@ -385,7 +385,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.JahresabschlussSta
             }
             foreach (JahresabschlussStammdatenWorkItem jaStammd in jaWorkItems)
             {
-                IMdtDatenImBereichList mdtDatenImBereichList = this.GetHistoryForSectionId(jaStammd.Bereich.BereichsID);
+                IMdtDatenImBereichList mdtDatenImBereichList = this.GetHistoryForSectionId(jaStammd.MdtDatenImBereich.BereichsID);
                 jaStammd.MdtDatenImBereichHistory = mdtDatenImBereichList;
             }
         }
