@@ -820,10 +820,17 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     if (!flag)
                     {
                         bool aborted = false;
+                        bool gotFinalPermit = true;
                         TryGetAccessPermit(accessKey, delegate
                         {
+                            gotFinalPermit = false;
                             aborted = AbortContextCloseRequest();
                         });
+                        if (gotFinalPermit)
+                        {
+                            return true;
+                        }
+
                         if (!aborted)
                         {
                             return AcquireAccessPermit(accessKey, true);
@@ -1413,10 +1420,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                 break;
             }
 
-            if (!string.IsNullOrEmpty(value[0].ZuordnungstabJahresabschl))
+            if (string.IsNullOrEmpty(item.ZuordnungstabJahresabschl) && !string.IsNullOrEmpty(value[0].ZuordnungstabJahresabschl))
             {
                 item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, value[0]);
-                break;
+                continue;
             }
         }
     }
@@ -1676,7 +1683,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         IAdressatIRWMdtList adressatIRWMdtList = SddData.DataObjectLists["AdressatIRWMdt"] as IAdressatIRWMdtList;
         if (adressatIRWMdtList != null && adressatIRWMdtList.Count > 0)
         {
-            if (adressatIRWMdtList[0].UnternehmensformID == null || !adressatIRWMdtList[0].UnternehmensformID!.Trim().Equals(unternehmensForm))
+            if (adressatIRWMdtList[0].UnternehmensformID == null || !adressatIRWMdtList[0].UnternehmensformID!.Trim().Equals(unternehmensForm?.UnternehmensFormId))
             {
                 IAdressatIRWMdt adressatIRWMdt = adressatIRWMdtList[0];
                 if (unternehmensForm != null)
@@ -2378,6 +2385,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     {
                         messageCollection.Remove(iMessageObject);
                         i--;
+                        continue;
                     }
                     else if (iMessageObject.MessageId == "10449" || iMessageObject.MessageId == "10462" || iMessageObject.MessageId == "10463" || iMessageObject.MessageId == "10528")
                     {
