@@ -245,7 +245,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                 }
                 else
                 {
-                    ruleSetsForTransientObject = this.SddDataManager.GetRuleSetsForTransientObject(item, item.TypeName);
+                    ruleSetsForTransientObject = this.SddDataManager.GetRuleSetsForTransientObject(item.DataItem, item.TypeName);
                     dictionary.Add(item.TypeName, ruleSetsForTransientObject);
                 }
                 var collections = ruleSetsForTransientObject
