@@ -116,7 +116,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             }
             catch
             {
-                return GetWorkItem(workItemKey);
+                throw;
             }
         }
 
@@ -201,7 +201,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             if (!this.IsTaxConsultingBusiness && context.Derivat == 50)
             {
                 if ((MessageResult)this.MessageManager.Show(this, "90405")[0] == MessageResult.No)
+                {
+                    this.SddDataManager.ReleaseAccessPermit();
                     return;
+                }
             }
 
             if (listAllegemeineMdtDaten != null && listAllegemeineMdtDaten.Count > 0 && listAllegemeineMdtDaten[0].IsNew)
@@ -216,7 +219,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             {
                 // An empty answer or "Cancel" aborts, for example when the prompt is dismissed.
                 if (options.Count <= 0 || options[0].ToString() == "Cancel")
+                {
+                    this.SddDataManager.ReleaseAccessPermit();
                     return;
+                }
             }
 
             if (options != null)
@@ -242,7 +248,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                         {
                             ReadOnlyCollection<object> obj = this.MessageManager.Show(this, "10520");
                             if (obj.Count == 0 || (obj.Count > 0 && obj[0].ToString() == "No"))
+                            {
+                                this.SddDataManager.EnableSddDataChanged();
+                                this.SddDataManager.ReleaseAccessPermit();
                                 return;
+                            }
                             if (obj.Count > 0 && obj[0].ToString() == "Yes")
                                 this.SddDataManager.MdtDatenServiceAgent.ReleaseData(context);
                         }
