@@ -18,6 +18,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Framework.Data.Daly.DataObjects;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
+    using Torderel.Framework.Messages;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PresentationModel;
     using Torderel.Framework.PresentationModel.SmartParts;
@@ -145,11 +146,25 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             // Saves only when the free name differs, keyed by the area's Rechnungslegungszweck. An
             // area without one is passed as the default value 0. If the names are equal, nothing
             // is written and the dialog just closes.
-            if (tempBereich.BezBereichFrei != selectedSection.Bereich.BezBereichFrei)
-                SectionManager.SetSectionName(tempBereich.Rechnungslegungszweck.GetValueOrDefault(),
-                    tempBereich.BezBereichFrei);
+            try
+            {
+                if (tempBereich.BezBereichFrei != selectedSection.Bereich.BezBereichFrei)
+                    SectionManager.SetSectionName(tempBereich.Rechnungslegungszweck.GetValueOrDefault(),
+                        tempBereich.BezBereichFrei);
 
-            Close();
+                // Reached only when no SectionException was thrown. On a refusal the dialog stays
+                // open.
+                Close();
+            }
+            catch (SectionException ex)
+            {
+                IMessageObject message
+                    = MessageManager.GetMessageObject("10524",
+                                                      MessageNotFoundBehaviour.ShowError);
+
+                message.Text = ex.Message;
+                MessageManager.Show(this, message);
+            }
         }
 
         [ActionTarget("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.BereichBezeichnungAendernCloseDialog")]

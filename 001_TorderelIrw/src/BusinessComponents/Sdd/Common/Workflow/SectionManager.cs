@@ -807,7 +807,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 					{
 						// Without a data source, the untyped section becomes the IrwFibu section,
 						// and it is split first if it began earlier.
-						if (!dataSourceSectionTypeId.HasValue)
+						if (!dataSourceSectionTypeId.HasValue && FindFirstSection(null) != null)
 						{
 							var sectionIrw = FindFirstSection(null);
 							// When the untyped section started before fromDate, it is cut off the
@@ -889,7 +889,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 							// A section of this type already exists. Its last entry is reopened to
 							// InfiniteSectionDate and relabelled, and MdtDatenImBereich records
 							// are added for the years from fromDate.
-							if (!this.IsAnlagWJ || this.BestandsdiensteBusiness.CreateBereich(sectionTypeId, dataSourceSectionTypeId.HasValue ? dataSourceSectionTypeId.Value : IrwFibuSectionType, wjId, sectionLabel))
+							if (!this.IsAnlagWJ || this.BestandsdiensteBusiness.CreateBereich(dataSourceSectionTypeId.HasValue ? dataSourceSectionTypeId.Value : IrwFibuSectionType, sectionTypeId, wjId, sectionLabel))
 							{
 								lastSectionOfType.DatumBis = InfiniteSectionDate;
 								lastSectionOfType.BezBereichFrei = sectionLabel;
@@ -1355,12 +1355,16 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 		public void SetSectionName(byte sectionTypeId, string sectionName)
 		{
 			// Every entry of this type gets the name and is passed to Bestandsdienste with the
-			// same source and target type. The result of ChangeBereich is not checked and no
-			// IsAnlagWJ test applies. Save runs even when no section matches.
+			// same source and target type. A refusal throws with its error text when asset data
+			// exists. Save runs even when no section matches.
 			foreach (var section in FindSection(sectionTypeId))
 			{
 				section.BezBereichFrei = sectionName;
-				this.BestandsdiensteBusiness.ChangeBereich((short)section.Rechnungslegungszweck.GetValueOrDefault(), (short)section.Rechnungslegungszweck.GetValueOrDefault(), sectionName);
+				if (!this.BestandsdiensteBusiness.ChangeBereich((short)section.Rechnungslegungszweck.GetValueOrDefault(), (short)section.Rechnungslegungszweck.GetValueOrDefault(), sectionName) && this.IsAnlagWJ)
+				{
+					DataContainer.RejectChanges();
+					throw new SectionException(this.BestandsdiensteBusiness.GetErrortext());
+				}
 			}
 
 			this.Save();
