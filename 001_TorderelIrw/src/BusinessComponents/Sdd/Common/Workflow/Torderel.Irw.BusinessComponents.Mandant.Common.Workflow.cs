@@ -352,6 +352,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
       zentralenMdtZuordnenParams.IstEOMandant = irwMdt;
 
       var serviceResult = this.zentralenMdtZuordnenService.GetZMSDUeberleitung(krwMdtInfo.ZentraleMdtDatenHerkunft, zentralenMdtZuordnenParams);
+      if (serviceResult == null || serviceResult.Value == null)
+      {
+        return WorkItemResult.Failed;
+      }
+
       var zentralerMandant = serviceResult.Value;
 
       // A name from the central record replaces the caller's short name, so it takes precedence
