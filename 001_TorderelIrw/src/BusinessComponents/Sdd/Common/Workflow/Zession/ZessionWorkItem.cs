@@ -167,7 +167,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.Zession
         {
             // Writes the edited copies into the original objects, so everything holding those
             // shared records sees the change; the copies themselves stay in State.
-            OriginalAllgemeineMdtDaten.CopyFrom(AllgemeineMdtDaten);
+            if (OriginalAllgemeineMdtDaten != null)
+                OriginalAllgemeineMdtDaten.CopyFrom(AllgemeineMdtDaten);
             OriginalZessionstexte.CopyFrom(Zessionstexte);
             CloseShellWorkspace(shellWorkspace);
         }
