@@ -154,7 +154,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common
         public static readonly OPCode GPCreateSelection                                 = Create(Module.Geschaeftspartner, 11);                         // Methode CGeschaeftspartner::createSelection
         public static readonly OPCode GPAddEmptyKonto                                   = Create(Module.Geschaeftspartner, 12);                         // Methode CGeschaeftspartner::writeToDatabaseDefaultRow
         /// <summary>
-        /// Numbers 13 to 25 each trace a further single method named in the trailing comment of its
+        /// Numbers 13 to 26 each trace a further single method named in the trailing comment of its
         /// field, outside the shared read and write pattern.
         /// </summary>
         public static readonly OPCode GPWorkflow                                        = Create(Module.Geschaeftspartner, 13);                         // Methode CGeschaeftspartnerBasisImpl::WorkflowProcessFunctions
@@ -178,7 +178,7 @@ namespace Torderel.Irw.BusinessComponents.Stammdaten.Common
         public static readonly OPCode GPKommunalAdressSyncIsKommunalRelevant            = Create(Module.Geschaeftspartner, 23);                         // KOMMUNALADRESSSYNC::IsKommunalRelevant
         public static readonly OPCode GPKommunalAdressSyncKontenChangedBlock            = Create(Module.Geschaeftspartner, 24);                         // CKommunaladressSync::block KontenChanged
         public static readonly OPCode GPSetAnlageArt                                    = Create(Module.Geschaeftspartner, 25);                         // setAnlageArt in CConcreteGeschaeftspartnerView
-        public static readonly OPCode GPSetDatumAnlageBearbeitung                       = Create(Module.Geschaeftspartner, 25);                         // setDatumAnlageBearbeitung in CConcreteGeschaeftspartnerView
+        public static readonly OPCode GPSetDatumAnlageBearbeitung                       = Create(Module.Geschaeftspartner, 26);                         // setDatumAnlageBearbeitung in CConcreteGeschaeftspartnerView
         #endregion
         #region SDD
         /// <summary>
