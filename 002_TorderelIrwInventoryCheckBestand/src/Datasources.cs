@@ -261,7 +261,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         {
             DataRow row = dt.NewRow();
             row["Bezeichnung"] = name;
-            if ((null == oldVal) || System.DBNull.Value.Equals(oldVal) || oldVal.Equals(defval))
+            if ((null == oldVal) || System.DBNull.Value.Equals(oldVal) || Conversion.Compare(oldVal, defval))
             {
                 row["WertAlt"] = "-";
             }
