@@ -759,8 +759,8 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         }
 
         /// <summary>
-        /// Account-function check for one client-year. With at least one row the status is 1. It
-        /// becomes 2 when the first row has both a movement count above 0 and a processing
+        /// Account-function check for one client-year. With a row of its year the status is 1. It
+        /// becomes 2 when that row has both a movement count above 0 and a processing
         /// indicator above 0. Examples: count 3 with MAX(vkz) 2 gives 2, count 0 with vkz 5 gives
         /// 1, and count 4 with vkz -1 (no indicator found) gives 1.
         /// </summary>
@@ -787,11 +787,12 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 // MdtId, BerNr, MdtNr, DatumVon
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
-                    if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
+                    // A period can span several fiscal years, one row each; the row of the
+                    // item's own year (f_wj) decides.
+                    DataRow[] rowsOfYear = dt1 == null ? new DataRow[0] : dt1.Select("f_wj = " + inventoryItem.Year);
+                    if (rowsOfYear.Length > 0) { // manager id's available
                         status = 1;
-                        // Only the first row is evaluated, even if the query returns more than
-                        // one.
-                        DataRow row = dt1.Rows[0];
+                        DataRow row = rowsOfYear[0];
                         var bewegung = (int)row[4];
                         var vkz = (short) row[5];
                         flgKanz = (short) row[6];
@@ -879,8 +880,8 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
 
         /// <summary>
         /// Tax-key check for one client-year, decided like the account-function check. The status
-        /// is -1 without result and 0 without rows. With a row it is 1, rising to 2 when the first
-        /// row has a Belegsatz count above 0 and an indicator above 0. Example: two vouchers with
+        /// is -1 without result and 0 without rows. With a row of its year it is 1, rising to 2 when
+        /// that row has a Belegsatz count above 0 and an indicator above 0. Example: two vouchers with
         /// key 55 and vkz 1 give 2.
         /// </summary>
         private static int GetUschlStatus(string dataPath, IInventoryItem inventoryItem) {
@@ -898,9 +899,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 status = 0;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
-                    if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
+                    // As in the account-function check, the row of the item's own year decides.
+                    DataRow[] rowsOfYear = dt1 == null ? new DataRow[0] : dt1.Select("f_wj = " + inventoryItem.Year);
+                    if (rowsOfYear.Length > 0) { // manager id's available
                         status = 1;
-                        DataRow row = dt1.Rows[0];
+                        DataRow row = rowsOfYear[0];
                         var bewegung = (int)row[4];
                         var vkz = (short)row[5];
                         flgKanz = (short) row[6];
