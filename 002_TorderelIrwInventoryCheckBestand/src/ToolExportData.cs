@@ -246,6 +246,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 // Waiting for the exit makes the exports run one after another, in the sorted row
                 // order.
                 docEditorProc.WaitForExit();
+                docEditorProc.Dispose();
             }
             
 
