@@ -43,10 +43,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 string startArgs;
 
                 // The current time's default string form has spaces turned into underscores and
-                // dots and colons stripped, so the name is a valid, per-run unique file name; its
+                // dots, slashes and colons stripped, so the name is a valid, per-run unique file name; its
                 // exact layout follows the current culture.
                 fileName = string.Format(expFileFormat, loopItem.Consultant, loopItem.Client, loopItem.Year
-                    , DateTime.Now.ToString().Replace(' ', '_').Replace(".", string.Empty).Replace(":", string.Empty));
+                    , DateTime.Now.ToString().Replace(' ', '_').Replace(".", string.Empty).Replace("/", string.Empty).Replace(":", string.Empty));
 
                 // The export always lands in the user's Personal (documents) folder, which is also
                 // reported back in the status text.
@@ -59,10 +59,12 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 string cmd = Environment.CurrentDirectory + @"\KrExport.exe";
                 try
                 {
-                    Process p = System.Diagnostics.Process.Start(cmd, startArgs);
-                    // Blocks until the exporter exits, so the status is only written once the file
-                    // should exist.
-                    p.WaitForExit();
+                    using (Process p = System.Diagnostics.Process.Start(cmd, startArgs))
+                    {
+                        // Blocks until the exporter exits, so the status is only written once the file
+                        // should exist.
+                        p.WaitForExit();
+                    }
                     inventoryItem.Info = inventoryItem.StatusText = "Exportiert->" + targetPath + @"\" + fileName;
                 }
                 catch (Exception e)
