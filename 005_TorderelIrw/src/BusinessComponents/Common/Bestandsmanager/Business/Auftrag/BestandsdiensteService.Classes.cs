@@ -546,6 +546,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
                     // (Context, IPosition) on the provider's runtime type.
                     MethodInfo mi = dp.GetType().GetMethod(dataProviderMethod,
                         new Type[] { typeof(Torderel.Irw.Kernel.Context), typeof(IPosition) });
+                    if (mi == null)
+                        throw new MissingMethodException(dp.GetType().FullName, dataProviderMethod);
                     
                     Object objResult = mi.Invoke(dp, new Object[] { contextBmj, position });
                     
@@ -662,6 +664,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
                     // name.
                     if (srcPos.DataProvider != null)
                     {
+                        serviceResult = new ServiceResultBestandsdienste<Boolean>(ValidationManager, false);
                         serviceResult.Value = srcPos.DataProvider.Execute(contextBmj, position);
                     }
                     else
