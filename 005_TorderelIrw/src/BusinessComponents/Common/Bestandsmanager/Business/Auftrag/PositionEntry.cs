@@ -308,7 +308,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
 		/// <summary>
 		/// Computes and caches fileName first. A name under this side's Auftrag TmpDir
 		/// (case-insensitive prefix) is returned relative to it: TmpDir C:\tmp and
-		/// C:\tmp\a\exp-3.squ give a\exp-3.squ, with the +1 dropping the separator. On the source
+		/// C:\tmp\a\exp-3.squ give a\exp-3.squ, with the leading separator dropped. On the source
 		/// side, a name under the source database's Datapath is replaced by the selection's
 		/// AliasName; anything else is returned whole.
 		/// </summary>
@@ -320,13 +320,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
 
 				if (!string.IsNullOrEmpty(tmpDir) && string.Compare(tmpDir, 0, fileName, 0, tmpDir.Length, StringComparison.OrdinalIgnoreCase) == 0)
 				{
-					return fileName.Substring(tmpDir.Length + 1);
+					return fileName.Substring(tmpDir.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
 				}
 
 				if (IsSourceSide)
 				{
 					tmpDir = parentPosition.Source.DatabaseInfo.Datapath;
-					if (!string.IsNullOrEmpty(tmpDir) && string.Compare(tmpDir, 0, fileName, 0, tmpDir.Length, StringComparison.OrdinalIgnoreCase) == 0)
+					if (dnstSelection != null && !string.IsNullOrEmpty(tmpDir) && string.Compare(tmpDir, 0, fileName, 0, tmpDir.Length, StringComparison.OrdinalIgnoreCase) == 0)
 					{
 						string aliasName = dnstSelection.AliasName;
 						return aliasName;
