@@ -85,7 +85,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
             {
                 // One hasher spans all tables, so the digest depends on the order of the entries
                 // in tables as well as on their rows.
-                MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
+                using (MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider())
+                {
 
                 foreach (KeyValue kv in tables.Entries)
                 {
@@ -223,8 +224,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                     }
                                 }
 
-                                // The row string is turned into ASCII bytes before it is hashed.
-                                byte[] byteArray = new ASCIIEncoding().GetBytes(sbCollector.ToString());
+                                // The row string is turned into UTF-8 bytes before it is hashed.
+                                byte[] byteArray = new UTF8Encoding().GetBytes(sbCollector.ToString());
 
                                 // TransformBlock adds the bytes to the running digest. Passing the
                                 // same array as the output buffer only copies the bytes onto
@@ -258,6 +259,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                 for (int i = 0; !retValue && i < hasherOrg.Length; i++)
                 {
                     retValue = hasherOrg[i] != retCompHCode[i];
+                }
                 }
             }
 
