@@ -89,6 +89,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                         OrdnungsbegriffCollection knoten = new OrdnungsbegriffCollection();
                         // First pass over all rows, before any entries are built. It must finish
                         // first, because hasDataChanges and budget depend on every row.
+                        if (verwaltRzMainInfo.Value != null)
                         foreach (IVerwaltRzI verwaltIRZ in verwaltRzMainInfo.Value)
                         {
                             try
