@@ -148,15 +148,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 
 							using (IDataReader rdr = SqlDataAccessService.ExecuteReader(dbInfo, sbSql.ToString()))
 							{
-								// Becomes true again only while the rows read have a non-null
-								// positive count; reading stops at the first row that does not.
+								// Becomes true again when any row read has a non-null positive
+								// count; all rows are read.
 								checkReLimits = false;
 
-								while (   rdr.Read()
-								       && rdr.IsDBNull(0) == false
-								       && rdr.GetInt32(0) > 0)
+								while (rdr.Read())
 								{
-									checkReLimits = true;
+									if (   rdr.IsDBNull(0) == false
+									    && rdr.GetInt32(0) > 0)
+									{
+										checkReLimits = true;
+									}
 								}
 							}
 						}
