@@ -329,6 +329,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                             // Only entries selected as whole OBs (ObEntire) are carried over. For
                             // a TransferBack this list may be narrowed further below.
                             OrdnungsbegriffCollection obList = tmpOBList.FilteredOBList(OrdnungsbegriffCollection.SelectionMode.ObEntire);
+                            if (obList.Count == 0)
+                                continue;
                             foreach (Ordnungsbegriff ob in obList)
                             {
                                 // Every OB of the filtered list has its MdtId cleared to 0 before
@@ -568,7 +570,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                 result.Add(busResult);
 
                                 // Only a directory created above is removed, and only if it still
-                                // exists.
+                                // exists. It is also taken out of bdParams, so the next group gets
+                                // its own.
+                                if (!String.IsNullOrEmpty(deleteTemporaryDir))
+                                    bdParams.TmpPath = null;
                                 if (!String.IsNullOrEmpty(deleteTemporaryDir) && Directory.Exists(deleteTemporaryDir))
                                 {
                                     DatabaseAccess.DeleteFilesAndDirectory(deleteTemporaryDir, true);
