@@ -338,7 +338,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                             {
                                 OrdnungsbegriffCollection obVerwaltContentListUpload = new OrdnungsbegriffCollection();
                                 bool blSpezAngegeben = false;
-                                bool blMandIstOhne0ErlaubtSichtbar = true;
+                                bool blMandIstOhne0ErlaubtSichtbar = false;
                                 // In modes 2 and 3 the year-0 entry is wanted from the start; in
                                 // other modes only the branches below can request it.
                                 bool blMandIstOhne0Verwendet = (blModeMitFehlendenDaten);
@@ -403,12 +403,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                         }
                                         if (blVorhandeneDatenAbWjErkannt)
                                         {
+											blMandIstOhne0ErlaubtSichtbar |= (obVerwaltAesRz.LockInfo == 0);
 											// In modes 2 and 3, each year that produced data also
 											// gets a type-300 entry over the same range, and the
 											// year-0 entry is requested.
 											if (blModeMitFehlendenDaten)
 											{
-												blMandIstOhne0ErlaubtSichtbar |= (obVerwaltAesRz.LockInfo == 0);
 												obVerwaltContentListUpload.AddConditional(new Ordnungsbegriff(ob.Bnr, ob.Mnr, obVerwaltAesRz.WjBeg, obVerwaltAesRz.WjEnd, 300, null, null) { MdtId = obVerwaltAesRz.MdtId }); // ggf. müssen auch noch die BV-Dateien zusätzlich übertragen werden, falls sie noch nicht zuvor schon über BildService o.ä. im Rz sind
 												blMandIstOhne0Verwendet = true;
 											}
