@@ -234,17 +234,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                     // The deletion log row is written before the stored procedure runs, because it
                     // reads u_anl_MdtNumzus and u_anl_MdtWj, which still hold the client at this
                     // point.
-                    WriteProtokollAnlag(dbInfo, ob, dba);
-                    //  p_ANL_MdtDelete
-                    ServiceResultBestandsdienste<int> serviceResult1 = dba.ExecuteStoredProcedure2(dbInfo, "TORDEREL.p_ANL_MdtDelete",
-                        "@MdtId", ob.MdtId,
-                        "@KzArt", 1);   // 1= Löschen
-                    // A nonzero return value is taken as failure; its first error entry is tagged
-                    // with the progress text and handed on.
-                    if (serviceResult1.Value != 0)
+                    serviceResult.Add(WriteProtokollAnlag(dbInfo, ob, dba));
+                    if (serviceResult.NoError())
                     {
-                        serviceResult1.ErrorContainer[0].AdditionalValues.Add("Ordnungsbegriff", progressText);
-                        serviceResult.ErrorContainer.Add(serviceResult1.ErrorContainer[0]);
+                        //  p_ANL_MdtDelete
+                        ServiceResultBestandsdienste<int> serviceResult1 = dba.ExecuteStoredProcedure2(dbInfo, "TORDEREL.p_ANL_MdtDelete",
+                            "@MdtId", ob.MdtId,
+                            "@KzArt", 1);   // 1= Löschen
+                        // A nonzero return value is taken as failure; its first error entry is tagged
+                        // with the progress text and handed on.
+                        if (serviceResult1.Value != 0)
+                        {
+                            serviceResult1.ErrorContainer[0].AdditionalValues.Add("Ordnungsbegriff", progressText);
+                            serviceResult.ErrorContainer.Add(serviceResult1.ErrorContainer[0]);
+                        }
                     }
                     // Runs whether or not the stored procedure succeeded, so the exclusive row
                     // inserted by SetLockAnlag is always removed on this path.
@@ -297,10 +300,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 
             string cmdText = string.Format(CultureInfo.InvariantCulture,
                 "SELECT UserName, Workstation FROM TORDEREL.u_anl_MdtUser WHERE MdtId={0} AND KzExclusiv IN ('E','M')", ob.MdtId);
-            IDataReader iDataReader = dbAccess.ExecuteReader(dbInfo, cmdText);
+            bool isLocked;
+            using (IDataReader iDataReader = dbAccess.ExecuteReader(dbInfo, cmdText))
+            {
+                isLocked = iDataReader != null && iDataReader.Read();
+            }
             // A single returned row is enough to refuse; the user and workstation columns are not
             // read.
-            if (iDataReader != null && iDataReader.Read())        // MDA exklusiv oder exklusiv belegt
+            if (isLocked)        // MDA exklusiv oder exklusiv belegt
             {
                 serviceResult.Value = false;
             }
@@ -468,8 +475,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
             // whoever created them.
             string cmdText = string.Format(CultureInfo.InvariantCulture,
                 "SELECT [Fld05400] AS UserName, [Fld05402] AS FirmenNr FROM [TORDEREL].[u_KOR_7006] WHERE [DelVersion] = 0x7FFFFFFF AND [Fld05402] IN ({0})", KostFirmStr);
-            IDataReader iDataReader = dbAccess.ExecuteReader(dbInfo, cmdText);
-            if (iDataReader != null && iDataReader.Read())        // MDA exklusiv oder exklusiv belegt
+            bool isLocked;
+            using (IDataReader iDataReader = dbAccess.ExecuteReader(dbInfo, cmdText))
+            {
+                isLocked = iDataReader != null && iDataReader.Read();
+            }
+            if (isLocked)        // MDA exklusiv oder exklusiv belegt
             {
                 serviceResult.Value = false;
             }
@@ -521,13 +532,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
             // client and system number; the result may be empty.
             string cmdText = "SELECT DISTINCT Fld01420 AS FirmenNummer FROM Torderel.u_kor_7003 WHERE Fld01422={0} AND Fld01423={1} AND Fld01434={2} AND DelVersion=0x7fFFffFF;";
             cmdText = string.Format(CultureInfo.InvariantCulture, cmdText, berNr, mdtNr, kostSystem);
-            IDataReader dataReader = dbAccess.ExecuteReader(dbInfo, cmdText);
             ArrayList _KostFirmNumList = new ArrayList();
-            // Reads until the reader is exhausted and converts each value to int, so the list
-            // holds boxed ints in the order the rows are returned.
-            while (dataReader.Read())
+            using (IDataReader dataReader = dbAccess.ExecuteReader(dbInfo, cmdText))
             {
-                _KostFirmNumList.Add(Convert.ToInt32(dataReader["FirmenNummer"], CultureInfo.InvariantCulture));
+                // Reads until the reader is exhausted and converts each value to int, so the list
+                // holds boxed ints in the order the rows are returned.
+                while (dataReader.Read())
+                {
+                    _KostFirmNumList.Add(Convert.ToInt32(dataReader["FirmenNummer"], CultureInfo.InvariantCulture));
+                }
             }
             return _KostFirmNumList;
         }
@@ -592,23 +605,29 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                     // @mdtIdVw, for the same year range.
                     cmdText1.AppendFormat("delete torderel.u_krw_2600 where Ber_nr=@bnr and Mand_nr=@mnr and BMId=@mdtIdVw", CultureInfo.InvariantCulture);
                     cmdText1.AppendFormat("   and Jahr between {0} and {1};", wjVon, wjBis, CultureInfo.InvariantCulture);
-                    ServiceResultBestandsdienste<int> serviceResult1 = dba.ExecuteNonQuery2(dbInfo, cmdText1.ToString());
-                    // Folders are removed only when the batch reported success. RemoveLockKrw runs
-                    // afterwards in both cases.
-                    if (serviceResult1.Value != 0)
+                    try
                     {
-                        serviceResult1.ErrorContainer[0].AdditionalValues.Add("Ordnungsbegriff", progressText);
-                        serviceResult.ErrorContainer.Add(serviceResult1.ErrorContainer[0]);
+                        ServiceResultBestandsdienste<int> serviceResult1 = dba.ExecuteNonQuery2(dbInfo, cmdText1.ToString());
+                        // Folders are removed only when the batch reported success. RemoveLockKrw runs
+                        // afterwards in both cases.
+                        if (serviceResult1.Value != 0)
+                        {
+                            serviceResult1.ErrorContainer[0].AdditionalValues.Add("Ordnungsbegriff", progressText);
+                            serviceResult.ErrorContainer.Add(serviceResult1.ErrorContainer[0]);
+                        }
+                        else
+                        {
+                            // Years are passed as ints so that DeleteKrwDir can compare them with the
+                            // year prefixes of the folder names.
+                            progressHandler.SetProgress("Lösche KaReWe Verzeichnisse für " + progressText + wjVonText);
+                            DeleteKrwDir(dbInfo, ob.MdtId, Convert.ToInt32(wjVon, CultureInfo.InvariantCulture), Convert.ToInt32(wjBis, CultureInfo.InvariantCulture));
+                        }
                     }
-                    else
+                    finally
                     {
-                        // Years are passed as ints so that DeleteKrwDir can compare them with the
-                        // year prefixes of the folder names.
-                        progressHandler.SetProgress("Lösche KaReWe Verzeichnisse für " + progressText + wjVonText);
-                        DeleteKrwDir(dbInfo, ob.MdtId, Convert.ToInt32(wjVon, CultureInfo.InvariantCulture), Convert.ToInt32(wjBis, CultureInfo.InvariantCulture));
+                        //  Lock rausnehmen
+                        RemoveLockKrw(dbInfo, ob);
                     }
-                    //  Lock rausnehmen
-                    RemoveLockKrw(dbInfo, ob);
                 }
                 else
                 {
@@ -725,11 +744,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                 DirectoryInfo[] danachDirInfos = diInfo.GetDirectories();
                 foreach (DirectoryInfo danachDirInfo in danachDirInfos)
                 {
-                    // Each subfolder name must start with four digits. Only folders whose year
+                    // Subfolders without a four-digit year prefix are skipped. Only folders whose year
                     // prefix lies between jVon and jBis, inclusive, are deleted; for example,
                     // "2019..." falls in 2018 to 2020.
-                    int da = Convert.ToInt32(danachDirInfo.ToString().Substring(0, 4), CultureInfo.InvariantCulture);
-                    if (jVon <= da && da <= jBis)
+                    string daName = danachDirInfo.Name;
+                    int da;
+                    if (daName.Length >= 4 && int.TryParse(daName.Substring(0, 4), NumberStyles.Integer, CultureInfo.InvariantCulture, out da) && jVon <= da && da <= jBis)
                     {
                         string krwBestandDaNachDir = System.IO.Path.Combine(krwBestandDir, danachDirInfo.ToString());
                         DatabaseAccess.DeleteFilesAndDirectory(krwBestandDaNachDir, WithSubDir);
