@@ -966,8 +966,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                     this.SqlDataAccessService.ExecuteNonQuery(localDbInfo, cmd);
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                ErrorHelper.AddException(sResult, ex);
                             }
                         }
 
