@@ -428,7 +428,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                         if (
                             (destInfo.WjVon <= srcInfo.WjVon && destInfo.WjBis >= srcInfo.WjVon)
                             || (destInfo.WjVon <= srcInfo.WjBis && destInfo.WjBis >= srcInfo.WjBis)
-                            || (destInfo.WjVon > srcInfo.WjBis && destInfo.WjBis < srcInfo.WjBis)
+                            || (destInfo.WjVon > srcInfo.WjVon && destInfo.WjBis < srcInfo.WjBis)
                             )
                         {
                             // Each source begin date is reported once even if it overlaps several
