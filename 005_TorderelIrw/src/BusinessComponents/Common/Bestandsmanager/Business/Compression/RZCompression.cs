@@ -103,7 +103,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compre
 
         public override string LoadDecompressionDictionary(string dict)
         {
-            if (string.Equals(dict, DeCompressionDictionary))
+            if (!string.Equals(dict, DeCompressionDictionary))
             {
                 throw (new CompressionBestandsdiensteIrwException(Business.Exec.DatabaseAccess.GetResourceStringStatic("Torderel.Irw.BusinessComponents.Common.Bestandsmanager.ExcptMsg_WrongDecompressDictionary")));
             }
