@@ -549,6 +549,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro
                                                 } // if ( password != null && password.Length > 0 )
                                                 if ( !isSuccessDone )
                                                 {
+                                                   this.DBMService.CloseTransmission( transmissionDescription.TransmissionId );
                                                    throw new Exception( "Backup archive content error" );
                                                 }
                                              } // if ( ( resultsOpen == null || resultsOpen.Length == 0 ) && isEncrypted && bcTest.UsesInternalEncryption )
