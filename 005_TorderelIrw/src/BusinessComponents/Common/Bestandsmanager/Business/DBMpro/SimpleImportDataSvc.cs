@@ -400,6 +400,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro
                     if (topicStream.ContainsAMultiStream)
                     {
                         IMsReader reader = topicStream.OpenNestedMultiStream();
+                        try
+                        {
 
                         // At least sub-stream 0, the XML description, must exist; zero sub-streams
                         // lead to the InvalidDataException below.
@@ -542,8 +544,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro
                             throw new InvalidDataException("topic stream in shuttle file does not contain any substream - probably not formatted with a SimpleDataSvc class like this");
                         }
 
-                        // here we must also close the inner multistream
-                        reader.CloseMultiStream();
+                        }
+                        finally
+                        {
+                            // here we must also close the inner multistream
+                            reader.CloseMultiStream();
+                        }
                     }
                     else
                     {
