@@ -25,7 +25,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
         /// <summary>
         /// AddAtomA takes an ANSI string and returns the atom's 16-bit value, or zero on failure.
         /// </summary>
-        [DllImport("kernel32.dll", PreserveSig = true, EntryPoint = "AddAtomA")]
+        [DllImport("kernel32.dll", PreserveSig = true, EntryPoint = "GlobalAddAtomA")]
         private static extern ushort AddAtomA(string szName);
         #pragma warning restore SA1310 // field must not contain underscore
 
@@ -33,7 +33,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
         /// <summary>
         /// DeleteAtom returns zero on success and the atom value on failure.
         /// </summary>
-        [DllImport("kernel32.dll", PreserveSig = true, EntryPoint = "DeleteAtom")]
+        [DllImport("kernel32.dll", PreserveSig = true, EntryPoint = "GlobalDeleteAtom")]
         private static extern ushort DeleteAtom(ushort atomHandle);
         #pragma warning restore SA1310 // field must not contain underscore
 
