@@ -335,7 +335,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
           this.katData.DestinationIndex = -1; //  sonst "Konfiguration öffnen" nur Originalpfad anzeigen
 
           // alle kleinste OBs im Datenbestand
-          foreach (Ordnungsbegriff ob in obList)
+          foreach (Ordnungsbegriff ob in obList ?? new OrdnungsbegriffCollection())
           {
             // Entries without file positions are skipped inside AddOB.
             this.AddOB(dbInfo, ob);
@@ -683,7 +683,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
         int tmpIdx = destDir.IndexOf(@"\TMP1");
         if (tmpIdx >= 0)
         {
-          string srcDir = CombineBelowTmpPath(bdParams.TmpPath, destDir.Substring(tmpIdx + 6));
+          string srcDir = CombineBelowTmpPath(bdParams.TmpPath, destDir.Substring(Math.Min(tmpIdx + 6, destDir.Length)));
           // For type 5 entries a trailing "_5\1" becomes "_9" and "_5\2" becomes "_15", so
           // "<TmpPath>\A_5\1" turns into "<TmpPath>\A_9". These match the companion entries of
           // types 9 and 15 added below.
