@@ -43,10 +43,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
     {
         /// <summary>
         /// Static, so one container is shared by all instances: the first constructor starts it,
-        /// disposing any instance stops and clears it, and the next constructor then starts a new
-        /// one.
+        /// disposing the last instance that uses it stops and clears it, and the next constructor
+        /// then starts a new one.
         /// </summary>
         private static IDynamicServiceProvider dynServiceProvider;
+
+        private static int providerUsers;
+
+        private bool usesProvider;
 
         private DDMInfoServerAuftrag auftrag;
 
@@ -138,10 +142,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
                         dbAccess = null;
                     }
 
-                    if (dynServiceProvider != null)
+                    if (usesProvider && dynServiceProvider != null)
                     {
-                        dynServiceProvider.Stop();
-                        dynServiceProvider = null;
+                        usesProvider = false;
+                        if (--providerUsers == 0)
+                        {
+                            dynServiceProvider.Stop();
+                            dynServiceProvider = null;
+                        }
                     }
 
                     rootKat = null;
@@ -300,6 +308,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
                 // The services are fetched per instance from the shared container;
                 // BestandsdiensteService is cast to the concrete class with 'as', so it becomes
                 // null if the registered implementation is of another type.
+                providerUsers++;
+                usesProvider = true;
                 ValidationManager = dynServiceProvider.Get<IValidationManager>();
                 ValidationMessageMapper = dynServiceProvider.Get<IValidationMessageMapper>();
                 EnvironmentService = dynServiceProvider.Get<IEnvironmentService>();
@@ -798,7 +808,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DDM
                         {
                             foreach (var value in attributeValue.Value)
                             {
-                                if (!String.IsNullOrEmpty(value) && value.StartsWith(AppName, StringComparison.InvariantCultureIgnoreCase))
+                                if (!String.IsNullOrEmpty(value) && AppName != null && value.StartsWith(AppName, StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     isApp = true;
                                 }
