@@ -446,7 +446,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 			{
 				foreach (DeltaPosition deltaPosition in Positions())
 				{
-          deltaPosition.IsValidDeltaPosition();
+          if (deltaPosition.IsValidDeltaPosition())
+            deltaVerwaltPCBmj.Add(deltaPosition.DeltaVerwaltPC);
 				}
 			}
 
