@@ -1607,7 +1607,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 
                                 ServiceResultBestandsdienste resultOneOpt = auftrag.Complete();
                                 result.Add(resultOneOpt);
-                                if (!result.NoError())
+                                if (!resultOneOpt.NoError())
                                 {
                                     tcTmp.Error();
                                     if (BreakOnFirstError)
@@ -1706,7 +1706,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
                 tc.SetIntVal0(result.NoError() ?
                     (resultInner.NoError() ? 0 : -2) :
                     -1);
-                tc.SetIntVal0(result.NoError() ? 0 : -1);
 
                 // Resets the context cache, as Execute does at its start.
                 DiensteService.ContextService.ResetCache(null);
