@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Text;
 using Torderel.Framework.Data.StatementManager;
 using Torderel.Framework.Diagnostics;
@@ -260,18 +261,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 						objektId = reader.GetGuid(reader.GetOrdinal("ObjektId"));
 				}
 			} else {
-				StringBuilder sb = new StringBuilder();
-				sb.AppendFormat("UPDATE TORDEREL.u_irw_DeltaVerwaltNr SET ObjektId='{0}' where MdtId={1} and WJ={2} and Typ={3} and Nr={4} and Name={5}",
-					objektId,
-					mdtId,
-					(Ordnungsbegriff.IsAnlagenbuchfuehrung(typ) || Ordnungsbegriff.IsKostenrechnung(typ) ? 0 : wj),
-					typ, nr ?? 0, (!string.IsNullOrEmpty(name)
-						&& typ != 100 ? name : string.Empty));
-				sb.AppendFormat("if @@row_count=0 then INSERT INTO TORDEREL.u_irw_DeltaVerwaltNr(MdtId,WJ,Typ,Nr,[Name],ObjektId,ObjektName) ");
-				sb.AppendFormat("VALUES ({0},{1},{2},{3},'{4}','{5}','{6}')", mdtId,
-					Ordnungsbegriff.IsAnlagenbuchfuehrung(typ) || Ordnungsbegriff.IsKostenrechnung(typ) ? 0 : wj,
-					typ, nr ?? 0, !string.IsNullOrEmpty(name)
-					&& typ != 100 ? name : string.Empty, objektId, objektName);
+				// The supplied id is stored on the object's row; without such a row one is added.
+				DatabaseAccess.DnstConnection connection = dbAccess.GetConnection(dbInfo, true);
+				using (SqlCommand cmd = dbAccess.CreateCommand("UPDATE TORDEREL.u_irw_DeltaVerwaltNr SET ObjektId=@ObjektId where MdtId=@MdtId and WJ=@WJ and Typ=@Typ and Nr=@Nr and Name=@Name", CommandType.Text, false)) {
+					cmd.Connection = connection.Connection;
+					cmd.Transaction = connection.Transaction;
+					cmd.Parameters.AddWithValue("@ObjektId", objektId.Value);
+					cmd.Parameters.AddWithValue("@MdtId", mdtId);
+					cmd.Parameters.AddWithValue("@WJ", (Ordnungsbegriff.IsAnlagenbuchfuehrung(typ) || Ordnungsbegriff.IsKostenrechnung(typ) ? 0 : wj));
+					cmd.Parameters.AddWithValue("@Typ", typ);
+					cmd.Parameters.AddWithValue("@Nr", nr ?? 0);
+					cmd.Parameters.AddWithValue("@Name", (!string.IsNullOrEmpty(name) && typ != 100 ? name : string.Empty));
+					if (cmd.ExecuteNonQuery() == 0) {
+						cmd.CommandText = "INSERT INTO TORDEREL.u_irw_DeltaVerwaltNr(MdtId,WJ,Typ,Nr,[Name],ObjektId,ObjektName) VALUES (@MdtId,@WJ,@Typ,@Nr,@Name,@ObjektId,@ObjektName)";
+						cmd.Parameters.AddWithValue("@ObjektName", objektName ?? string.Empty);
+						cmd.ExecuteNonQuery();
+					}
+				}
 			}
 			// Both paths must end with a non-empty id, or the guard throws.
 			Guard.ArgumentMatchesCondition(!objektId.Value.Equals(Guid.Empty), "objektId");
@@ -339,8 +345,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 					// Once a send has happened, only deletion entries (Aktion 116) logged after
 					// that send count.
 					if (dvPC != null && dvPC.CCTimestamp != null)
-						sb.AppendFormat("and bp.EntryTimestamp>'{0}' ", dvPC.CCTimestamp.Value);
-					sb.AppendFormat("group by BerNr, MandNr, WjBeg");
+						sb.AppendFormat("and bp.EntryTimestamp>'{0}' ", dvPC.CCTimestamp.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture));
+					sb.AppendFormat("group by BerNr, MandNr");
 					using (IDataReader reader = dataAccess.ExecuteReader(ob.DatabaseInfo, sb.ToString())) {
 						// Only the first grouped row is read: column 0 sets both bounds, and
 						// column 1 may then widen the upper bound.
@@ -529,7 +535,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 												+ "where Typ={2} and [Name]='{3}' and "
 												+ "(InsVersion>={4} or (DelVersion>={4} and DelVersion<>0x7fffFFFF) or LetzteAenderung>'{5}')",
 												ob.MdtId, ob.Wj, ob.Typ, EscapeSqlLiteral(ob.Name), minTransactionNumber,
-												lastAendDateAENV.Value.ToString(new SimpleFormatter()));
+												lastAendDateAENV.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture));
 								using (IDataReader reader = dataAccess.ExecuteReader(dbInfo, sb.ToString())) {
 									if (reader.Read()) changeFound = 1;
 								}
