@@ -73,8 +73,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 {
                     // tmpList collects the AendSdd rows that are handed over as mapped objects. It
                     // is assigned to the entry after the inner try, so the position reports
-                    // success with whatever was gathered even if a read or write inside failed and
-                    // was swallowed.
+                    // success with whatever was gathered even if a read or write inside failed; such
+                    // failures are recorded in services.
                     var tmpList = new AendSddList();
 
                     try
@@ -213,11 +213,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                         var idxString = result != null ? result.IndexOf(">") : -1;
 
                                         // The data counts as unchanged only when the stored
-                                        // AendData equals the text after the first '>' of result.
-                                        // Example: for result "<a><b/></a>", idxString is 2 and
-                                        // the compared text is "<b/></a>". An empty stored value,
-                                        // an empty result or no '>' all count as changed.
-                                        if (aenSdd != null && !string.IsNullOrEmpty(aenSdd.AendData) && !string.IsNullOrEmpty(result) && idxString >= 0 && aenSdd.AendData.Equals(result.Substring(idxString + 1), StringComparison.CurrentCulture))
+                                        // AendData equals the whole text of result, which is what
+                                        // is stored below. An empty stored value, an empty result
+                                        // or no '>' all count as changed.
+                                        if (aenSdd != null && !string.IsNullOrEmpty(aenSdd.AendData) && !string.IsNullOrEmpty(result) && idxString >= 0 && aenSdd.AendData.Equals(result, StringComparison.CurrentCulture))
                                             hasSddChanged = false;
 
                                         if (hasSddChanged)
@@ -276,15 +275,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                     }
 
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    ErrorHandling.AddException(services, ex, position);
                                 }
                             }
 
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        ErrorHandling.AddException(services, ex, position);
                     }
 
                     // Runs whether or not the inner block failed, so a 9120 position always
@@ -823,7 +824,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                     // 9980 is handed to a BuiltInDataProviderPlugin built on the same service and
                     // DataAccess.
                     var plugin = new BuiltInDataProviderPlugin(base.DiensteService, DataAccess);
-                    plugin.Export(contextBmj, position);
+                    services = plugin.Export(contextBmj, position);
                 }
             }
             catch (Exception ex)
@@ -1192,6 +1193,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // Exceptions are recorded with the position, and everything that ran before the
                 // exception stays in effect.
                 ErrorHandling.AddException(services, ex, position);
+            }
+            finally
+            {
+                if (currentOrdnungsbegriff != null)
+                    deltaAuftrag.OB = currentOrdnungsbegriff;
             }
 
             return services;
