@@ -160,8 +160,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
           using (TraceScope ts = new TraceScope(TracingOpcodes.ImportWithPlugin, pos.Key,
             /*p0*/0, /*p1*/contextBmj.Consult, /*p2*/contextBmj.Client, /*p3*/contextBmj.WjBegin))
           {
-            // Drains the source reader completely; any single row is enough to mark the import as
-            // successful, independent of the plugin's return code.
+            // Drains the source reader completely; any single row leads to the plugin call, whose
+            // return code then decides success.
             while (source.DataReader.Read())
             {
               returnValue.Value = true;
@@ -196,13 +196,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // the data is imported in place.
                 if (source2 != null)
                 {
-                  iRc = pos.Value.ImportAs(/*pluginflags*/0, ((ISpecificEnvironmentService)DiensteService.EnvironmentService).GetComponentIdBasis(), bestDir, contextBmj.Datapath,
+                  iRc = pos.Value.ImportAs(pluginFlags, ((ISpecificEnvironmentService)DiensteService.EnvironmentService).GetComponentIdBasis(), bestDir, contextBmj.Datapath,
                     (uint)(source2.Bnr), (uint)(source2.Mnr), (uint)(contextBmj.WjBegin),
                     (uint)contextBmj.Consult, (uint)contextBmj.Client, (uint)contextBmj.WjBegin);
                 }
                 else
                 {
-                  iRc = pos.Value.Import(/*pluginflags*/0, ((ISpecificEnvironmentService)DiensteService.EnvironmentService).GetComponentIdBasis(), bestDir, contextBmj.Datapath,
+                  iRc = pos.Value.Import(pluginFlags, ((ISpecificEnvironmentService)DiensteService.EnvironmentService).GetComponentIdBasis(), bestDir, contextBmj.Datapath,
                     (uint)contextBmj.Consult, (uint)contextBmj.Client, (uint)contextBmj.WjBegin);
                 }
               }
@@ -210,6 +210,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
               {
                 // eigentlich muss das der Aufrufer abfangen
               }
+              returnValue.Value = iRc >= 0;
               // Only set when the plugin was considered, i.e. the reader had rows.
               ts.SetIntVal0(iRc);
             }
@@ -292,8 +293,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
               /// bisher eigentlich nur aus EnsureKeyobject noch
               // aber das Plugun löscht direkt ohne Wiederherstellen...
             }
-            // The result value of Delete is never set to true, so callers see false unless an
-            // exception message was added.
+            // The result value of Delete follows the plugin's return code, so a thrown plugin
+            // call or a negative code reports false.
+            returnValue.Value = iRc >= 0;
             ts.SetIntVal0(iRc);
             ts.Done();
           }
