@@ -628,7 +628,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             {
                 // With variable column count, all old values are cleared first, so a row with
                 // fewer columns does not keep the trailing values of the previous row.
-                if (variableColumnCount)                                            // Keine feste Anzahl von Spalten,
+                if (variableColumnCount && currentRow != null)                      // Keine feste Anzahl von Spalten,
                 {
                     foreach (KeyValue kv in currentRow.Entries)
                     {
@@ -880,7 +880,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 // name.
                 selectionSource.BuildSelectStatement(DataAccess, "Unknown");
             }
-            if (!eofAtLineStart && positionEntry != null)
+            if (!eofAtLineStart && positionEntry != null && currentRow != null)
             {
                 // Values from the table side's NewValueList are applied to every row actually
                 // read. A value of compare type Add is added to an int already in the row, so 1
@@ -1061,9 +1061,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// <param name="fldByte">die resultierende Bytefolge</param>
         protected virtual void GetFieldAsEncodedBytes(IDataReader rd, int ordinal, ExportFormat expFormat, DnstMetadataSelectField fld, ref byte[] fldByte)
         {
-            // The width is always 0 on this path, so GetFieldAsString skips the fixed-width step
-            // and values are written at their natural length.
-            string fldStr = GetFieldAsString(rd, ordinal, fld, expFormat, 0);
+            // In fixed-width mode the configured width of the column is passed; otherwise 0, so
+            // GetFieldAsString skips the fixed-width step and values keep their natural length.
+            int fldLength = (expFormat == ExportFormat.FixColumnLen && fixColumnLengthList != null &&
+                ordinal < fixColumnLengthList.Count) ? fixColumnLengthList[ordinal] : 0;
+            string fldStr = GetFieldAsString(rd, ordinal, fld, expFormat, fldLength);
             GetFieldAsEncodedBytes(expFormat, fld, fldStr, ref fldByte);
         }
 
