@@ -301,7 +301,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
       {
         // The dictionary path is set statically on DnstCompression before getInstance; the
         // compressor is chosen by compression program and record type and may be null.
-        string path = DnstMetadataXmlFile.GetBestandsdiensteMetaSubDir(this.dposition.DataAccess);
+        string path = DnstMetadataXmlFile.GetBestandsdiensteMetaSubDir(this.dposition != null ? this.dposition.DataAccess : this.DataAccess);
         DnstCompression.DictionaryPath = path;
         this.compressor = DnstCompression.getInstance(
                 DnstMetadataSelection.GetCompressionPrg(this.compression).Value,
