@@ -586,8 +586,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         }
 
         /// <summary>
-        /// GetBytes, GetChars, GetData and GetValues always read the wrapped reader's current row,
-        /// bypassing the cache, date clamping, offset and MdtId replacement.
+        /// GetBytes, GetChars and GetData always read the wrapped reader's current row, bypassing
+        /// the cache, date clamping, offset and MdtId replacement. GetValues does the same unless
+        /// cached rows are being handed out, in which case it reads them through GetValue.
         /// </summary>
         public long GetBytes(int i, long fieldOffset, byte[] buffer, int bufferoffset, int length)
         {
@@ -730,13 +731,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 
         public int GetValues(object[] values)
         {
-            return this.dataReader.GetValues(values);
+            if (!this.returnCachedRow)
+                return this.dataReader.GetValues(values);
+
+            int count = Math.Min(values.Length, this.FieldCount);
+            for (int i = 0; i < count; i++)
+                values[i] = GetValue(i);
+            return count;
         }
 
         public bool IsDBNull(int i)
         {
-            // For cached rows, a null stored value counts as DB null.
-            return this.returnCachedRow ? this.cachedRow[this.dataReader.GetName(i)].Value == null
+            // For cached rows, a null or DBNull stored value counts as DB null.
+            return this.returnCachedRow ? (this.cachedRow[this.dataReader.GetName(i)].Value == null
+                    || this.cachedRow[this.dataReader.GetName(i)].Value is DBNull)
                 : this.dataReader.IsDBNull(i);
         }
 
