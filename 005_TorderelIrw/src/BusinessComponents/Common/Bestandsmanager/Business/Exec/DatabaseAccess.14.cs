@@ -310,7 +310,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                 int? wj = ob2.IsAnlagenbuchfuehrung() || ob2.IsKostenrechnung() ? (int?)null : ob2.Wj;
                                 // Keeps the first four characters of the object name as a LIKE
                                 // prefix, for example "ANL_XYZ" becomes "ANL_%".
-                                string like = ob2.ObjektName.Substring(0, 4) + "%";
+                                string objektName = ob2.ObjektName ?? string.Empty;
+                                string like = objektName.Substring(0, Math.Min(4, objektName.Length)) + "%";
 
                                 ExecuteStoredProcedure(dbInfo, "TORDEREL.p_p_IRW_Bestandsdienste_Save_ForNextSenden",
                                     new object[] { "MdtId", ob.MdtId, "bnr", ob2.Bnr, "mnr", ob2.Mnr, "WJ", wj, "ObjektName", like, "errCode", 0 }); 
@@ -467,7 +468,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 
                     // collect needed values for sql statement
                     Guid objId = delta.ObjektId;
-                    if (!resolvedColumns.ContainsKey(objId))
+                    if (!resolvedColumns.ContainsKey(objId) || columnName != "BerechnungsvorschriftId")
                     {
                         switch (columnName)
                         {
