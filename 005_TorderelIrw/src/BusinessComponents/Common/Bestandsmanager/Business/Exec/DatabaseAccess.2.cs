@@ -64,7 +64,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         // The header row is written before any data, so it is recorded even when
                         // the data import later fails.
                         ImportDeltaVerwaltungFromHeader(contextBmj, dp, pe);
-                        if (!String.IsNullOrEmpty(pe.DnstMetadataSelection.VerifyColumns))
+                        if (pe.DnstMetadataSelection != null && !String.IsNullOrEmpty(pe.DnstMetadataSelection.VerifyColumns))
                         {
                             VerifyColumns(contextBmj, pe);
                         }
