@@ -48,13 +48,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         String laeDateByVersion = dp.GetHeaderValue("LAE", null) as String;
                         Int32 jjjjmmtt = 0;
                         Int32 hhmm = 0;
+                        spparams.Add(DBNull.Value);
                         if (laeDateByVersion != null && laeDateByVersion.Length >= 12)
                         {
                             if (Int32.TryParse(laeDateByVersion.Substring(0, 8), out jjjjmmtt) && Int32.TryParse(laeDateByVersion.Substring(8, 4), out hhmm))
                             {
                                 DateTime dt = DateTimeHelper.ConvertJJJJMMTTToDateTime(jjjjmmtt);
                                 DateTime standImRZ = new DateTime(dt.Year, dt.Month, dt.Day, hhmm / 100, hhmm % 100, 0);
-                                spparams.Add(standImRZ);
+                                spparams[spparams.Count - 1] = standImRZ;
                             }
                         }
                         continue;
@@ -272,12 +273,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 
                             if (isVersionized && rowDelVersion >= 0 && rowDelVersion < DataAccessConstants.MaxDelVersionValue && !needsFullWhereClause)
                             {
-                                SqlCommand ucmd = CreateCommand(sbUpdate.ToString(), System.Data.CommandType.Text, false);
-                                ucmd.Parameters.AddRange(paramListUpd.ToArray());
-                                ucmd.Connection = con.Connection;
-                                ucmd.Transaction = con.Transaction;
-                                affectedRows = ucmd.ExecuteNonQuery();
-                                if (affectedRows > 0) affectedImports++;
+                                using (SqlCommand ucmd = CreateCommand(sbUpdate.ToString(), System.Data.CommandType.Text, false))
+                                {
+                                    ucmd.Parameters.AddRange(paramListUpd.ToArray());
+                                    ucmd.Connection = con.Connection;
+                                    ucmd.Transaction = con.Transaction;
+                                    affectedRows = ucmd.ExecuteNonQuery();
+                                    if (affectedRows > 0) affectedImports++;
+                                }
                             }
 
                             if (affectedRows == 0)
@@ -287,29 +290,33 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                     // evtl. Datensatz komplett löschen
                                     if (affectedImports == 0 && !ignoreErrors && whereClauseAvailable)
                                     {
-                                        SqlCommand xcmd = CreateCommand(sbDeleteEx.ToString(), System.Data.CommandType.Text, false);
-                                        xcmd.Parameters.AddRange(paramListDel.ToArray());
-                                        xcmd.Connection = con.Connection;
-                                        xcmd.Transaction = con.Transaction;
-                                        affectedRows = xcmd.ExecuteNonQuery();
+                                        using (SqlCommand xcmd = CreateCommand(sbDeleteEx.ToString(), System.Data.CommandType.Text, false))
+                                        {
+                                            xcmd.Parameters.AddRange(paramListDel.ToArray());
+                                            xcmd.Connection = con.Connection;
+                                            xcmd.Transaction = con.Transaction;
+                                            affectedRows = xcmd.ExecuteNonQuery();
+                                        }
                                     }
                                 }
-                                SqlCommand icmd = CreateCommand(sbInsert.ToString(), System.Data.CommandType.Text, false);
-                                icmd.Parameters.AddRange(paramListIns.ToArray());
-                                icmd.Connection = con.Connection;
-                                icmd.Transaction = con.Transaction;
+                                using (SqlCommand icmd = CreateCommand(sbInsert.ToString(), System.Data.CommandType.Text, false))
+                                {
+                                    icmd.Parameters.AddRange(paramListIns.ToArray());
+                                    icmd.Connection = con.Connection;
+                                    icmd.Transaction = con.Transaction;
 
-                                try
-                                {
-                                    affectedRows = icmd.ExecuteNonQuery();
-                                    if (affectedRows > 0) affectedImports++;
-                                }
-                                // Wenn wir auf EktReport ankommen und das sowieso die Toppdaten haben, wird das InsertSQL natürlich scheitern...
-                                // Wir haben die Entscheidung das Problem zu lösen mittels dontOverwriteValidRows-Flag bereits früher gefällt
-                                catch (SqlException)
-                                {
-                                    if (!ignoreErrors && (!dontOverwriteValidRows || rowDelVersion < DataAccessConstants.MaxDelVersionValue))
-                                        throw;
+                                    try
+                                    {
+                                        affectedRows = icmd.ExecuteNonQuery();
+                                        if (affectedRows > 0) affectedImports++;
+                                    }
+                                    // Wenn wir auf EktReport ankommen und das sowieso die Toppdaten haben, wird das InsertSQL natürlich scheitern...
+                                    // Wir haben die Entscheidung das Problem zu lösen mittels dontOverwriteValidRows-Flag bereits früher gefällt
+                                    catch (SqlException)
+                                    {
+                                        if (!ignoreErrors && (!dontOverwriteValidRows || rowDelVersion < DataAccessConstants.MaxDelVersionValue))
+                                            throw;
+                                    }
                                 }
 
                             } // if (affectedRows == 0)
@@ -689,15 +696,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             sb.AppendFormat(" set DatumVon={0}", parn4);
             sb.AppendFormat(" output deleted.* into {0}", tabName);
             sb.AppendFormat(" where {0}", pk);
-            sb.AppendFormat(" and DatumVon < {0}", parn3);
-            sb.AppendFormat(" and DatumBis >{0};", parn4);
+            sb.AppendFormat(" and DatumVon <={0}", parn3);
+            sb.AppendFormat(" and DatumBis >={0};", parn4);
 
             // DB_INNEN_AUSSCHNITT1
             sb.AppendFormat("update {0}", tabName);
             sb.AppendFormat(" set DatumBis={0}", parn3);
             sb.AppendFormat(" where {0}", pk);
-            sb.AppendFormat(" and DatumVon < {0}", parn3);
-            sb.AppendFormat(" and DatumBis > {0};", parn4);
+            sb.AppendFormat(" and DatumVon <={0}", parn3);
+            sb.AppendFormat(" and DatumBis >={0};", parn4);
 
             return sb.ToString();
         }
