@@ -611,8 +611,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    rttArguments.ExtraTrace(ex.Message);
+                    throw;
                 }
                 rttArguments.SetIntVal0(retVal);
                 rttArguments.Done();
@@ -678,8 +680,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    rttArguments.ExtraTrace(ex.Message);
+                    throw;
                 }
                 rttArguments.SetIntVal0(retVal);
                 rttArguments.Done();
