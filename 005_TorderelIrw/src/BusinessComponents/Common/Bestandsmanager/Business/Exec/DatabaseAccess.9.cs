@@ -166,6 +166,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 if (mdtDatenNumZusCol[0].ObId != obId && obId != Guid.Empty)
                 {
                     // Mandantenkopie
+                    mdtDatenNumZusCol[0].ObId = obId;
                     hasChanged = true;
                 }
                 // A zmsdNr of 0 outside the shadow data path is ignored. Any other value is stored
