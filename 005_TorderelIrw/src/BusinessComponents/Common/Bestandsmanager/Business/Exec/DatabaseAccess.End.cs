@@ -481,10 +481,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
           try
           {
             var earliestFibuOb = default(Ordnungsbegriff);
-            // Searches all Fibu entries in preparedOB for the one with the smallest Wj.
+            // Searches the Fibu entries of this client in preparedOB for the one with the smallest Wj.
             foreach (Ordnungsbegriff myOb in preparedOB.FilteredOBList(Ordnungsbegriff.IsFinanzbuchfuehrung))
             {
-              if (earliestFibuOb == null || earliestFibuOb.Wj > myOb.Wj)
+              if (myOb.MdtId == ob.MdtId && (earliestFibuOb == null || earliestFibuOb.Wj > myOb.Wj))
               {
                 earliestFibuOb = myOb;
               }
