@@ -106,7 +106,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         curOB.Typ = objOB.Typ;
                         curOB.Nr = objOB.Nr;
                         curOB.Name = objOB.Name;
-                        if (AuftragActionConstants.ActionName.IsDatenHolen(action.Name))
+                        if (action != null && AuftragActionConstants.ActionName.IsDatenHolen(action.Name))
                             preparedOB.AddConditional(curOB);
                     }
                 }
@@ -116,7 +116,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 {
                     // The parent Deltaauftrag collection completes curOB and reports through
                     // objCut whether the object is to be cut. Associated positions never get here.
-                    parentDeltaAuftragCollection.CompleteOrdnungsbegriff(curOB, ref objCut, null, AuftragActionConstants.ActionName.IsDatenHolen(action.Name));
+                    parentDeltaAuftragCollection.CompleteOrdnungsbegriff(curOB, ref objCut, null, action != null && AuftragActionConstants.ActionName.IsDatenHolen(action.Name));
                     // Weil bei solch einer Position nur Typ und nicht das Überschreiben gesetzt ist
                     overwriteMode = curOB.Overwrite;
                 }
@@ -186,7 +186,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         // Called again, this time with obColCutWj. Each entry is then checked
                         // through a nested call on a copy of curOB with that entry's WjVon/WjBis
                         // range and Typ 340, and each sub-result is merged into result.
-                        parentDeltaAuftragCollection.CompleteOrdnungsbegriff(curOB, ref objCut, obColCutWj, AuftragActionConstants.ActionName.IsDatenHolen(action.Name));
+                        parentDeltaAuftragCollection.CompleteOrdnungsbegriff(curOB, ref objCut, obColCutWj, action != null && AuftragActionConstants.ActionName.IsDatenHolen(action.Name));
                         foreach (Ordnungsbegriff wjOB in obColCutWj)
                         {
                             Ordnungsbegriff cutOB = new Ordnungsbegriff(curOB);
