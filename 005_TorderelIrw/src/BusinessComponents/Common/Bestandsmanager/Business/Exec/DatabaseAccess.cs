@@ -501,7 +501,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 					IField deltaTableDatumBisField = deltaTable.CreateField(@"DatumBis", string.Empty);
 					IField deltaTableInsVersionField = deltaTable.CreateField(@"InsVersion", string.Empty);
 					IField deltaTableDelVersionField =deltaTable.CreateField(@"DelVersion", string.Empty);
-					andCondition.Add(deltaTableDatumBisField.Compare(dauftrag.OverwriteDatumVon.Value, CompareType.Less).And(deltaTableDatumVonField.Compare(dauftrag.OverwriteDatumBis, CompareType.Greater)));
+					andCondition.Add(deltaTableDatumBisField.Compare(dauftrag.OverwriteDatumVon.Value, CompareType.GreaterOrEqual).And(deltaTableDatumVonField.Compare(dauftrag.OverwriteDatumBis, CompareType.LessOrEqual)));
 					andCondition.Add(deltaTableInsVersionField.Compare(dposition.MinTransactionNumber, CompareType.LessOrEqual).And(deltaTableDelVersionField.Compare(dposition.MinTransactionNumber, CompareType.LessOrEqual).Or(deltaTableDelVersionField.Compare(dposition.MaxTransactionNumber, CompareType.GreaterOrEqual))));
 					existingRowsWithStartDate.Where.And.Add(andCondition);
 					// Ende Gültigkeitsdatum abwandeln
