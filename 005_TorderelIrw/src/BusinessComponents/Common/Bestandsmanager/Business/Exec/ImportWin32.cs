@@ -166,10 +166,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 DiensteService.Dimitra.DisableCancel = false;
                 DiensteService.Dimitra.DatapathName = bdParams.DestinationPath;
                 DiensteService.Dimitra.XmlFile = System.IO.Path.Combine(DataAccess.EnvironmentService.GetProgPath("IRW00100"), "dpsetupdata-Win32-Krw.xml");
-                // Builds the empty KR structure in DestinationPath. Any other result, or an empty
-                // item list, skips the import and returns without adding an error entry.
+                // Builds the empty KR structure in DestinationPath. Any other result adds an error
+                // entry; an empty item list skips the import without adding one.
                 DimitraErrorCode errorCode = DiensteService.Dimitra.Execute();
-                if (errorCode == DimitraErrorCode.NoError && bdParams.Ordnungsbegriffe.Count > 0)
+                if (errorCode != DimitraErrorCode.NoError)
+                {
+                    ErrorHelper.Add(resultService, "04542", "Path", bdParams.DestinationPath);
+                }
+                else if (bdParams.Ordnungsbegriffe.Count > 0)
                 {
                     // Each call takes a fresh temporary folder from the service. The finally block
                     // below removes it, even on failure.
@@ -524,6 +528,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 
                         // 7. Skripten die nach dem Anpassen der Datenstrukturen nochmals angewendet werden müssen
                         this.AnlRunFinishScripts(bdParams.DestinationPath, resultService);
+                        if (!resultService.NoError())
+                        {
+                            return resultService;
+                        }
 
                         // 8. Datenbank-Version aktuell setzen
                         this.AnlWriteDBVersion(di);
