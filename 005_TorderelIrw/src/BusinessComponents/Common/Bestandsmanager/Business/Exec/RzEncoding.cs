@@ -63,7 +63,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
       for (int i = 0; i < 256; i++)
       {
         Byte[] byteArr = new Byte[1];
-        byteArr[0] = srcOrDest ? aetab[i] : eatab[i];
+        byteArr[0] = srcOrDest ? (aetab != null ? aetab[i] : (Byte)i) : (eatab != null ? eatab[i] : (Byte)i);
         sb.AppendFormat("0x{0:X02},", Convert.ToInt32(byteArr[0]));
         sbDbg.AppendFormat("{0,4}", byteArr[0] == 0x00 ? " " : encode.GetString(byteArr));
 
