@@ -1,7 +1,7 @@
 /*
  * Owns a native lock token created for a ZGV handle and a key, and keeps that handle so the token
  * can be unlocked through it. NativeMethods skips the unlock once the handle is closed or invalid,
- * so tokens must be released before their handle.
+ * so each token holds a reference on its handle until the token is released.
  */
 using System.Security;
 using System.Security.Permissions;
@@ -28,6 +28,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			SafeZgvLock lockToken = NativeMethods.CreateZgvToken(hZgv, key, berNr, mdtNr, wjBeg, skr, lfdNr);
 
 			lockToken.zgvHandle = hZgv;
+			if (!lockToken.IsInvalid)
+			{
+				hZgv.DangerousAddRef(ref lockToken.zgvHandleAddRef);
+			}
 
 			return lockToken;
 		}
@@ -43,7 +47,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 
 		protected override bool ReleaseHandle()
 		{
-			return NativeMethods.ReleaseZgvToken(this.zgvHandle, this.handle);
+			bool released = NativeMethods.ReleaseZgvToken(this.zgvHandle, this.handle);
+			if (this.zgvHandleAddRef)
+			{
+				this.zgvHandleAddRef = false;
+				this.zgvHandle.DangerousRelease();
+			}
+			return released;
 		}
 
 		#endregion
@@ -51,6 +61,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 		#region Private Fields
 
 		private SafeZgvHandle zgvHandle;
+
+		private bool zgvHandleAddRef;
 
 		#endregion
 	}
