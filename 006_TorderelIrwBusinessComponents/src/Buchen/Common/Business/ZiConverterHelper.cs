@@ -576,6 +576,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 // Spaces left after the previous token are trimmed first, so runs of spaces act as
                 // one separator and never produce empty tokens.
                 val = val.Trim();
+                if (val.Length == 0)
+                {
+                    break;
+                }
                 int pos = 0;
                 // A token that opens with a double quote runs to the next double quote, so it may
                 // contain spaces. The opening quote is dropped here and the closing one by the
