@@ -103,7 +103,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (dokumentLink ?? "").GetHashCode() ^ ((quellSystem ?? "").GetHashCode() * 31);
         }
 
         /// <summary>
