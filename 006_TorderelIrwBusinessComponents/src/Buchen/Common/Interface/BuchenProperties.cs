@@ -1833,7 +1833,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hash = ANSICHT_PN_NeueGruppe.GetHashCode();
+            hash = (hash * 397) ^ WAEHRUNGSUMRECHNUNG_Ertragskonto.GetHashCode();
+            hash = (hash * 397) ^ WAEHRUNGSUMRECHNUNG_Aufwandskonto.GetHashCode();
+            return hash;
         }
 
         #region ISettings-Interface
@@ -1874,7 +1877,12 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
             // Entries are added under the same keys and in this instance's enumeration order.
             foreach (KeyValuePair<string, PropertyEntry> entry in this.m_properties)
             {
-                clonedProps.m_properties.Add(entry.Key, entry.Value);
+                PropertyEntry copy = new PropertyEntry(entry.Value.value, entry.Value.inactivevalue, entry.Value.active);
+                foreach (var inactivatorKey in entry.Value.inactivatorKeys)
+                {
+                    copy.inactivatorKeys.Add(inactivatorKey);
+                }
+                clonedProps.m_properties.Add(entry.Key, copy);
             }
             // Copied last because the constructor reset IsDirty to false.
             // InactivePropertiesEnabled is not copied and stays at the constructor's true.

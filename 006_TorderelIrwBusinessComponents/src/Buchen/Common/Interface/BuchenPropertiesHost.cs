@@ -139,7 +139,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hash = UserProperties.GetHashCode();
+            hash = (hash * 397) ^ BeraterMandantProperties.GetHashCode();
+            hash = (hash * 397) ^ UserBeraterMandantProperties.GetHashCode();
+            return hash;
         }
 
         public BuchenPropertiesHost()
