@@ -123,7 +123,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hash = BEZUG_Konten.GetHashCode();
+            hash = (hash * 397) ^ BEZUG_BilanzPosten.GetHashCode();
+            hash = (hash * 397) ^ BUCHSATZ_EingabeUnterstuetzungKonto.GetHashCode();
+            hash = (hash * 397) ^ BUCHSATZ_TextschluesselErfassungSKR14.GetHashCode();
+            return hash;
         }
 
         #region ISettings Members
@@ -145,10 +149,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         #region ICloneable Members
 
         /// <summary>
-        /// Clear drops the defaults the constructor seeded, and entries are then added by
-        /// reference, so both instances share the same PropertyEntry objects. A later set on either
-        /// one changes the shared entry, but the event and IsDirty fire only on the instance
-        /// called. InactivePropertiesEnabled is true in the copy because the constructor set it.
+        /// Clear drops the defaults the constructor seeded, and each entry is then copied into a
+        /// new PropertyEntry, so later sets on either instance do not affect the other.
+        /// InactivePropertiesEnabled is true in the copy because the constructor set it.
         /// </summary>
         public object Clone()
         {
@@ -157,7 +160,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
             foreach (KeyValuePair<string,PropertyEntry> entry in m_properties)
             {
-                dolly.m_properties.Add(entry.Key,entry.Value);
+                PropertyEntry copy = new PropertyEntry(entry.Value.value, entry.Value.value, entry.Value.active);
+                copy.inactivevalue = entry.Value.inactivevalue;
+                dolly.m_properties.Add(entry.Key, copy);
             }
             dolly.IsDirty = this.IsDirty;
             
