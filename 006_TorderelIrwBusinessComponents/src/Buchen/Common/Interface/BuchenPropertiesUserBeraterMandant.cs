@@ -110,7 +110,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hash = WAEHRUNGSUMRECHNUNG_AutomKursErmitteln.GetHashCode();
+            hash = (hash * 397) ^ WAEHRUNGSUMRECHNUNG_Kurstyp.GetHashCode();
+            hash = (hash * 397) ^ WAEHRUNGSUMRECHNUNG_KursFuerSkonto.GetHashCode();
+            return hash;
         }
 
         #region ISettings Members
@@ -132,8 +135,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
         #region ICloneable Members
 
         /// <summary>
-        /// The copy shares the original's PropertyEntry objects rather than new ones, so a set on
-        /// either instance changes the value both read. IsDirty is copied and
+        /// The copy gets its own PropertyEntry objects with the original's values and active flags,
+        /// so a set on either instance does not affect the other. IsDirty is copied and
         /// InactivePropertiesEnabled comes from the constructor.
         /// </summary>
         public object Clone()
@@ -143,7 +146,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
             foreach (KeyValuePair<string, PropertyEntry> entry in m_properties)
             {
-                dolly.m_properties.Add(entry.Key, entry.Value);
+                PropertyEntry copy = new PropertyEntry(entry.Value.value);
+                copy.inactivevalue = entry.Value.inactivevalue;
+                copy.active = entry.Value.active;
+                dolly.m_properties.Add(entry.Key, copy);
             }
             dolly.IsDirty = this.IsDirty;
 
