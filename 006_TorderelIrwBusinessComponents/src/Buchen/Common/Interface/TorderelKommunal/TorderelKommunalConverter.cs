@@ -354,7 +354,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface.TorderelKommun
 			belegsatz.Text = irwBelegSatz.Text;
 			belegsatz.Umsatz = irwBelegSatz.Umsatz;
 			belegsatz.Umsatzsteuerschluesselnummer = irwBelegSatz.Umsatzsteuerschluesselnummer;
-			belegsatz.BruttoNettoKennz = 'B';
+			if (string.IsNullOrEmpty(irwBelegSatz.BruttoNettoKennzeichen) || irwBelegSatz.BruttoNettoKennzeichen.Length != 1)
+				belegsatz.BruttoNettoKennz = 'B';
 			belegsatz.Waehrung = "EUR";
 			belegsatz.LuLSachverhalt = irwBelegSatz.LuLSachverhalt;
 			belegsatz.LuLFunktionsergaenzung = irwBelegSatz.LuLFunktionsergaenzung;
