@@ -76,7 +76,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
         /// <returns>Berechneter Hashwert.</returns>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return Panel_Details_Height.GetHashCode() ^ Panel_Details_Collapsed.GetHashCode();
 		}
 
         /// <summary>
