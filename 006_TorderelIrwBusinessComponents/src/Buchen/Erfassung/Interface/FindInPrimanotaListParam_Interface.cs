@@ -279,7 +279,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 		/// <returns>Der ermittelte Wert</returns>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode ();
+			return this.Stapelidentifikator.GetHashCode() ^ (this.Suchrichtung.GetHashCode() * 397) ^ this.SuchAktion.GetHashCode();
 		}
 
 		#region ICloneable Members
@@ -289,8 +289,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 		/// </summary>
 		public object Clone()
 		{
-			// Copies every scalar setting through its property. The ranges are copied only as far
-			// as the BelegidentifikatorRanges getter returns them, which is a single collection.
+			// Copies every scalar setting through its property. The ranges of both directions are
+			// copied into the matching collection of the clone.
 			FindInPrimanotaListParam clone = new FindInPrimanotaListParam();
 
 			clone.Stapelidentifikator = this.Stapelidentifikator;
@@ -304,15 +304,17 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 			clone.SuchUmfang = this.SuchUmfang;
 			clone.HinweiseIgnorieren = this.HinweiseIgnorieren;
 
-			// On the clone both collections start empty. With NachUnten the getter returns SrUp
-			// every time, so all copies land there; with any other direction they land in SrDown.
-			// Reading BelegidentifikatorRanges on the clone still finds them through the getter's
-			// fallback.
-			foreach(BelegidentifikatorBereich bereich in this.BelegidentifikatorRanges )
+			// On the clone both collections start empty. Each direction's ranges are copied into
+			// the clone's collection for the same direction.
+			foreach(BelegidentifikatorBereich bereich in this.BelegidentifikatorRangesSrDown )
 			{
 				// Each range is rebuilt from its bounds, so the clone holds new range objects and
 				// does not share them with the original.
-				clone.BelegidentifikatorRanges.Add(new BelegidentifikatorBereich(bereich.BelegidentifikatorVon, bereich.BelegidentifikatorBis));
+				clone.BelegidentifikatorRangesSrDown.Add(new BelegidentifikatorBereich(bereich.BelegidentifikatorVon, bereich.BelegidentifikatorBis));
+			}
+			foreach(BelegidentifikatorBereich bereich in this.BelegidentifikatorRangesSrUp )
+			{
+				clone.BelegidentifikatorRangesSrUp.Add(new BelegidentifikatorBereich(bereich.BelegidentifikatorVon, bereich.BelegidentifikatorBis));
 			}
 			return clone;
 		}
