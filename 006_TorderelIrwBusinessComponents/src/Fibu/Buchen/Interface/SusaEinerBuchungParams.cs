@@ -130,7 +130,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((stapelidentifikator.GetHashCode() * 397) ^ belegidentifikator.GetHashCode());
         }
 
         #region ICloneable Member
