@@ -74,7 +74,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
         [Dataelement(666, "Torderel.Irw.ProjectInventory")]
         [ReadOnly(false)]
         [TypeConverter(typeof(DataelementValueTypeConverter))]
-        [DisplayName("ErtragskontoBeschriftung")]
+        [DisplayName("AufwandskontoBeschriftung")]
         [Browsable(true)]
         public string AufwandskontoBeschriftung
         {
