@@ -105,9 +105,10 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
                 int zeitabstand = wiederkehrendeBuchung.AusfZeitabstand.Value;
                 if ((tagImMonat > 0) && (zeitabstand > 0))
                 {
-                    // With forceNextDate, a due day beyond this month's length also advances. For
-                    // example, with day 31 a forced call on 10 February moves to March.
-                    if ((calcDate.Day > tagImMonat) || (forceNextDate && ((calcDate.Day == tagImMonat) || (tagImMonat > DateTime.DaysInMonth(calcDate.Year, calcDate.Month)))))
+                    // With forceNextDate, a due day beyond this month's length also advances once
+                    // calcDate is on the month's last day. For example, with day 31 a forced call
+                    // on 29 February 2024 moves to March, while one on 10 February gives 29 February.
+                    if ((calcDate.Day > tagImMonat) || (forceNextDate && ((calcDate.Day == tagImMonat) || ((tagImMonat > DateTime.DaysInMonth(calcDate.Year, calcDate.Month)) && (calcDate.Day == DateTime.DaysInMonth(calcDate.Year, calcDate.Month))))))
                     {
                         time = time.AddMonths(zeitabstand);
                     }
