@@ -156,7 +156,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void System.Collections.Generic.ICollection<IAnlAUSW_InventarstammTemp>.CopyTo(IAnlAUSW_InventarstammTemp[] array, int arrayIndex)
 		{
-			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] dataObjectArray = new IDataObject[base.Count];
 			((System.Collections.Generic.List<IDataObject>)this).CopyTo(dataObjectArray, 0);
 			System.Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
 		}
