@@ -139,7 +139,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
             return castItem != null && Contains(castItem);
         }
         void ICollection<IAnlAUSW_ZotSSFPErstellungTemp>.CopyTo(IAnlAUSW_ZotSSFPErstellungTemp[] array, int arrayIndex){
-            var tmp = new AnlAUSW_ZotSSFPErstellungTempSmart[array.Length - arrayIndex];
+            var tmp = new AnlAUSW_ZotSSFPErstellungTempSmart[Count];
             CopyTo(tmp, 0);
             Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
         }
