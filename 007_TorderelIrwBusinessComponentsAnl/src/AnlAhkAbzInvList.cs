@@ -157,7 +157,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 		{
 			var tmp = new IDataObject[array.Length - arrayIndex];
 			((System.Collections.Generic.List<IDataObject>)this).CopyTo(tmp, 0);
-			Array.Copy(tmp, 0, array, arrayIndex,tmp.Length);
+			Array.Copy(tmp, 0, array, arrayIndex, this.Count);
 		}
 		
 		int ICollection<IAnlAhkAbzInv>.Count
