@@ -208,7 +208,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlAnSkTemp>.CopyTo(IAnlAnSkTemp[] array, int arrayIndex)
 		{
-			IDataObject[] baseArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] baseArray = new IDataObject[base.Count];
 			base.CopyTo(baseArray, 0);
 			Array.Copy(baseArray, 0, array, arrayIndex, baseArray.Length);
 		}
