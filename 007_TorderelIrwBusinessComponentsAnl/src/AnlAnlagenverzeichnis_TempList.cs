@@ -184,7 +184,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlAnlagenverzeichnis_Temp>.CopyTo(IAnlAnlagenverzeichnis_Temp[] array, int arrayIndex)
         {
-            IDataObject [] arr = new IDataObject [array.Length - arrayIndex];
+            IDataObject [] arr = new IDataObject [base.Count];
             CopyTo(arr, 0);
             Array.Copy(arr, 0, array, arrayIndex, arr.Length);
 
