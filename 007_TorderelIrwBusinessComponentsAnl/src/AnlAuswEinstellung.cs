@@ -712,7 +712,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		/// </summary>
 		public Int16 Anzahl
 		{
-			get { return (Int16)GetPropertyValue(45); }
+			get { return ((Int16?)GetPropertyValue(45)).GetValueOrDefault(); }
 			set { SetPropertyValue(45, value); }
 		}
 		/// <summary>
