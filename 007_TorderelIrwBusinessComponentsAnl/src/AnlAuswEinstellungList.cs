@@ -165,7 +165,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
         void System.Collections.Generic.ICollection<Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlAuswEinstellung>.CopyTo(Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlAuswEinstellung[] array, int arrayIndex)
         {
-			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] concreteArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] concreteArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
 			this.CopyTo(concreteArray, 0);
             System.Array.Copy(concreteArray, 0, array, arrayIndex, concreteArray.Length);
         }
