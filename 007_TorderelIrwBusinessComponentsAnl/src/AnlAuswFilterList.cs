@@ -212,11 +212,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
 
         void global::System.Collections.Generic.ICollection<Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlAuswFilter>.CopyTo(IAnlAuswFilter[] array, int arrayIndex) {
-            // Example: an array of length 10 with arrayIndex 3 gives a 7-slot buffer. With 4
-            // items, buffer slots 0 to 3 are filled and 4 to 6 stay null, and all 7 are copied to
-            // array positions 3 to 9, so positions 7 to 9 become null. An arrayIndex above
-            // array.Length makes the size negative, and the allocation throws OverflowException.
-            IDataObject[] data = new IDataObject[array.Length - arrayIndex];
+            // Example: an array of length 10 with arrayIndex 3 and 4 items gives a 4-slot buffer,
+            // which is copied to array positions 3 to 6, so positions 7 to 9 keep their values.
+            // Array.Copy throws when the array has too little room from arrayIndex on.
+            IDataObject[] data = new IDataObject[this.Count];
             this.CopyTo(data, 0);
             Array.Copy(data, 0, array, arrayIndex, data.Length);
         }
