@@ -213,12 +213,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
 
         void global::System.Collections.Generic.ICollection<Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IAnlAuswFilterPaket>.CopyTo(IAnlAuswFilterPaket[] array, int arrayIndex) {
-            // The buffer spans from arrayIndex to the end of array. Example: with array length 6,
-            // arrayIndex 2 and 3 items, the buffer has 4 slots and the last one stays null, so
-            // copying all 4 writes the items to positions 2 to 4 and null to position 5. An
-            // arrayIndex greater than array.Length gives a negative size, and the allocation
-            // throws OverflowException.
-            IDataObject[] data = new IDataObject[array.Length - arrayIndex];
+            // The buffer holds exactly the items of the list. Example: with array length 6,
+            // arrayIndex 2 and 3 items, the buffer has 3 slots, so the items go to positions
+            // 2 to 4 and position 5 keeps its value. An arrayIndex that leaves too little room
+            // in array makes Array.Copy throw.
+            IDataObject[] data = new IDataObject[this.Count];
             this.CopyTo(data, 0);
             Array.Copy(data, 0, array, arrayIndex, data.Length);
         }
