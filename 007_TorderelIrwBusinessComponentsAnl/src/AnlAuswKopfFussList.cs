@@ -285,7 +285,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             ((List<IDataObject>)this).CopyTo(tempArrayToCopy, 0);
             // Array.Copy checks each element against IAnlAuswKopfFuss while it writes into the
             // typed array.
-            System.Array.Copy(tempArrayToCopy, 0, array, arrayIndex, tempArrayToCopy.Length);
+            System.Array.Copy(tempArrayToCopy, 0, array, arrayIndex, this.Count);
         }
 
         int System.Collections.Generic.ICollection<IAnlAuswKopfFuss>.Count
