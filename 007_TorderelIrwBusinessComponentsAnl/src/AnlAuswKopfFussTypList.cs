@@ -273,10 +273,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlAuswKopfFussTyp>.CopyTo(IAnlAuswKopfFussTyp[] array, int arrayIndex)
         {
-            // The temporary array is sized to the room after arrayIndex, and the list copy throws
-            // ArgumentException when the list has more items than that. For example, length 4 with
+            // The temporary array is sized to the item count, and Array.Copy throws
+            // ArgumentException when the room after arrayIndex is smaller than that. For example, length 4 with
             // arrayIndex 1 leaves room 3, so 3 items fit but 4 do not.
-            IDataObject[] tempArrayToCopy = new IDataObject[array.Length-arrayIndex];
+            IDataObject[] tempArrayToCopy = new IDataObject[this.Count];
             ((List<IDataObject>)this).CopyTo(tempArrayToCopy, 0);
             // Array.Copy checks each element against IAnlAuswKopfFussTyp as it writes into the
             // typed array.
