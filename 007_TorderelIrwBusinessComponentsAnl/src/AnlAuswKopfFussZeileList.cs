@@ -165,7 +165,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 		{
 			IDataObject[] tempArray = new IDataObject[array.Length - arrayIndex];
 			CopyTo(tempArray, 0);
-			Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
+			Array.Copy(tempArray, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlAuswKopfFussZeile>.Count
