@@ -145,7 +145,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
             return Contains(dataObject);
         }
         void ICollection<IAnlBebuchteKontenIRW>.CopyTo(IAnlBebuchteKontenIRW[] array, int arrayIndex){
-            var tmp = new IDataObject[array.Length - arrayIndex];
+            var tmp = new IDataObject[Count];
             CopyTo(tmp, 0);
             Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
         }
