@@ -170,7 +170,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlBestandRz>.CopyTo(IAnlBestandRz[] array, int arrayIndex)
         {
-            IDataObject[] baseArray = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] baseArray = new IDataObject[base.Count];
             base.CopyTo(baseArray, 0);
             Array.Copy(baseArray, 0, array, arrayIndex, baseArray.Length);
         }
