@@ -169,7 +169,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
 			var objArray = new IDataObject[array.Length - arrayIndex];
 			((List<IDataObject>)this).CopyTo(objArray, 0);
-			Array.Copy(objArray, 0, array, arrayIndex, objArray.Length);
+			Array.Copy(objArray, 0, array, arrayIndex, base.Count);
     }
 
     int ICollection<IAnlBewegung>.Count
