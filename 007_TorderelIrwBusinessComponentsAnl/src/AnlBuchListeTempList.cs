@@ -189,7 +189,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlBuchListeTemp>.CopyTo(IAnlBuchListeTemp[] array, int arrayIndex)
 		{
-			IDataObject[] tmp = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] tmp = new IDataObject[base.Count];
 			base.CopyTo(tmp, 0);
 			Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
 		}
