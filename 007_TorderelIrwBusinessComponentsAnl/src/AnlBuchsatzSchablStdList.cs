@@ -184,7 +184,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
 			base.CopyTo(dataObjectArray, 0);
-			Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
+			Array.Copy(dataObjectArray, 0, array, arrayIndex, base.Count);
 		}
 		int ICollection<IAnlBuchsatzSchablStd>.Count
 		{
