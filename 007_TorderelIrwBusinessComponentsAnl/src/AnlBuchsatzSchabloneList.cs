@@ -189,7 +189,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void global::System.Collections.Generic.ICollection<IAnlBuchsatzSchablone>.CopyTo(IAnlBuchsatzSchablone[] array, int arrayIndex)
         {
-            global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tmpArray = new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+            global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tmpArray = new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
             base.CopyTo(tmpArray, 0);
             global::System.Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
         }
