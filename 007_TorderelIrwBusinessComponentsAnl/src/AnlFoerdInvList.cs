@@ -294,7 +294,7 @@ bool System.Collections.Generic.ICollection<IAnlFoerdInv>.Contains(IAnlFoerdInv 
 
 void System.Collections.Generic.ICollection<IAnlFoerdInv>.CopyTo(IAnlFoerdInv[] array, int arrayIndex)
 {
-	IDataObject[] copyArray = new IDataObject[array.Length - arrayIndex];
+	IDataObject[] copyArray = new IDataObject[this.Count];
 	this.CopyTo(copyArray, 0);
 	Array.Copy(copyArray, 0, array, arrayIndex, copyArray.Length);
 }
