@@ -293,7 +293,7 @@ bool System.Collections.Generic.ICollection<IAnlFtImportKonten>.Contains(IAnlFtI
 
 void System.Collections.Generic.ICollection<IAnlFtImportKonten>.CopyTo(IAnlFtImportKonten[] array, int arrayIndex)
 {
-	IDataObject[] copyArray = new IDataObject[array.Length - arrayIndex];
+	IDataObject[] copyArray = new IDataObject[this.Count];
 	this.CopyTo(copyArray, 0);
 	Array.Copy(copyArray, 0, array, arrayIndex, copyArray.Length);
 }
