@@ -162,7 +162,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 		void ICollection<IAnlImportKonten>.CopyTo(IAnlImportKonten[] array, int arrayIndex) {
 			IDataObject[] tmp = new IDataObject[array.Length - arrayIndex];
 			((List<IDataObject>)this).CopyTo(tmp, 0);
-			Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
+			Array.Copy(tmp, 0, array, arrayIndex, this.Count);
 		}
 
 		int ICollection<IAnlImportKonten>.Count => this.Count;
