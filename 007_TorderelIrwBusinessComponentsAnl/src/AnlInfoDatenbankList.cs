@@ -207,7 +207,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             int arrayIndex)
         {
             IDataObject[] tmp = 
-                new IDataObject[array.Length - arrayIndex];
+                new IDataObject[base.Count];
             CopyTo(tmp, 0);
             Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
         }
