@@ -209,7 +209,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             IDataObject[] tmp = 
                 new IDataObject[array.Length - arrayIndex];
             CopyTo(tmp, 0);
-            Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
+            Array.Copy(tmp, 0, array, arrayIndex, base.Count);
         }
 
         int ICollection<IAnlInfoLoeschDb>.Count
