@@ -155,7 +155,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
             CopyTo(temp, 0);
-            Array.Copy(temp, 0, array, arrayIndex, temp.Length);
+            Array.Copy(temp, 0, array, arrayIndex, Count);
         }
 
         int ICollection<IAnlInvKost1>.Count
