@@ -153,7 +153,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInvKost2>.CopyTo(IAnlInvKost2[] array, int arrayIndex)
         {
-            IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] temp = new IDataObject[Count];
             CopyTo(temp, 0);
             Array.Copy(temp, 0, array, arrayIndex, temp.Length);
         }
