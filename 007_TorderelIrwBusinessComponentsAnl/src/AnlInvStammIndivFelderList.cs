@@ -271,7 +271,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 			CopyTo(objectArray, 0);
 
-			Array.Copy(objectArray, 0, array, arrayIndex, objectArray.Length);
+			Array.Copy(objectArray, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlInvStammIndivFelder>.Count
