@@ -229,7 +229,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
       /// </summary>
       void System.Collections.Generic.ICollection<IAnlInventarIndivFelderView>.CopyTo(IAnlInventarIndivFelderView[] array, int arrayIndex)
       {
-         AnlInventarIndivFelderViewSmart[] typedArray = new AnlInventarIndivFelderViewSmart[array.Length - arrayIndex];
+         AnlInventarIndivFelderViewSmart[] typedArray = new AnlInventarIndivFelderViewSmart[base.Count];
          base.CopyTo(typedArray, 0);
          Array.Copy(typedArray, 0, array, arrayIndex, typedArray.Length);
       }
