@@ -237,7 +237,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
       /// </summary>
       void System.Collections.Generic.ICollection<IAnlInventarKontenListe>.CopyTo(IAnlInventarKontenListe[] array, int arrayIndex)
       {
-         IDataObject[] typedArray = new IDataObject[array.Length - arrayIndex];
+         IDataObject[] typedArray = new IDataObject[base.Count];
          base.CopyTo(typedArray, 0);
          Array.Copy(typedArray, 0, array, arrayIndex, typedArray.Length);
       }
