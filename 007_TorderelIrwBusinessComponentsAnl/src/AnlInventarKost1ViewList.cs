@@ -194,11 +194,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlInventarKost1View>.CopyTo(IAnlInventarKost1View[] array, int arrayIndex)
         {
-            // The temporary array covers the slots from arrayIndex to the end of the target. For
-            // example, with a target of length 10 and arrayIndex 3, seven slots are filled at
-            // offset 0 and then copied into positions 3 to 9. If arrayIndex is greater than the
-            // target length, the negative size makes the allocation throw.
-            IDataObject[] tmpArray = new IDataObject[array.Length - arrayIndex];
+            // The temporary array holds exactly the list's entries. For example, with three
+            // entries and arrayIndex 3, three slots are filled at offset 0 and then copied into
+            // positions 3 to 5. If the target lacks room from arrayIndex on, Array.Copy throws.
+            IDataObject[] tmpArray = new IDataObject[this.Count];
             this.CopyTo(tmpArray, 0);
             Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
         }
