@@ -165,7 +165,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInventarKurzView>.CopyTo(IAnlInventarKurzView[] array, int arrayIndex)
         {
-            AnlInventarKurzViewSmart[] aTmp = new AnlInventarKurzViewSmart[array.Length - arrayIndex];
+            AnlInventarKurzViewSmart[] aTmp = new AnlInventarKurzViewSmart[this.Count];
             this.CopyTo(aTmp, 0);
             Array.Copy(aTmp, 0, array, arrayIndex, aTmp.Length);
         }
