@@ -179,7 +179,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInventarSofortAbgangView>.CopyTo(IAnlInventarSofortAbgangView[] array, int arrayIndex)
         {
-            IDataObject[] aTmp = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] aTmp = new IDataObject[base.Count];
             this.CopyTo(aTmp, 0);
             Array.Copy(aTmp, 0, array, arrayIndex, aTmp.Length);
         }
