@@ -143,7 +143,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
         void ICollection<IAnlInventarSofortAbgangView>.CopyTo(IAnlInventarSofortAbgangView[] array, int arrayIndex)
         {
-            var arr = new AnlInventarSofortAbgangViewSmart[array.Length - arrayIndex];
+            var arr = new AnlInventarSofortAbgangViewSmart[Count];
             CopyTo(arr, 0);
             Array.Copy(arr, 0, array, arrayIndex, arr.Length);
         }
