@@ -196,7 +196,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
 			((List<IDataObject>)this).CopyTo(dataObjectArray, 0);
-			Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
+			Array.Copy(dataObjectArray, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlInventarSofortView>.Count
