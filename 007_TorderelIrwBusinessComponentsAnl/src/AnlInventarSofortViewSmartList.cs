@@ -198,7 +198,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 
         void ICollection<IAnlInventarSofortView>.CopyTo(IAnlInventarSofortView[] array, int arrayIndex)
         {
-            AnlInventarSofortViewSmart[] arr = new AnlInventarSofortViewSmart[array.Length - arrayIndex];
+            AnlInventarSofortViewSmart[] arr = new AnlInventarSofortViewSmart[Count];
             CopyTo(arr, 0);
             Array.Copy(arr, 0, array, arrayIndex, arr.Length);
         }
