@@ -179,11 +179,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void global::System.Collections.Generic.ICollection<IAnlInventarStamm>.CopyTo(IAnlInventarStamm[] array, int arrayIndex)
 		{
-			// The buffer is sized to all the space after arrayIndex, not to Count: for an array of
-			// 10 and arrayIndex 2, the list fills an 8-slot buffer from its start and all eight
-			// slots are then copied into array[2] to array[9]. An arrayIndex past the end gives a
-			// negative size, and the allocation throws OverflowException.
-			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] dataObjs = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+			// The buffer is sized to Count: the list fills it from its start and only those
+			// slots are then copied into array from arrayIndex on. Too little space after
+			// arrayIndex makes Array.Copy throw.
+			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] dataObjs = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
 			this.CopyTo(dataObjs, 0);
 			global::System.Array.Copy(dataObjs, 0, array, arrayIndex, dataObjs.Length);
 		}
