@@ -205,7 +205,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             ( ( List<IDataObject> )this ).CopyTo( cloned, 0 );
             // Array.Copy checks each element against the interface element type as it writes it
             // into the target array.
-            Array.Copy( cloned, 0, array, arrayIndex, cloned.Length );
+            Array.Copy( cloned, 0, array, arrayIndex, this.Count );
         }
 
         int System.Collections.Generic.ICollection<IAnlInventarSummenBilMoG>.Count
