@@ -244,7 +244,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// <param name="arrayIndex">The zero-based index in the source list at which copying begins.</param>
         void ICollection<IAnlInventarSummenKonsTemp>.CopyTo(IAnlInventarSummenKonsTemp[] array, int arrayIndex)
         {
-            var t = new IDataObject[array.Length - arrayIndex];
+            var t = new IDataObject[base.Count];
             base.CopyTo(t, 0);
             Array.Copy(t, 0, array, arrayIndex, t.Length);
         }
