@@ -449,6 +449,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		public IAnlInventarSummenKonsTemp Clone()
 		{
 			var result = new AnlInventarSummenKonsTempSmart();
+			Copy(result, this);
 			return result;
 		}
 
