@@ -227,10 +227,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
     	void ICollection<IAnlInventarSummenKonsTemp>.CopyTo(IAnlInventarSummenKonsTemp[] array, int arrayIndex)
     	{
-    		// The temporary array is sized to the room left in the target. Example: a target of
-    		// length 10 with arrayIndex 2 gives 8 slots, the rows fill them from slot 0, and all 8
-    		// slots are copied into target slots 2 to 9.
-    		AnlInventarSummenKonsTempSmart[] tmparray = new AnlInventarSummenKonsTempSmart[array.Length - arrayIndex];
+    		// The temporary array is sized to the row count. Example: 3 rows with arrayIndex 2
+    		// fill 3 slots from slot 0, and those 3 slots are copied into target slots 2 to 4.
+    		AnlInventarSummenKonsTempSmart[] tmparray = new AnlInventarSummenKonsTempSmart[base.Count];
     		base.CopyTo(tmparray, 0);
     		System.Array.Copy(tmparray, 0, array, arrayIndex, tmparray.Length);
     	}
