@@ -211,10 +211,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     	void ICollection<IAnlInventarSummen>.CopyTo(IAnlInventarSummen[] array, int arrayIndex)
     	{
     		// The temporary array is sized to the room left in the target from arrayIndex onward;
-    		// all of it is then copied into the target starting at arrayIndex.
+    		// only the list's items are then copied into the target starting at arrayIndex.
     		IDataObject[] tmparray = new IDataObject[array.Length - arrayIndex];
     		base.CopyTo(tmparray, 0);
-    		System.Array.Copy(tmparray, 0, array, arrayIndex, tmparray.Length);
+    		System.Array.Copy(tmparray, 0, array, arrayIndex, base.Count);
     	}
 
     	int ICollection<IAnlInventarSummen>.Count
