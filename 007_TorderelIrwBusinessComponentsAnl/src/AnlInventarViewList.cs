@@ -235,7 +235,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		/// </summary>
 		void ICollection<IAnlInventarView>.CopyTo(IAnlInventarView[] array, int arrayIndex)
 		{
-			IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] temp = new IDataObject[this.Count];
 			this.CopyTo(temp, 0);
 			Array.Copy(temp, 0, array, arrayIndex, temp.Length);
 		}
