@@ -158,6 +158,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         public IAnlInventarView Clone()  
         { 
             var returnObject = new AnlInventarViewSmart();
+            AnlInventarViewSmart.Copy(returnObject, this);
             return returnObject;
         } 
         /// <summary>
