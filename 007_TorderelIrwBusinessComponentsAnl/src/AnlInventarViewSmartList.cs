@@ -209,7 +209,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		/// <param name="arrayIndex">Index of the array.</param>
 		void ICollection<IAnlInventarView>.CopyTo(IAnlInventarView[] array, int arrayIndex)
 		{
-			AnlInventarViewSmart[] arrAsSameArray = new AnlInventarViewSmart[array.Length - arrayIndex];
+			AnlInventarViewSmart[] arrAsSameArray = new AnlInventarViewSmart[base.Count];
 			base.CopyTo(arrAsSameArray, 0);
 			Array.Copy(arrAsSameArray, 0, array, arrayIndex, arrAsSameArray.Length);
 		}
