@@ -216,10 +216,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInventarsummenAA>.CopyTo(IAnlInventarsummenAA[] array, int arrayIndex)
         {
-            // The base CopyTo fills an IDataObject buffer sized to the space left in the target
-            // from arrayIndex onward. Array.Copy then moves the buffer into the typed array,
+            // The base CopyTo fills an IDataObject buffer sized to the number of items in the
+            // list. Array.Copy then moves the buffer into the typed array from arrayIndex onward,
             // casting each element.
-            IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] temp = new IDataObject[Count];
             CopyTo(temp, 0);
             Array.Copy(temp, 0, array, arrayIndex, temp.Length);
         }
