@@ -181,7 +181,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlInventarsummenAATemp>.CopyTo(IAnlInventarsummenAATemp[] array, Int32 arrayIndex)
         {
-            IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] temp = new IDataObject[Count];
             CopyTo(temp, 0);
             Array.Copy(temp, 0, array, arrayIndex, temp.Length);
         }
