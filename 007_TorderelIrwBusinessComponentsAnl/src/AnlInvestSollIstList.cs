@@ -146,7 +146,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 
         /// <see cref="System.Collections.Generic.List{T}.CopyTo(T[] ,int)"/>
         void ICollection<IAnlInvestSollIst>.CopyTo(IAnlInvestSollIst[] array, int arrayIndex) {
-            var dest = new IDataObject[array.Length - arrayIndex];
+            var dest = new IDataObject[Count];
             CopyTo(dest, 0);
             Array.Copy(dest, 0, array, arrayIndex, dest.Length);
         }
