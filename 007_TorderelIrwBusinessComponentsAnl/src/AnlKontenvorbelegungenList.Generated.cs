@@ -264,13 +264,13 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			// The temporary array spans from arrayIndex to the end of array. Example: array length
 			// 10 and arrayIndex 3 give 7 slots; with 4 items, positions 3 to 6 receive them and
-			// positions 7 to 9 are set to null by the later Array.Copy. An arrayIndex above
+			// positions 7 to 9 keep their existing contents. An arrayIndex above
 			// array.Length makes the size negative, and the allocation throws OverflowException.
 			global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tmpArray = new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
 			base.CopyTo(tmpArray, 0);
 			// Array.Copy checks each element against IAnlKontenvorbelegungen, so an element that
 			// is not one raises InvalidCastException.
-			global::System.Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
+			global::System.Array.Copy(tmpArray, 0, array, arrayIndex, base.Count);
 		}
 
 
