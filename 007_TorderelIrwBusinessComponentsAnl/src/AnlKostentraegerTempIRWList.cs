@@ -148,7 +148,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			var impl = new IDataObject[array.Length - arrayIndex];
 			base.CopyTo(impl, 0);
-			System.Array.Copy(impl, 0, array, arrayIndex, impl.Length);
+			System.Array.Copy(impl, 0, array, arrayIndex, base.Count);
 		}
 
 		int System.Collections.Generic.ICollection<IAnlKostentraegerTempIRW>.Count
