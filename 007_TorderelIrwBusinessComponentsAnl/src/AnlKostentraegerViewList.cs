@@ -146,7 +146,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void System.Collections.Generic.ICollection<IAnlKostentraegerView>.CopyTo(IAnlKostentraegerView[] array, int arrayIndex)
 		{
-			var impl = new IDataObject[array.Length - arrayIndex];
+			var impl = new IDataObject[base.Count];
 			base.CopyTo(impl, 0);
 			System.Array.Copy(impl, 0, array, arrayIndex, impl.Length);
 		}
