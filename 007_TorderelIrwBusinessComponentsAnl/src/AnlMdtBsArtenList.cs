@@ -262,7 +262,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             var castArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
             this.CopyTo(castArray, 0);
-            Array.Copy(castArray, 0, array, arrayIndex, castArray.Length);
+            Array.Copy(castArray, 0, array, arrayIndex, Count);
         }
 
         /// <summary>
