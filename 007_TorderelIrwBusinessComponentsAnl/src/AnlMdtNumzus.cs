@@ -1136,7 +1136,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         }
 
         void System.Collections.Generic.ICollection<IAnlMdtNumzus>.CopyTo(IAnlMdtNumzus[] array, int arrayIndex) {
-            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] dataObjectArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] dataObjectArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
             base.CopyTo(dataObjectArray, 0);
             System.Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
         }
