@@ -287,11 +287,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 		{
 			// The base CopyTo fills an IDataObject array, so elements are first staged in one
 			// sized to the slots from arrayIndex to the end of array. For example, a length of 10
-			// and arrayIndex 3 give a staging array of 7, which Array.Copy writes to array[3]
-			// through array[9], casting each element to IAnlMdtUser.
+			// and arrayIndex 3 give a staging array of 7, from which Array.Copy writes only the
+			// Count elements from array[3] on, casting each element to IAnlMdtUser.
 			IDataObject[] cache = new IDataObject[array.Length - arrayIndex];
 			CopyTo(cache, 0);
-			Array.Copy(cache, 0, array, arrayIndex, cache.Length);
+			Array.Copy(cache, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlMdtUser>.Count
