@@ -198,7 +198,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			IDataObject[] tmp = new IDataObject[array.Length - arrayIndex];
 			this.CopyTo(tmp, 0);
-			Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
+			Array.Copy(tmp, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlMdtWjBereich>.Count
