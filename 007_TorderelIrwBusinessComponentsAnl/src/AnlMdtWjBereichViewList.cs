@@ -200,7 +200,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlMdtWjBereichView>.CopyTo(IAnlMdtWjBereichView[] array, int arrayIndex)
 		{
-			IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] temp = new IDataObject[this.Count];
 			((List<IDataObject>)this).CopyTo(temp, 0);
 			Array.Copy(temp, 0, array, arrayIndex, temp.Length);
 		}
