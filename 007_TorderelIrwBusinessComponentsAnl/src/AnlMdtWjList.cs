@@ -202,7 +202,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
 			((List<IDataObject>)this).CopyTo(temp, 0);
-			Array.Copy(temp, 0, array, arrayIndex, temp.Length);
+			Array.Copy(temp, 0, array, arrayIndex, base.Count);
 		}
 
 		int ICollection<IAnlMdtWj>.Count	{ get { return base.Count; } }
