@@ -206,7 +206,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             IDataObject[] array2 = new IDataObject[array.Length-arrayIndex];
             CopyTo(array2, 0);
-            Array.Copy(array2, 0, array, arrayIndex, array2.Length);
+            Array.Copy(array2, 0, array, arrayIndex, Count);
         }
 
         int System.Collections.Generic.ICollection<IAnlPreisIndex>.Count
