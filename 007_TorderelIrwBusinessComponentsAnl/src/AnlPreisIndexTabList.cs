@@ -152,7 +152,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
       IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
       ((List<IDataObject>) this).CopyTo(dataObjectArray, 0);
-      Array.Copy((Array) dataObjectArray, 0, (Array) array, arrayIndex, dataObjectArray.Length);
+      Array.Copy((Array) dataObjectArray, 0, (Array) array, arrayIndex, base.Count);
     }
 
     int ICollection<IAnlPreisIndexTab>.Count
