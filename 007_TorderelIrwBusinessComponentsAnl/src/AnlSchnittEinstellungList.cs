@@ -170,7 +170,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             var arr = new IDataObject[array.Length - arrayIndex];
 
             this.CopyTo(arr, 0);
-			Array.Copy(arr, 0, array, arrayIndex, arr.Length);
+			Array.Copy(arr, 0, array, arrayIndex, base.Count);
         }
 
         int ICollection<IAnlSchnittEinstellung>.Count
