@@ -170,7 +170,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlSollIstKost2>.CopyTo(IAnlSollIstKost2[] array, int arrayIndex)
         {
-            IDataObject[] dataObjects = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] dataObjects = new IDataObject[base.Count];
             ((List<IDataObject>)this).CopyTo(dataObjects, 0);
             Array.Copy(dataObjects, 0, array, arrayIndex, dataObjects.Length);
         }
