@@ -315,7 +315,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlTempSAfaErhListe>.CopyTo(IAnlTempSAfaErhListe[] array, int arrayIndex)
         {
-            var y = new IDataObject[array.Length - arrayIndex];
+            var y = new IDataObject[Count];
             ((List<IDataObject>)this).CopyTo(y, 0);
             Array.Copy(y, 0, array, arrayIndex, y.Length);
         }
