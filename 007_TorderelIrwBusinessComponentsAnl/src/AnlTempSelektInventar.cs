@@ -294,7 +294,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             var y = new IDataObject[array.Length - arrayIndex];
             ((List<IDataObject>)this).CopyTo(y, 0);
-            Array.Copy(y, 0, array, arrayIndex, y.Length);
+            Array.Copy(y, 0, array, arrayIndex, Count);
         }
 
         int ICollection<IAnlTempSelektInventar>.Count { get { return Count; } }
