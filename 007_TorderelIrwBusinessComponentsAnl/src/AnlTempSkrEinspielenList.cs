@@ -166,7 +166,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		{
 			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
 			CopyTo(dataObjectArray, 0);
-			System.Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
+			System.Array.Copy(dataObjectArray, 0, array, arrayIndex, Count);
 		}
 
 		int ICollection<IAnlTempSkrEinspielen>.Count
