@@ -222,7 +222,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             var dataObjects = new IDataObject[array.Length - arrayIndex];
             this.CopyTo(dataObjects, 0);
-            Array.Copy(dataObjects, 0, (Array)array, arrayIndex, dataObjects.Length);
+            Array.Copy(dataObjects, 0, (Array)array, arrayIndex, base.Count);
         }
         /// <summary>
         /// Gets the number of elements contained in the ICollection.
