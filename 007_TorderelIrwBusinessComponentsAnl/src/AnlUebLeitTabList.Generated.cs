@@ -220,7 +220,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// </summary>
         void ICollection<IAnlUebLeitTab>.CopyTo(IAnlUebLeitTab[] array, int arrayIndex)
         {
-            var dataObjects = new IDataObject[array.Length - arrayIndex];
+            var dataObjects = new IDataObject[base.Count];
             this.CopyTo(dataObjects, 0);
             Array.Copy(dataObjects, 0, (Array)array, arrayIndex, dataObjects.Length);
         }
