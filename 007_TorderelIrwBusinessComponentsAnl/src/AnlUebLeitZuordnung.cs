@@ -300,7 +300,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlUebLeitZuordnung>.CopyTo(IAnlUebLeitZuordnung[] array, int arrayIndex)
 		{
-			IDataObject[] dataObject = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] dataObject = new IDataObject[Count];
 			
 			CopyTo(dataObject, 0);
 			
