@@ -194,7 +194,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		
 		void ICollection<IAnlVorbelegung>.CopyTo (IAnlVorbelegung[] array, int arrayIndex)
 		{
-			IDataObject[] copy = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] copy = new IDataObject[base.Count];
 			((List<IDataObject>)this).CopyTo(copy, 0);			
 			
 			Array.Copy(copy, 0, array, arrayIndex, copy.Length);
