@@ -195,7 +195,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlWertekontrolleView>.CopyTo(IAnlWertekontrolleView[] array, int arrayIndex)
         {
-            IDataObject[] tmpList = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] tmpList = new IDataObject[base.Count];
             this.CopyTo(tmpList, 0);
             Array.Copy(tmpList, 0, array, arrayIndex, tmpList.Length);
         }
