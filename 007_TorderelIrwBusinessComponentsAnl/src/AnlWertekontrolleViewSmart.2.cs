@@ -349,6 +349,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		public IAnlWertekontrolleView Clone()
 		{
 			var result = new AnlWertekontrolleViewSmart();
+			Copy(result, this);
 			return result;
 		}
 		
