@@ -194,9 +194,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void System.Collections.Generic.ICollection<IAnlWertekontrolleView>.CopyTo(IAnlWertekontrolleView[] array, int arrayIndex)
 		{
-            // The typed buffer spans from arrayIndex to the end of array, and all of it is moved
+            // The typed buffer holds exactly the rows of this list, and all of it is moved
             // into array starting at arrayIndex.
-            AnlWertekontrolleViewSmart[] temp = new AnlWertekontrolleViewSmart[array.Length - arrayIndex];
+            AnlWertekontrolleViewSmart[] temp = new AnlWertekontrolleViewSmart[this.Count];
             this.CopyTo(temp, 0);
             Array.Copy(temp, 0, array, arrayIndex, temp.Length);
 		}
