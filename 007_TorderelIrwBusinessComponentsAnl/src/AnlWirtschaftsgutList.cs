@@ -197,11 +197,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlWirtschaftsgut>.CopyTo(IAnlWirtschaftsgut[] array, int arrayIndex)
 		{
-            // The buffer runs from arrayIndex to the end of array, and the whole of it is copied
-            // into array starting at arrayIndex.
+            // The buffer runs from arrayIndex to the end of array, and only the list's items are
+            // copied into array starting at arrayIndex.
             IDataObject[] temp = new IDataObject[array.Length - arrayIndex];
             this.CopyTo(temp, 0);
-            Array.Copy(temp, 0, array, arrayIndex, temp.Length);
+            Array.Copy(temp, 0, array, arrayIndex, this.Count);
 		}
 
 		int ICollection<IAnlWirtschaftsgut>.Count
