@@ -307,14 +307,14 @@ namespace  Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             // right type has to be used.
 
             // Create temporary array of the lists type
-            IDataObject[] tempArray = new IDataObject[ array.Length - arrayIndex ];
+            IDataObject[] tempArray = new IDataObject[ base.Count ];
 
             // Use internal List method as ICollection<IAnlZotBipoTexte> is explicitly implemented
             ((List<IDataObject>)this).CopyTo( tempArray, 0 );
 
             // Copy temporary array to cast ICollection array
-            // As the array was the right size at the beginning, in this step the Length will be
-            // the full size to fill up and no additional trimming of subarrays will be done here.
+            // As the array was sized to the item count at the beginning, in this step the Length will be
+            // the number of items and no additional trimming of subarrays will be done here.
             Array.Copy( tempArray, 0, array, arrayIndex, tempArray.Length );
         }
 
