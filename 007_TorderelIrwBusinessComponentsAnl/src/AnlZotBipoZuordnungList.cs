@@ -90,7 +90,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
           IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
           ((System.Collections.Generic.List<IDataObject>) this).CopyTo(dataObjectArray, 0);
-          global::System.Array.Copy((global::System.Array) dataObjectArray, 0, (global::System.Array) array, arrayIndex, dataObjectArray.Length);
+          global::System.Array.Copy((global::System.Array) dataObjectArray, 0, (global::System.Array) array, arrayIndex, this.Count);
         }
 
         int System.Collections.Generic.ICollection<IAnlZotBipoZuordnung>.Count => this.Count;
