@@ -247,7 +247,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// <param name="arrayIndex"> The zero-based index in array at which copying begins.</param>
     void ICollection<IAnlZotBipoZuordnungTemp>.CopyTo(IAnlZotBipoZuordnungTemp[] array, int arrayIndex)
     {
-      IDataObject[] tempArray = new IDataObject[array.Length - arrayIndex];
+      IDataObject[] tempArray = new IDataObject[this.Count];
       this.CopyTo(tempArray, 0);
       Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
     }
