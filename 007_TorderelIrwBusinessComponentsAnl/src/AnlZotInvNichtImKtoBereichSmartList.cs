@@ -213,7 +213,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlZotInvNichtImKtoBereich>.CopyTo(IAnlZotInvNichtImKtoBereich[] array, int arrayIndex)
 		{
-			AnlZotInvNichtImKtoBereichSmart[] objArray = new AnlZotInvNichtImKtoBereichSmart[array.Length - arrayIndex];
+			AnlZotInvNichtImKtoBereichSmart[] objArray = new AnlZotInvNichtImKtoBereichSmart[((Collection<AnlZotInvNichtImKtoBereichSmart>)this).Count];
 			((Collection<AnlZotInvNichtImKtoBereichSmart>)this).CopyTo(objArray, 0);
 			Array.Copy(objArray, 0, array, arrayIndex, objArray.Length);
 		}
