@@ -193,7 +193,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		
 		void ICollection<IAnlZotSchema>.CopyTo(IAnlZotSchema[] array, int arrayIndex)
 		{
-			IDataObject[] objArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] objArray = new IDataObject[this.Count];
 			((List<IDataObject>)this).CopyTo(objArray, 0);
 			Array.Copy(objArray, 0, array, arrayIndex, objArray.Length);
 		}
