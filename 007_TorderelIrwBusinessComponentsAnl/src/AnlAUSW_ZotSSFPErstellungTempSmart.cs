@@ -105,6 +105,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     	public IAnlAUSW_ZotSSFPErstellungTemp Clone()
     	{
 			var newInstance = new AnlAUSW_ZotSSFPErstellungTempSmart();
+			AnlAUSW_ZotSSFPErstellungTempSmart.Copy(newInstance,this);
 		   	return newInstance;
 		}
 		#endregion

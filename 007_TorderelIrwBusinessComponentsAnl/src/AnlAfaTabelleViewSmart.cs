@@ -190,6 +190,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		public IAnlAfaTabelleView Clone()
 		{
 			AnlAfaTabelleViewSmart tmp = new AnlAfaTabelleViewSmart();
+			AnlAfaTabelleViewSmart.Copy(tmp, this);
 			return tmp;
 		}
 		

@@ -161,12 +161,13 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         #region IImitateable
 
         /// <summary>
-        /// Returns a new instance with every field at its default; unlike Copy, it takes over
-        /// nothing from this object.
+        /// Returns a new instance that holds the values of this object, like Copy.
         /// </summary>
         public IAnlFtImportKonten Clone()
         {
             var obj = new AnlFtImportKontenSmart();
+
+            AnlFtImportKontenSmart.Copy(obj, this);
 
             return obj;
         }

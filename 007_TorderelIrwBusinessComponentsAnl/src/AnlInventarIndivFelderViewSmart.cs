@@ -1559,6 +1559,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         public IAnlInventarIndivFelderView Clone()
         {
             var clone = new AnlInventarIndivFelderViewSmart();
+            Copy(clone, this);
             return clone;
         }
         /// <summary>

@@ -72,6 +72,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     public IAnlInventarKontenListe Clone()
     {
       AnlInventarKontenListeSmart instance = new AnlInventarKontenListeSmart();
+      Copy(instance, this);
       return instance;
     }
 

@@ -202,12 +202,14 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         #region Clone
 
         /// <summary>
-        /// Creates a new, empty <see cref="AnlInventarKurzViewSmart"/> object.
+        /// Creates a new <see cref="AnlInventarKurzViewSmart"/> object with the values of this one.
         /// </summary>
         /// <returns>The new <see cref="AnlInventarKurzViewSmart"/> object</returns>
         public IAnlInventarKurzView Clone()
         {
-            return new AnlInventarKurzViewSmart();
+            AnlInventarKurzViewSmart smart = new AnlInventarKurzViewSmart();
+            Copy(smart, this);
+            return smart;
         }
 
         #endregion //Clone

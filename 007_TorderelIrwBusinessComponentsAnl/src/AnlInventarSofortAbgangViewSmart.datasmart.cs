@@ -357,10 +357,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 	
 
 		/// <summary>
-		/// Return a new, empty object of the same type
+		/// Return a new object of the same type with the values of this object
 		/// </summary>
 		public IAnlInventarSofortAbgangView Clone() {
 		    AnlInventarSofortAbgangViewSmart copy = new AnlInventarSofortAbgangViewSmart();
+		    Copy(copy, this);
 		    return copy;
 		}
 

@@ -624,6 +624,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		public IAnlInventarSofortView Clone()
 		{
 			var clone = new AnlInventarSofortViewSmart();
+			Copy(clone, this);
 			return clone;
 		}
 

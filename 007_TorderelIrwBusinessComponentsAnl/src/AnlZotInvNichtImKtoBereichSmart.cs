@@ -161,13 +161,13 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		#region Methods 
 		
 		/// <summary>
-		/// Creates a new, empty instance of the object.
+		/// Creates a new instance of the object with the values of this one.
 		/// </summary>
 		/// <returns>A new instance of the object.</returns>
 		public IAnlZotInvNichtImKtoBereich Clone()
 		{
-			// No field values are carried over; use Copy when the values are needed.
 			IAnlZotInvNichtImKtoBereich clonedAnlZotInvNichtImKtoBereich = new AnlZotInvNichtImKtoBereichSmart();
+			AnlZotInvNichtImKtoBereichSmart.Copy( clonedAnlZotInvNichtImKtoBereich, this );
 			return clonedAnlZotInvNichtImKtoBereich;
 		}
 		

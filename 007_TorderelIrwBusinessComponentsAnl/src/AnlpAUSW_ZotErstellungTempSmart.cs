@@ -114,6 +114,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		public IAnlpAUSW_ZotErstellungTemp Clone()
 		{
 			AnlpAUSW_ZotErstellungTempSmart returnValue = new AnlpAUSW_ZotErstellungTempSmart();
+			Copy(returnValue, this);
 			return returnValue;
 		}
 		public IAnlpAUSW_ZotErstellungTemp Copy()

@@ -734,6 +734,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         public IAnlpEBilanz Clone()
         {
             AnlpEBilanzSmart item = new AnlpEBilanzSmart();
+			Copy(item, this);
 			return item;
         }
 
