@@ -156,7 +156,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlAUSW_Bilanzposten_Temp>.CopyTo(IAnlAUSW_Bilanzposten_Temp[] array, int arrayIndex)
         {
-            var target = new IDataObject[array.Length - arrayIndex];
+            var target = new IDataObject[Count];
             CopyTo(target, 0);
             Array.Copy(target, 0, array, arrayIndex, target.Length);
         }

@@ -178,7 +178,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlAUSW_KonsMandantenMod0>.CopyTo(IAnlAUSW_KonsMandantenMod0[] array, int arrayIndex)
         {
-            IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] dataObjectArray = new IDataObject[Count];
             ((System.Collections.Generic.List<IDataObject>)this).CopyTo(dataObjectArray, 0);
             Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
         }

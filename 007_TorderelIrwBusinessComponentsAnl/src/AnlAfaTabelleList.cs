@@ -202,7 +202,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         /// <param name="array">The array.</param>
         /// <param name="arrayIndex">Index of the array.</param>
         void ICollection<IAnlAfaTabelle>.CopyTo(IAnlAfaTabelle[] array, int arrayIndex) {
-            IDataObject[] internalTemp = new IDataObject[(array.Length - arrayIndex)];
+            IDataObject[] internalTemp = new IDataObject[this.Count];
             this.CopyTo(internalTemp, 0);
             Array.Copy(internalTemp, 0, array, arrayIndex, internalTemp.Length);
         }

@@ -213,7 +213,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlAfaTabelleView>.CopyTo(IAnlAfaTabelleView[] array, int arrayIndex)
         {
-            var resultArray = new AnlAfaTabelleViewSmart[array.Length - arrayIndex];
+            var resultArray = new AnlAfaTabelleViewSmart[this.Count];
 
             this.CopyTo(resultArray, 0);
 

@@ -218,7 +218,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlAfaWgTyp>.CopyTo(IAnlAfaWgTyp[] array, Int32 arrayIndex)
         {
-            var resultArray = new IDataObject[array.Length - arrayIndex];
+            var resultArray = new IDataObject[this.Count];
 
             this.CopyTo(resultArray, 0);
 

@@ -260,7 +260,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// <param name="arrayIndex">The zero-based index in array at which copying begins.</param>
         void ICollection<IAnlAhkAbzugInvView>.CopyTo(IAnlAhkAbzugInvView[] array, int arrayIndex)
         {
-            global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[(array.Length - arrayIndex)];
+            global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[this.Count];
             this.CopyTo(tempArray, 0);
             global::System.Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
         }

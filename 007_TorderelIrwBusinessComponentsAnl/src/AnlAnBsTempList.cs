@@ -184,7 +184,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlAnBsTemp>.CopyTo(IAnlAnBsTemp[] array, int arrayIndex)
         {
-            IDataObject [] arr = new IDataObject [array.Length - arrayIndex];
+            IDataObject [] arr = new IDataObject [Count];
             CopyTo(arr, 0);
             Array.Copy(arr, 0, array, arrayIndex, arr.Length);
 

@@ -175,7 +175,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 
         void ICollection<IAnlAuswFilterIRW>.CopyTo(IAnlAuswFilterIRW[] array, int arrayIndex)
         {
-            IDataObject[] ta = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] ta = new IDataObject[this.Count];
             this.CopyTo(ta, 0);
             Array.Copy(ta, 0, array, arrayIndex, ta.Length);
         }

@@ -163,7 +163,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 
 		void ICollection<IAnlAuswPaket>.CopyTo(IAnlAuswPaket[] array, int arrayIndex)
 		{
-			IDataObject[] tempArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] tempArray = new IDataObject[Count];
 			CopyTo(tempArray, 0);
 			Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
 		}

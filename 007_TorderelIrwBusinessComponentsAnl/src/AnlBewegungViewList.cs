@@ -166,7 +166,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
 	    void ICollection<IAnlBewegungView>.CopyTo(IAnlBewegungView[] array, int arrayIndex)
 		{
-			IDataObject[] newarray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] newarray = new IDataObject[base.Count];
 			base.CopyTo(newarray, 0);
 			Array.Copy(newarray, 0, array, arrayIndex, newarray.Length);
 		}

@@ -182,7 +182,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		}
 		void ICollection<IAnlBuchsatzSchablone>.CopyTo(IAnlBuchsatzSchablone[] array, int arrayIndex)
 		{
-			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] dataObjectArray = new IDataObject[base.Count];
 			base.CopyTo(dataObjectArray, 0);
 			Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
 		}

@@ -190,7 +190,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		}
 		void ICollection<IAnlBuchungssaetze>.CopyTo(IAnlBuchungssaetze[] array, int arrayIndex)
 		{
-			IDataObject[] d = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] d = new IDataObject[Count];
 			((System.Collections.Generic.List<IDataObject>) this ).CopyTo(d, 0);
 			System.Array.Copy(d, 0, array, arrayIndex, d.Length);
 		}

@@ -88,7 +88,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
             return ((System.Collections.Generic.List<Torderel.Framework.Data.Daly.DataObjects.IDataObject>)this).Contains(o);
         }
         void System.Collections.Generic.ICollection<IAnlChangedStapel>.CopyTo(IAnlChangedStapel[] array, int arrayIndex) {
-            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] d = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] d = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[Count];
             ((System.Collections.Generic.List<Torderel.Framework.Data.Daly.DataObjects.IDataObject>)this).CopyTo(d, 0);
             System.Array.Copy(d, 0, array, arrayIndex, d.Length);
         }

@@ -149,7 +149,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
                         void ICollection<IAnlFehlerMdt>.CopyTo(IAnlFehlerMdt[] array, int arrayIndex)
                         {
-                            IDataObject[] destArray = new IDataObject[array.Length - arrayIndex];
+                            IDataObject[] destArray = new IDataObject[Count];
                             CopyTo(destArray, 0);
                             Array.Copy(destArray, 0, array, arrayIndex, destArray.Length);
                         }

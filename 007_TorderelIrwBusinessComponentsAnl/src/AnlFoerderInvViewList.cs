@@ -120,7 +120,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
 		}
 
 		void System.Collections.Generic.ICollection<IAnlFoerderInvView>.CopyTo (IAnlFoerderInvView[] array, int arrayIndex) {
-			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] copy = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+			Torderel.Framework.Data.Daly.DataObjects.IDataObject[] copy = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[this.Count];
 			this.CopyTo (copy, 0);
 			System.Array.Copy (copy, 0, array, arrayIndex, copy.Length);
 		}

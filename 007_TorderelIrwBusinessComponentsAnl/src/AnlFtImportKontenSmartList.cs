@@ -220,9 +220,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlFtImportKonten>.CopyTo(IAnlFtImportKonten[] array, int arrayIndex)
         {
-            // The items are staged in a typed array sized to the room left after arrayIndex, and
+            // The items are staged in a typed array sized to the item count, and
             // that array is then copied into the caller's array starting at arrayIndex.
-            var arr = new AnlFtImportKontenSmart[array.Length - arrayIndex];
+            var arr = new AnlFtImportKontenSmart[this.Count];
             this.CopyTo(arr, 0);
             Array.Copy(arr, 0, array, arrayIndex, arr.Length);
         }

@@ -153,7 +153,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         }
         
         void System.Collections.Generic.ICollection<IAnlInvDienst>.CopyTo(IAnlInvDienst[] array, int arrayIndex) {
-            IDataObject[] dataObjectArray = new IDataObject[(array.Length - arrayIndex)];
+            IDataObject[] dataObjectArray = new IDataObject[this.Count];
             this.CopyTo(dataObjectArray, 0);
             System.Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
         }

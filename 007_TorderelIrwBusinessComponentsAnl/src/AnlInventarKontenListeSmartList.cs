@@ -198,7 +198,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInventarKontenListe>.CopyTo(IAnlInventarKontenListe[] array, int arrayIndex)
         {
-            AnlInventarKontenListeSmart[] destinationArray = new AnlInventarKontenListeSmart[array.Length - arrayIndex];
+            AnlInventarKontenListeSmart[] destinationArray = new AnlInventarKontenListeSmart[base.Count];
             base.CopyTo(destinationArray, 0);
             System.Array.Copy(destinationArray, 0, array, arrayIndex, destinationArray.Length);
         }

@@ -411,10 +411,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlInventarKost2View>.CopyTo(IAnlInventarKost2View[] array, int arrayIndex)
         {
-            // The buffer spans arrayIndex to the end of the target. For example, a target of
-            // length 5 with arrayIndex 1 gets a four-slot buffer, which is copied into positions 1
-            // to 4.
-            IDataObject[] tmpArray = new IDataObject[array.Length - arrayIndex];
+            // The buffer holds exactly the items. For example, a target of length 5 with
+            // arrayIndex 1 and two items gets a two-slot buffer, which is copied into positions 1
+            // to 2.
+            IDataObject[] tmpArray = new IDataObject[this.Count];
             this.CopyTo(tmpArray, 0);
             Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
         }

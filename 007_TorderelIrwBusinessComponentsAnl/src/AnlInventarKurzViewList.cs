@@ -143,7 +143,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
 
         void ICollection<IAnlInventarKurzView>.CopyTo(IAnlInventarKurzView[] array, int arrayIndex) {
-            IDataObject[] tmp = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] tmp = new IDataObject[this.Count];
             this.CopyTo(tmp, 0);
             Array.Copy(tmp, 0, array, arrayIndex, tmp.Length);
         }

@@ -218,7 +218,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlInventarSummenTemp>.CopyTo(IAnlInventarSummenTemp[] array, int arrayIndex)
         {
-            IDataObject[] tempArray = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] tempArray = new IDataObject[Count];
             ((List<IDataObject>)this).CopyTo(tempArray, 0);
             System.Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
         }

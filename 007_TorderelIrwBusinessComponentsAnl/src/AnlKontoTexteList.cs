@@ -221,7 +221,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlKontoTexte>.CopyTo(IAnlKontoTexte[] array, int arrayIndex)
         {
-            IDataObject[] tempArray = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] tempArray = new IDataObject[Count];
 
             CopyTo(tempArray, 0);
             Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);

@@ -177,12 +177,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlKost1>.CopyTo(IAnlKost1[] array, int arrayIndex)
         {
-            // The buffer spans from arrayIndex to the end of array, and all of it is copied back,
-            // so every slot from arrayIndex onward is written. Example: with an array of length
-            // 10, arrayIndex 3 and four items, the buffer has 7 slots, the items land in array[3]
-            // to array[6], and array[7] to array[9] receive the buffer's null entries. An
-            // arrayIndex above array.Length gives a negative size, and the allocation throws.
-            IDataObject[] result = new IDataObject[array.Length - arrayIndex];
+            // The buffer holds exactly the items, and all of it is copied back. Example: with an
+            // array of length 10, arrayIndex 3 and four items, the buffer has 4 slots, the items
+            // land in array[3] to array[6], and array[7] to array[9] keep their values. Too little
+            // room from arrayIndex on makes Array.Copy throw.
+            IDataObject[] result = new IDataObject[Count];
             CopyTo(result, 0);
             System.Array.Copy(result, 0, array, arrayIndex, result.Length);
         }

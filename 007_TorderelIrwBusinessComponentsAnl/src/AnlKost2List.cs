@@ -176,12 +176,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlKost2>.CopyTo(IAnlKost2[] array, int arrayIndex)
         {
-            // The buffer covers array from arrayIndex to its end, and the whole buffer is copied
-            // back. Example: with an array of length 8, arrayIndex 2 and three items, the buffer
-            // has 6 slots, the items go to array[2] to array[4], and array[5] to array[7] are set
-            // to null. An arrayIndex past array.Length makes the size negative, so the allocation
-            // throws.
-            IDataObject[] result = new IDataObject[array.Length - arrayIndex];
+            // The buffer holds exactly the items, and the whole buffer is copied back. Example:
+            // with an array of length 8, arrayIndex 2 and three items, the buffer has 3 slots, the
+            // items go to array[2] to array[4], and array[5] to array[7] keep their values. Too
+            // little room from arrayIndex on makes Array.Copy throw.
+            IDataObject[] result = new IDataObject[Count];
             CopyTo(result, 0);
             System.Array.Copy(result, 0, array, arrayIndex, result.Length);
         }

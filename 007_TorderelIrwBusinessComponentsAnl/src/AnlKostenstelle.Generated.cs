@@ -208,7 +208,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             , int arrayIndex
         )
         {
-            IDataObject[] arrIDataObject = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] arrIDataObject = new IDataObject[Count];
             ((System.Collections.Generic.List<IDataObject>)this).CopyTo(arrIDataObject, 0);
             Array.Copy((Array)arrIDataObject, 0, array, arrayIndex, arrIDataObject.Length);
         }

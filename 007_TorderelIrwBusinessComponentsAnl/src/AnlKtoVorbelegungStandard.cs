@@ -409,7 +409,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlKtoVorbelegungStandard>.CopyTo(IAnlKtoVorbelegungStandard[] array, int arrayIndex)
 		{
-			IDataObject[] objArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] objArray = new IDataObject[this.Count];
 			this.CopyTo(objArray, 0);
 			System.Array.Copy(objArray, 0, array, arrayIndex, objArray.Length);
 		}

@@ -169,7 +169,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlKtoVorbelegungen>.CopyTo(IAnlKtoVorbelegungen[] array, int arrayIndex)
         {
-            IDataObject[] L_dds = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] L_dds = new IDataObject[Count];
             CopyTo(L_dds, 0);
             Array.Copy(L_dds, 0, array, arrayIndex, L_dds.Length);
         }

@@ -258,7 +258,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// </summary>
         void ICollection<IAnlLieferantTempIRW>.CopyTo(IAnlLieferantTempIRW[] array, int arrayIndex)
         {
-            var castArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length - arrayIndex];
+            var castArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[this.Count];
             this.CopyTo(castArray, 0);
             Array.Copy(castArray, 0, array, arrayIndex, castArray.Length);
         }

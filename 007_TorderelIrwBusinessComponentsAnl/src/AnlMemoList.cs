@@ -177,7 +177,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         
         void ICollection<IAnlMemo>.CopyTo(IAnlMemo[] array, int arrayIndex)
         {
-            IDataObject[] list = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] list = new IDataObject[Count];
             CopyTo(list, 0);
             System.Array.Copy(list, 0, array, arrayIndex, list.Length);
         }

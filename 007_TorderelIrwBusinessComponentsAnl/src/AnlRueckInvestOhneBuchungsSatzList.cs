@@ -151,7 +151,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
     void ICollection<IAnlRueckInvestOhneBuchungsSatz>.CopyTo(IAnlRueckInvestOhneBuchungsSatz[] array, int arrayIndex)
     {
-      IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
+      IDataObject[] dataObjectArray = new IDataObject[Count];
       ((List<IDataObject>) this).CopyTo(dataObjectArray, 0);
       Array.Copy((Array) dataObjectArray, 0, (Array) array, arrayIndex, dataObjectArray.Length);
     }

@@ -170,7 +170,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void ICollection<IAnlSollIstKost1>.CopyTo(IAnlSollIstKost1[] array, int arrayIndex)
         {
-            IDataObject[] dataObjects = new IDataObject[array.Length - arrayIndex];
+            IDataObject[] dataObjects = new IDataObject[Count];
             ((List<IDataObject>)this).CopyTo(dataObjects, 0);
             Array.Copy(dataObjects, 0, array, arrayIndex, dataObjects.Length);
         }

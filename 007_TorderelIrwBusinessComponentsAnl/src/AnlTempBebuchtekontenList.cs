@@ -159,7 +159,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
       void System.Collections.Generic.ICollection<IAnlTempBebuchtekonten>.CopyTo(IAnlTempBebuchtekonten[] array, int arrayIndex)
       {
-          IDataObject[] tmpArray = new IDataObject[array.Length - arrayIndex];
+          IDataObject[] tmpArray = new IDataObject[base.Count];
           base.CopyTo(tmpArray, 0);
           Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
       }

@@ -164,7 +164,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlTempSelInventar>.CopyTo(IAnlTempSelInventar[] array, int arrayIndex)
 		{
-			IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] dataObjectArray = new IDataObject[Count];
 			CopyTo(dataObjectArray, 0);
 			System.Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
 		}

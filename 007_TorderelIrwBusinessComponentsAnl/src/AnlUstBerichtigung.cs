@@ -299,7 +299,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlUstBerichtigung>.CopyTo(IAnlUstBerichtigung[] array, int arrayIndex)
 		{
-			IDataObject[] dataObject = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] dataObject = new IDataObject[Count];
 			
 			CopyTo(dataObject, 0);
 			

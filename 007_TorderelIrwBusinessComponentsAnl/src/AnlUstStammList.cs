@@ -260,7 +260,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		/// <param name="arrayIndex">Der Index, mit dem in array die Kopie anfängt.</param>
 		void ICollection<IAnlUstStamm>.CopyTo(IAnlUstStamm[] array, int arrayIndex)
 		{
-			IDataObject[] iDObjs = new IDataObject[array.Length - arrayIndex];
+			IDataObject[] iDObjs = new IDataObject[this.Count];
 			this.CopyTo(iDObjs, 0);
 			
 			// Copy to System.Array because of ko memory problems

@@ -707,7 +707,7 @@ StringCollection IBaseObject.GetPropertyNames() {
         }
 
         void ICollection<IAnlWK_EdA>.CopyTo(IAnlWK_EdA[] array, int arrayIndex) {
-            var objArray = new IDataObject[array.Length - arrayIndex];
+            var objArray = new IDataObject[Count];
             CopyTo(objArray, 0);
             Array.Copy(objArray, 0, array, arrayIndex, objArray.Length);
         }

@@ -128,7 +128,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		void ICollection<IAnlZotTabelle>.CopyTo(IAnlZotTabelle[] array, int arrayIndex)
 		{
-		  IDataObject[] array2 = new IDataObject[array.Length - arrayIndex];		  
+		  IDataObject[] array2 = new IDataObject[base.Count];		  
   		  base.CopyTo(array2, 0);
 		  Array.Copy(array2, 0, array, arrayIndex, array2.Length); // das geht nur von Array-Array und nicht direkt von List nach IEnumerable bzw. aus Perf.Gründen Array[] nach Schnittstelle aus Rückwärtskompatibilität
 		}

@@ -220,7 +220,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlpEBilanz>.CopyTo(IAnlpEBilanz[] array, int arrayIndex)
         {
-            AnlpEBilanzSmart[] array2 = new AnlpEBilanzSmart[array.Length - arrayIndex];
+            AnlpEBilanzSmart[] array2 = new AnlpEBilanzSmart[Count];
             CopyTo(array2, 0);
             Array.Copy(array2, 0, array, arrayIndex, array2.Length);
         }

@@ -289,7 +289,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         }
 
         void System.Collections.Generic.ICollection<IAnlKontoTexteStd>.CopyTo(IAnlKontoTexteStd[] array, int arrayIndex) {
-            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length-arrayIndex];
+            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[this.Count];
             this.CopyTo(tempArray, 0);
             System.Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
         }
@@ -683,7 +683,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         }
 
         void System.Collections.Generic.ICollection<IAnlKontoTexteTempIRW>.CopyTo(IAnlKontoTexteTempIRW[] array, int arrayIndex) {
-            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length-arrayIndex];
+            Torderel.Framework.Data.Daly.DataObjects.IDataObject[] tempArray = new Torderel.Framework.Data.Daly.DataObjects.IDataObject[this.Count];
             this.CopyTo(tempArray, 0);
             System.Array.Copy(tempArray, 0, array, arrayIndex, tempArray.Length);
         }

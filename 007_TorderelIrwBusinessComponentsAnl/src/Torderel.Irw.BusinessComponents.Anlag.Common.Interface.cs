@@ -127,7 +127,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         
         void ICollection<IAnlInventarsummenPBV>.CopyTo(IAnlInventarsummenPBV[] array, int arrayIndex) {
             // The base collection class doesn't support copying arrays with different item type //
-            IDataObject[] tmpArray = new IDataObject[(array.Length - arrayIndex)];
+            IDataObject[] tmpArray = new IDataObject[this.Count];
             this.CopyTo(tmpArray, 0);
             Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
         }
@@ -789,7 +789,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         
         void ICollection<IAnlInventarsummenPBVTemp>.CopyTo(IAnlInventarsummenPBVTemp[] array, int arrayIndex) {
             // The base collection class doesn't support copying arrays with different item type //
-            IDataObject[] tmpArray = new IDataObject[(array.Length - arrayIndex)];
+            IDataObject[] tmpArray = new IDataObject[this.Count];
             this.CopyTo(tmpArray, 0);
             Array.Copy(tmpArray, 0, array, arrayIndex, tmpArray.Length);
         }
