@@ -115,6 +115,45 @@ namespace Torderel.Tests.Sdd
             Assert.Equal("Steuerbilanz neu", SddHost.Stored(client, "Bereich").Single(r => (short)r["BereichsID"] == 2)["BezBereichFrei"]);
         }
 
+        // A client with an asset stock: the stand-in's asset management refuses to rename the area, so
+        // OK shows the refusal, the dialog stays open (then cancelled) and the area keeps its name.
+        [Fact]
+        public void BereichBezeichnungAendern_Ok_KeepsTheNameTheAssetManagementRefuses()
+        {
+            string client = SddHost.NewClient();
+            var assets = new System.Data.DataTable("Anlagen");
+            assets.Columns.Add("InvNr", typeof(int));
+            assets.Rows.Add(1);
+            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Write(assets);
+            var asked = new System.Collections.Generic.List<string>();
+            bool stayedOpen = false;
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                form =>
+                {
+                    ((MessageManager)SddHost.First<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase>(form).WorkItem.Services.Get<IMessageManager>(true)).Answer = message =>
+                    {
+                        asked.Add(message.MessageId);
+                        return MessageResult.OK;
+                    };
+                    Open("btnBezeichnungAendern", 2)(form);
+                },
+                dialog =>
+                {
+                    SddHost.Find<TextBox>(dialog, "txtBezeichnung").Text = "Steuerbilanz neu";
+                    SddHost.Click(dialog, "btnOK");
+                    stayedOpen = dialog.Visible;
+                    if (dialog.Visible)
+                    {
+                        SddHost.Click(dialog, "btnCancel");
+                    }
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal(new[] { "10524" }, asked.ToArray());
+            Assert.True(stayedOpen);
+            Assert.Equal("Steuerbilanz", SddHost.Stored(client, "Bereich").Single(r => (short)r["BereichsID"] == 2)["BezBereichFrei"]);
+        }
+
         // From the first year the area is added at once; from a later year only when the user confirms
         // (90258), a No leaves the dialog open (then cancelled) and the client as it was.
         [Theory]

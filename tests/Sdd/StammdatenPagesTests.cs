@@ -52,6 +52,69 @@ namespace Torderel.Tests.Sdd
             Assert.Equal("Sondereinstellungen_GroupCaption", group);
         }
 
+        // Opening the area management from the page with unsaved changes asks whether to save them
+        // (10519); a Cancel leaves the page as it was and releases the editor's exclusive lock.
+        [Fact]
+        public void AllgemeineMdtDaten_OpenBereicheVerwalten_CancelReleasesTheExclusiveLock()
+        {
+            string client = SddHost.NewClient();
+            var asked = new System.Collections.Generic.List<string>();
+            bool held = true;
+            SddHost.RunWorkItem(client, "IrwAllgemeineMdtDatenWorkItem", null, dialog =>
+            {
+                var page = (Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem)Views(dialog)
+                    .Select(view => view.WorkItem).First(workItem => workItem is Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem);
+                ((Torderel.Framework.Messages.MessageManager)page.Services.Get<Torderel.Framework.Messages.IMessageManager>(true)).Answer = message =>
+                {
+                    asked.Add(message.MessageId);
+                    return message.MessageId == "10519" ? Torderel.Framework.Messages.MessageResult.Cancel : Torderel.Framework.Messages.MessageResult.No;
+                };
+                SddHost.Enter(dialog, "txtLaengeSachKtoNr", "6");
+                page.OnOpenBereicheVerwalten(page, System.EventArgs.Empty);
+                held = Torderel.Irw.SystemComponents.AppFrame.AccessManager.IsHeld(page.SddDataManager.Context, "Torderel.Irw.BusinessComponents.Sdd.Common.PluginExclusiveLock");
+                SddHost.Click(dialog, "btnCancel");
+            });
+
+            Assert.Contains("10519", asked);
+            Assert.False(held, "The exclusive lock of the area management stayed held.");
+        }
+
+        // An area that ends within the year (area 2 up to 30.06.2024) still has its year's data: both
+        // areas of 2024 get their tab.
+        [Fact]
+        public void Jahresabschluss_AreaEndingWithinTheYear_ShowsATabForEachAreaOfTheYear()
+        {
+            string client = SddHost.NewClient();
+            System.Data.DataTable areas = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Read("Bereich");
+            areas.Rows.Cast<System.Data.DataRow>().Single(r => (short)r["BereichsID"] == 2)["DatumBis"] = 20240630;
+            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Write(areas);
+            int tabCount = 0;
+            int exit = SddHost.RunWorkItem(client, new[] { "WjEnd=20241231" }, "IrwJahresabschlussStammdatenWorkItem", null, dialog =>
+            {
+                tabCount = SddHost.Find<TabControl>(dialog, "Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JahresabschlussTabWorkspace").TabPages.Count;
+                SddHost.Click(dialog, "btnCancel");
+            });
+
+            Assert.Equal(0, exit);
+            Assert.Equal(2, tabCount);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase> Views(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                var view = child as Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase;
+                if (view != null && view.WorkItem != null)
+                {
+                    yield return view;
+                }
+                foreach (var inner in Views(child))
+                {
+                    yield return inner;
+                }
+            }
+        }
+
         [Fact]
         public void Jahresabschluss_Ok_SavesTheClosingMonthOfTheShownArea()
         {
