@@ -390,6 +390,49 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM16_MigratedAccountingYearsFolderIsDeletedBesideAFolderWithoutAYear()
+        {
+            // client 8201/2 (BMId 8242) has the year 2023; its folder holds the years' folders and one without a year
+            db.Execute("DELETE FROM TORDEREL.u_dzs_BMIdTab", "DELETE FROM TORDEREL.u_krw_2600",
+                "INSERT INTO TORDEREL.u_dzs_BMIdTab (BMId, BerNr, MdtNr) VALUES (8240, 0, 0), (8242, 8201, 2)",
+                "INSERT INTO TORDEREL.u_krw_2600 (BMId, WBId, Ber_nr, Mand_nr, Jahr) VALUES (8240, 0, 8201, 2, 2023), (8242, 20230101, 8201, 2, 2023)");
+            // the data path of BM16's KaReWe case (the same database)
+            const string DataPath = "/tmp/torderel-bm16";
+            string client = Path.Combine(DataPath, "00008242");
+            foreach (string folder in new[] { "2023", "2024", "Export" })
+                Directory.CreateDirectory(Path.Combine(client, folder));
+            var service = (BestandsdiensteWinService)root.Services.Get<IBestandsdiensteWinService>(true);
+            var ob = new Ordnungsbegriff(8201, 2) { Typ = 340, MdtId = 8242, Datapath = DataPath };
+            ob.AsKeyValueList().Add("_WjVonBis", "2023");
+
+            ServiceResultBestandsdienste<bool> result = service.DelMigratedWin(db.DatabaseInfo, new OrdnungsbegriffCollection { ob }, new ProgressHandler());
+
+            Assert.True(result.NoError());
+            Assert.Equal(new[] { "2024", "Export" }, Directory.GetDirectories(client).Select(Path.GetFileName).OrderBy(name => name));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT count(*) FROM TORDEREL.u_krw_2600 WHERE Ber_nr = 8201")));
+            // the client's lock is given back
+            Assert.Empty(Directory.GetFiles(DataPath, "zgv-*-8201-2-*.lck"));
+            Directory.Delete(client, true);
+        }
+
+        [Fact]
+        public void HashValueSeesAChangeFromOneUmlautToAnother()
+        {
+            db.Execute("DELETE FROM TORDEREL.u_irw_Programmtabelle WHERE MdtId = 8210",
+                "INSERT INTO TORDEREL.u_irw_Programmtabelle (MdtId, Schluessel, Bezeichnung) VALUES (8210, 'KfzSt', 'Kfz-Steuer Müller')");
+            var tables = new KeyValueList();
+            tables.Add("Programmtabelle");
+            object before, after;
+            Dienste.GetHashValue(db.DatabaseInfo, 8210, null, tables, null, null, out before);
+
+            db.Execute("UPDATE TORDEREL.u_irw_Programmtabelle SET Bezeichnung = 'Kfz-Steuer Möller' WHERE MdtId = 8210");
+
+            Assert.True(Dienste.GetHashValue(db.DatabaseInfo, 8210, null, tables, null, before, out after).Value);
+            // the rows as they are now give the same value again
+            Assert.False(Dienste.GetHashValue(db.DatabaseInfo, 8210, null, tables, null, after, out after).Value);
+        }
+
+        [Fact]
         public void BM3_DeleteDataRemovesTheRowsOfTheChosenClientOnly()
         {
             db.Execute("DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 9434", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 9434",

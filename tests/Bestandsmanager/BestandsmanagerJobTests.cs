@@ -345,6 +345,14 @@ namespace Torderel.Tests.Bestandsmanager
                 Assert.Equal(new[] { "OB;9416;" + mnr + ";0;0;300;;", "BL=3" }, parts.Skip(1).Take(2));
                 Assert.True(new FileInfo(Path.Combine(destination, parts[0])).Length > 0);
             }
+
+            // a destination given with a closing separator names its block files the same way
+            string slashed = EmptyFolder("bm1-export-slash");
+            var again = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm1", DestinationPath = slashed + "/" };
+            again.Ordnungsbegriffe.Add(new Ordnungsbegriff(9416, 1));
+            Assert.True(Service().Execute(again).NoError());
+            string block = File.ReadAllLines(Path.Combine(slashed, "deltaMappe.txt"))[0].Split('|')[0];
+            Assert.True(File.Exists(Path.Combine(slashed, block)), block);
         }
 
         [Fact]
@@ -493,6 +501,57 @@ namespace Torderel.Tests.Bestandsmanager
 
             Assert.True(result.NoError());
             Assert.Equal(new[] { "9631;20230101;20231231;", "9631;20240101;20241231;" }, File.ReadAllLines(file).Select(l => l.Substring(0, 23)));
+        }
+
+        [Fact]
+        public void BM10_AssetYearsDeletedSinceTheLastSendGiveTheirWholeRange()
+        {
+            // client 8300/1 (MdtId 8301): its assets last sent on 4 March 2024, deletions of years logged before and after
+            Irw("DELETE FROM TORDEREL.u_irw_DeltaVerwaltPC WHERE MdtId = 8301", "DELETE FROM TORDEREL.u_irw_Bestandsprotokoll WHERE BerNr = 8300",
+                "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8301",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (8301, 8300, 1)",
+                "INSERT INTO TORDEREL.u_irw_DeltaVerwaltPC (MdtId, WJ, ObjektName, SendeNrBm, SendePosition, CCTimestamp) VALUES (8301, 0, 'ANL_000', 1, 1, '2024-03-04T10:00:00')",
+                "INSERT INTO TORDEREL.u_irw_Bestandsprotokoll (Aktion, BerNr, MandNr, WjBeg, EntryTimestamp) VALUES (116, 8300, 1, 20200101, '2024-03-01T09:00:00'), "
+                    + "(116, 8300, 1, 20220101, '2024-03-10T09:00:00'), (116, 8300, 1, 20240101, '2024-03-20T09:00:00')");
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");   // a user's culture, day before month
+            try
+            {
+                var ob = new Ordnungsbegriff(8300, 1, 20240101) { Typ = 360, MdtId = 8301, DatabaseInfo = new DatabaseInfo("/tmp/bm10", null) };
+                int wjVon = 0, wjBis = 0;
+                using (var dataAccess = new DatabaseAccess(Service()))
+                    Assert.True(new DeltaVerwaltung(dataAccess).IsOBWithDeletedWj(ob, DeltaVerwaltung.GetDestinationRz(), "ANL_000", null, ref wjVon, ref wjBis));
+
+                Assert.Equal("20220101-20240101", wjVon + "-" + wjBis);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Irw("DELETE FROM TORDEREL.u_irw_DeltaVerwaltPC WHERE MdtId = 8301", "DELETE FROM TORDEREL.u_irw_Bestandsprotokoll WHERE BerNr = 8300",
+                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8301");
+            }
+        }
+
+        [Fact]
+        public void BM7_ColumnsOfFixedWidthAreFilledToTheirWidth()
+        {
+            TwoClients(8310, 8311);
+            string file = Path.Combine(EmptyFolder("bm2-fixed"), "mdtdaten.txt");
+            var service = Service();
+            var collection = (AuftragCollection)service.CreateAuftragCollection();
+            Auftrag job = collection.AddAuftrag(collection.NewAuftrag());
+            job.Action.Source.DataProviderXml = BmDataProviderNames.Database;
+            job.Action.Destination.DataProviderXml = BmDataProviderNames.CsvStream;
+            IPosition position = job.AddPosition();
+            position.Source.DatabaseInfo = new DatabaseInfo("/tmp/bm7", null);
+            position.Source.TableName = "TORDEREL.u_irw_AllgemeineMdtDaten";
+            position.Source.FilterValueList.Add("MdtId", "MdtId", 8311);
+            position.Destination.FileName = file;
+            // MdtId, DatumVon and DatumBis in columns of 6, 9 and 9 characters
+            ((PositionEntry)position.Destination).FixColumnLengthList.AddRange(new[] { 6, 9, 9 });
+
+            Assert.True(service.Execute(collection).NoError());
+            Assert.Equal(new[] { "008311020230101020231231", "008311020240101020241231" }, File.ReadAllLines(file).Select(l => l.Substring(0, 24)));
         }
 
         [Fact]
