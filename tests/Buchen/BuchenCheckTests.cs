@@ -46,6 +46,20 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void CheckBelege_RecurringBookingOnDay31_LastRunEarlyInFebruary_IsDueOnFebruarysLastDay()
+        {
+            var batch = (TransferStapel)new TransferStapelConverter().ConvertFrom("7|1000/8400/119.00/S/20240131/MON:1:31");
+            batch.belege[0].wiederkBuchung.AusfVorherigesDatum = new System.DateTime(2024, 2, 10);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), 0, 1001, 200, 20240101);
+
+            CheckService().CheckBelege(context,
+                new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.WechselkursBuchung, Vv2PrfErgUmfang = Pruefergebnisumfang.Umfang2 }, batch);
+
+            // Day 31 of February is its last day, 29 February 2024, still ahead of the last run.
+            Assert.Equal(new System.DateTime(2024, 2, 29), batch.belege[0].wiederkBuchung.AusfNaechstesDatum);
+        }
+
+        [Fact]
         public void CheckBelege_Import_WarnsOfTheVoucherThatRepeatsAPostedDebtorBooking()
         {
             BuchenJobTests.ExecuteIrw(

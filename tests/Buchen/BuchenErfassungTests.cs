@@ -88,6 +88,33 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void BuchenProperties_ChangedOnAHostThatGetReturned_StayAsStoredUntilSet()
+        {
+            string datapath = Path.Combine(Path.GetTempPath(), "BuchenProperties" + System.Guid.NewGuid().ToString("N"));
+            var context = new Context(new DatabaseInfo(datapath, null), 8401, 1001, 200, 20230101);
+            WorkItem root = BuchenJobTests.Root();
+            root.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = datapath;
+            IBuchenPropertiesService service = root.Services.Get<IBuchenPropertiesService>(true);
+            Assert.Empty(service.Set(context, new BuchenPropertiesParams { Properties = service.Get(context).Value }).ErrorContainer);
+            BuchenPropertiesHost edited = service.Get(context).Value;
+            Assert.True(edited.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren);
+            bool unterstuetzung = edited.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto;
+            bool automKurs = edited.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln;
+
+            // Edited on the returned host, not saved: the next Get still gives the stored settings.
+            edited.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren = false;
+            edited.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto = !unterstuetzung;
+            edited.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln = !automKurs;
+            BuchenPropertiesHost again = service.Get(context).Value;
+
+            Assert.True(again.BeraterMandantProperties.BUCHSATZ_PruefDoppBuch_Debitoren);
+            Assert.Equal(unterstuetzung, again.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto);
+            Assert.Equal(automKurs, again.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln);
+            if (Directory.Exists(datapath))
+                Directory.Delete(datapath, true);
+        }
+
+        [Fact]
         public void KommunalCheckAndProcess_GivesEveryCheckedVoucherItsOrderNumber_WhichConfirmSettlesOnce_AndDeleteRemoves()
         {
             WorkItem root = BuchenJobTests.Root();
