@@ -8,6 +8,8 @@ namespace Torderel.Tests.InventoryCheckChecks
         public const int Locked = 101, Transfer = 102, Inactive = 103, JaForm = 104, Opos = 105,
             KtoFkt = 106, KtoFktBooked = 107, KtoFktKanz = 108, Uschl = 109, UschlBooked = 110, UschlOther = 111,
             UstKinds = 112, UstKindsBooked = 113, Rlz = 120, InvalidFkt = 130, Changes = 140;
+        // Two fiscal years (2023 and 2024) in one period, account functions or tax keys in both, booked in 2024 only.
+        public const int NextYear = 20240101, KtoFktYears = 8401, UschlYears = 8402;
 
         private static readonly int[] Clients = { Locked, Transfer, Inactive, JaForm, Opos, KtoFkt, KtoFktBooked, KtoFktKanz,
             Uschl, UschlBooked, UschlOther, UstKinds, UstKindsBooked, Rlz, InvalidFkt, Changes };
@@ -71,15 +73,32 @@ namespace Torderel.Tests.InventoryCheckChecks
             sql.Add("INSERT INTO TORDEREL.u_dzs_TransLog (MdtId, TransNo, WJ, EntryTime) VALUES (" + Changes + ", 50, " + Year + ", '2023-05-01 09:00:00')");
             sql.Add("INSERT INTO TORDEREL.u_krw_2203 (MdtId, WJ, SkiKtoFkt, KtoVon, KtoBis, InsVersion, DelVersion, HFTyp, HFNr, FE, StRechTyp, F2Proz, F2ProzNks, F2Kto1, F2Kto2) " +
                 "VALUES (" + Changes + ", " + Year + ", 'I', 12000000, 12999999, 40, 2147483647, 3, 1, 0, 1, 1950, 2, 0, 0)");
+            foreach (int c in new[] { KtoFktYears, UschlYears })
+            {
+                sql.Add(string.Format("INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr, RecyclerNr) VALUES ({0}, 1000, {0}, 0)", c));
+                foreach (int wj in new[] { Year, NextYear })
+                    sql.Add(string.Format("INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name, RecyclerNr, GesperrtBisWj, Inaktiv, Transferkennzeichen, JABearbForm) " +
+                        "VALUES ({0}, 1000, {0}, {1}, 'Mandant {0}', 0, NULL, 0, 0, 1)", c, wj));
+                sql.Add(AllgMdtDaten(c, 10, 2147483647, "S", 1, 0, 20241231));
+            }
+            foreach (int wj in new[] { Year, NextYear })
+            {
+                sql.Add(Fkt(KtoFktYears, "I", 12000000, 12999999, 20, 3, 1, 0, wj));
+                sql.Add(UschlRow(UschlYears, 55, wj));
+            }
+            sql.Add("INSERT INTO TORDEREL.u_irw_KontoBewegung (MdtId, WJ, KontoNummer) VALUES (" + KtoFktYears + ", " + NextYear + ", 12000001)");
+            sql.Add(Vkz(KtoFktYears, 3, 1, 2147483647));
+            sql.Add("INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Umsatzsteuerschluesselnummer) VALUES (" + UschlYears + ", " + NextYear + ", 55)");
+            sql.Add(Vkz(UschlYears, 1, 1, 2147483647));
             return sql.ToArray();
         }
 
-        private static string AllgMdtDaten(int c, int ins, int del, string ust, int indiv, int kanz)
+        private static string AllgMdtDaten(int c, int ins, int del, string ust, int indiv, int kanz, int bis = 20231231)
         {
             return string.Format("INSERT INTO TORDEREL.u_irw_AllgemeineMdtDaten (MdtId, DatumVon, DatumBis, InsVersion, DelVersion, WjAnf, WjEnd, Skr, " +
                 "NutzungSKRFolgejahr, LaengeSachKtoNr, NutzungKtoFktIndiv, NutzungKtoFktKanz, NutzungAnspFktIndv, NutzungAnspFktKanz, NutzungAnspFktStand, " +
                 "BranchenloesungsId, UStBesteuerungsArt, AufhebBelegdatumspruef, NationalesRecht, Basiswaehrung, NutzungNaturalbuchfuehrung, NutzungFinanzrechnung) " +
-                "VALUES ({0}, {1}, 20231231, {2}, {3}, 101, 1231, '3', 0, 4, {4}, {5}, 0, 0, 0, 0, '{6}', 0, 'DE', 'EUR', 0, 0)", c, Year, ins, del, indiv, kanz, ust);
+                "VALUES ({0}, {1}, {7}, {2}, {3}, 101, 1231, '3', 0, 4, {4}, {5}, 0, 0, 0, 0, '{6}', 0, 'DE', 'EUR', 0, 0)", c, Year, ins, del, indiv, kanz, ust, bis);
         }
 
         private static string OposRow(int c, int ins)
@@ -88,16 +107,16 @@ namespace Torderel.Tests.InventoryCheckChecks
                 "VALUES ({0}, {1}, 99991231, {2}, 2147483647, 1, 10000, 14)", c, Year, ins);
         }
 
-        private static string Fkt(int mdtId, string ski, int von, int bis, int ins, int hfTyp, int hfNr, int fe)
+        private static string Fkt(int mdtId, string ski, int von, int bis, int ins, int hfTyp, int hfNr, int fe, int wj = Year)
         {
             return string.Format("INSERT INTO TORDEREL.u_krw_2203 (MdtId, WJ, SkiKtoFkt, KtoVon, KtoBis, InsVersion, DelVersion, HFTyp, HFNr, FE, StRechTyp, F2Proz, F2ProzNks, F2Kto1, F2Kto2) " +
-                "VALUES ({0}, {1}, '{2}', {3}, {4}, {5}, 2147483647, {6}, {7}, {8}, 0, 0, 0, 0, 0)", mdtId, Year, ski, von, bis, ins, hfTyp, hfNr, fe);
+                "VALUES ({0}, {1}, '{2}', {3}, {4}, {5}, 2147483647, {6}, {7}, {8}, 0, 0, 0, 0, 0)", mdtId, wj, ski, von, bis, ins, hfTyp, hfNr, fe);
         }
 
-        private static string UschlRow(int mdtId, int uschl)
+        private static string UschlRow(int mdtId, int uschl, int wj = Year)
         {
             return string.Format("INSERT INTO TORDEREL.u_krw_2003 (MdtId, WJ, USchl, InsVersion, DelVersion, HFTyp, HFNr, FE, StRechTyp, F2Proz, F2ProzNks, F2Kto1, F2Kto2) " +
-                "VALUES ({0}, {1}, {2}, 20, 2147483647, 3, 1, 0, 0, 0, 0, 0, 0)", mdtId, Year, uschl);
+                "VALUES ({0}, {1}, {2}, 20, 2147483647, 3, 1, 0, 0, 0, 0, 0, 0)", mdtId, wj, uschl);
         }
 
         private static string Vkz(int mdtId, int vkz, int ins, int del)

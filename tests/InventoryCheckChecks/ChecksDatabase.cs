@@ -27,5 +27,11 @@ namespace Torderel.Tests.InventoryCheckChecks
         {
             return rows.Single(r => r.MdtId == mdtId).Clone();
         }
+
+        /// <summary>A fresh copy of the listed row of a client's year.</summary>
+        public IInventoryItem Row(int mdtId, int year)
+        {
+            return rows.Single(r => r.MdtId == mdtId && r.Year == year).Clone();
+        }
     }
 }

@@ -80,6 +80,21 @@ namespace Torderel.Tests.InventoryCheckChecks
             Assert.Equal(info, row.Info);
         }
 
+        [Theory]
+        [InlineData(D.KtoFktYears, D.Year, CheckSubject.KtoFktNutzung, 1)]
+        [InlineData(D.KtoFktYears, D.NextYear, CheckSubject.KtoFktNutzung, 2)]
+        [InlineData(D.UschlYears, D.Year, CheckSubject.Uschl, 1)]
+        [InlineData(D.UschlYears, D.NextYear, CheckSubject.Uschl, 2)]
+        public void Pruefen_OnARowOfAPeriodOverTwoYears_RatesAccountFunctionsAndTaxKeysOfItsOwnYear(int mdtId, int year, CheckSubject subject, int status)
+        {
+            IInventoryItem row = db.Row(mdtId, year);
+
+            Assert.True(CheckPlugins.Load("Bestandsaufbau").GetStatus(row.Datapath, row));
+
+            Assert.Equal(status, row.Status);
+            Assert.Equal(status, row.DetailedStati[subject].Status);
+        }
+
         [Fact]
         public void Rechnungslegungszweck_OnARow_FlagsAPurposeOtherThan50()
         {
