@@ -1877,12 +1877,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
             // Entries are added under the same keys and in this instance's enumeration order.
             foreach (KeyValuePair<string, PropertyEntry> entry in this.m_properties)
             {
-                PropertyEntry copy = new PropertyEntry(entry.Value.value, entry.Value.inactivevalue, entry.Value.active);
-                foreach (var inactivatorKey in entry.Value.inactivatorKeys)
-                {
-                    copy.inactivatorKeys.Add(inactivatorKey);
-                }
-                clonedProps.m_properties.Add(entry.Key, copy);
+                clonedProps.m_properties.Add(entry.Key, entry.Value.Copy());
             }
             // Copied last because the constructor reset IsDirty to false.
             // InactivePropertiesEnabled is not copied and stays at the constructor's true.

@@ -160,9 +160,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
             foreach (KeyValuePair<string,PropertyEntry> entry in m_properties)
             {
-                PropertyEntry copy = new PropertyEntry(entry.Value.value, entry.Value.value, entry.Value.active);
-                copy.inactivevalue = entry.Value.inactivevalue;
-                dolly.m_properties.Add(entry.Key, copy);
+                dolly.m_properties.Add(entry.Key, entry.Value.Copy());
             }
             dolly.IsDirty = this.IsDirty;
             

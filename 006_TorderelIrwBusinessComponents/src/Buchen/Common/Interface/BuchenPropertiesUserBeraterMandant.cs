@@ -146,10 +146,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface
 
             foreach (KeyValuePair<string, PropertyEntry> entry in m_properties)
             {
-                PropertyEntry copy = new PropertyEntry(entry.Value.value);
-                copy.inactivevalue = entry.Value.inactivevalue;
-                copy.active = entry.Value.active;
-                dolly.m_properties.Add(entry.Key, copy);
+                dolly.m_properties.Add(entry.Key, entry.Value.Copy());
             }
             dolly.IsDirty = this.IsDirty;
 

@@ -30,5 +30,18 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface.Props
             active = true;
             inactivatorKeys = new System.Collections.Generic.List<string>();
         }
+        /// <summary>
+        /// A new entry with this entry's values, active flag and inactivatorKeys, so that a later
+        /// change to either entry does not reach the other.
+        /// </summary>
+        public PropertyEntry Copy()
+        {
+            PropertyEntry copy = new PropertyEntry(value, inactivevalue, active);
+            foreach (string key in inactivatorKeys)
+            {
+                copy.inactivatorKeys.Add(key);
+            }
+            return copy;
+        }
     }
 }
