@@ -807,9 +807,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 					{
 						// Without a data source, the untyped section becomes the IrwFibu section,
 						// and it is split first if it began earlier.
-						if (!dataSourceSectionTypeId.HasValue && FindFirstSection(null) != null)
+						var sectionIrw = dataSourceSectionTypeId.HasValue ? null : FindFirstSection(null);
+						if (sectionIrw != null)
 						{
-							var sectionIrw = FindFirstSection(null);
 							// When the untyped section started before fromDate, it is cut off the
 							// day before, and a new ID-1 entry from fromDate to
 							// InfiniteSectionDate takes the purpose; only the period from fromDate
