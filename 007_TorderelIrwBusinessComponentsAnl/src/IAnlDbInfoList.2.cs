@@ -8,7 +8,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// <para>AnlDbInfo: Typisierte Liste generiert nach Vorlage KernelObjectList.vm.</para>
     /// </summary>
     [GeneratedCode("Cockpit", "")]
-    public interface IAnlDbInfoList :
+    public partial interface IAnlDbInfoList :
         IExtendedMappedDataObjectList<IAnlDbInfo>
     {
         /// <summary>
