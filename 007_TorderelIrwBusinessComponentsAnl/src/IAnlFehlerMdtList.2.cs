@@ -8,7 +8,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// <para>AnlFehlerMdt: Typisierte Liste generiert nach Vorlage KernelObjectList.vm.</para>
     /// </summary>
     [GeneratedCode("Cockpit", "")]
-    public interface IAnlFehlerMdtList :
+    public partial interface IAnlFehlerMdtList :
         IExtendedMappedDataObjectList<IAnlFehlerMdt>
     {
         /// <summary>
