@@ -45,14 +45,15 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         }
         public override bool Equals(object obj)
         {
-            // obj is unboxed directly to SwitcherControlDateTime, so it must be a non-null
-            // instance of this struct.
+            // Anything that is not an instance of this struct, including null, is not equal.
+            if (!(obj is SwitcherControlDateTime))
+                return false;
             return Value.Equals(((SwitcherControlDateTime)obj).Value);
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return value.GetHashCode();
         }
 
         public static bool operator ==(SwitcherControlDateTime obj1, SwitcherControlDateTime obj2)
