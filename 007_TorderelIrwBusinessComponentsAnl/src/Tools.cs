@@ -614,7 +614,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                 Form form = shellSpace.MainWindow.PlatformObject as Form;
                 if (form != null)
                 {
-                    return (short)form.Handle;
+                    return unchecked((int)form.Handle.ToInt64());
                 }
             }
             return 0;
