@@ -204,7 +204,7 @@ namespace Torderel.Irw.InventoryCheck
 
                 // Treated as the fixed overview root node from the designer; its children are
                 // replaced on every run.
-                TreeNode nodeInvs = treeViewInventory.TopNode;
+                TreeNode nodeInvs = treeViewInventory.Nodes[0];
                 nodeInvs.Nodes.Clear();
                 nodeInvs.ContextMenuStrip = contextMenuStripTreeOverview;
 
@@ -351,7 +351,7 @@ namespace Torderel.Irw.InventoryCheck
             ClearStatusMsg();
             Trace.WriteLine("Selected path = " + e.Node.Text);
             // Selecting the overview root only clears the status and leaves the list as it is.
-            if ((e.Node != null) && (e.Node != treeViewInventory.TopNode))
+            if ((e.Node != null) && (e.Node.Parent != null))
             {
                 lastSelectedNode = e.Node;
                 BuildTreeNode();
@@ -456,7 +456,7 @@ namespace Torderel.Irw.InventoryCheck
             {
                 if (sender == treeViewInventory)
                 {
-                    if (treeViewInventory.SelectedNode == treeViewInventory.TopNode)
+                    if (treeViewInventory.SelectedNode == treeViewInventory.Nodes[0])
                     {
                         RebuildTree();
                         return;
@@ -574,9 +574,9 @@ namespace Torderel.Irw.InventoryCheck
         private void RebuildTree()
         {
             listViewCheckResult.Items.Clear();
-            if (treeViewInventory.TopNode != null)
+            if (treeViewInventory.Nodes.Count > 0)
             {
-                treeViewInventory.TopNode.Nodes.Clear();
+                treeViewInventory.Nodes[0].Nodes.Clear();
             }
             WriteStatusGetDatapathes();
             // The tree stays empty until InitFinished runs through the callback.
@@ -587,7 +587,7 @@ namespace Torderel.Irw.InventoryCheck
         {
             // Uses the tree's current selection rather than lastSelectedNode, since it is reached
             // only while the tree has focus.
-            if (treeViewInventory.SelectedNode == treeViewInventory.TopNode)
+            if (treeViewInventory.SelectedNode == treeViewInventory.Nodes[0])
             {
                 DisplayMsg("Bitte wählen sie erst einen Datenpfad aus");
                 return;
