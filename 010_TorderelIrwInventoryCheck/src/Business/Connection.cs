@@ -38,7 +38,7 @@ namespace Torderel.Irw.InventoryCheck.Business
         private IDynamicServiceProvider dynServiceProvider;
         
         /// <summary>
-        /// Makes Dispose(bool) stop the provider at most once. GetSqlConnection does not check it.
+        /// Makes Dispose(bool) stop each provider at most once. GetSqlConnection does not check it.
         /// </summary>
         private bool disposed = false;
 
@@ -158,6 +158,7 @@ namespace Torderel.Irw.InventoryCheck.Business
                 dynServiceProvider = DynamicServiceProvider.CreateInstance(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location),
                     "Torderel.Irw.ComponentConfigForDSP.config", 
                     "Torderel.Irw.ForDynamicServiceProvider", RegisterSpecificImplementation);
+                disposed = false;
 
                 dynServiceProvider.DatabaseInfo = dbInfo;
 
