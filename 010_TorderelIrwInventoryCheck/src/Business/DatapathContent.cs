@@ -58,7 +58,7 @@ namespace Torderel.Irw.InventoryCheck.Business
         /// </summary>
         private readonly string[] spGetInv =  {
             @"
-        IF object_id('TORDEREL.p_p_nz_SelectGeneralData') IS NOT NULL
+        IF object_id('TORDEREL.spGetInv') IS NOT NULL
            DROP PROCEDURE [TORDEREL].[spGetInv];
         ",
             @"
@@ -241,7 +241,7 @@ namespace Torderel.Irw.InventoryCheck.Business
                             // 2012, then 2011, although the procedure returns years in ascending
                             // order.
                             view.Sort = "bnr, mnr, year desc";
-                            items = new List<IInventoryItem>();
+                            List<IInventoryItem> newItems = new List<IInventoryItem>();
                             foreach (System.Data.DataRowView item in view)
                             {
                                 // The casts expect int columns. Any other type throws, which ends
@@ -255,9 +255,10 @@ namespace Torderel.Irw.InventoryCheck.Business
                                 {
                                     InventoryItem newIItem = new InventoryItem(dbPath, mdtId,
                                         bnr, mnr, year);
-                                    items.Add(newIItem);
+                                    newItems.Add(newIItem);
                                 }
                             }
+                            items = newItems;
                         }
                     }
                 }
