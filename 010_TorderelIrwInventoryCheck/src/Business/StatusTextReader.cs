@@ -205,9 +205,9 @@ namespace Torderel.Irw.InventoryCheck.Business
                         XmlText childText = subNode.FirstChild as XmlText;
                         if (childText != null)
                         {
-                            // InnerText concatenates all descendant text, so text of any subject
-                            // child elements is included as well.
-                            string text_inner = subNode.InnerText;
+                            // Only the leading text node is used, so text of subject child
+                            // elements is not included.
+                            string text_inner = childText.Value;
                             if (!string.IsNullOrEmpty(text_inner))
                             {
                                 text_inner = text_inner.Replace("\t", string.Empty);
