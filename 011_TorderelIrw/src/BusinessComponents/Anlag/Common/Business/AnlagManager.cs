@@ -369,6 +369,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
               // enumeration must restart on the list as it now stands.
               break;
             }
+            else
+            {
+              // The sender stays open and is counted as remaining.
+              ignoreWorkitemsCounter++;
+            }
           }
         }
       }
@@ -896,23 +901,23 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                   #region Dauerbuchungsanweisung Vorbelegung
                   if (foundDbaVorbNKF)
                   {
-                    selectStmt = this.extendedSqlStatementService.CreateCompleteExtendedSelectStatement("AnlVorbelegung");
-                    selectStmt.Where.And.Compare("AnlVorbelegung", "MdtId", context.MdtId, CompareType.Equal);
                     foreach (IAnlMdtWj mdtWj in mdtWjList)
                     {
+                      selectStmt = this.extendedSqlStatementService.CreateCompleteExtendedSelectStatement("AnlVorbelegung");
+                      selectStmt.Where.And.Compare("AnlVorbelegung", "MdtId", context.MdtId, CompareType.Equal);
                       selectStmt.Where.And.Compare("AnlVorbelegung", "WjId", mdtWj.WjId, CompareType.Equal);
-                    }
-                    // The pre-assignment rows that are found get AfaBegNeu replaced by "PRT".
-                    selectStmt.Where.And.Compare("AnlVorbelegung", "AfaBegNeu", "NKF", CompareType.Equal);
-                    IAnlVorbelegungList vorbList = this.dataAccessService.Read<IAnlVorbelegungList>(context.DatabaseInfo, selectStmt);
-                    if (vorbList != null && vorbList.Count > 0)
-                    {
-                      foreach (IAnlVorbelegung va in vorbList)
+                      // The pre-assignment rows that are found get AfaBegNeu replaced by "PRT".
+                      selectStmt.Where.And.Compare("AnlVorbelegung", "AfaBegNeu", "NKF", CompareType.Equal);
+                      IAnlVorbelegungList vorbList = this.dataAccessService.Read<IAnlVorbelegungList>(context.DatabaseInfo, selectStmt);
+                      if (vorbList != null && vorbList.Count > 0)
                       {
-                        va.AfaBegNeu = "PRT";
+                        foreach (IAnlVorbelegung va in vorbList)
+                        {
+                          va.AfaBegNeu = "PRT";
+                        }
+                        context.TransactionDescription = "Anlag_CheckAbschaffungNKF_Bew_update_MdtVorbelegung";
+                        dataAccessService.Write(context, vorbList);
                       }
-                      context.TransactionDescription = "Anlag_CheckAbschaffungNKF_Bew_update_MdtVorbelegung";
-                      dataAccessService.Write(context, vorbList);
                     }
                   }
                   #endregion
@@ -920,24 +925,24 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                   #region Dauerbuchungsanweisung KontenVorbelegung
                   if (foundDbaKontenNKF)
                   {
-                    selectStmt = this.extendedSqlStatementService.CreateCompleteExtendedSelectStatement("AnlKontenvorbelegungen");
-                    selectStmt.Where.And.Compare("AnlKontenvorbelegungen", "MdtId", context.MdtId, CompareType.Equal);
                     foreach (IAnlMdtWj mdtWj in mdtWjList)
                     {
+                      selectStmt = this.extendedSqlStatementService.CreateCompleteExtendedSelectStatement("AnlKontenvorbelegungen");
+                      selectStmt.Where.And.Compare("AnlKontenvorbelegungen", "MdtId", context.MdtId, CompareType.Equal);
                       selectStmt.Where.And.Compare("AnlKontenvorbelegungen", "WjId", mdtWj.WjId, CompareType.Equal);
-                    }
-                    // Applies the same 'NKF' filter and the same "PRT" replacement as the
-                    // pre-assignment block, to the account pre-assignments.
-                    selectStmt.Where.And.Compare("AnlKontenvorbelegungen", "AfaBegNeu", "NKF", CompareType.Equal);
-                    IAnlKontenvorbelegungenList kontenList = this.dataAccessService.Read<IAnlKontenvorbelegungenList>(context.DatabaseInfo, selectStmt);
-                    if (kontenList != null && kontenList.Count > 0)
-                    {
-                      foreach (IAnlKontenvorbelegungen ka in kontenList)
+                      // Applies the same 'NKF' filter and the same "PRT" replacement as the
+                      // pre-assignment block, to the account pre-assignments.
+                      selectStmt.Where.And.Compare("AnlKontenvorbelegungen", "AfaBegNeu", "NKF", CompareType.Equal);
+                      IAnlKontenvorbelegungenList kontenList = this.dataAccessService.Read<IAnlKontenvorbelegungenList>(context.DatabaseInfo, selectStmt);
+                      if (kontenList != null && kontenList.Count > 0)
                       {
-                        ka.AfaBegNeu = "PRT";
+                        foreach (IAnlKontenvorbelegungen ka in kontenList)
+                        {
+                          ka.AfaBegNeu = "PRT";
+                        }
+                        context.TransactionDescription = "Anlag_CheckAbschaffungNKF_Bew_update_KontenVorbelegung";
+                        dataAccessService.Write(context, kontenList);
                       }
-                      context.TransactionDescription = "Anlag_CheckAbschaffungNKF_Bew_update_KontenVorbelegung";
-                      dataAccessService.Write(context, kontenList);
                     }
                   }
                   #endregion
@@ -947,6 +952,14 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                   ws.Bestandsdienste.MdtExclSperreAufheben(context.MdtId);
                 }
               }
+              else
+              {
+                return true;
+              }
+            }
+            else
+            {
+              return true;
             }
           }
         }
