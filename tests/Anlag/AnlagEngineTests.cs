@@ -1,7 +1,7 @@
 // AN2-AN8: engine sessions opened by the example start (ConnectFactoryManager of part 011, each business object's
 // calls on the AnlagConnect engine stand-in) on the test clients' rows in the database IRW. Each job runs in a
-// process of its own, as AN1 does (EngineSessionTests: finalizers release the engine objects with
-// Marshal.ReleaseComObject); a method without result lets "--" go on with the same object.
+// process of its own, as AN1 does (EngineSessionTests); a method without result lets "--" go on with the same
+// object.
 using System.Linq;
 using Xunit;
 

@@ -461,7 +461,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 
         /// <summary>
         /// Created on first read after the database wait. Like every helper here, it is released
-        /// only by this holder's Dispose or its finalizer.
+        /// explicitly only by this holder's Dispose.
         /// </summary>
         public Torderel.Interop.AnlagConnect.InventarDialogeClass InventarDialoge
         {
@@ -977,12 +977,12 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
         }
 
         /// <summary>
-        /// Calls the same Dispose when the holder is collected without an explicit Dispose, so any
-        /// COM objects still held are released then.
+        /// Runs when the holder is collected without an explicit Dispose. It only marks the holder
+        /// disposed and leaves any COM wrappers still held to the runtime, which cleans them up itself.
         /// </summary>
         ~CAnlagConnectLib()
         {
-            Dispose();
+            _isDisposed = true;
         }
 
     }

@@ -42,7 +42,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 
         ~CBase()
         {
-            Dispose();
+            // Only marks the object disposed: the COM wrappers of connect are not released on the
+            // finalizer thread but left to the runtime, as in CAnlagConnectLib's finalizer.
+            _isDisposed = true;
         }
 	}
 }

@@ -140,9 +140,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 		/// </summary>
 		~ConnectFactoryBusinessObject()
 		{
-			// Runs the same release as an explicit Dispose; an explicit Dispose suppresses this
-			// finalizer, so the release happens once.
-			this.Dispose();
+			// Only marks the factory disposed: the COM wrappers it holds are not released on the
+			// finalizer thread but left to the runtime, as in CAnlagConnectLib's finalizer.
+			this._isDisposed = true;
 		}
 
 		#region Fields
@@ -1022,9 +1022,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 		/// </summary>
 		public void Dispose()
 		{
-			// Runs only once: a second call, including the one from the finalizer, finds
-			// _isDisposed set and does nothing. The context is dropped first, and the connection
-			// library is released before the cached business objects.
+			// Runs only once: a second call finds _isDisposed set and does nothing. The context
+			// is dropped first, and the connection library is released before the cached
+			// business objects.
 			if (!_isDisposed)
 			{
 				// Ressourcen freigeben, die von dieser Instanz benutzt werden
