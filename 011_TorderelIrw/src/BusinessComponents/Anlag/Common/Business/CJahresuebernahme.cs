@@ -362,14 +362,17 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 // The result is kept so that the client can be released before returning.
                 bool success = connect.Jahresuebernahme.DoJueBenutzer();
-                // Release runs whether the carry-over reports success or failure; if DoJueBenutzer
-                // throws, this line is skipped and the exception propagates.
-                connect.TheConnection.MdtFreigeben();
+                // Release runs in the finally block whether the carry-over reports success or
+                // failure; if DoJueBenutzer throws, the client is released and the exception propagates.
                 return success;
             }
             catch (System.Exception)
             {
                 throw;
+            }
+            finally
+            {
+                connect.TheConnection.MdtFreigeben();
             }
         }
 
@@ -384,12 +387,15 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                 // Same pattern as JueBenutzerDurchführen: reset first, then release the client,
                 // then return the connector's flag.
                 bool success = connect.Jahresuebernahme.DoJueRuecksetzen();
-                connect.TheConnection.MdtFreigeben();
                 return success;
             }
             catch (System.Exception)
             {
                 throw;
+            }
+            finally
+            {
+                connect.TheConnection.MdtFreigeben();
             }
         }
 
