@@ -207,7 +207,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 						// written. Example: clearing slot 1 while Kost2Kostenstelle is still set
 						// keeps the record; clearing it when every other field is null and every
 						// counter is 0 deletes it.
-						DeleteStandarderweiterung(context, param);
+						DeleteStandarderweiterung(localContext, param);
 					}
 				}
 
