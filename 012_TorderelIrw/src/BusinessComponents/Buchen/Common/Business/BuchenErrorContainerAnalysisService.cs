@@ -341,6 +341,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 											break;
 									}
 								}
+
+								if (messageObject == null)
+								{
+									continue;
+								}
 							}
 
 							// The list is reused, so it is cleared first to keep parameters from
