@@ -119,6 +119,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 try
                 {
+                    // Read into a fresh host, so a part this read does not reach keeps its
+                    // defaults rather than what an earlier read left.
+                    props.buchenSettings = new BuchenPropertiesHost();
                     // User parts are required: ThrowException sends a missing one to the catch
                     // below.
                     props.buchenSettings.UserProperties =
@@ -184,8 +187,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 }
                 catch
                 {
-                    // Any failure replaces only the client part with defaults. User parts keep
-                    // what was read before the failure, and reloaded stays false.
+                    // Any failure replaces the client part with defaults. User parts keep what
+                    // this read got before the failure, else their defaults, and reloaded stays
+                    // false.
                     props.buchenSettings.BeraterMandantProperties = new BuchenProperties(
                         context, this.businessContextService.GetBusinessContextFromContext(context));
                 }
