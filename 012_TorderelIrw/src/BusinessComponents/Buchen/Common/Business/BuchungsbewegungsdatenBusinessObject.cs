@@ -256,14 +256,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
       strStatement += string.Format(CultureInfo.InvariantCulture, "LEFT OUTER JOIN  TORDEREL.u_irw_Kontobewegung as kb ");
       strStatement += string.Format(CultureInfo.InvariantCulture, "ON   (ob.MdtId=kb.MdtId AND ob.WJ=kb.WJ AND ob.Stapelidentifikator=kb.Stapelidentifikator AND ob.Belegidentifikator=kb.Belegidentifikator AND ");
       strStatement += string.Format(CultureInfo.InvariantCulture, "ob.Splittsatzzaehler=kb.Splittsatzzaehler AND ob.Folgebuchungszaehler=kb.Folgebuchungszaehler AND ob.Kontorolle<>kb.Kontorolle AND ");
-      strStatement += string.Format(CultureInfo.InvariantCulture, "kb.Kontobewegungstyp=1) ");
+      strStatement += string.Format(CultureInfo.InvariantCulture, "kb.Kontobewegungstyp=1 AND kb.DelVersion=0x7fFFffFF) ");
 
       // The extension is matched on the four document keys and Erfassungsebene 1 only, not on
       // split or follow-up counters. All splits of a document share its cost centres, and several
       // matching rows would repeat the item.
       strStatement += string.Format(CultureInfo.InvariantCulture, "LEFT OUTER JOIN  TORDEREL.u_irw_StandardErweiterung as se ");
       strStatement += string.Format(CultureInfo.InvariantCulture, "ON   (ob.MdtId=se.MdtId AND ob.WJ=se.WJ AND ob.Stapelidentifikator=se.Stapelidentifikator AND ob.Belegidentifikator=se.Belegidentifikator AND ");
-      strStatement += string.Format(CultureInfo.InvariantCulture, "se.Erfassungsebene=1) ");
+      strStatement += string.Format(CultureInfo.InvariantCulture, "se.Erfassungsebene=1 AND se.DelVersion=0x7fFFffFF) ");
 
       strStatement += string.Format(CultureInfo.InvariantCulture, "WHERE ob.MdtId={0} AND ob.WJ={1} AND ob.DelVersion=0x7fFFffFF AND oe.DelVersion=0x7fFFffFF ", context.MdtId, context.WjBegin);
       // These DelVersion tests accept NULL so that items without a matching movement or extension
