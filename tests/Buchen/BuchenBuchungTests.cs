@@ -160,7 +160,7 @@ namespace Torderel.Tests.Buchen
             ServiceResultRefreshInfoBase result = service.VorlaeufigeStapelNeuVerarbeiten(new Context(new DatabaseInfo(Path.GetTempPath(), null), 9157, 1001, 200, 20230101),
                 new BuchungsnachverarbeiterParams { VorlaeufigeFibuStapel = true });
 
-            // The run's transaction was saved (a refused machine type aborts it: an empty refresh info); the check posted nothing.
+            // The run's transaction was saved (a refused machine type aborts it: no result); the check posted nothing.
             Assert.Equal(9157, result.RefreshInfo.MdtId);
             Assert.Equal(new[] { "30/1/10", "50/1/20", "51/1/20" }, QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Belegkategorie FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9157 ORDER BY 1"));
             Assert.Equal(new[] { "30" }, QueryIrw("SELECT Stapelidentifikator FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9157"));

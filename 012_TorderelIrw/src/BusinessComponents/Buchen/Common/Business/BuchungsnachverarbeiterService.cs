@@ -231,9 +231,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 if (ExistKontobewegung(context))
                 {
-                    // DoTheJob catches and traces its own exceptions, so only exceptions raised
-                    // outside its try block, such as from releasing the machine or committing the
-                    // session, reach the catch below.
+                    // DoTheJob traces and rethrows its exceptions, so they reach the catch below,
+                    // as do exceptions from releasing the machine or committing the session.
                     DoTheJob(context, param, ArbeitsModus.MBAbgleichen);
                 }
             }
@@ -261,8 +260,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         /// <returns></returns>
         private ServiceResultRefreshInfoBase DoTheJob(Context context, BuchungsnachverarbeiterParams param, ArbeitsModus arbeitsmodus)
         {
-            // Returned unchanged, that is empty, when a worker throws before its result is
-            // assigned.
+            // Replaced by the worker's result; when a worker throws, nothing is returned, as the
+            // exception is rethrown below.
             ServiceResultRefreshInfoBase serviceResult = new ServiceResultRefreshInfoBase();
             // Stays null for GetrenntenBestandIntegrieren, which has no case in the session
             // switch, so no session is committed for that mode.
@@ -409,13 +408,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception ex)
             {
                 #region TA handling
-                // Rolls back only a transaction begun here; the exception is then traced and not
-                // rethrown, so callers see an empty result rather than an exception.
+                // Rolls back only a transaction begun here; the exception is then traced and
+                // rethrown to the entry point's catch; MittelbewirtschaftungAbgleichen reports it.
                 if (taBegonnen)
                     context2 = DataAccessService.AbortTransaction(context2) as Context;
                 #endregion
 
                 ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
             finally
             {
@@ -1288,7 +1288,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 // Two fields are selected in this order.
                 stmt.SelectFields.Add(fldStapelidentifikator);
-                stmt.SelectFields.Add(fldInsVersion);
+                stmt.SelectFields.Add(fldBelegidentifikator);
                 stmt.From = ds;
                 stmt.Where.And.Add(GetMbConditionBelegkategorie(fldBelegkategorie));
                 // A null or empty account list leaves the account number unrestricted.
