@@ -188,6 +188,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 // bumoCtxt.init is set, so without an open session this merely releases the
                 // object.
                 StopComBumo();
+                ResetStapel();
                 StartComBumo();
             }
             catch (Exception ex)
