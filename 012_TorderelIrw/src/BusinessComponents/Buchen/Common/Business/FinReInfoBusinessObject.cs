@@ -2333,7 +2333,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                         // zero, and the group enumerated last takes the remainder, so the parts
                         // add up to the document amount. For example, 100.00 over three equal
                         // groups gives 33.33, 33.33 and 33.34.
-                        tempUmsatz = decimal.Round(umsatz / summeLohnaufwand * summeUmsatz, 2, MidpointRounding.AwayFromZero);
+                        tempUmsatz = summeLohnaufwand != 0 ? decimal.Round(umsatz / summeLohnaufwand * summeUmsatz, 2, MidpointRounding.AwayFromZero) : 0;
                         verteilterUmsatz -= tempUmsatz;
                     }
                     else
