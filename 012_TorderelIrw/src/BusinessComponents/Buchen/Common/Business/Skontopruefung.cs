@@ -918,7 +918,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                  // cases.
                  if (opEingBelegfeld2_trim.Length == 5)
                  {
-                     inputFormat = "dMMyy";
+                     opEingBelegfeld2_trim = "0" + opEingBelegfeld2_trim;
+                     inputFormat = "ddMMyy";
                  }
                  else if (opEingBelegfeld2_trim.Length == 6)
                  {
@@ -964,12 +965,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                     {
                         if (foundList[i].Splittsatzzaehler == param.Splittsatzzaehler)
                         {
-                            // A later entry replaces the current choice when either its
-                            // Folgebuchungszaehler or its Kontorolle is smaller than the current
-                            // choice's.
+                            // A later entry replaces the current choice when its
+                            // Folgebuchungszaehler is smaller, or equal with a smaller
+                            // Kontorolle, than the current choice's.
                             if (foundOpEin == null || 
                                 foundList[i].Folgebuchungszaehler < foundOpEin.Folgebuchungszaehler ||
-                                 foundList[i].Kontorolle < foundOpEin.Kontorolle)
+                                 (foundList[i].Folgebuchungszaehler == foundOpEin.Folgebuchungszaehler &&
+                                  foundList[i].Kontorolle < foundOpEin.Kontorolle))
                             {
                                 foundOpEin = foundList[i];
                             }
