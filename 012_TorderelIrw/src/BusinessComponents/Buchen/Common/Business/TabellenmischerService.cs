@@ -5,7 +5,7 @@
  * arrives separately through property injection and is only used to create result containers. The
  * plain variants return an empty ServiceResultRefreshInfoBase and turn a non-empty error container
  * into a BuchenException. The Pro variants hand the filled container back to the caller. In every
- * method an exception is caught and written to the server trace instead of reaching the caller.
+ * method an exception is caught and written to the server trace; the plain variants then rethrow it.
  */
 using System;
 using System.Globalization;
@@ -108,8 +108,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         /// <returns>Gibt einen Fehlercode zurueck</returns>
         public ServiceResultRefreshInfoBase MischeBuchungstabellen(Torderel.Irw.Kernel.Context context, TabellenmischerParams param)
         {
-            // The same empty result is returned on success and on failure, so failures of this
-            // variant are visible only in the server trace.
+            // An empty result is returned on success; failures are traced and rethrown to the
+            // caller.
             var result = new ServiceResultRefreshInfoBase();
             try
             {
@@ -129,9 +129,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             }
             catch (Exception ex)
             {
-                // This catches both guard failures and the BuchenException thrown above, so the
-                // trace entry is the only record and the method still returns normally.
+                // This catches both guard failures and the BuchenException thrown above, writes
+                // them to the trace and passes them on to the caller.
                 ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return result;
@@ -197,6 +198,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception ex)
             {
                 ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return result;
