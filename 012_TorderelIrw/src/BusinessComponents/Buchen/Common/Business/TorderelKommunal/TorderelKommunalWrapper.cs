@@ -390,6 +390,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business.TorderelKommuna
 				// key asks again.
 				this.contextString = conString;
 				this.currentAppContextSupportsOnlyMittelbewirtschaftung = appContextSupportsOnlyMittelbewirtschaftung;
+				this.clientConsultNotFound = false;
 
 				// currentContext is non-null whenever currentAppContext is, because both are set
 				// together.
