@@ -601,6 +601,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 return;
             }
+            if (transferBeleg.zusatzFelder == null)
+                transferBeleg.zusatzFelder = new TransferZusatzFelder();
             int? anordnungsnummer = null;
             if (transferBeleg.zusatzFelder.zusatzattributeOhneTyp != null)
             {
