@@ -58,6 +58,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business.ZiConverter
     /// </summary>
     public IEnumerable<TItem> Get()
     {
+      if (smartDataObjectEnumerator.Current == null)
+      {
+        yield break;
+      }
       do
       {
         yield return smartDataObjectEnumerator.Current;
