@@ -1614,6 +1614,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 // The data row is read first. Its keys and parsing match the bank-statement data
                 // row, except that GV is translated through ConvertGv2GvCode.
+                lastZi = ziEZahlDat;
+                fehlercodeFehlt = (ziEZahlDat == null);
+                ThrowExceptionIf(fehlercodeFehlt, "");
+
                 string[] splitted = ZiConverterHelper.SplittValues(ziEZahlDat.Zusatzattributinhalt);
 
                 for (int i = 0; splitted != null && i < splitted.Length; i += 2)
@@ -1641,7 +1645,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                     }
                 }
 
-                // Unlike the bank statement, text rows here do not need a data row before them.
+                // The data row has been checked above; the text rows are checked for gaps only.
                 foreach (IZusatzattributOhneTyp zi in ziEZahlTxt)
                 {
                     if (zi != null)
@@ -1713,13 +1717,15 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                         // Dienstleistung muss genau 4 Ziffern haben "0000" bis "9999", Land muss zwei Zeichen haben, Wert darf nur 17 Zeichen lang sein
                         if (splitted[1].Length == 4 && ZiConverterHelper.IsNumeric(splitted[1]) && splitted[2].Length == 2 && splitted[3].Length <= 17)
                         {
-                            zabilErweiterung.ImportExportKz = splitted[0].ToUpper(CultureInfo.CurrentCulture);
                             // Dienstleistung and Wert are parsed with the current culture, so the
                             // decimal separator in Wert follows the running culture. Example:
                             // '0815' becomes 815.
-                            zabilErweiterung.Dienstleistung = Convert.ToInt16(splitted[1], CultureInfo.CurrentCulture);
+                            short dienstleistung = Convert.ToInt16(splitted[1], CultureInfo.CurrentCulture);
+                            decimal wert = Convert.ToDecimal(splitted[3], CultureInfo.CurrentCulture);
+                            zabilErweiterung.ImportExportKz = splitted[0].ToUpper(CultureInfo.CurrentCulture);
+                            zabilErweiterung.Dienstleistung = dienstleistung;
                             zabilErweiterung.Land = splitted[2];
-                            zabilErweiterung.Wert = Convert.ToDecimal(splitted[3], CultureInfo.CurrentCulture);
+                            zabilErweiterung.Wert = wert;
                             tfbeleg.splittsaetze[0].zabilErweiterung = zabilErweiterung;
                         }
                         else
