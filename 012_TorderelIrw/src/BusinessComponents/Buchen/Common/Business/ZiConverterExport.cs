@@ -566,7 +566,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 				if (erw.Stapelidentifikator == belegsatz.Stapelidentifikator &&
 					erw.Belegidentifikator == belegsatz.Belegidentifikator &&
 					erw.Splittsatzzaehler == belegsatz.Splittsatzzaehler &&
-					erw.Folgebuchungszaehler == belegsatz.Folgebuchungstyp &&
+					erw.Folgebuchungszaehler == belegsatz.Folgebuchungszaehler &&
 					erw.Kontorolle == kontorolle)
 				{
 					returnValue = erw;
@@ -1356,14 +1356,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 
 
 		/// <summary>
-		/// The dictionary is filled only by BuildZiZaehlerDictionary, so counters are assigned only
-		/// when AddZiZaehler is set and at least one existing record was read; otherwise each
+		/// Counters are assigned only when AddZiZaehler is set; otherwise each
 		/// Zusatzattributzaehler stays as created.
 		/// </summary>
 		private void SetZiZaehler()
 		{
 			//not needed if ZI-export was not initiated for Zaehler
-			if (zusatzattributzaehlerDictionary.Count == 0)
+			if (param.AddZiZaehler == false)
 			{
 				return;
 			}
@@ -1448,9 +1447,15 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 
 		private void CacheBelegverweis(IBelegsatz belegsatz)
 		{
-			// Appends every BelegVerweis under the record's Stapel and Beleg pair, once for each
-			// current booking record sharing that pair.
-			belegverweisList.AddRange(belegVerweisEnumeratorList.Get(belegsatz.Stapelidentifikator, belegsatz.Belegidentifikator));
+			// Appends every BelegVerweis under the record's Stapel and Beleg pair that is not yet
+			// cached, so each is cached once.
+			foreach (IBelegVerweis bv in belegVerweisEnumeratorList.Get(belegsatz.Stapelidentifikator, belegsatz.Belegidentifikator))
+			{
+				if (!belegverweisList.Contains(bv))
+				{
+					belegverweisList.Add(bv);
+				}
+			}
 		}
 
 
