@@ -15,7 +15,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 {
   class ZiConverterWertebereiche
   {
-    private Dictionary<short, string> deZahlweiseDict;
+    private Dictionary<short, string> deZahlweiseDict = new Dictionary<short, string>();
 
     public ZiConverterWertebereiche(IMetaDataService metaDataService)
     {
@@ -24,7 +24,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
       if (dataelement != null)
       {
         // The dictionary is created only when the element exists and has at least one value;
-        // otherwise the field stays null.
+        // otherwise the field keeps its initial empty dictionary.
         if (dataelement.SingleValues != null && dataelement.SingleValues.Count > 0)
         {
           deZahlweiseDict = new Dictionary<short, string>();
