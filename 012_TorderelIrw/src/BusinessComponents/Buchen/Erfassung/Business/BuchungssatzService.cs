@@ -249,7 +249,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
 
         /// <summary>
         /// The result is created before the try, so a failed restore still hands back an error
-        /// container built on the validation manager instead of null.
+        /// container built on the validation manager, with the traced exception as error 88889.
         /// </summary>
         public ServiceResultErrorContainerRefreshInfoBase RestoreDeletedBelege(Context context, RestoreBelegeParams param)
         {
@@ -276,6 +276,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
             catch (System.Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                IValidationResult valRes = validationResult.ErrorContainer.CreateNewValidationResult("88889");
+                valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BuchenSeverity.Error);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", e.Message);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", e.StackTrace);
+                validationResult.ErrorContainer.Add(valRes);
             }
             return validationResult;
         }
@@ -432,7 +437,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
 
         /// <summary>
         /// Checks whether batch stapelidentifikator holds a processed booking. If anything throws,
-        /// the freshly constructed result is returned in place of the business object's answer.
+        /// the exception is traced and passed on to the caller.
         /// </summary>
         public ServiceResultValueBase<bool> StapelContainsVerarbeiteteBuchung(Context context, int stapelidentifikator)
         {
@@ -447,6 +452,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
             catch (System.Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
             return result;
         }
