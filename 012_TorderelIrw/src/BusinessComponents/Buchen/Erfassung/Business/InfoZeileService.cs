@@ -123,7 +123,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
                 {
                     // Prüfung, ob es schon eine erkannte Gruppe (beleggruppenzaehler) in der Primanota steht.
                     // Ist nötig, um eine neue Beleggruppe anzuzeigen, wenn die erste gerade erfasst wird.
-                    if (primanotaGruppenUndAbstimmsummen.Count > 0)
+                    if (primanotaGruppenUndAbstimmsummen != null)
                     {
                         var bsParams = new BuchungsstapelBeleggruppenParams();
                         bsParams.StapelIdentifikator = belegkey.Stapelidentifikator;
@@ -131,8 +131,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Business
                         // Compares the group counter of the last Primanota entry with that of the
                         // last document group of the batch. Example: Primanota last 2, document
                         // groups last 3, so group 3's Abstimmwert and flag are shown. With an
-                        // empty Primanota list this check never runs and the total stays unset.
-                        if ((beleggruppeList.Count > 0) && (primanotaGruppenUndAbstimmsummen[primanotaGruppenUndAbstimmsummen.Count - 1].Beleggruppenzaehler < beleggruppeList[beleggruppeList.Count - 1].Beleggruppenzaehler))
+                        // empty Primanota list the last document group is shown.
+                        if ((beleggruppeList.Count > 0) && (primanotaGruppenUndAbstimmsummen.Count == 0 || primanotaGruppenUndAbstimmsummen[primanotaGruppenUndAbstimmsummen.Count - 1].Beleggruppenzaehler < beleggruppeList[beleggruppeList.Count - 1].Beleggruppenzaehler))
                         {
                             // Here the flag is taken as stored on the group, not derived from the
                             // sign as above.
