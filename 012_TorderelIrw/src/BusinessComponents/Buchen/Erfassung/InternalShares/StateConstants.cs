@@ -118,7 +118,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares
 
         public const string Silent = "Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares.Silent";
 
-        public const string Forderungsarten = "Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares.Silent";
+        public const string Forderungsarten = "Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares.Forderungsarten";
 
         public const string SkontopruefungList = "Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares.SkontopruefungList";
         public const string DialogResult = "Torderel.Irw.BusinessComponents.Buchen.Erfassung.InternalShares.DialogResult";
