@@ -359,6 +359,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kost.Business
 
                 if (null != beleg)
                 {
+                    KostCheckParam kostCheckParam = null;
+
                     if (null != transferBeleg.zusatzFelder && null != transferBeleg.zusatzFelder.standardErweiterung)
                     {
                         // The Beleg's own standard extension is preferred. The Splittsatz
@@ -386,7 +388,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kost.Business
                                 validationResults.TransferBelegsatz = transferBelegsatz;
                                 // context.LaengeSachKtoNr is passed on as skl and controls how
                                 // account numbers are converted in FillParams.
-                                validationResults.KostCheckParam = FillParams(transferBelegsatz, erfassungStandarderweiterung, buchenParameter, context.LaengeSachKtoNr);
+                                validationResults.KostCheckParam = kostCheckParam = FillParams(transferBelegsatz, erfassungStandarderweiterung, buchenParameter, context.LaengeSachKtoNr);
                                 // Stops at the first Belegsatz whose belegsatz is set. Later
                                 // Belegsätze of the same Splittsatz are not used.
                                 break;
@@ -396,9 +398,12 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kost.Business
                         break;
                     }
 
-                    // The same container is passed as both parameter source and result sink, so
-                    // the results of all Belege collect in validationResults.
-                    CheckKostfelder(context, buchenParameter, beleg, validationResults.KostCheckParam, validationResults, IsStapelverarbeitung(buchenParameter.BuchMaschineTyp));
+                    // Each Beleg is checked with its own parameters, and a Beleg without a filled
+                    // Belegsatz is not checked; the results of all Belege collect in validationResults.
+                    if (null != kostCheckParam)
+                    {
+                        CheckKostfelder(context, buchenParameter, beleg, kostCheckParam, validationResults, IsStapelverarbeitung(buchenParameter.BuchMaschineTyp));
+                    }
                 }
             }
 
