@@ -472,6 +472,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Business
                             stapelnummer = stapelView.Stapelnummer;
                         }
 
+                        try
+                        {
                         foreach (TransferBeleg tb in transferStapelOut.belege)
                         {
                             // The voucher-level standard extension serves as the fallback for
@@ -532,9 +534,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Business
                                 }
                             }
                         }
-                        // Reached only when the loop finishes without an exception. Deactivate
-                        // switches Est off, disposes it and clears the field.
-                        Deactivate();
+                        }
+                        finally
+                        {
+                            // Reached also when the loop throws. Deactivate
+                            // switches Est off, disposes it and clears the field.
+                            Deactivate();
+                        }
                     }
 
                 }
