@@ -2,10 +2,10 @@
  * Wraps one lazily created COM import object (EbCOMImportBsClass) that holds a single booking
  * record and exposes the component's check and dialog calls. Almost every property getter or
  * setter, and every Call method, first runs Init, so the COM object is created on first use. The
- * Call methods swallow COMException, so a failed call is seen only through its default return
- * value. Term releases the object and Init makes a new one on the next access. ClearBewegungsdaten
- * empties the record between bookings but returns FALSE without touching anything if the object
- * was never created.
+ * Call methods swallow COMException, so a failed call is seen only through its return value: the
+ * default one, or COMERROR from CallCheckBs. Term releases the object and Init makes a new one on
+ * the next access. ClearBewegungsdaten empties the record between bookings but returns FALSE
+ * without touching anything if the object was never created.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -707,7 +707,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Workflow
 
 		/// <summary>
 		/// The component writes its check result into result by reference. If a COMException
-		/// occurs, 0 is returned, the same value the variable starts with.
+		/// occurs, Result.COMERROR is returned instead.
 		/// </summary>
 		public int CallCheckBs()
 		{
@@ -720,7 +720,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Soforterfassung.Workflow
 			}
 			catch (COMException)
 			{
-			;
+				result = (int)Result.COMERROR;
 			}
 			return result;
 		}
