@@ -1055,6 +1055,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
             // the Current accessors share. The local variable hides the field currentBelegVerweis,
             // which stays unchanged.
             Guard.ArgumentNotNull(beleglink, "beleglink");
+            if (beleglink.IndexOf(' ') < 0)
+                return -1;
 
             // neuer BelegVerweis
             IBelegVerweisList bvList = ((ExtendedDataObjectSet)vorschlaege).DataObjectLists[typeof(BelegVerweis).Name] as IBelegVerweisList;
@@ -1074,8 +1076,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
             currentBelegVerweis.Verweisart = (byte)EVerweisart.Digital;
             // The text before the first space becomes the source system, and the rest, trimmed of
             // spaces and double quotes, becomes the link. For example, DMS "x y" gives DMS and x
-            // y. Without a space, IndexOf returns -1 and Substring throws
-            // ArgumentOutOfRangeException.
+            // y. A link without a space gives -1 before any reference is created.
             currentBelegVerweis.Quellsystem = beleglink.Substring(0, beleglink.IndexOf(' '));
             currentBelegVerweis.Beleglink = beleglink.Substring(beleglink.IndexOf(' ')).Trim(" \"".ToCharArray());
             // A leading space leaves the source system empty, and a bare name followed by a space
