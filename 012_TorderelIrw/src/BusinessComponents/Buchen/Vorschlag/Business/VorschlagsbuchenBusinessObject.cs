@@ -341,16 +341,18 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
 
             // Lesezugriffe über Cache
             bool cacheRead = false;
-            // Smart list requests always skip the cache and read from the database, so only plain
-            // list requests can be answered from "LetzteBuchung".
-            if (param.ListType != ListType.SmartList)
+            // Smart list requests and requests with an identifier list always skip the cache and
+            // read from the database, so only plain single-identifier requests can be answered
+            // from "LetzteBuchung".
+            if (param.ListType != ListType.SmartList
+                && (param.BelegVerweisidentifikatorList == null || param.BelegVerweisidentifikatorList.Count == 0))
             {
                 IDataCache outCache = null;
                 if (this.dataCacheManager != null && this.dataCacheManager.TryGetCache("LetzteBuchung", out outCache))
                 {
                     IElektrKontoauszugList cacheResult = outCache.GetMappedDataObjectList<IElektrKontoauszugList>();
-                    // The cache match compares only the single reference identifier. The
-                    // identifier list is not looked at on this path.
+                    // The cache match compares only the single reference identifier, since this
+                    // path is reached only without an identifier list.
                     if (cacheResult != null && cacheResult.Count == 1
                         && cacheResult[0].Belegverweisidentifikator == param.BelegVerweisidentifikator)
                     {
