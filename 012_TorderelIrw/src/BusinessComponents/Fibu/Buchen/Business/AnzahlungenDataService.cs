@@ -473,7 +473,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             // The additional-information conditions are only added when an order number or at
             // least one posting type was requested; otherwise postings are fetched without regard
             // to their additional information.
-            if (!string.IsNullOrEmpty(param.Auftragsnummer) || param.BuchungstypenList.Count > 0)
+            if (!string.IsNullOrEmpty(param.Auftragsnummer) || (param.BuchungstypenList != null && param.BuchungstypenList.Count > 0))
             {
                 IDataObject zusatzattribut = new ZusatzattributOhneTyp();
                 // A temporary filter context is created on an additional-attribute object so that
