@@ -328,7 +328,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 				IOposEingabe oposEingabe = null;
 				// This property works on the first voucher rather than the last one. After
 				// InitForErfassung both are the same single voucher.
-				if ((data.belege != null) && (data.belege.Count > 0) && (data.belege[0] != null) && (data.belege[0].zusatzFelder != null))
+				if ((data != null) && (data.belege != null) && (data.belege.Count > 0) && (data.belege[0] != null) && (data.belege[0].zusatzFelder != null))
 				{
 					oposEingabe = data.belege[0].zusatzFelder.oposEingabe;
 				}
@@ -338,7 +338,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 			{
 				// If the voucher list or its extra fields are missing, the assigned value is
 				// dropped without an error.
-				if ((data.belege != null) && (data.belege.Count > 0) && (data.belege[0] != null) && (data.belege[0].zusatzFelder != null))
+				if ((data != null) && (data.belege != null) && (data.belege.Count > 0) && (data.belege[0] != null) && (data.belege[0].zusatzFelder != null))
 				{
 					data.belege[0].zusatzFelder.oposEingabe = value;
 				}
