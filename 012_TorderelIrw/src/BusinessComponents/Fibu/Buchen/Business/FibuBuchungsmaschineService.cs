@@ -3,8 +3,8 @@
  * into refresh information, so views reload only the batches, voucher groups, vouchers, months,
  * Primanotazaehler values and accounts that were touched. Each public call builds a fresh engine
  * or generator from the injected services, runs one step, traces it and returns a result
- * container. Exceptions inside the try blocks are traced and not rethrown, so the caller gets
- * whatever container was held when the failure happened. Clearing and writing summary totals use
+ * container. Exceptions inside the try blocks are traced; CreateBuchungen then returns whatever
+ * container was held when the failure happened, and the other calls rethrow. Clearing and writing summary totals use
  * the same engine type, and the IBuchenContainer overloads always throw NotSupportedException.
  */
 using System;
@@ -56,8 +56,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         public IBuchungsstammdatenService StammdatenService { get; set; }
 
         /// <summary>
-        /// Returns the generator's result container. If creation or generation throws, the empty
-        /// container built first is returned and the exception only shows in the trace.
+        /// Returns the generator's result container. If creation or generation throws, the
+        /// exception is traced and rethrown to the caller.
         /// </summary>
         public ServiceResultErrorContainerBase GeneriereUstSchl(Context context, BuchenParameter buchenParameter, TransferStapel buchenContainer)
         {
@@ -67,8 +67,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             {
                 var fibuUschlGenerator = CreateFibuUschlGenerator();
 
-                // The BuchenException thrown here is caught below, so a failed creation yields an
-                // empty container rather than an error to the caller.
+                // The BuchenException thrown here is caught below, traced and passed on to the
+                // caller.
                 ThrowExceptionIf(fibuUschlGenerator == null, "FibuUschlGenerator not created");
 
                 serviceResult = fibuUschlGenerator.Generiere(context, buchenParameter, buchenContainer);
@@ -78,6 +78,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception ex)
             {
                 this.ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return serviceResult;
@@ -228,8 +229,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         }
 
         /// <summary>
-        /// The local container is never replaced by engine output, so it comes back empty whether
-        /// clearing succeeded or failed; only the trace shows the outcome.
+        /// The local container is never replaced by engine output, so it comes back empty when
+        /// clearing succeeds; a failure is traced and rethrown.
         /// </summary>
         public ServiceResultErrorContainerRefreshInfoBase ClearVerdichtungen(Context context, BuchenParameter buchenParameter, TransferStapel transferStapel)
         {
@@ -247,6 +248,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception ex)
             {
                 this.ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return serviceResult;
@@ -270,6 +272,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception ex)
             {
                 this.ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return serviceResult;
