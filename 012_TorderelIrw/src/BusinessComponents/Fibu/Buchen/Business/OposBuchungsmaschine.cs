@@ -596,6 +596,10 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                     // Runs once per movement; further extensions of the same movement reuse the
                     // posting record already filled for it. For data collection the posting record
                     // is null and this whole block is skipped.
+                    if (comopossatz != null && optbrw.GktBeweg == null)
+                    {
+                        continue;
+                    }
                     if (comopossatz != null && optbrw.KtoBewegNr != old_oktnr)
                     {
                         old_oktnr = optbrw.KtoBewegNr;
