@@ -2,8 +2,8 @@
  * Hosts the open-item booking engine behind the booking service interfaces and passes each batch
  * call on to it. The framework injects the dependencies through the properties. The first working
  * call builds one OposBuchungsmaschine from them, and later calls reuse it. Each working method
- * creates an empty result container before it starts, and any exception is traced rather than
- * passed to the caller. The IBuchenContainer overloads are refused outright, so callers must pass
+ * creates an empty result container before it starts, and any exception is traced and then
+ * passed on to the caller. The IBuchenContainer overloads are refused outright, so callers must pass
  * TransferStapel batches.
  */
 using System;
@@ -142,8 +142,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             TransferStapel transferStapelInp,
             TransferStapel transferStapelOut)
         {
-            // Created before the try so that a traced exception still returns a valid container,
-            // which is empty in that case.
+            // Created before the try and replaced by the engine's result when processing
+            // succeeds.
             ServiceResultErrorContainerRefreshInfoBase returnValue = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
             try
             {
@@ -158,9 +158,9 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             }
             catch (Exception e)
             {
-                // The exception is logged and not rethrown. The caller gets the empty container
-                // created above and no error entry.
+                // The exception is logged and rethrown, so the caller sees the failure.
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
             return returnValue;
         }
@@ -174,7 +174,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             TransferStapel transferStapel)
         {
             // This container is returned unchanged. The engine's ClearVerdichtungen result is not
-            // carried into it, so a failure shows only as a trace entry from the catch.
+            // carried into it, so a failure is traced in the catch and then rethrown.
             ServiceResultErrorContainerRefreshInfoBase returnValue = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
             try
             {
@@ -187,6 +187,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
             return returnValue;
         }
@@ -200,7 +201,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             TransferStapel transferStapel)
         {
             // Returned unchanged, as in ClearVerdichtungen. Errors from WriteVerdichtungen are
-            // visible only in the trace.
+            // traced and then rethrown.
             ServiceResultErrorContainerRefreshInfoBase returnValue = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
             try
             {
@@ -211,6 +212,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
             return returnValue;
         }
