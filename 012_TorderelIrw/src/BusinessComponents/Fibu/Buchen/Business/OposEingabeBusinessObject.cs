@@ -90,13 +90,14 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                     {
                         if (oposeingabe4.Erfassungsebene == 4)
                         {
-                            // The first level-4 match is kept. A later one replaces it if either
-                            // its follow-up counter or its account role is smaller. For example,
-                            // with a saved record (3,1), a record (4,0) replaces it because its
-                            // role 0 is below 1.
+                            // The first level-4 match is kept. A later one replaces it if its
+                            // follow-up counter is smaller, or equal with a smaller account role.
+                            // For example, with a saved record (3,1), a record (3,0) replaces it,
+                            // while a record (4,0) does not.
                             if (savoposeingabe == null ||
                                 oposeingabe4.Folgebuchungszaehler < savoposeingabe.Folgebuchungszaehler ||
-                                oposeingabe4.Kontorolle < savoposeingabe.Kontorolle)
+                                (oposeingabe4.Folgebuchungszaehler == savoposeingabe.Folgebuchungszaehler &&
+                                 oposeingabe4.Kontorolle < savoposeingabe.Kontorolle))
                             {
                                 // der vollstaendigste Eingabesatz
                                 savoposeingabe = oposeingabe4;
