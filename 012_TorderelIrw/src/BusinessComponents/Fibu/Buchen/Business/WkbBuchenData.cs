@@ -63,6 +63,24 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             // The list is copied rather than shared, so edits on the new object leave the source's
             // entries alone; a null source list stays null.
             wkbList = src.wkbList != null ? src.wkbList.Copy() : null;
+            if (wkbList != null)
+            {
+                DOS.AddList(wkbList);
+            }
+            // The voucher lists held in the source's DOS are registered here as well, so the
+            // lookups by name find them in this object too.
+            if (src.BelegList != null)
+            {
+                DOS.AddList(src.BelegList);
+            }
+            if (src.BelegsatzList != null)
+            {
+                DOS.AddList(src.BelegsatzList);
+            }
+            if (src.StandardErweiterungList != null)
+            {
+                DOS.AddList(src.StandardErweiterungList);
+            }
             // The first voucher is linked to the first entry only when both exist; otherwise the
             // voucher is left untouched here.
             if (wkbList != null && wkbList.Count > 0 && Data.belege != null && Data.belege.Count > 0)
