@@ -203,9 +203,9 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             }
             catch (Exception x)
             {
-                // The exception is only traced, not rethrown, so a failed save looks like a
-                // successful call with an empty result to the caller.
+                // The exception is traced and then rethrown, so a failed save reaches the caller.
                 this.ServerTrace(TraceCategories.Default, x);
+                throw;
             }
             return resultErrorContainer;
         }
@@ -371,8 +371,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                             }
                             // Only the write's refresh info is added to the container here; the
                             // batch and group refresh info were added earlier.
-                            param.ContextTo.UpdateTemporalDataVersion(resultErrorContainer.RefreshInfo);
                             resultErrorContainer.RefreshInfo[param.ContextTo].Add(result.RefreshInfo);
+                            param.ContextTo.UpdateTemporalDataVersion(resultErrorContainer.RefreshInfo);
                         }
                         // Fehlerbehanldlung, falls Schreiben nicht klappt
                         catch
