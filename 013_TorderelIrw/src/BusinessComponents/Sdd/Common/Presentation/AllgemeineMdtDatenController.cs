@@ -341,7 +341,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 						AllgemeineMdtDaten.NutzungKtoFktIndiv = 1;
 					}
 
-					if (this.IsPauschalierer && !this.IsSkr14)
+					if (this.AllgemeineMdtDaten.UStBesteuerungsart == DeConst10085Ustbesteuerart.Pauschalierung && !this.IsSkr14)
 					{
 						AllgemeineMdtDaten.UStBesteuerungsart = null;
 					}
