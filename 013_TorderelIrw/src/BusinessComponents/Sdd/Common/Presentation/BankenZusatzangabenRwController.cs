@@ -216,7 +216,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 
         protected override void Dispose(bool disposing)
         {
-            if (!disposing)
+            if (disposing)
             {
                 // Assigning null through the property setter also detaches the PropertyChanged
                 // handler; clearing the cache makes a later GetAccountDisplayName reload the list.
