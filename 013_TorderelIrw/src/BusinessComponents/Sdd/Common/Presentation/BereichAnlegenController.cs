@@ -293,6 +293,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         /// <param name="source">The source: WorkItem or SmartPart.</param>
         /// <param name="e">The instance of StateChangedEventParam.</param>
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.AvailableWJ", ThreadOption.UserInterface)]
+        [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.BereichNewYear", ThreadOption.UserInterface)]
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.BereichNewREZweck", ThreadOption.UserInterface)]
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.BereichOldREZweck", ThreadOption.UserInterface)]
         public override void OnStateChanged(object source, StateChangedEventArgs e)
