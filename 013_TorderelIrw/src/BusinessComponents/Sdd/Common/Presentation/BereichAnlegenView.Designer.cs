@@ -196,7 +196,6 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 			this.grpBisherigerBereich.TabStop = false;
 			this.grpBisherigerBereich.Text = "Bisheriger Bereich_";
 			this.grpBisherigerBereich.Visible = false;
-			this.grpBisherigerBereich.Click += new System.EventHandler(this.OnOkClick);
 			// 
 			// cboDUEBereich
 			// 
