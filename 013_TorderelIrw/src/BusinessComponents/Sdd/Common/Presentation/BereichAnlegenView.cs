@@ -292,7 +292,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 				cboRechnungslegungszweckAlt.DisplayMember = "DisplayString";
 				cboRechnungslegungszweckAlt.ValueMember = "TypedInternalValue";
 				// The old-purpose combo shares the same list object as cboDUEBereich, not a copy
-				// of GetListOfOldREZweck.
+				// of GetListOfOldREZweck, but keeps its own selection through its own context.
+				cboRechnungslegungszweckAlt.BindingContext = new BindingContext ();
 				cboRechnungslegungszweckAlt.DataSource = cboDUEBereich.DataSource;
 
 				cboRechnungslegungszweckAlt.DataBindings.Add ( "SelectedValue", Controller, "BereichOldREZweck" );
@@ -537,10 +538,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 					}
 					break;
 				case "AvailableWJ":
-					// With exactly one year the combo is locked and the selection is left alone.
+					// With at most one year the combo is locked and the selection is left alone.
 					// With several years the combo can be edited and the controller is reset to
 					// the first year's Begin. For example, two years reset it to the first one.
-					cboAbWirtschaftsjahr.ReadOnly = Controller.AvailableWJ.Count == 1;
+					cboAbWirtschaftsjahr.ReadOnly = Controller.AvailableWJ.Count <= 1;
 					if ( !cboAbWirtschaftsjahr.ReadOnly )
 						Controller.BereichNewYear = Controller.AvailableWJ[0].Begin;
 					break;
