@@ -107,7 +107,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         /// </summary>
         /// <param name="sender">Event sender.</param>
         /// <param name="args">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        [EventSubscription("topic://Torderel.Irw.BusinessComponents.Sdd.Common.BeforeSaving")]
+        [EventSubscription("topic://Torderel.Irw.BusinessComponents.Sdd.Common.AfterSaving")]
         public void OnAfterSaving(object sender, EventArgs args)
         {
             Cursor = Cursors.Default;
