@@ -222,7 +222,12 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 		{
 			// Copies the name of the selected connection into the tier so it stays in step with
 			// MdtBankNr.
-			this.Controller.OposBankstaffel.BankBezeichnung = ((IExtendedBankVerbindungRechnungsw)this.cboMdtBankNummer.SelectedRow.BindedObject).BankBezeichnung;
+			var selectedRow = this.cboMdtBankNummer.SelectedRow;
+			if (selectedRow == null)
+			{
+				return;
+			}
+			this.Controller.OposBankstaffel.BankBezeichnung = ((IExtendedBankVerbindungRechnungsw)selectedRow.BindedObject).BankBezeichnung;
 		}
 		private void OnOKClicked(object sender, EventArgs e)
 		{
