@@ -337,11 +337,12 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                     decimal percentage;
                     Control percentageTextBox =
                         this.tableLayoutPanel1.GetControlFromPosition(3, rowIndex);
-                    // Parsed with the invariant culture. A percentage that does not parse, such as
+                    // Parsed with the current culture, matching the "N2" format the binding
+                    // displays. A percentage that does not parse, such as
                     // an empty box, skips the whole check, so such a row is never flagged.
                     bool isValidNumber =
                         decimal.TryParse(
-                            percentageTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out percentage);
+                            percentageTextBox.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out percentage);
 
                     if (isValidNumber)
                     {
@@ -421,6 +422,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
             this.smartPartInfo = new Torderel.Framework.PresentationModel.SmartParts.SmartPartInfo();
             this.infoProvider = new Torderel.Framework.PresentationModel.SmartParts.SmartPartInfoProvider();
             this.windowSmartPartInfo = new Torderel.Framework.Windows.Forms.WindowSmartPartInfo();
+            this.infoProvider.Items.Add(this.smartPartInfo);
+            this.infoProvider.Items.Add(this.windowSmartPartInfo);
             this.btnOk = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.oposMdtDatenBindingSource = new System.Windows.Forms.BindingSource(this.components);
