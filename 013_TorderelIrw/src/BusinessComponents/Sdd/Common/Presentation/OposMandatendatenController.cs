@@ -462,9 +462,9 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         {
             get
             {
-                // Unlike OposNutzen, this forcing to 0 does not check the client number, so
-                // outside a financial-year context it applies even when Client is 0 or less.
-                if (!this.BusinessContext.IsFibuWJ && this.OposMandantendaten != null)
+                // As in OposNutzen, this forcing to 0 applies only outside a financial-year
+                // context with a client number above zero.
+                if (!this.BusinessContext.IsFibuWJ && this.BusinessContext.Client > 0 && this.OposMandantendaten != null)
                 {
                     this.OposMandantendaten.OposNutzen = 0;
                 }
@@ -595,7 +595,11 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                 this.mahngebuehr = null;
                 this.mdtIndivFeldEinstellungList = null;
                 this.zahlungsbedingungList = null;
-                this.allgemeineMdtDaten = null;
+                if (this.allgemeineMdtDaten != null)
+                {
+                    this.allgemeineMdtDaten.PropertyChanged -= this.OnAllgemeineMdtDatenPropertyChanged;
+                    this.allgemeineMdtDaten = null;
+                }
 
                 // Once these are null, a later read of ActionManager or ActionSourceHost would
                 // resolve the service from WorkItem again.
@@ -726,7 +730,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.Mahnzins", ThreadOption.UserInterface)]
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.OposMahnbedingung", ThreadOption.UserInterface)]
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.OposMandantenDaten", ThreadOption.UserInterface)]
-        [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.ZahlungsbedingungList", ThreadOption.UserInterface)]
+        [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.OposBankstaffelList", ThreadOption.UserInterface)]
         [StateChanged("Torderel.Irw.BusinessComponents.Sdd.Common.ExtendedOposBankstaffelList", ThreadOption.UserInterface)]
         public void OnStateChanged(object source, StateChangedEventArgs e)
         {
