@@ -1,6 +1,7 @@
 // AN9: AnlagManager (part 011) as the host joins it registers a work-item lock as an access permit of the
-// client and releases it again.
+// client and releases it again, and closes the other registered work items.
 using System.IO;
+using System.Threading.Tasks;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
 using Torderel.Irw.Kernel;
@@ -39,6 +40,36 @@ namespace Torderel.Tests.Anlag
 
             other.CreateWorkItemLock(context, eAnlagWorkItemLock.InventareBerechnen);
             other.ReleaseWorkItemLock(eAnlagWorkItemLock.InventareBerechnen);
+        }
+
+        private class OpenItem : WorkItemBase, IAnlagWorkItem
+        {
+            public string DisplayText { get { return "Inventar"; } }
+
+            public bool SaveClose()
+            {
+                Terminate();
+                return true;
+            }
+        }
+
+        [Fact]
+        public void CloseAllOhneInvAuswahl_ClosesTheOtherItemsAndReturnsWithTheSenderStillOpen()
+        {
+            WorkItem root = WorkItem.CreateRootWorkItem();
+            IAnlagManager manager = root.Services.Get<IAnlagManager>(true);
+            OpenItem sender = root.WorkItems.AddNew<OpenItem>();
+            OpenItem other = root.WorkItems.AddNew<OpenItem>();
+            manager.Register(sender);
+            manager.Register(other);
+            manager.CloseViews = true;
+
+            // On a thread of its own, so that a loop that never ends fails the test instead of hanging the run.
+            Task<bool> close = Task.Run(() => manager.CloseAllOhneInvAuswahl(sender));
+            Assert.True(close.Wait(10000), "CloseAllOhneInvAuswahl did not return");
+            Assert.True(close.Result);
+            Assert.Equal(WorkItemStatus.Terminated, other.Status);
+            Assert.NotEqual(WorkItemStatus.Terminated, sender.Status);
         }
     }
 }

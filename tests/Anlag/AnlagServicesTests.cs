@@ -63,6 +63,56 @@ namespace Torderel.Tests.Anlag
         }
 
         [Fact]
+        public void CheckOpenAnlagBestand_ConvertsThePreAssignmentsOfEveryOpenYear()
+        {
+            db.Execute(
+                "INSERT INTO TORDEREL.u_anl_MdtWj (MdtId, WjId, WjAnf, WjEnd) VALUES (8101, 23, '20130101', '20131231')",
+                "INSERT INTO TORDEREL.u_anl_MdtWj (MdtId, WjId, WjAnf, WjEnd) VALUES (8101, 24, '20140101', '20141231')",
+                "INSERT INTO TORDEREL.u_anl_Vorbelegung (MdtId, Bereich, WjId, VorbArt, AfaBegNeu) VALUES (8101, 30, 23, 'A', 'NKF')",
+                "INSERT INTO TORDEREL.u_anl_Vorbelegung (MdtId, Bereich, WjId, VorbArt, AfaBegNeu) VALUES (8101, 30, 24, 'A', 'NKF')",
+                "INSERT INTO TORDEREL.u_anl_Kontenvorbelegungen (MdtId, Bereich, WjId, KontoNr, AfaBegNeu) VALUES (8101, 30, 23, 420, 'NKF')",
+                "INSERT INTO TORDEREL.u_anl_Kontenvorbelegungen (MdtId, Bereich, WjId, KontoNr, AfaBegNeu) VALUES (8101, 30, 24, 420, 'NKF')");
+            ((MessageManager)root.Services.Get<IMessageManager>(true)).Answer = message => MessageResult.OK;
+
+            Assert.True(root.Services.Get<IAnlagManager>(true).CheckOpenAnlagBestand(db.Context(8101)));
+
+            // Both years' rows, not only those of a client with a single open year.
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM TORDEREL.u_anl_Vorbelegung WHERE MdtId = 8101 AND AfaBegNeu = 'PRT'")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM TORDEREL.u_anl_Kontenvorbelegungen WHERE MdtId = 8101 AND AfaBegNeu = 'PRT'")));
+            Assert.Equal("Vorbelegung/Konto", db.Scalar("SELECT WertAlt FROM TORDEREL.u_anl_FehlerMdt WHERE MdtId = 8101 AND Attribut = 916"));
+        }
+
+        [Fact]
+        public void CheckOpenAnlagBestand_LeavesAClientLockedElsewhereUnmarked_AndConvertsItOnceFree()
+        {
+            db.Execute(
+                "INSERT INTO TORDEREL.u_anl_MdtWj (MdtId, WjId, WjAnf, WjEnd) VALUES (8102, 23, '20130101', '20131231')",
+                "INSERT INTO TORDEREL.u_anl_Kontenvorbelegungen (MdtId, Bereich, WjId, KontoNr, AfaBegNeu) VALUES (8102, 30, 23, 420, 'NKF')");
+            ((MessageManager)root.Services.Get<IMessageManager>(true)).Answer = message => MessageResult.OK;
+            IAnlagManager manager = root.Services.Get<IAnlagManager>(true);
+
+            using (var other = root.Services.Get<Torderel.Irw.BusinessComponents.Anlag.Common.Interface.IConnectFactoryManager>(true).CreateBusinessObject(db.Context(8102)))
+            {
+                other.Bestandsdienste.MdtExclSperren(8102);
+                try
+                {
+                    Assert.True(manager.CheckOpenAnlagBestand(db.Context(8102)));
+                    // Nothing converted, so no marker: the conversion is still to come.
+                    Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM TORDEREL.u_anl_FehlerMdt WHERE MdtId = 8102")));
+                    Assert.Equal("NKF", db.Scalar("SELECT AfaBegNeu FROM TORDEREL.u_anl_Kontenvorbelegungen WHERE MdtId = 8102"));
+                }
+                finally
+                {
+                    other.Bestandsdienste.MdtExclSperreAufheben(8102);
+                }
+            }
+
+            Assert.True(manager.CheckOpenAnlagBestand(db.Context(8102)));
+            Assert.Equal("PRT", db.Scalar("SELECT AfaBegNeu FROM TORDEREL.u_anl_Kontenvorbelegungen WHERE MdtId = 8102"));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM TORDEREL.u_anl_FehlerMdt WHERE MdtId = 8102 AND Attribut = 916")));
+        }
+
+        [Fact]
         public void Dokorg_ListsAndOpensTheDocumentsOfTheStoresFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "antest-dms-" + Guid.NewGuid().ToString("N"));
