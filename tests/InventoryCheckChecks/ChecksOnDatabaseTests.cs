@@ -1,13 +1,17 @@
 // The checks of parts 002, 003 and 008 on a small database behind the SQL Server stand-in, each loaded as the
-// program loads it and run on the path or on rows that DatapathContent listed, as the main window does.
+// program loads it and run on the path or on rows that DatapathContent listed, as the main window does; and
+// the main window listing the path's client-years when the path is selected in its tree.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Torderel.Irw.InventoryCheck;
+using Torderel.Irw.InventoryCheck.Business;
 using Torderel.Irw.InventoryCheck.CommonCtrls;
 using Torderel.Irw.InventoryCheck.Interfaces;
 using Xunit;
@@ -224,6 +228,28 @@ namespace Torderel.Tests.InventoryCheckChecks
                 // The red lamp's text of the subject, from the status texts shipped beside the exe.
                 Assert.Equal("Die Bearbeitungsform des Jahresabschlusses lässt keinen Bestandsaufbau zu.", box.Controls.OfType<TextBox>().Single().Text);
             });
+        }
+
+        [Fact]
+        public void MainWindow_SelectingThePathScrolledToTheTopOfTheTree_ListsItsClientYears()
+        {
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (var form = new MainForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torderel.Irw.InventoryCheck.QueryStatusConfiguration.xml"), true, null))
+            {
+                form.Show();
+                var tree = (TreeView)typeof(MainForm).GetField("treeViewInventory", Private).GetValue(form);
+                TreeNode path = tree.Nodes[0].Nodes.Insert(0, db.DataPath, db.DataPath);
+                path.Tag = new DatapathContent(db.DataPath, "IRW", "D_A_IRW", false);
+                // A low window: the tree scrolls, and the path becomes its first visible node.
+                form.ClientSize = new System.Drawing.Size(form.ClientSize.Width, 90);
+                tree.TopNode = path;
+                Assert.Same(path, tree.TopNode);
+
+                tree.SelectedNode = path;
+
+                var list = (ListView)typeof(MainForm).GetField("listViewCheckResult", Private).GetValue(form);
+                Assert.Contains(D.Locked, list.Items.Cast<ListViewItem>().Select(r => ((IInventoryItem)r.Tag).MdtId));
+            }
         }
 
         /// <summary>

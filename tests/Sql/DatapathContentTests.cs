@@ -42,5 +42,20 @@ namespace Torderel.Tests.Sql
                 items.Select(i => i.Consultant + "/" + i.Client + "/" + i.Year + "/" + i.MdtId));
             Assert.All(items, i => Assert.Equal(db.DataPath, i.Datapath));
         }
+
+        [Fact]
+        public void GetAllItems_ReinstallsAnOutdatedProcedure()
+        {
+            // An older spGetInv that also lists the client-years in the recycler.
+            db.Execute("IF object_id('TORDEREL.spGetInv') IS NOT NULL DROP PROCEDURE [TORDEREL].[spGetInv]",
+                "CREATE PROCEDURE [TORDEREL].[spGetInv] AS BEGIN SELECT verw.MdtId as mdtId, verw.BerNr as bnr, verw.MandNr as mnr, "
+                + "verw.WJ as year, verw.Name as Name FROM TORDEREL.v_irw_VerwaltI as verw END");
+            DatapathContent content = new DatapathContent(db.DataPath, "IRW", "D_A_IRW", false);
+
+            var items = content.GetAllItems();
+
+            Assert.Empty(content.Errors.Cast<string>());
+            Assert.Equal(new[] { 13, 11, 11, 12 }, items.Select(i => i.MdtId));
+        }
     }
 }
