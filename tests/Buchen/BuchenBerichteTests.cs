@@ -1,7 +1,8 @@
 // Buchen reads of part 012 beside the booking tables, through its services as the host builds them, on rows the tests
 // put into the database IRW (012_TorderelIrw/sql/buchen_berichte.sql, buchen.sql; clients 9201 to 9203, and client 33,
 // consultant 9244 with client id 9242, batch 9241): BU20 bank
-// statement lines with their balances, BU21 the learn file of booking proposals, BU24 the Fibu reports on a booking.
+// statement lines with their balances, BU21 the learn file of booking proposals, BU24 the Fibu reports on a booking; a
+// voucher's open-item input read from its line-level rows (client 8601).
 using System;
 using System.IO;
 using System.Linq;
@@ -139,10 +140,34 @@ namespace Torderel.Tests.Buchen
                 .Cast<KontoblattBewegungAnzahlungen>().Where(b => b.Stapelidentifikator == 9241).ToList();
             AnzahlungenKonfig verkehrt = konfig(null, SHKennzeichen.Beide, new BuchungstypAnzahlungen[0]);
             verkehrt.WJVon = 20240101;
+            // Without a list of posting types (null): as with none, all of the account.
+            AnzahlungenKonfig ohneTypen = konfig(null, SHKennzeichen.Beide, new BuchungstypAnzahlungen[0]);
+            ohneTypen.BuchungstypenList = null;
 
             Assert.Equal(1000m, Assert.Single(auftrag).UmsatzHaben);
             Assert.Equal(new[] { "4711 AA", "4712 AA", "4711 AV" }, konto.Select(b => b.Auftragsnummer + " " + b.BuchungstypAnzahlung));
             Assert.Null(service.GetAnzahlungsbewegungen(context, verkehrt));
+            Assert.Equal(3, service.GetAnzahlungsbewegungen(context, ohneTypen).Value.Cast<KontoblattBewegungAnzahlungen>().Count(b => b.Stapelidentifikator == 9241));
+        }
+
+        [Fact]
+        public void FibuBuchenData_TakesTheVouchersOpenItemInputFromItsFirstFollowUpLine_WhateverTheRowOrder()
+        {
+            // Line-level (4) inputs: follow-up line 0 on role 2 (A), then follow-up line 1 on role 1 (B).
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 8601",
+                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 8601",
+                "DELETE FROM TORDEREL.u_irw_OposEingabe WHERE MdtId = 8601",
+                "INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegdatum) VALUES (8601, 20230101, 1, 1, '2023-01-15')",
+                "INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz) VALUES (8601, 20230101, 1, 1, 1, 0, 10000, 8400, 119, 'S'), (8601, 20230101, 1, 1, 1, 1, 10000, 1200, 119, 'H')",
+                "INSERT INTO TORDEREL.u_irw_OposEingabe (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Kontorolle, Kontobewegungstyp, Erweiterungszaehler, Erfassungsebene, OpNummer, OpNummerEing) VALUES "
+                    + "(8601, 20230101, 1, 1, 1, 0, 2, 1, 1, 4, 'A', 1), (8601, 20230101, 1, 1, 1, 1, 1, 1, 1, 4, 'B', 1)");
+            IFibuBuchenDataService service = BuchenJobTests.Root().Services.Get<IFibuBuchenDataService>(true);
+
+            var data = (IFibuBuchenData)service.GetBuchenData(Client(8601), new Torderel.Irw.BusinessComponents.Buchen.Common.Interface.BuchenDataParams { Stapelidentifikator = 1, Belegidentifikator = 1 });
+
+            Assert.Equal("A", (string)data.OposEingabeEbene1.OpNummer);
+            Assert.Equal(1, (int)data.OposEingabeEbene1.Erfassungsebene);
         }
     }
 }

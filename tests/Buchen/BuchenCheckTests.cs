@@ -1,7 +1,8 @@
 // BU1 batch check through the check plug-ins of a machine type, as the host builds CheckService from the part
 // assemblies: the recurring-booking check of WechselkursBuchung reports the voucher whose schedule is wrong; the Fibu
 // check of Import warns of a voucher that repeats a posted debtor booking (client 9155); the AHK check plug-in checks the AHK
-// value vouchers read for its booking container (client 9301).
+// value vouchers read for its booking container (client 9301). The entry settings the checks read (client 8302, 8303): a
+// data path without the user-and-client part takes its defaults, not another client's.
 using System.IO;
 using System.Linq;
 using Torderel.Framework.Validation;
@@ -109,6 +110,41 @@ namespace Torderel.Tests.Buchen
             result = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkCheckService>(true)
                 .Check(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.AhkBuchhalten }, input, root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer());
             Assert.Equal("01503", Assert.Single(result.ErrorContainer.Cast<IValidationResult>()).MessageId);
+        }
+
+        [Fact]
+        public void BuchenProperties_OfADataPathWithoutTheUserAndClientPart_TakeItsDefaults_AndTheUserPartStoredThere()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "hC", "props-" + System.Guid.NewGuid().ToString("N"));
+            string second = Path.Combine(Path.GetTempPath(), "hC", "props-" + System.Guid.NewGuid().ToString("N"));
+            var client1 = new Context(new DatabaseInfo(first, null), 8302, 1001, 200, 20230101);
+            var client2 = new Context(new DatabaseInfo(second, null), 8303, 1001, 200, 20230101);
+            // The second path keeps only the user part, its input help turned over.
+            WorkItem other = BuchenJobTests.Root();
+            other.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true).ActiveSettingsContextKey = second;
+            IBuchenPropertiesService otherService = other.Services.Get<IBuchenPropertiesService>(true);
+            BuchenPropertiesHost defaults = otherService.Get(client2).Value;
+            bool unterstuetzung = defaults.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto;
+            bool automKurs = defaults.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln;
+            defaults.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto = !unterstuetzung;
+            otherService.Set(client2, new BuchenPropertiesParams { Properties = defaults });
+            File.Delete(Path.Combine(second, "Settings", "UserBeraterMandant.settings.xml"));
+            // The first client's user-and-client part turned over, then the second client read.
+            WorkItem root = BuchenJobTests.Root();
+            var settings = root.Services.Get<Torderel.Framework.SettingsModel.ISettingsManager>(true);
+            settings.ActiveSettingsContextKey = first;
+            IBuchenPropertiesService service = root.Services.Get<IBuchenPropertiesService>(true);
+            BuchenPropertiesHost stored = service.Get(client1).Value;
+            stored.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln = !automKurs;
+            service.Set(client1, new BuchenPropertiesParams { Properties = stored });
+            settings.ActiveSettingsContextKey = second;
+
+            BuchenPropertiesHost read = service.Get(client2).Value;
+
+            Assert.Equal(automKurs, read.UserBeraterMandantProperties.WAEHRUNGSUMRECHNUNG_AutomKursErmitteln);
+            Assert.Equal(!unterstuetzung, read.UserProperties.BUCHSATZ_EingabeUnterstuetzungKonto);
+            Directory.Delete(first, true);
+            Directory.Delete(second, true);
         }
     }
 }

@@ -50,6 +50,24 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void InfoZeile_WithoutTheIdFilter_ShowsTheSumOfTheFirstGroupOfABatchWithNoJournalEntryYet()
+        {
+            // Batch 8501 has its first group (-40, 'H') but no voucher in the journal yet.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 8501",
+                "DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 8501",
+                "DELETE FROM TORDEREL.u_irw_Beleggruppe WHERE MdtId = 8501",
+                "INSERT INTO TORDEREL.u_irw_Beleggruppe (MdtId, WJ, Stapelidentifikator, Beleggruppenzaehler, Abstimmwert, SollHabenKennz) VALUES (8501, 20230101, 8501, 1, -40, 'H')");
+            IInfoZeileService service = BuchenJobTests.Root().Services.Get<IInfoZeileService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 8501, 1001, 200, 20230101);
+
+            IBasisInfos info = service.GetBasisInfos(context, new BelegKey { Stapelidentifikator = 8501, Belegidentifikator = 1 }, false).Value;
+
+            Assert.Equal(40m, info.Abstimmsumme);
+            Assert.Equal('H', info.AbstimmsummeSH);
+        }
+
+        [Fact]
         public void FindInPrimanotaList_FindsTheBatchsVouchersOfTheAccountInJournalOrder_ButNoneInProcessing()
         {
             // Account 1000 books in vouchers 1 (journal 12), 3 (journal 11) and 4 (journal 13, in processing: status 6).

@@ -1,9 +1,12 @@
 // BU4 open-item post-processing of part 012 (BuchungsnachverarbeiterService.OposNachverarbeiten) through the service as
 // the host builds it, on rows of client 9173: the personal-account groups are the account functions' personal ranges
 // (u_irw_KrwTmpKtoFkt, SkiKtoFkt 'K', group in FE): 1 debtors 10000-69999, 2 creditors 70000-99999; debtor 10000 (an
-// open-item account of group 1: main function 3/11) has a posted, checked voucher in batch 90 without an open item.
+// open-item account of group 1: main function 3/11) has a posted, checked voucher in batch 90 without an open item. The
+// budget reconciliation (MittelbewirtschaftungAbgleichen) of client 8301 reports a refused run in its error container.
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using Torderel.Framework.Validation;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.Kernel;
 using Xunit;
@@ -47,6 +50,23 @@ namespace Torderel.Tests.Buchen
             // Booked again, the voucher gets its open item (its voucher number, on debtor 10000).
             Assert.Equal(verarbeitet ? new[] { "90/1/10000/RE7" } : new string[0],
                 BuchenBuchungTests.QueryIrw("SELECT Stapelidentifikator, Belegidentifikator, Kontonummer, RechBlockNummer FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9173"));
+        }
+
+        [Fact]
+        public void MittelbewirtschaftungAbgleichen_OfBatchesWithoutTheBatchList_ReportsTheRefusalInItsErrorContainer()
+        {
+            // Client 8301 has a standard voucher's movement, so the reconciliation starts; the batch scope needs its list.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 8301",
+                "INSERT INTO TORDEREL.u_irw_Kontobewegung (MdtId, WJ, KontoNummer, Stapelidentifikator, Belegidentifikator, Kontorolle, Kontobewegungstyp, Belegkategorie) VALUES (8301, 20230101, 1000, 70, 1, 1, 1, 10)");
+            IBuchungsnachverarbeiterService service = BuchenJobTests.Root().Services.Get<IBuchungsnachverarbeiterService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 8301, 1001, 200, 20230101);
+
+            ServiceResultErrorContainerBase result = service.MittelbewirtschaftungAbgleichen(context, new BuchungsnachverarbeiterParams { MittelbewBelegmenge = MbBelegmenge.Stapel });
+
+            IValidationResult refusal = Assert.Single(result.ErrorContainer.Cast<IValidationResult>());
+            Assert.Equal("10032", refusal.MessageId);
+            Assert.EndsWith("missing Stapelliste", (string)refusal.AdditionalValues[ValidationResultConstants.MessageText]);
         }
     }
 }

@@ -134,6 +134,23 @@ namespace Torderel.Tests.Buchen
             Assert.Equal("Ist", zi.Zusatzattributinhalt);
         }
 
+        [Fact]
+        public void ZiExport_GivesADocumentLinkOnce_AndNumbersTheVouchersNewAttributes()
+        {
+            // client 8461: voucher 1 with two booking records (each "Ist") and one document link
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 8461; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 8461; DELETE FROM TORDEREL.u_irw_BelegVerweis WHERE MdtId = 8461;"
+                + " INSERT INTO TORDEREL.u_irw_Beleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Belegdatum) VALUES (8461, 20230101, 8461, 1, '2023-01-15');"
+                + " INSERT INTO TORDEREL.u_irw_Belegsatz (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, Folgebuchungstyp, Kontonummer, Gegenkontonummer, Umsatz, SollHabenKennz, VersteuerungsartAbw, BuSchluessel) VALUES (8461, 20230101, 8461, 1, 1, 0, 0, 1200, 8400, 100, 'S', 'I', 0), (8461, 20230101, 8461, 1, 2, 0, 0, 1200, 8400, 50, 'S', 'I', 0);"
+                + " INSERT INTO TORDEREL.u_irw_BelegVerweis (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Splittsatzzaehler, Folgebuchungszaehler, BelegverweisIdentifikator, Verweisart, Beleglink, Quellsystem) VALUES (8461, 20230101, 8461, 1, 1, 0, 1, 0, 'doc://4711', 'DMS')");
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 8461, 4711, 1, 20230101);
+
+            var zis = Service<IZiConverterService>().Export(context, 8461, 1).Value.Cast<IZusatzattributOhneTyp>().ToList();
+
+            Assert.Equal(new[] { "D_Beleglink", "D_abweichende_UStArt", "D_abweichende_UStArt" }, zis.Select(z => z.Zusatzattributname).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.DoesNotContain(zis, z => z.Zusatzattributzaehler == 0);
+        }
+
         [Theory]
         [InlineData(4, 0)]
         [InlineData(3, 1)]   // the firm's accounts are shorter than its chart's: the mixer's error 00220
@@ -160,5 +177,6 @@ namespace Torderel.Tests.Buchen
             Assert.Equal(errors, result.Count);
             Assert.All(result, r => Assert.Equal("00220", r.MessageId));
         }
+
     }
 }

@@ -159,6 +159,24 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void GetElektrKontoauszugList_WithAnIdentifierList_ReadsEveryListedStatement_ThoughTheLastBookingsCacheHoldsOne()
+        {
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_ElektrKontoauszug WHERE MdtId = 8504",
+                "INSERT INTO TORDEREL.u_irw_ElektrKontoauszug (MdtId, WJ, Belegverweisidentifikator, Umsatz) VALUES (8504, 20230101, 8501, 119), (8504, 20230101, 8502, 50)");
+            WorkItem root = BuchenJobTests.Root();
+            IVorschlagsbuchenService service = root.Services.Get<IVorschlagsbuchenService>(true);
+            // The last booking's cache holds statement 8501.
+            ((dynamic)root.Services.Get<Torderel.Irw.SystemComponents.Data.Interface.IDataCacheManager>(true).GetCache("LetzteBuchung")).List =
+                service.GetElektrKontoauszugList(Mandant(8504), new ElektrBelegParams { BelegVerweisidentifikator = 8501 }).Value;
+
+            IElektrKontoauszugList auszuege = service.GetElektrKontoauszugList(Mandant(8504),
+                new ElektrBelegParams { BelegVerweisidentifikator = 8501, BelegVerweisidentifikatorList = new System.Collections.Generic.List<int> { 8502 } }).Value;
+
+            Assert.Equal(new[] { 50m, 119m }, auszuege.Cast<IElektrKontoauszug>().Select(k => (decimal)k.Umsatz).OrderBy(u => u));
+        }
+
+        [Fact]
         public void BubiConnectorInPaymentOrderMode_ReplacesAVoucherWithABankStatement_AndCopiesItsReferenceAndStatement()
         {
             BubiConnector connector = Connector(9185);

@@ -64,6 +64,25 @@ namespace Torderel.Tests.Buchen
         }
 
         [Theory]
+        [InlineData("050223")]
+        [InlineData("50223")]   // a day without its leading zero: 5 February 2023 as well
+        public void BerechneSkonto_AllowsNoDiscount_WhenTheInvoiceNamesANetDueDateInItsSecondVoucherNumber(string faelligkeit)
+        {
+            // client 8412's copy of the rows; RE1 (within its terms when paid on 20 January) names a net due date
+            BuchenJobTests.ExecuteIrw(Rows.Replace("9171", "8412"), "UPDATE TORDEREL.u_irw_OposBewegungExtVer SET Belegnummer2 = '" + faelligkeit + "' WHERE MdtId = 8412 AND Belegidentifikator = 1");
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 8412, 4711, 1, 20230101) { Basiswaehrung = "EUR" };
+            var zahlungsbeleg = new SkontopruefungParams
+            {
+                BusaUmsatz = 1166.20m, BusaSkonto = 23.80m, BusaShkz = 'S', BusaKonto = 1200, BusaGegkto = 100000001,
+                BusaWkz = "EUR", BusaBeleg1 = "RE1", BusaBelegdat = new DateTime(2023, 1, 20)
+            };
+
+            var result = BuchenJobTests.Root().Services.Get<ISkontopruefungService>(true).BerechneSkonto(context, zahlungsbeleg);
+
+            Assert.Equal(2, (int)result.Value.Cast<SiSkontopruefung>().Single().KzSkontoErlaubt);
+        }
+
+        [Theory]
         [InlineData(100000002, "RE3", "Herkunft aus Debkred")]
         [InlineData(100000003, "RE4", "Herkunft aus Madmpd")]   // no partner in the master data: the client's open-item terms
         public void BerechneSkonto_TakesTheTermsOfTheBusinessPartner_OrOfTheClient_WhenTheInvoiceHasNone(int debitor, string rechnung, string herkunft)
