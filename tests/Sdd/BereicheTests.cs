@@ -195,6 +195,37 @@ namespace Torderel.Tests.Sdd
             }
         }
 
+        // A client whose only area has no purpose yet: the dialog shows the old area's group; a click
+        // into that group creates nothing (only OK does), and Cancel leaves the client as it was.
+        [Fact]
+        public void BereichAnlegen_ClickIntoTheOldAreaGroup_CreatesNothing()
+        {
+            string client = SddHost.NewClient();
+            System.Data.DataTable areas = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Read("Bereich");
+            areas.Rows.Cast<System.Data.DataRow>().Single(r => (short)r["BereichsID"] == 2).Delete();
+            areas.Rows.Cast<System.Data.DataRow>().Single(r => r.RowState != System.Data.DataRowState.Deleted)["Rechnungslegungszweck"] = System.DBNull.Value;
+            areas.AcceptChanges();
+            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.Client.MdtDatenStore.Write(areas);
+            bool groupShown = false;
+            int exit = SddHost.RunWorkItem(client, Verwalten, null,
+                Open("btnBereichAnlegen", 1),
+                dialog =>
+                {
+                    GroupBox group = SddHost.Find<GroupBox>(dialog, "grpBisherigerBereich");
+                    groupShown = group.Visible;
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(group, new object[] { System.EventArgs.Empty });
+                    if (dialog.Visible)
+                    {
+                        SddHost.Click(dialog, "btnCancel");
+                    }
+                });
+
+            Assert.Equal(0, exit);
+            Assert.True(groupShown);
+            Assert.Single(SddHost.Stored(client, "Bereich"));
+        }
+
         // The stored default names purpose 50 (area 1) or 64, which no area of the latest year has: the
         // latter shows as none.
         [Theory]

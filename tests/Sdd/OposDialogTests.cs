@@ -120,6 +120,42 @@ namespace Torderel.Tests.Sdd
             Assert.Equal(7m, Convert.ToDecimal(opos.ZinsStaffel4Proz));
         }
 
+        // A German user types the rate with a decimal comma: a tier without a date at "-1,00" (as at
+        // "0,00") is no error (01365) on leaving its row.
+        [Fact]
+        public void Mahnzinsstaffel_GermanRateWithoutDate_IsAccepted()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                string client = SddHost.NewClient();
+                var asked = new System.Collections.Generic.List<string>();
+                SddHost.RunWorkItem(client, "OposMahnzinsstaffelWorkItem", null, dialog =>
+                {
+                    ((Torderel.Framework.Messages.MessageManager)SddHost.First<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase>(dialog).WorkItem
+                        .Services.Get<Torderel.Framework.Messages.IMessageManager>(true)).Answer = message =>
+                        {
+                            asked.Add(message.MessageId);
+                            return Torderel.Framework.Messages.MessageResult.OK;
+                        };
+                    TextBox rate = SddHost.Find<TextBox>(dialog, "txtProz4");
+                    rate.Focus();
+                    Application.DoEvents();
+                    rate.Text = "-1,00";
+                    SddHost.Find<TextBox>(dialog, "txtGültigAb5").Focus();
+                    Application.DoEvents();
+                    SddHost.Click(dialog, "btnCancel");
+                });
+
+                Assert.Empty(asked);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         // The refresh reads the bank directory's rates (the client's IvZins: seven from 2022-01-01) into
         // the six tiers, the last six of them; OK and the editor's save write them into the client.
         [Fact]
