@@ -36,7 +36,8 @@ if ! as_pg "$pg_bin/pg_ctl" -D "$pg_dir/data" status >/dev/null 2>&1; then
 fi
 
 # The model of new databases: built-ins and schema in template1, rebuilt when their files change.
-sql_dirs=("$root"/010_TorderelIrwInventoryCheck/sql $(ls -d "$root"/0*/sql | grep -v /010_))
+sql_dirs=("$root"/Torderel.Irw.InventoryCheck.Business/sql "$root"/Torderel.Irw.BusinessComponents.Common.Bestandsmanager/sql
+  "$root"/Torderel.Irw.BusinessComponents.Anlag.Common.Business/sql "$root"/Torderel.Irw.BusinessComponents.Buchen.Business/sql)
 sql_files=("$here/compat.sql")
 for d in "${sql_dirs[@]}"; do sql_files+=("$d"/*.sql); done
 sum="$(cat "${sql_files[@]}" | sha256sum | cut -c1-16)"

@@ -1,5 +1,5 @@
 // Buchen reads of part 012 beside the booking tables, through its services as the host builds them, on rows the tests
-// put into the database IRW (012_TorderelIrw/sql/buchen_berichte.sql, buchen.sql; clients 9201 to 9203, and client 33,
+// put into the database IRW (Torderel.Irw.BusinessComponents.Buchen.Business/sql/buchen_berichte.sql, buchen.sql; clients 9201 to 9203, and client 33,
 // consultant 9244 with client id 9242, batch 9241): BU20 bank
 // statement lines with their balances, BU21 the learn file of booking proposals, BU24 the Fibu reports on a booking; a
 // voucher's open-item input read from its line-level rows (client 8601).

@@ -1,6 +1,6 @@
 // Stands in for the product service behind IInfodatenService (outside the repository): facts about the client's booking
 // state. The highest processing code (Vkz) opened per area is the client year's current row of
-// torderel.u_irw_HoechstesVkz (010_TorderelIrwInventoryCheck/sql/schema.sql) of the booking database.
+// torderel.u_irw_HoechstesVkz (Torderel.Irw.InventoryCheck.Business/sql/schema.sql) of the booking database.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;

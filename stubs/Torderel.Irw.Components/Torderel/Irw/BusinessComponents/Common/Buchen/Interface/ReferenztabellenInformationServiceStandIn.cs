@@ -1,6 +1,6 @@
 // Stands in for the product service behind IReferenztabellenInformationService (outside the repository): the purpose
 // (reference number) of an account is the RefNr of the reference-table assignment whose account range holds it
-// (torderel.u_irw_RefSysRefTab of the context's client year, 012_TorderelIrw/sql/standins.sql).
+// (torderel.u_irw_RefSysRefTab of the context's client year, Torderel.Irw.BusinessComponents.Buchen.Business/sql/standins.sql).
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.Data.StatementManager;

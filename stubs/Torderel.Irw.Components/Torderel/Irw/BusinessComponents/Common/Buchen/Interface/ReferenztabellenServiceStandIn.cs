@@ -1,6 +1,6 @@
 // Stands in for the product service behind IReferenztabellenService (outside the repository): the reference-table
 // assignments (reference number, account range) of the context's client year, from torderel.u_irw_RefSysRefTab
-// (012_TorderelIrw/sql/standins.sql) of the booking database.
+// (Torderel.Irw.BusinessComponents.Buchen.Business/sql/standins.sql) of the booking database.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;

@@ -1,5 +1,5 @@
 // Stands in for the product service behind IUeberLeitungService (outside the repository): the account transfers of the
-// context's client year from the booking database (012_TorderelIrw/sql/standins.sql): its transfer groups of a kind
+// context's client year from the booking database (Torderel.Irw.BusinessComponents.Buchen.Business/sql/standins.sql): its transfer groups of a kind
 // (torderel.u_irw_UeberleitungsVerwaltung) and a group's account pairs (torderel.u_irw_Ueberleitung).
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@
 // are the personal accounts and the G/L accounts with an open-item function (torderel.u_irw_KontoOPOSFunktion, OPOSFunktion
 // not 0); money accounts (cash, bank) lie in a range of the client's account functions with function 10000
 // (torderel.u_irw_KrwTmpKtoFkt, AnspFkt; asset accounts are 40000 there), both of the booking database. Account labels
-// are the client's rows of torderel.u_irw_KontoInformation (012_TorderelIrw/sql/buchen_berichte.sql).
+// are the client's rows of torderel.u_irw_KontoInformation (Torderel.Irw.BusinessComponents.Buchen.Business/sql/buchen_berichte.sql).
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.Data.StatementManager;

@@ -1,8 +1,8 @@
 // Stands in for the product service behind IGeschaeftspartnerVerwaltungService (outside the repository): the business
 // partners of the client's personal accounts are the rows of the booking database's torderel.u_irw_Geschaeftspartner
-// (012_TorderelIrw/sql/buchen_skonto.sql) for the context's client and year, kept to the account ranges and the kind of
+// (Torderel.Irw.BusinessComponents.Buchen.Business/sql/buchen_skonto.sql) for the context's client and year, kept to the account ranges and the kind of
 // partner (debtors 'D', creditors 'K') of the parameters' business-partner filters, by account number; as a data set
-// (Get) each with its addressee's bank connections (torderel.u_irw_BankVerbindung, 012_TorderelIrw/sql/standins.sql) as
+// (Get) each with its addressee's bank connections (torderel.u_irw_BankVerbindung, Torderel.Irw.BusinessComponents.Buchen.Business/sql/standins.sql) as
 // the child rows of the relation "Relation_BankVerbindung"; the communication entries (torderel.u_irw_Kommunikation) of
 // their addressees, of the medium the parameters' FilterParams name.
 using System;

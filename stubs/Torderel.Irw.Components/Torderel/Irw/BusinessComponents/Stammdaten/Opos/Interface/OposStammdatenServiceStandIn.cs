@@ -1,6 +1,6 @@
 // Stands in for the product service behind IOposStammdatenService (outside the repository): the client's payment terms
 // are the rows of the booking database's torderel.u_irw_Zahlungsbedingung for the context's client and year
-// (012_TorderelIrw/sql/buchen_skonto.sql), by number.
+// (Torderel.Irw.BusinessComponents.Buchen.Business/sql/buchen_skonto.sql), by number.
 using System;
 using System.Collections.Generic;
 using Torderel.Framework.Data.StatementManager;

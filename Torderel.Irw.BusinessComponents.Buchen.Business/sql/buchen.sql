@@ -1,6 +1,6 @@
 -- Booking tables and procedures of schema TORDEREL that the Buchen/Fibu parts (006, 012) read, write and call,
 -- in PostgreSQL DDL for the SQL Server stand-in (stubs/SqlServer), loaded after the InventoryCheck schema
--- (010_TorderelIrwInventoryCheck/sql), which creates the schema and the first columns of u_irw_Belegsatz,
+-- (Torderel.Irw.InventoryCheck.Business/sql), which creates the schema and the first columns of u_irw_Belegsatz,
 -- u_irw_KontoBewegung and u_irw_Buchungsstapel: here they get the columns of their booking data objects. A data
 -- object X (XSmart, IX) is the table torderel.u_irw_X, its properties the columns. The booking tree: a batch
 -- (Stapel, Buchungsstapel) holds vouchers (Beleg), a voucher split records (Splittsatzzaehler) of booking records

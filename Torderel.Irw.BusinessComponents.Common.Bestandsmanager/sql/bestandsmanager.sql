@@ -1,6 +1,6 @@
 -- Tables and procedures of schema TORDEREL that the Bestandsmanager (part 005) reads, writes and calls, in
 -- PostgreSQL DDL for the SQL Server stand-in (stubs/SqlServer), loaded after the InventoryCheck schema
--- (010_TorderelIrwInventoryCheck/sql), which creates the schema and the client tables (u_dzs_MdtIdTab,
+-- (Torderel.Irw.InventoryCheck.Business/sql), which creates the schema and the client tables (u_dzs_MdtIdTab,
 -- v_irw_VerwaltI, u_irw_AllgemeineMdtDaten, u_irw_MdtDatenNumZus). A procedure is a function that returns
 -- its body (PostgreSQL SQL with @parameters), as the stand-in's CREATE PROCEDURE makes them; the stand-in
 -- runs the body with the call's parameters. Versions: DelVersion 2147483647 marks a current row.

@@ -1,5 +1,5 @@
 -- Tables of schema TORDEREL that the Anlag (fixed-asset) jobs read, in PostgreSQL DDL for the SQL Server
--- stand-in (stubs/SqlServer), loaded after the InventoryCheck schema (010_TorderelIrwInventoryCheck/sql), which
+-- stand-in (stubs/SqlServer), loaded after the InventoryCheck schema (Torderel.Irw.InventoryCheck.Business/sql), which
 -- creates the schema. A data object's alias AnlX is the table torderel.u_anl_X. Column types are the SQL Server
 -- types whose values the data objects unbox: int, smallint (short), numeric (decimal), timestamp (DateTime),
 -- varchar (string).
