@@ -122,671 +122,670 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
                     {
                         return string.Empty;
                     }
-                    string str = value.ToString();
-                    string str2 = str;
-                    // str2 cannot be null here, because null already returned above.
-                    if (str2 != null)
+                    string gvCode = value.ToString();
+                    // gvCode cannot be null here, because null already returned above.
+                    if (gvCode != null)
                     {
                         // Codes are matched by exact text, so "51" or " 051" miss "051" and are
                         // shown unchanged. The chain runs in ascending code order, one comparison
                         // per branch. Example: "051" fails every earlier test and yields "051 -
                         // Überweisungsgutschrift". Every branch keeps the code as a prefix before
                         // " - ".
-                        if (!(str2 == "001"))
+                        if (!(gvCode == "001"))
                         {
                             // Codes up to 020 carry texts for cheques, direct debits, standing
                             // order debits and transfer orders.
-                            if (str2 == "002")
+                            if (gvCode == "002")
                             {
-                                return (str + " - Orderscheck");
+                                return (gvCode + " - Orderscheck");
                             }
-                            if (str2 == "003")
+                            if (gvCode == "003")
                             {
-                                return (str + " - DM-Reisescheck");
+                                return (gvCode + " - DM-Reisescheck");
                             }
-                            if (str2 == "004")
+                            if (gvCode == "004")
                             {
-                                return (str + " - Lastschrift (Abbuchungsverfahren)");
+                                return (gvCode + " - Lastschrift (Abbuchungsverfahren)");
                             }
-                            if (str2 == "005")
+                            if (gvCode == "005")
                             {
-                                return (str + " - Lastschrift (Einzugsermächtigung)");
+                                return (gvCode + " - Lastschrift (Einzugsermächtigung)");
                             }
-                            if (str2 == "006")
+                            if (gvCode == "006")
                             {
-                                return (str + " - Sonstige Einzugspapiere");
+                                return (gvCode + " - Sonstige Einzugspapiere");
                             }
-                            if (str2 == "008")
+                            if (gvCode == "008")
                             {
-                                return (str + " - Dauerauftrag Belastung");
+                                return (gvCode + " - Dauerauftrag Belastung");
                             }
-                            if (str2 == "009")
+                            if (gvCode == "009")
                             {
-                                return (str + " - Rücklastschrift");
+                                return (gvCode + " - Rücklastschrift");
                             }
-                            if (str2 == "010")
+                            if (gvCode == "010")
                             {
-                                return (str + " - Rückrechnung Lastschrift");
+                                return (gvCode + " - Rückrechnung Lastschrift");
                             }
-                            if (str2 == "011")
+                            if (gvCode == "011")
                             {
-                                return (str + " - Euroscheck");
+                                return (gvCode + " - Euroscheck");
                             }
-                            if (str2 == "012")
+                            if (gvCode == "012")
                             {
-                                return (str + " - Zahlungsanweisung zur Verrechnung");
+                                return (gvCode + " - Zahlungsanweisung zur Verrechnung");
                             }
-                            if (str2 == "014")
+                            if (gvCode == "014")
                             {
-                                return (str + " - Lastschrift für Fremdw.-Euroscheck");
+                                return (gvCode + " - Lastschrift für Fremdw.-Euroscheck");
                             }
-                            if (str2 == "015")
+                            if (gvCode == "015")
                             {
-                                return (str + " - Euro-Überweisungsauftrag");
+                                return (gvCode + " - Euro-Überweisungsauftrag");
                             }
-                            if (str2 == "017")
+                            if (gvCode == "017")
                             {
-                                return (str + " - Überweisungsauftrag (Prüfz. ges.)");
+                                return (gvCode + " - Überweisungsauftrag (Prüfz. ges.)");
                             }
-                            if (str2 == "018")
+                            if (gvCode == "018")
                             {
-                                return (str + " - Überweisungsauftrag (neutr.)");
+                                return (gvCode + " - Überweisungsauftrag (neutr.)");
                             }
-                            if (str2 == "019")
+                            if (gvCode == "019")
                             {
-                                return (str + " - Überweisungsauftrag (Spenden)");
+                                return (gvCode + " - Überweisungsauftrag (Spenden)");
                             }
-                            if (str2 == "020")
+                            if (gvCode == "020")
                             {
-                                return (str + " - Überweisungsauftrag");
+                                return (gvCode + " - Überweisungsauftrag");
                             }
                             // Codes 051 to 069 carry credit texts: transfer, standing order,
                             // salary and public payment credits, and returned debits.
-                            if (str2 == "051")
+                            if (gvCode == "051")
                             {
-                                return (str + " - Überweisungsgutschrift");
+                                return (gvCode + " - Überweisungsgutschrift");
                             }
-                            if (str2 == "052")
+                            if (gvCode == "052")
                             {
-                                return (str + " - Dauerauftrag-Gutschrift");
+                                return (gvCode + " - Dauerauftrag-Gutschrift");
                             }
-                            if (str2 == "053")
+                            if (gvCode == "053")
                             {
-                                return (str + " - Lohn-, Gehalts-, Rentengutschrift");
+                                return (gvCode + " - Lohn-, Gehalts-, Rentengutschrift");
                             }
-                            if (str2 == "054")
+                            if (gvCode == "054")
                             {
-                                return (str + " - Vermögenswirksame Leistungen");
+                                return (gvCode + " - Vermögenswirksame Leistungen");
                             }
-                            if (str2 == "056")
+                            if (gvCode == "056")
                             {
-                                return (str + " - Überweisung öffentl. Kasse");
+                                return (gvCode + " - Überweisung öffentl. Kasse");
                             }
-                            if (str2 == "058")
+                            if (gvCode == "058")
                             {
-                                return (str + " - Bank-an-Bank-Zahlung (Gutschrift)");
+                                return (gvCode + " - Bank-an-Bank-Zahlung (Gutschrift)");
                             }
-                            if (str2 == "059")
+                            if (gvCode == "059")
                             {
-                                return (str + " - Gutschrift für Rücklastschrift");
+                                return (gvCode + " - Gutschrift für Rücklastschrift");
                             }
-                            if (str2 == "065")
+                            if (gvCode == "065")
                             {
-                                return (str + " - Überweisungsgutschrift (Euro-Überweisung)");
+                                return (gvCode + " - Überweisungsgutschrift (Euro-Überweisung)");
                             }
-                            if (str2 == "066")
+                            if (gvCode == "066")
                             {
-                                return (str + " - Gutschrift aus Scheckeinreichung E.v.");
+                                return (gvCode + " - Gutschrift aus Scheckeinreichung E.v.");
                             }
-                            if (str2 == "067")
+                            if (gvCode == "067")
                             {
-                                return (str + " - Überweisungsgutschrift (Prüfz. ges.)");
+                                return (gvCode + " - Überweisungsgutschrift (Prüfz. ges.)");
                             }
-                            if (str2 == "068")
+                            if (gvCode == "068")
                             {
-                                return (str + " - Überweisungsgutschrift (EZÜ)");
+                                return (gvCode + " - Überweisungsgutschrift (EZÜ)");
                             }
-                            if (str2 == "069")
+                            if (gvCode == "069")
                             {
-                                return (str + " - Überweisungsgutschrift (Spenden)");
+                                return (gvCode + " - Überweisungsgutschrift (Spenden)");
                             }
                             // Codes 070 to 099 mix cheque and bill submissions, electronic and
                             // telephone orders, wire and fixed-value transfers, bulk submissions
                             // and GeldKarte items.
-                            if (str2 == "070")
+                            if (gvCode == "070")
                             {
-                                return (str + " - Scheckeinreichung");
+                                return (gvCode + " - Scheckeinreichung");
                             }
-                            if (str2 == "071")
+                            if (gvCode == "071")
                             {
-                                return (str + " - Lastschrifteinrichtung");
+                                return (gvCode + " - Lastschrifteinrichtung");
                             }
-                            if (str2 == "072")
+                            if (gvCode == "072")
                             {
-                                return (str + " - Wechseleinrichtung");
+                                return (gvCode + " - Wechseleinrichtung");
                             }
-                            if (str2 == "073")
+                            if (gvCode == "073")
                             {
-                                return (str + " - Wechsel");
+                                return (gvCode + " - Wechsel");
                             }
-                            if (str2 == "074")
+                            if (gvCode == "074")
                             {
-                                return (str + " - TC (Scheckbelastung)");
+                                return (gvCode + " - TC (Scheckbelastung)");
                             }
-                            if (str2 == "075")
+                            if (gvCode == "075")
                             {
-                                return (str + " - Scheck (BSE)");
+                                return (gvCode + " - Scheck (BSE)");
                             }
-                            if (str2 == "076")
+                            if (gvCode == "076")
                             {
-                                return (str + " - Telefonauftrag");
+                                return (gvCode + " - Telefonauftrag");
                             }
-                            if (str2 == "077")
+                            if (gvCode == "077")
                             {
-                                return (str + " - BTX-Überweisung");
+                                return (gvCode + " - BTX-Überweisung");
                             }
-                            if (str2 == "078")
+                            if (gvCode == "078")
                             {
-                                return (str + " - Überweisung (Versorgungsbezüge)");
+                                return (gvCode + " - Überweisung (Versorgungsbezüge)");
                             }
-                            if (str2 == "079")
+                            if (gvCode == "079")
                             {
-                                return (str + " - Sammler");
+                                return (gvCode + " - Sammler");
                             }
-                            if (str2 == "080")
+                            if (gvCode == "080")
                             {
-                                return (str + " - Gehalt");
+                                return (gvCode + " - Gehalt");
                             }
-                            if (str2 == "081")
+                            if (gvCode == "081")
                             {
-                                return (str + " - Vergütung");
+                                return (gvCode + " - Vergütung");
                             }
-                            if (str2 == "082")
+                            if (gvCode == "082")
                             {
-                                return (str + " - Einzahlungen");
+                                return (gvCode + " - Einzahlungen");
                             }
-                            if (str2 == "083")
+                            if (gvCode == "083")
                             {
-                                return (str + " - Auszahlungen");
+                                return (gvCode + " - Auszahlungen");
                             }
-                            if (str2 == "084")
+                            if (gvCode == "084")
                             {
-                                return (str + " - BTX-Einzugsauftrag");
+                                return (gvCode + " - BTX-Einzugsauftrag");
                             }
-                            if (str2 == "085")
+                            if (gvCode == "085")
                             {
-                                return (str + " - Überweisungauftrag (drahtl.)");
+                                return (gvCode + " - Überweisungauftrag (drahtl.)");
                             }
-                            if (str2 == "086")
+                            if (gvCode == "086")
                             {
-                                return (str + " - Überweisungsgutschrift (drahtl.)");
+                                return (gvCode + " - Überweisungsgutschrift (drahtl.)");
                             }
-                            if (str2 == "087")
+                            if (gvCode == "087")
                             {
-                                return (str + " - Überweisungsauftrag (Festvaluta)");
+                                return (gvCode + " - Überweisungsauftrag (Festvaluta)");
                             }
-                            if (str2 == "088")
+                            if (gvCode == "088")
                             {
-                                return (str + " - Überweisungsgutschrift (Festvaluta)");
+                                return (gvCode + " - Überweisungsgutschrift (Festvaluta)");
                             }
-                            if (str2 == "089")
+                            if (gvCode == "089")
                             {
-                                return (str + " - Überweisungsauftrag (drahtl. Festval.)");
+                                return (gvCode + " - Überweisungsauftrag (drahtl. Festval.)");
                             }
-                            if (str2 == "090")
+                            if (gvCode == "090")
                             {
-                                return (str + " - Überweisungsgutschrift (drahtl. Festval.)");
+                                return (gvCode + " - Überweisungsgutschrift (drahtl. Festval.)");
                             }
-                            if (str2 == "091")
+                            if (gvCode == "091")
                             {
-                                return (str + " - DATA-Einreichung Überweisungen");
+                                return (gvCode + " - DATA-Einreichung Überweisungen");
                             }
-                            if (str2 == "092")
+                            if (gvCode == "092")
                             {
-                                return (str + " - DATA-Einreichung Lastschriften");
+                                return (gvCode + " - DATA-Einreichung Lastschriften");
                             }
-                            if (str2 == "093")
+                            if (gvCode == "093")
                             {
-                                return (str + " - Diskont-Wechsel");
+                                return (gvCode + " - Diskont-Wechsel");
                             }
-                            if (str2 == "094")
+                            if (gvCode == "094")
                             {
-                                return (str + " - Rediskont-Wechsel");
+                                return (gvCode + " - Rediskont-Wechsel");
                             }
-                            if (str2 == "095")
+                            if (gvCode == "095")
                             {
-                                return (str + " - Aval (Inland)");
+                                return (gvCode + " - Aval (Inland)");
                             }
-                            if (str2 == "098")
+                            if (gvCode == "098")
                             {
-                                return (str + " - GeldKarte (Umsatz Elektronische Geldbörse)");
+                                return (gvCode + " - GeldKarte (Umsatz Elektronische Geldbörse)");
                             }
-                            if (str2 == "099")
+                            if (gvCode == "099")
                             {
-                                return (str + " - GeldKarte (Händlerprovision für Zahlungsgarantie)");
+                                return (gvCode + " - GeldKarte (Händlerprovision für Zahlungsgarantie)");
                             }
                             // The 2xx codes carry foreign business texts: foreign payments,
                             // collections, letters of credit, foreign cheques and foreign notes.
-                            if (str2 == "201")
+                            if (gvCode == "201")
                             {
-                                return (str + " - Zahlungsauftrag Auslandsgeschäft");
+                                return (gvCode + " - Zahlungsauftrag Auslandsgeschäft");
                             }
-                            if (str2 == "202")
+                            if (gvCode == "202")
                             {
-                                return (str + " - Auslandsvergütung");
+                                return (gvCode + " - Auslandsvergütung");
                             }
-                            if (str2 == "203")
+                            if (gvCode == "203")
                             {
-                                return (str + " - Inkasso");
+                                return (gvCode + " - Inkasso");
                             }
-                            if (str2 == "204")
+                            if (gvCode == "204")
                             {
-                                return (str + " - Akkreditiv");
+                                return (gvCode + " - Akkreditiv");
                             }
-                            if (str2 == "205")
+                            if (gvCode == "205")
                             {
-                                return (str + " - Aval");
+                                return (gvCode + " - Aval");
                             }
-                            if (str2 == "206")
+                            if (gvCode == "206")
                             {
-                                return (str + " - Auslandsüberweisung");
+                                return (gvCode + " - Auslandsüberweisung");
                             }
-                            if (str2 == "208")
+                            if (gvCode == "208")
                             {
-                                return (str + " - Rembourse");
+                                return (gvCode + " - Rembourse");
                             }
-                            if (str2 == "209")
+                            if (gvCode == "209")
                             {
-                                return (str + " - Zahlung per Scheck");
+                                return (gvCode + " - Zahlung per Scheck");
                             }
-                            if (str2 == "210")
+                            if (gvCode == "210")
                             {
-                                return (str + " - Zahlung über elektronische Medien");
+                                return (gvCode + " - Zahlung über elektronische Medien");
                             }
-                            if (str2 == "211")
+                            if (gvCode == "211")
                             {
-                                return (str + " - Zahlungseingang (elektronische Medien)");
+                                return (gvCode + " - Zahlungseingang (elektronische Medien)");
                             }
-                            if (str2 == "212")
+                            if (gvCode == "212")
                             {
-                                return (str + " - Dauerauftrag");
+                                return (gvCode + " - Dauerauftrag");
                             }
-                            if (str2 == "213")
+                            if (gvCode == "213")
                             {
-                                return (str + " - Lastschrift-Einzug (Ausland)");
+                                return (gvCode + " - Lastschrift-Einzug (Ausland)");
                             }
-                            if (str2 == "214")
+                            if (gvCode == "214")
                             {
-                                return (str + " - Dokumenten-Inkasso (Import)");
+                                return (gvCode + " - Dokumenten-Inkasso (Import)");
                             }
-                            if (str2 == "215")
+                            if (gvCode == "215")
                             {
-                                return (str + " - Dokumenten-Inkasso (Export)");
+                                return (gvCode + " - Dokumenten-Inkasso (Export)");
                             }
-                            if (str2 == "216")
+                            if (gvCode == "216")
                             {
-                                return (str + " - Wechsel-Inkasso (Import)");
+                                return (gvCode + " - Wechsel-Inkasso (Import)");
                             }
-                            if (str2 == "217")
+                            if (gvCode == "217")
                             {
-                                return (str + " - Wechsel-Inkasso (Export)");
+                                return (gvCode + " - Wechsel-Inkasso (Export)");
                             }
-                            if (str2 == "218")
+                            if (gvCode == "218")
                             {
-                                return (str + " - Import-Akkreditiv");
+                                return (gvCode + " - Import-Akkreditiv");
                             }
-                            if (str2 == "219")
+                            if (gvCode == "219")
                             {
-                                return (str + " - Export-Akkreditiv");
+                                return (gvCode + " - Export-Akkreditiv");
                             }
-                            if (str2 == "220")
+                            if (gvCode == "220")
                             {
-                                return (str + " - Gutschrift E.v. Auslandsscheck");
+                                return (gvCode + " - Gutschrift E.v. Auslandsscheck");
                             }
-                            if (str2 == "221")
+                            if (gvCode == "221")
                             {
-                                return (str + " - Gutschrift Auslands-Scheck-Inkasso");
+                                return (gvCode + " - Gutschrift Auslands-Scheck-Inkasso");
                             }
-                            if (str2 == "222")
+                            if (gvCode == "222")
                             {
-                                return (str + " - Belastung Auslands-Scheck");
+                                return (gvCode + " - Belastung Auslands-Scheck");
                             }
-                            if (str2 == "223")
+                            if (gvCode == "223")
                             {
-                                return (str + " - Belastung Auslands-ec-Scheck");
+                                return (gvCode + " - Belastung Auslands-ec-Scheck");
                             }
-                            if (str2 == "224")
+                            if (gvCode == "224")
                             {
-                                return (str + " - Sorten-Ankauf");
+                                return (gvCode + " - Sorten-Ankauf");
                             }
-                            if (str2 == "225")
+                            if (gvCode == "225")
                             {
-                                return (str + " - Sorten-Verkauf");
+                                return (gvCode + " - Sorten-Verkauf");
                             }
                             // The 3xx codes carry securities texts, ending with 399, a reversal.
-                            if (str2 == "301")
+                            if (gvCode == "301")
                             {
-                                return (str + " - Inkasso (Wertpapiergeschäft)");
+                                return (gvCode + " - Inkasso (Wertpapiergeschäft)");
                             }
-                            if (str2 == "302")
+                            if (gvCode == "302")
                             {
-                                return (str + " - Kupon/Dividenden");
+                                return (gvCode + " - Kupon/Dividenden");
                             }
-                            if (str2 == "303")
+                            if (gvCode == "303")
                             {
-                                return (str + " - Effekten");
+                                return (gvCode + " - Effekten");
                             }
-                            if (str2 == "304")
+                            if (gvCode == "304")
                             {
-                                return (str + " - Übertrag");
+                                return (gvCode + " - Übertrag");
                             }
-                            if (str2 == "305")
+                            if (gvCode == "305")
                             {
-                                return (str + " - Namensschuldverschreibung");
+                                return (gvCode + " - Namensschuldverschreibung");
                             }
-                            if (str2 == "306")
+                            if (gvCode == "306")
                             {
-                                return (str + " - Schuldschein");
+                                return (gvCode + " - Schuldschein");
                             }
-                            if (str2 == "307")
+                            if (gvCode == "307")
                             {
-                                return (str + " - Wertpapierzeichnung");
+                                return (gvCode + " - Wertpapierzeichnung");
                             }
-                            if (str2 == "308")
+                            if (gvCode == "308")
                             {
-                                return (str + " - Handel von Bezugsrechten");
+                                return (gvCode + " - Handel von Bezugsrechten");
                             }
-                            if (str2 == "309")
+                            if (gvCode == "309")
                             {
-                                return (str + " - Handel von Bonusrechten");
+                                return (gvCode + " - Handel von Bonusrechten");
                             }
-                            if (str2 == "310")
+                            if (gvCode == "310")
                             {
-                                return (str + " - Handel von Optionen");
+                                return (gvCode + " - Handel von Optionen");
                             }
-                            if (str2 == "311")
+                            if (gvCode == "311")
                             {
-                                return (str + " - Termingeschäfte");
+                                return (gvCode + " - Termingeschäfte");
                             }
-                            if (str2 == "320")
+                            if (gvCode == "320")
                             {
-                                return (str + " - Gebühren für Wertpapiergeschäfte");
+                                return (gvCode + " - Gebühren für Wertpapiergeschäfte");
                             }
-                            if (str2 == "321")
+                            if (gvCode == "321")
                             {
-                                return (str + " - Depotgebühren");
+                                return (gvCode + " - Depotgebühren");
                             }
-                            if (str2 == "330")
+                            if (gvCode == "330")
                             {
-                                return (str + " - Erträge aus Wertpapieren");
+                                return (gvCode + " - Erträge aus Wertpapieren");
                             }
-                            if (str2 == "340")
+                            if (gvCode == "340")
                             {
-                                return (str + " - Gutschrift für fällige Wertpapiere");
+                                return (gvCode + " - Gutschrift für fällige Wertpapiere");
                             }
-                            if (str2 == "399")
+                            if (gvCode == "399")
                             {
-                                return (str + " - Storno");
+                                return (gvCode + " - Storno");
                             }
                             // The 4xx codes cover foreign exchange, currency deposits, call money,
                             // options, swaps and precious metals.
-                            if (str2 == "401")
+                            if (gvCode == "401")
                             {
-                                return (str + " - Kassedevisen");
+                                return (gvCode + " - Kassedevisen");
                             }
-                            if (str2 == "402")
+                            if (gvCode == "402")
                             {
-                                return (str + " - Termindevisen");
+                                return (gvCode + " - Termindevisen");
                             }
-                            if (str2 == "403")
+                            if (gvCode == "403")
                             {
-                                return (str + " - Reisedevisen");
+                                return (gvCode + " - Reisedevisen");
                             }
-                            if (str2 == "404")
+                            if (gvCode == "404")
                             {
-                                return (str + " - Devisenscheck");
+                                return (gvCode + " - Devisenscheck");
                             }
-                            if (str2 == "405")
+                            if (gvCode == "405")
                             {
-                                return (str + " - Finanzinnovationen");
+                                return (gvCode + " - Finanzinnovationen");
                             }
-                            if (str2 == "411")
+                            if (gvCode == "411")
                             {
-                                return (str + " - Devisenkassa-Kauf");
+                                return (gvCode + " - Devisenkassa-Kauf");
                             }
-                            if (str2 == "412")
+                            if (gvCode == "412")
                             {
-                                return (str + " - Devisenkassa-Verkauf");
+                                return (gvCode + " - Devisenkassa-Verkauf");
                             }
-                            if (str2 == "413")
+                            if (gvCode == "413")
                             {
-                                return (str + " - Devisentermin-Kauf");
+                                return (gvCode + " - Devisentermin-Kauf");
                             }
-                            if (str2 == "414")
+                            if (gvCode == "414")
                             {
-                                return (str + " - Devisentermin-Verkauf");
+                                return (gvCode + " - Devisentermin-Verkauf");
                             }
-                            if (str2 == "415")
+                            if (gvCode == "415")
                             {
-                                return (str + " - FW-Tagegeld-Aktiv");
+                                return (gvCode + " - FW-Tagegeld-Aktiv");
                             }
-                            if (str2 == "416")
+                            if (gvCode == "416")
                             {
-                                return (str + " - FW-Tagegeld-Passiv");
+                                return (gvCode + " - FW-Tagegeld-Passiv");
                             }
-                            if (str2 == "417")
+                            if (gvCode == "417")
                             {
-                                return (str + " - FW-Termingeld-Aktiv");
+                                return (gvCode + " - FW-Termingeld-Aktiv");
                             }
-                            if (str2 == "418")
+                            if (gvCode == "418")
                             {
-                                return (str + " - FW-Termingeld-Passiv");
+                                return (gvCode + " - FW-Termingeld-Passiv");
                             }
-                            if (str2 == "419")
+                            if (gvCode == "419")
                             {
-                                return (str + " - Call-Geld-Aktiv");
+                                return (gvCode + " - Call-Geld-Aktiv");
                             }
-                            if (str2 == "420")
+                            if (gvCode == "420")
                             {
-                                return (str + " - Call-Geld-Passiv");
+                                return (gvCode + " - Call-Geld-Passiv");
                             }
-                            if (str2 == "421")
+                            if (gvCode == "421")
                             {
-                                return (str + " - Optionen");
+                                return (gvCode + " - Optionen");
                             }
-                            if (str2 == "422")
+                            if (gvCode == "422")
                             {
-                                return (str + " - Swap");
+                                return (gvCode + " - Swap");
                             }
-                            if (str2 == "423")
+                            if (gvCode == "423")
                             {
-                                return (str + " - Edelmetall-Ankauf");
+                                return (gvCode + " - Edelmetall-Ankauf");
                             }
-                            if (str2 == "424")
+                            if (gvCode == "424")
                             {
-                                return (str + " - Edelmetall-Verkauf");
+                                return (gvCode + " - Edelmetall-Verkauf");
                             }
                             // The 6xx codes cover instalments, repayment and loan interest; 602
                             // has no branch.
-                            if (str2 == "601")
+                            if (gvCode == "601")
                             {
-                                return (str + " - Einzug von Raten/Annuitäten");
+                                return (gvCode + " - Einzug von Raten/Annuitäten");
                             }
-                            if (str2 == "603")
+                            if (gvCode == "603")
                             {
-                                return (str + " - Tilgung");
+                                return (gvCode + " - Tilgung");
                             }
-                            if (str2 == "604")
+                            if (gvCode == "604")
                             {
-                                return (str + " - Darlehenszinsen");
+                                return (gvCode + " - Darlehenszinsen");
                             }
                             // The 8xx codes hold account items: cards, fees, commissions,
                             // interest, savings and loan products, and other transactions.
-                            if (str2 == "801")
+                            if (gvCode == "801")
                             {
-                                return (str + " - Scheckkarte");
+                                return (gvCode + " - Scheckkarte");
                             }
-                            if (str2 == "802")
+                            if (gvCode == "802")
                             {
-                                return (str + " - Scheckheft");
+                                return (gvCode + " - Scheckheft");
                             }
-                            if (str2 == "803")
+                            if (gvCode == "803")
                             {
-                                return (str + " - Depotverwahrung");
+                                return (gvCode + " - Depotverwahrung");
                             }
-                            if (str2 == "804")
+                            if (gvCode == "804")
                             {
-                                return (str + " - Dauerauftragsgebühren");
+                                return (gvCode + " - Dauerauftragsgebühren");
                             }
-                            if (str2 == "805")
+                            if (gvCode == "805")
                             {
-                                return (str + " - Abschluss");
+                                return (gvCode + " - Abschluss");
                             }
-                            if (str2 == "806")
+                            if (gvCode == "806")
                             {
-                                return (str + " - Porto/Zustellgebühren");
+                                return (gvCode + " - Porto/Zustellgebühren");
                             }
-                            if (str2 == "807")
+                            if (gvCode == "807")
                             {
-                                return (str + " - Preise/Spesen");
+                                return (gvCode + " - Preise/Spesen");
                             }
-                            if (str2 == "808")
+                            if (gvCode == "808")
                             {
-                                return (str + " - Gebühren");
+                                return (gvCode + " - Gebühren");
                             }
-                            if (str2 == "809")
+                            if (gvCode == "809")
                             {
-                                return (str + " - Provisionen");
+                                return (gvCode + " - Provisionen");
                             }
-                            if (str2 == "810")
+                            if (gvCode == "810")
                             {
-                                return (str + " - Mahngebühren");
+                                return (gvCode + " - Mahngebühren");
                             }
-                            if (str2 == "811")
+                            if (gvCode == "811")
                             {
-                                return (str + " - Kreditkosten");
+                                return (gvCode + " - Kreditkosten");
                             }
-                            if (str2 == "812")
+                            if (gvCode == "812")
                             {
-                                return (str + " - Stundungszinsen");
+                                return (gvCode + " - Stundungszinsen");
                             }
-                            if (str2 == "813")
+                            if (gvCode == "813")
                             {
-                                return (str + " - Disagio");
+                                return (gvCode + " - Disagio");
                             }
-                            if (str2 == "814")
+                            if (gvCode == "814")
                             {
-                                return (str + " - Zinsen");
+                                return (gvCode + " - Zinsen");
                             }
-                            if (str2 == "815")
+                            if (gvCode == "815")
                             {
-                                return (str + " - kapitalisierte Zinsen");
+                                return (gvCode + " - kapitalisierte Zinsen");
                             }
-                            if (str2 == "816")
+                            if (gvCode == "816")
                             {
-                                return (str + " - Zinssatzänderung");
+                                return (gvCode + " - Zinssatzänderung");
                             }
-                            if (str2 == "817")
+                            if (gvCode == "817")
                             {
-                                return (str + " - Zinsberichtigung");
+                                return (gvCode + " - Zinsberichtigung");
                             }
-                            if (str2 == "818")
+                            if (gvCode == "818")
                             {
-                                return (str + " - Abbuchung");
+                                return (gvCode + " - Abbuchung");
                             }
-                            if (str2 == "819")
+                            if (gvCode == "819")
                             {
-                                return (str + " - Bezüge");
+                                return (gvCode + " - Bezüge");
                             }
                             // 820 has the same text as 304, and 899 the same as 399; only the code
                             // prefix tells them apart in the display.
-                            if (str2 == "820")
+                            if (gvCode == "820")
                             {
-                                return (str + " - Übertrag");
+                                return (gvCode + " - Übertrag");
                             }
-                            if (str2 == "821")
+                            if (gvCode == "821")
                             {
-                                return (str + " - Telefon");
+                                return (gvCode + " - Telefon");
                             }
-                            if (str2 == "822")
+                            if (gvCode == "822")
                             {
-                                return (str + " - Auszahlplan");
+                                return (gvCode + " - Auszahlplan");
                             }
-                            if (str2 == "823")
+                            if (gvCode == "823")
                             {
-                                return (str + " - Festgeld");
+                                return (gvCode + " - Festgeld");
                             }
-                            if (str2 == "824")
+                            if (gvCode == "824")
                             {
-                                return (str + " - Leihgeld");
+                                return (gvCode + " - Leihgeld");
                             }
-                            if (str2 == "825")
+                            if (gvCode == "825")
                             {
-                                return (str + " - Universaldarlehen");
+                                return (gvCode + " - Universaldarlehen");
                             }
-                            if (str2 == "826")
+                            if (gvCode == "826")
                             {
-                                return (str + " - dynamisches Sparen");
+                                return (gvCode + " - dynamisches Sparen");
                             }
-                            if (str2 == "827")
+                            if (gvCode == "827")
                             {
-                                return (str + " - Überschußsparen");
+                                return (gvCode + " - Überschußsparen");
                             }
-                            if (str2 == "828")
+                            if (gvCode == "828")
                             {
-                                return (str + " - Sparbrief");
+                                return (gvCode + " - Sparbrief");
                             }
-                            if (str2 == "829")
+                            if (gvCode == "829")
                             {
-                                return (str + " - Sparplan");
+                                return (gvCode + " - Sparplan");
                             }
-                            if (str2 == "830")
+                            if (gvCode == "830")
                             {
-                                return (str + " - Bonus");
+                                return (gvCode + " - Bonus");
                             }
-                            if (str2 == "831")
+                            if (gvCode == "831")
                             {
-                                return (str + " - alte Rechnung");
+                                return (gvCode + " - alte Rechnung");
                             }
-                            if (str2 == "832")
+                            if (gvCode == "832")
                             {
-                                return (str + " - Hypothek");
+                                return (gvCode + " - Hypothek");
                             }
-                            if (str2 == "833")
+                            if (gvCode == "833")
                             {
-                                return (str + " - Cash Concentrating (Buchung Hauptkonten)");
+                                return (gvCode + " - Cash Concentrating (Buchung Hauptkonten)");
                             }
-                            if (str2 == "834")
+                            if (gvCode == "834")
                             {
-                                return (str + " - Cash Concentrating (Avisinfo. Nebenkonten)");
+                                return (gvCode + " - Cash Concentrating (Avisinfo. Nebenkonten)");
                             }
-                            if (str2 == "835")
+                            if (gvCode == "835")
                             {
-                                return (str + " - Sonstiger Geschäftsvorgang");
+                                return (gvCode + " - Sonstiger Geschäftsvorgang");
                             }
-                            if (str2 == "836")
+                            if (gvCode == "836")
                             {
-                                return (str + " - Reklamationsbuchung");
+                                return (gvCode + " - Reklamationsbuchung");
                             }
-                            if (str2 == "888")
+                            if (gvCode == "888")
                             {
-                                return (str + " - Euro-Umstellung");
+                                return (gvCode + " - Euro-Umstellung");
                             }
-                            if (str2 == "899")
+                            if (gvCode == "899")
                             {
-                                return (str + " - Storno");
+                                return (gvCode + " - Storno");
                             }
                         }
                         else
                         {
                             // "001" is answered here because the first test is negated; every
                             // other code goes through the chain above.
-                            return (str + " - Inhaberschecks (nicht Euroscheck)");
+                            return (gvCode + " - Inhaberschecks (nicht Euroscheck)");
                         }
                     }
                     // Any code without a branch, including gaps such as 007 or 602, is shown as
                     // the bare code.
-                    return str;
+                    return gvCode;
                 }
                 // The flag is tested first; with it set, purpose text skips every branch and is
                 // returned unchanged at the end.
@@ -795,21 +794,21 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
                     // Non-string values are turned into text with the invariant culture. The text
                     // is padded to 378 (0x17a) characters, room for seven lines of 54 (0x36)
                     // characters.
-                    string str3 = Convert.ToString(value, CultureInfo.InvariantCulture).PadRight(0x17a, ' ');
+                    string verwendungszweck = Convert.ToString(value, CultureInfo.InvariantCulture).PadRight(0x17a, ' ');
                     // Breaks go in at 324, 270, 216, 162, 108 and 54. They are inserted from the
                     // highest position down because each insertion shifts everything after it by
                     // the length of Environment.NewLine, and going upward would move the later
                     // positions.
                     for (int i = 0x144; i > 0; i -= 0x36)
                     {
-                        str3 = str3.Insert(i, Environment.NewLine);
+                        verwendungszweck = verwendungszweck.Insert(i, Environment.NewLine);
                     }
                     // An empty array makes TrimEnd remove trailing white space, which drops the
                     // padding and the empty lines after the text. Example: 60 characters become 54
                     // characters, a line break and the remaining 6. Text longer than 378
                     // characters gets no padding and keeps everything past position 324 on its
                     // seventh line.
-                    return str3.TrimEnd(new char[0]);
+                    return verwendungszweck.TrimEnd(new char[0]);
                 }
                 if (propertyDescriptor.Name == "ValutaDatum")
                 {
@@ -823,10 +822,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
                         // shown as "15.03.2024".
                         if (((int) value) > 0)
                         {
-                            int num3 = ((int) value) % 100;
-                            int num4 = (((int) value) / 100) % 100;
-                            int num5 = ((int) value) / 0x2710;
-                            return string.Format(CultureInfo.CurrentCulture, "{0:D2}.{1:D2}.{2:D4}", new object[] { num3, num4, num5 });
+                            int day = ((int) value) % 100;
+                            int month = (((int) value) / 100) % 100;
+                            int year = ((int) value) / 0x2710;
+                            return string.Format(CultureInfo.CurrentCulture, "{0:D2}.{1:D2}.{2:D4}", new object[] { day, month, year });
                         }
                         // Zero or negative values show as empty text.
                         return "";
@@ -841,20 +840,20 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface
                     // Statement "12" on sheet "3" shows "12/3". A non-string statement number
                     // becomes null and formats as "/3". Without a row or sheet number the value
                     // stays unchanged.
-                    IBubiKontoauszug instance = context.Instance as IBubiKontoauszug;
-                    if ((instance != null) && !string.IsNullOrEmpty(instance.BlattNr))
+                    IBubiKontoauszug kontoauszug = context.Instance as IBubiKontoauszug;
+                    if ((kontoauszug != null) && !string.IsNullOrEmpty(kontoauszug.BlattNr))
                     {
-                        return string.Format(CultureInfo.CurrentCulture, "{0}/{1}", new object[] { value as string, instance.BlattNr });
+                        return string.Format(CultureInfo.CurrentCulture, "{0}/{1}", new object[] { value as string, kontoauszug.BlattNr });
                     }
                 }
                 else if (propertyDescriptor.Name == "PrimanotenNr")
                 {
                     // The row's own PrimanotenNr is shown, trimmed, whatever value was passed; a
                     // missing or empty one leaves value unchanged.
-                    IBubiKontoauszug auszug2 = context.Instance as IBubiKontoauszug;
-                    if ((auszug2 != null) && !string.IsNullOrEmpty(auszug2.PrimanotenNr))
+                    IBubiKontoauszug kontoauszug = context.Instance as IBubiKontoauszug;
+                    if ((kontoauszug != null) && !string.IsNullOrEmpty(kontoauszug.PrimanotenNr))
                     {
-                        return auszug2.PrimanotenNr.Trim();
+                        return kontoauszug.PrimanotenNr.Trim();
                     }
                 }
                 return value;

@@ -68,18 +68,16 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
                 valueOrDefault = wiederkehrendeBuchung.AusfOrdnungszahlTagImMonat;
                 if (valueOrDefault.HasValue)
                 {
-                    int num2 = valueOrDefault.Value;
-                    int num3 = wiederkehrendeBuchung.SerieBeginndatum.Day;
-                    if (num2 != num3)
+                    int tagImMonat = valueOrDefault.Value;
+                    if (tagImMonat != wiederkehrendeBuchung.SerieBeginndatum.Day)
                     {
                         // Day 31 means the last day of the month, so a series starting on any
                         // month's last day matches. For a start on 30 April, adding one day gives
                         // 1 May, the months differ, and the result is true; a start on 15 January
                         // gives false.
-                        if (num2 == 0x1f)
+                        if (tagImMonat == 0x1f)
                         {
-                            DateTime time = wiederkehrendeBuchung.SerieBeginndatum;
-                            return (time.Month != wiederkehrendeBuchung.SerieBeginndatum.AddDays(1.0).Month);
+                            return (wiederkehrendeBuchung.SerieBeginndatum.Month != wiederkehrendeBuchung.SerieBeginndatum.AddDays(1.0).Month);
                         }
                         return false;
                     }
@@ -140,14 +138,13 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
             DateTime dateTimeDayOfWeek = new DateTime(calcDate.Year, calcDate.Month, 1);
             if (MappedDataObjectBase.HasPropertyValue(wiederkehrendeBuchung, "AusfZeitabstand"))
             {
-                short valueOrDefault = wiederkehrendeBuchung.AusfZeitabstand.Value;
-                short num2 = wiederkehrendeBuchung.AusfOrdnungszahlWochentag.Value;
-                int ordnungszahl = getOrdnungszahl(num2);
+                short zeitabstand = wiederkehrendeBuchung.AusfZeitabstand.Value;
+                int ordnungszahl = getOrdnungszahl(wiederkehrendeBuchung.AusfOrdnungszahlWochentag.Value);
                 DayOfWeek dayOfWeek = getDayOfWeek(wiederkehrendeBuchung.AusfWochentag.Value);
                 dateTimeDayOfWeek = getDateTimeDayOfWeek(dateTimeDayOfWeek, ordnungszahl, dayOfWeek);
                 if ((calcDate.Date > dateTimeDayOfWeek.Date) || (forceNextDate && (calcDate.Date == dateTimeDayOfWeek.Date)))
                 {
-                    dateTimeDayOfWeek = dateTimeDayOfWeek.AddMonths(valueOrDefault);
+                    dateTimeDayOfWeek = dateTimeDayOfWeek.AddMonths(zeitabstand);
                     // The date returns to day 1 because getDateTimeDayOfWeek counts weeks from the
                     // date it is given. Example: 2nd Tuesday with calcDate 20 March 2024 gives 12
                     // March, which is past, so 12 April becomes 1 April and the result is 9 April.
@@ -173,39 +170,39 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
         }
 
         /// <summary>
-        /// Walks forward day by day from endDate, which callers pass as the first of a month. num
-        /// is the week being walked (days 1–7 are week 1) and num2 counts the days. For ordinal n,
+        /// Walks forward day by day from endDate, which callers pass as the first of a month. week
+        /// is the week being walked (days 1–7 are week 1) and daysWalked counts the days. For ordinal n,
         /// the walk stops on the matching weekday inside week n, which is the nth occurrence
         /// because each 7-day block holds every weekday once. For 31, it walks to the end of the
-        /// month while time keeps the last match. An ordinal of 0 or less returns endDate at once.
+        /// month while lastMatch keeps the last match. An ordinal of 0 or less returns endDate at once.
         /// </summary>
         private static DateTime getDateTimeDayOfWeek(DateTime endDate, int ordnungsZahl, DayOfWeek dayOfWeek)
         {
-            int num = 1;
-            int num2 = 0;
-            DateTime time = endDate.Date;
+            int week = 1;
+            int daysWalked = 0;
+            DateTime lastMatch = endDate.Date;
             int month = endDate.Month;
             while (true)
             {
-                if (!(((ordnungsZahl != 0x1f) && ((num < ordnungsZahl) || ((num == ordnungsZahl) && (dayOfWeek != endDate.DayOfWeek)))) || ((ordnungsZahl == 0x1f) && (endDate.Month == month))))
+                if (!(((ordnungsZahl != 0x1f) && ((week < ordnungsZahl) || ((week == ordnungsZahl) && (dayOfWeek != endDate.DayOfWeek)))) || ((ordnungsZahl == 0x1f) && (endDate.Month == month))))
                 {
                     if (ordnungsZahl != 0x1f)
                     {
                         return endDate;
                     }
-                    return time;
+                    return lastMatch;
                 }
                 if (dayOfWeek == endDate.DayOfWeek)
                 {
-                    time = endDate;
+                    lastMatch = endDate;
                 }
                 endDate = endDate.AddDays(1.0);
-                num2++;
-                // Example: 2nd Tuesday from Friday 1 March 2024. num turns 2 on 8 March, then the
+                daysWalked++;
+                // Example: 2nd Tuesday from Friday 1 March 2024. week turns 2 on 8 March, then the
                 // 9th, 10th and 11th fail and 12 March is returned.
-                if ((num2 % 7) == 0)
+                if ((daysWalked % 7) == 0)
                 {
-                    num++;
+                    week++;
                 }
             }
         }
@@ -253,8 +250,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface
         /// </summary>
         private static DayOfWeek getDayOfWeek(short day)
         {
-            short num = day;
-            switch (num)
+            switch (day)
             {
                 case 1:
                     return DayOfWeek.Monday;
