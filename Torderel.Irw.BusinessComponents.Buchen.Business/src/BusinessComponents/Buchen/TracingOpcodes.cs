@@ -50,7 +50,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen
             // enum member has the value 13, so the OPCode is built with module 13 and code 4. The
             // module enum is private, so only this class can create opcodes this way. Nothing
             // checks that a code is positive or not yet used.
-            return new OPCode((OPDomain)5, 5, (int)COMPONENT, (int)module, code, default(OPCodeTags));
+            return new OPCode(OPDomain.Business, 5, (int)COMPONENT, (int)module, code, default(OPCodeTags));
         }
 
         /// <summary>

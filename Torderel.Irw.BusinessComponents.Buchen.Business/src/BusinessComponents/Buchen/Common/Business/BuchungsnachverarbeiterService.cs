@@ -266,9 +266,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             // Stays null for GetrenntenBestandIntegrieren, which has no case in the session
             // switch, so no session is committed for that mode.
             IBuchenSession buchSession = null;
-            // Becomes the transaction context returned by StartTransaction, or context3 itself
+            // Becomes the transaction context returned by StartTransaction, or contextClone itself
             // when no transaction is begun here; all workers write through it.
-            Context context2 = null;
+            Context contextWithTA = null;
             // Records whether this method owns the transaction; only then is it saved on success
             // and aborted on failure, leaving an outer transaction to its owner.
             bool taBegonnen = false;
@@ -277,23 +277,23 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             {
                 {
                     // All settings below go to this clone rather than to the passed context.
-                    var context3 = (Context)context.Clone();
+                    var contextClone = (Context)context.Clone();
                     #region TA-description setzen
                     // Each mode gets a transaction description; both integration modes share the
                     // same one.
                     switch (arbeitsmodus)
                     {
-                        case ArbeitsModus.StapelNeuVerarbeiten: context3.TransactionDescription = "StapelNachverarbeiten"; break;
-                        case ArbeitsModus.VorlaeufigeStapelNeuVerarbeiten: context3.TransactionDescription = "GetrBearbNachverarbeiten"; break;
+                        case ArbeitsModus.StapelNeuVerarbeiten: contextClone.TransactionDescription = "StapelNachverarbeiten"; break;
+                        case ArbeitsModus.VorlaeufigeStapelNeuVerarbeiten: contextClone.TransactionDescription = "GetrBearbNachverarbeiten"; break;
                         case ArbeitsModus.VorlaeufigeStapelIntegrieren:
-                        case ArbeitsModus.GetrenntenBestandIntegrieren: context3.TransactionDescription = "GetrBearbIntegrieren"; break;
-                        case ArbeitsModus.OposNeuVerarbeiten: context3.TransactionDescription = "OposNachverarbeiten"; break;
-                        case ArbeitsModus.NabuNeuVerarbeiten: context3.TransactionDescription = "NabuNachverarbeiten"; break;
-                        case ArbeitsModus.MBAbgleichen: context3.TransactionDescription = "MittelbewAbgleichen"; break;
+                        case ArbeitsModus.GetrenntenBestandIntegrieren: contextClone.TransactionDescription = "GetrBearbIntegrieren"; break;
+                        case ArbeitsModus.OposNeuVerarbeiten: contextClone.TransactionDescription = "OposNachverarbeiten"; break;
+                        case ArbeitsModus.NabuNeuVerarbeiten: contextClone.TransactionDescription = "NabuNachverarbeiten"; break;
+                        case ArbeitsModus.MBAbgleichen: contextClone.TransactionDescription = "MittelbewAbgleichen"; break;
                         default: break;
                     }
                     // Rejects a mode that the switch above gives no description.
-                    ThrowExceptionIf(context3.TransactionDescription == null, "wrong Arbeitsmodus");
+                    ThrowExceptionIf(contextClone.TransactionDescription == null, "wrong Arbeitsmodus");
                     #endregion
                     #region Session holen (alt)
                     // Every mode except GetrenntenBestandIntegrieren needs a booking session; a
@@ -306,8 +306,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                         case ArbeitsModus.OposNeuVerarbeiten:
                         case ArbeitsModus.NabuNeuVerarbeiten:
                         case ArbeitsModus.MBAbgleichen:
-                            buchSession = BuchenSessionManager.GetBuchenSession(context3);
-                            ThrowExceptionIf(buchSession == null, "no BuchenSession: " + context3.TransactionDescription);
+                            buchSession = BuchenSessionManager.GetBuchenSession(contextClone);
+                            ThrowExceptionIf(buchSession == null, "no BuchenSession: " + contextClone.TransactionDescription);
                             break;
                         default: break;
                     }
@@ -318,29 +318,29 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                         // Replaces the clone's temporal data version with the current one from the
                         // database, so that reads in this job see bookings made since the caller's
                         // context was built.
-                        ri[context3].TemporalDataVersion.Set(DataAccessService.GetTemporalDataVersionForRefreshInfo(context3));
-                        context3.UpdateTemporalDataVersion(ri);
+                        ri[contextClone].TemporalDataVersion.Set(DataAccessService.GetTemporalDataVersionForRefreshInfo(contextClone));
+                        contextClone.UpdateTemporalDataVersion(ri);
                     }
                     #endregion
                     #region TA handling
                     // The MB reconciliation must be entered outside any active transaction.
-                    ThrowExceptionIf(context3.IsInActiveTransaction && arbeitsmodus == ArbeitsModus.MBAbgleichen, "no transaction allowed");
+                    ThrowExceptionIf(contextClone.IsInActiveTransaction && arbeitsmodus == ArbeitsModus.MBAbgleichen, "no transaction allowed");
                     // True only when no transaction is active and the mode is not MB, so the MB
                     // reconciliation always runs without a transaction of its own.
-                    taBegonnen = !context3.IsInActiveTransaction &&
+                    taBegonnen = !contextClone.IsInActiveTransaction &&
                         !(arbeitsmodus == ArbeitsModus.MBAbgleichen); // MB-Abgleich erwartet sie schon (->Buchabgleich in Buchen-verw/pruef-Laufzeit)
 
                     // StartTransaction returns a new context; the cast with as yields null if the
                     // returned object is not a Context.
                     if (taBegonnen)
-                        context2 = DataAccessService.StartTransaction(context3) as Context;
+                        contextWithTA = DataAccessService.StartTransaction(contextClone) as Context;
                     else
-                        context2 = context3;
+                        contextWithTA = contextClone;
                     #region TemporalDataVersion.TransactionNumber nicht vergessen
                     // Stamps the transaction number into the temporal version, so records written
                     // in this transaction carry it.
-                    if (context2.IsInActiveTransaction)
-                        context2.TemporalDataVersion.TransactionNumber = context2.DatabaseInfo.TransactionInfo.TransactionNumber;
+                    if (contextWithTA.IsInActiveTransaction)
+                        contextWithTA.TemporalDataVersion.TransactionNumber = contextWithTA.DatabaseInfo.TransactionInfo.TransactionNumber;
                     #endregion TemporalDataVersion.TransactionNumber nicht vergessen
                     #endregion TA handling
 
@@ -353,39 +353,39 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                             break;
                         case ArbeitsModus.VorlaeufigeStapelNeuVerarbeiten:
                             // Prepares the machine on the clone without a transaction, while the
-                            // worker books through context2.
-                            PrepareBuchungsmaschine(context3);
-                            serviceResult = VorlaeufigeStapelNeuVerarbeitenIntern(context2, buchSession, param);
+                            // worker books through contextWithTA.
+                            PrepareBuchungsmaschine(contextClone);
+                            serviceResult = VorlaeufigeStapelNeuVerarbeitenIntern(contextWithTA, buchSession, param);
                             break;
                         case ArbeitsModus.VorlaeufigeStapelIntegrieren:
                             // Integration only renumbers and recategorises batches through the
                             // batch service and stored procedures, so the booking machine is not
                             // prepared.
-                            serviceResult = VorlaeufigeStapelIntegrierenIntern(context2, buchSession, param);
+                            serviceResult = VorlaeufigeStapelIntegrierenIntern(contextWithTA, buchSession, param);
                             // keine BuMaVerarbeitung
                             break;
                         case ArbeitsModus.GetrenntenBestandIntegrieren:
                             // Receives both contexts: the transaction context for reading and
                             // writing client data and the clone for marking master data as
                             // changed.
-                            serviceResult = GetrenntenBestandIntegrierenIntern(context3, context2, param);
+                            serviceResult = GetrenntenBestandIntegrierenIntern(contextClone, contextWithTA, param);
                             // keine BuMaVerarbeitung
                             break;
                         case ArbeitsModus.OposNeuVerarbeiten:
                             // ProcessBelege in the worker books through the machine, so it must be
                             // prepared before the worker starts.
-                            PrepareBuchungsmaschine(context3);
-                            serviceResult = OposNachverarbeitenIntern(context2, param);
+                            PrepareBuchungsmaschine(contextClone);
+                            serviceResult = OposNachverarbeitenIntern(contextWithTA, param);
                             break;
                         case ArbeitsModus.NabuNeuVerarbeiten:
                             // For Nabu and MB the machine is prepared with the caller's original
                             // context rather than the clone.
                             PrepareBuchungsmaschine(context);
-                            serviceResult = NabuNachverarbeitenIntern(context2, param);
+                            serviceResult = NabuNachverarbeitenIntern(contextWithTA, param);
                             break;
                         case ArbeitsModus.MBAbgleichen:
                             PrepareBuchungsmaschine(context);
-                            serviceResult = MittelbewirtschaftungAbgleichenIntern(context, context2, param);
+                            serviceResult = MittelbewirtschaftungAbgleichenIntern(context, contextWithTA, param);
                             break;
                         default: break;
                     }
@@ -398,9 +398,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                         // SaveTransaction returns the context after the commit, and the temporal
                         // version read from it is put into the result so that clients refresh to
                         // the committed state.
-                        context2 = DataAccessService.SaveTransaction(context2) as Context;
-                        var refreshInfo = DataAccessService.GetTemporalDataVersionForRefreshInfo(context2);
-                        serviceResult.RefreshInfo[context2].TemporalDataVersion.Set(refreshInfo);
+                        contextWithTA = DataAccessService.SaveTransaction(contextWithTA) as Context;
+                        var refreshInfo = DataAccessService.GetTemporalDataVersionForRefreshInfo(contextWithTA);
+                        serviceResult.RefreshInfo[contextWithTA].TemporalDataVersion.Set(refreshInfo);
                     }
                     #endregion
                 }
@@ -411,7 +411,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 // Rolls back only a transaction begun here; the exception is then traced and
                 // rethrown to the entry point's catch; MittelbewirtschaftungAbgleichen reports it.
                 if (taBegonnen)
-                    context2 = DataAccessService.AbortTransaction(context2) as Context;
+                    contextWithTA = DataAccessService.AbortTransaction(contextWithTA) as Context;
                 #endregion
 
                 ServerTrace(TraceCategories.Default, ex);

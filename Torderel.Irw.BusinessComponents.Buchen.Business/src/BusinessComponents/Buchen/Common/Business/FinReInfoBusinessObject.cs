@@ -2221,7 +2221,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             
             if (fiReLohnverteilungKonten.Count > 0)
             {
-                Context context2 = context;
+                Context bezugsjahrContext = context;
                 //Bei Aufteilung die allgemeinen Bezugsmonatsparameter beachten: 
                 //Wirtschaftsjahrsmonat bis 12, Vormonat = 13, Folgemonat = 14 
                 short bezMonInWj = 0;
@@ -2237,13 +2237,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 {
                     // The previous or following fiscal year is reached through a new context,
                     // which can be null.
-                    context2 = contextService.CreateContextBmjVJ(context);
+                    bezugsjahrContext = contextService.CreateContextBmjVJ(context);
                     buchmon = valueBezugsmonatLohn.Substring(0, valueBezugsmonatLohn.Length - 1);
                     bezMonInWj = Convert.ToInt16(buchmon);
                 }
                 else if ("F".Equals(valstr))
                 {
-                    context2 = contextService.CreateContextBmjFJ(context);
+                    bezugsjahrContext = contextService.CreateContextBmjFJ(context);
                     string buchmon2 = valueBezugsmonatLohn.Substring(0, valueBezugsmonatLohn.Length - 1);
                     bezMonInWj = Convert.ToInt16(buchmon2);
                 }
@@ -2255,27 +2255,27 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 // is null; no cost-centre shares are computed then.
                 kontoblattBewegungList.Value = new KontoblattBewegungList();
 
-                if (context2 != null)
+                if (bezugsjahrContext != null)
                 {
                     //Ermittelung des SummeLohnaufwandsbetrags
-                    DateTime valueFromBelegdatum = DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat(context2, bezMonInWj);
+                    DateTime valueFromBelegdatum = DateTimeHelper.GetFirstDayOfWirtschaftsjahresmonat(bezugsjahrContext, bezMonInWj);
                     // The movements are read for the days of the chosen fiscal-year month in the
                     // selected year's context.
-                    DateTime valueToBelegdatum = DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat(context2, bezMonInWj);
+                    DateTime valueToBelegdatum = DateTimeHelper.GetLastDayOfWirtschaftsjahresmonat(bezugsjahrContext, bezMonInWj);
 
                     KontoblattBuchungGetParameters kontoblattBuchungGetParameters = new KontoblattBuchungGetParameters();
                     kontoblattBuchungGetParameters.MonthInfo.Belegdatums.FromAsDateTime = valueFromBelegdatum;
                     kontoblattBuchungGetParameters.MonthInfo.Belegdatums.ToAsDateTime = valueToBelegdatum;
                     // The read is restricted to non-provisional postings of all document
                     // categories and to the expense ranges of all distribution rows.
-                    kontoblattBuchungGetParameters.BelegInfo.BelegKategorien.Add(AddBelegkategorien(context2));
+                    kontoblattBuchungGetParameters.BelegInfo.BelegKategorien.Add(AddBelegkategorien(bezugsjahrContext));
 
                     foreach (IFiReLohnverteilungKonten fiReLohnverteilungKonto in fiReLohnverteilungKonten)
                     {
                         kontoblattBuchungGetParameters.AccountInfo.Ranges.Add(fiReLohnverteilungKonto.Lohnaufwand);                        
                     }
 
-                    kontoblattBewegungList = this.kontoblattBuchungService.Get(context2, kontoblattBuchungGetParameters);
+                    kontoblattBewegungList = this.kontoblattBuchungService.Get(bezugsjahrContext, kontoblattBuchungGetParameters);
                 }
 
                 //Ermittelung des Aufteilungschlüssels

@@ -319,28 +319,28 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                                     // Beleggruppenzaehler), a Belegsatz only WJ and
                                     // Stapelidentifikator, and an unlisted type is copied
                                     // unchanged.
-                                    string property1 = getPropertyStapelId(dataObject.TypeName);
-                                    string property2 = getPropertyBelegDatum(dataObject.TypeName);
-                                    string property3 = getPropertyWj(dataObject.TypeName);
-                                    string property4 = getBeleggruppe(dataObject.TypeName);
+                                    string stapelIdProperty = getPropertyStapelId(dataObject.TypeName);
+                                    string belegDatumProperty = getPropertyBelegDatum(dataObject.TypeName);
+                                    string wjProperty = getPropertyWj(dataObject.TypeName);
+                                    string beleggruppeProperty = getBeleggruppe(dataObject.TypeName);
 
-                                    if (property3 != null)
+                                    if (wjProperty != null)
                                     { //Neue Daten einsetzen
                                         // WJ receives the raw WjBegin value of the target context,
                                         // the same value that was converted into datum above.
-                                        dataObjectCopy[property3] = param.ContextTo.WjBegin;
+                                        dataObjectCopy[wjProperty] = param.ContextTo.WjBegin;
                                     }
-                                    if (property4 != null)
+                                    if (beleggruppeProperty != null)
                                     {
-                                        dataObjectCopy[property4] = belegGruppe;
+                                        dataObjectCopy[beleggruppeProperty] = belegGruppe;
                                     }
-                                    if (property1 != null)
+                                    if (stapelIdProperty != null)
                                     { //Neue Daten einsetzen
-                                        dataObjectCopy[property1] = stapelId;
+                                        dataObjectCopy[stapelIdProperty] = stapelId;
                                     }
-                                    if (property2 != null)
+                                    if (belegDatumProperty != null)
                                     {
-                                        dataObjectCopy[property2] = datum;
+                                        dataObjectCopy[belegDatumProperty] = datum;
                                     }
                                     // Richtige Liste mit geänderten Daten befüllen
                                     newDataOL.Add(dataObjectCopy);
