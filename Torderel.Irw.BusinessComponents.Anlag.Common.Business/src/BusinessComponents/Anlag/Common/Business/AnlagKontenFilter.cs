@@ -12,6 +12,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
     using Torderel.Irw.BusinessComponents.Common.Common.Interface;
     using Torderel.Irw.BusinessComponents.Common.Konten.Interface;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+    using Torderel.Irw.GlobalShares.DatenelementConstants;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.SystemComponents.Data.Interface;
 
@@ -34,7 +35,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             // the base class also knows about it.
             this.ktofktFilter = KontenFilterFactory.CreateFilter<IKontoFunktionKontenFilter>();
             FunktionenParam param = new FunktionenParam();
-            param.AnlagespiegelFunktionen.Add(40000);
+            param.AnlagespiegelFunktionen.Add(DeConst00802Anspfkt.Anlagekonto);
             this.ktofktFilter.Funktionen.Add(param);
             DependendFilters.Add(this.ktofktFilter);
         }

@@ -17,6 +17,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
   using Torderel.Framework.PresentationModel;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
+  using Torderel.Irw.ApplicationComponents.Anlag.GlobalShares;
   using Torderel.Irw.BusinessComponents.Anlag.Common.Interface;
   using Torderel.Irw.Kernel;
   using Torderel.Irw.SystemComponents.AppFrame.Interface;
@@ -743,7 +744,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
       // Looks for the marker row: an AnlFehlerMdt entry for this MdtId with Attribut 916.
       IExtendedSelectStatement selectStmt = this.extendedSqlStatementService.CreateCompleteExtendedSelectStatement("AnlFehlerMdt");
       selectStmt.Where.And.Compare("AnlFehlerMdt", "MdtId", context.MdtId, CompareType.Equal);
-      selectStmt.Where.And.Compare("AnlFehlerMdt", "Attribut", (Int16)916, CompareType.Equal);
+      selectStmt.Where.And.Compare("AnlFehlerMdt", "Attribut", FehlerMdtAttributConstants.CheckAbschaffungNKF_916, CompareType.Equal);
       IAnlFehlerMdtList mdtFobjlist = this.dataAccessService.Read<IAnlFehlerMdtList>(context.DatabaseInfo, selectStmt);
       // Once the marker exists the method returns without touching any data; because the marker is
       // written at the end, the conversion runs once per MdtId.
@@ -981,7 +982,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
       fObjMdt.Bereich = 0;
       fObjMdt.FehlerNr = "#AN21810";
       // Attribut 916 is the value the query at the top looks for, so this row stops any later run.
-      fObjMdt.Attribut = 916;
+      fObjMdt.Attribut = FehlerMdtAttributConstants.CheckAbschaffungNKF_916;
       fObjMdt.Text = "Abschaffung NKF ab 2013";
       fObjMdt.WertAlt = "Nicht erforderlich";
       fObjMdt.WertNeu = "Nicht erforderlich";

@@ -135,8 +135,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                 // slots 1 and 2 are written and slots 3 and 4 keep their previous values. A null
                 // value throws at Split. An empty string writes one empty token to slot 1 only.
                 int i=1;
-                string[] reval = value.Split(';');
-                foreach (string token in reval)
+                string[] tokens = value.Split(';');
+                foreach (string token in tokens)
                 {
                     connect.SetAfaSchemaByIndex(token, i);
                     // The pre-increment tests the next index: after slot 4 is written, i becomes 5
@@ -165,8 +165,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             set 
             {
                 int i=1;
-                string[] reval = value.Split(';');
-                foreach (string token in reval)
+                string[] tokens = value.Split(';');
+                foreach (string token in tokens)
                 {
                     connect.SetAfaSchemaBildIdByIndex(token, i);
                     if (++i > 4)

@@ -542,11 +542,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 try
                 {
-                    string xml = this.connect.Inventar.ItemsComboSAfaArt;
+                    string itemsAsString = this.connect.Inventar.ItemsComboSAfaArt;
                     // Splits on '|' only. Other whitespace or line breaks stay inside the
                     // elements, and consecutive pipes produce empty elements because Split is
                     // called without RemoveEmptyEntries.
-                    this.itemsComboSAfaArt = xml.Split(new Char[] { '|' });
+                    this.itemsComboSAfaArt = itemsAsString.Split(new Char[] { '|' });
                     return this.itemsComboSAfaArt;
                 }
                 catch
@@ -598,8 +598,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 try
                 {
-                    string xml = this.connect.Inventar.ItemsComboAfaBeg;
-                    this.itemsComboAfaBeginn = xml.Split(new Char[] { '|' });
+                    string itemsAsString = this.connect.Inventar.ItemsComboAfaBeg;
+                    this.itemsComboAfaBeginn = itemsAsString.Split(new Char[] { '|' });
                     return this.itemsComboAfaBeginn;
                 }
                 catch
@@ -781,8 +781,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 try
                 {
-                    string xml = this.connect.Inventar.ItemsComboBewegung;
-                    this.itemsComboBewegung = xml.Split(new Char[] { '|' });
+                    string itemsAsString = this.connect.Inventar.ItemsComboBewegung;
+                    this.itemsComboBewegung = itemsAsString.Split(new Char[] { '|' });
                     return this.itemsComboBewegung;
                 }
                 catch
@@ -1595,8 +1595,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 try
                 {
-                    string xml = this.connect.Inventar.ItemsComboVermoegensart;
-                    this.itemsComboVermoegensart = xml.Split(new Char[] { '|' });
+                    string itemsAsString = this.connect.Inventar.ItemsComboVermoegensart;
+                    this.itemsComboVermoegensart = itemsAsString.Split(new Char[] { '|' });
                     return this.itemsComboVermoegensart;
                 }
                 catch
@@ -5061,10 +5061,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 try
                 {
-                    string xml = this.connect.Inventar.Hinweise;
-                    if (string.IsNullOrEmpty(xml))
+                    string hinweise = this.connect.Inventar.Hinweise;
+                    if (string.IsNullOrEmpty(hinweise))
                         return new string[0];
-                    return xml.Split(new Char[] { '\n' });
+                    return hinweise.Split(new Char[] { '\n' });
                 }
                 catch
                 {
@@ -5177,8 +5177,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
         {
             try
             {
-                bool result = this.connect.Inventar.ChangeBereich(bereichNew);
-                return result;
+                return this.connect.Inventar.ChangeBereich(bereichNew);
             }
             catch
             {
@@ -5300,8 +5299,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
         {
             try
             {
-                bool result = this.connect.Inventar.IsBereichDuplizieren(colId);
-                return result;
+                return this.connect.Inventar.IsBereichDuplizieren(colId);
             }
             catch
             {
@@ -5316,8 +5314,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
         {
             try
             {
-                bool result = this.connect.Inventar.IsBereichAnlegen(colId);
-                return result;
+                return this.connect.Inventar.IsBereichAnlegen(colId);
             }
             catch
             {
@@ -5332,8 +5329,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
         {
             try
             {
-                bool result = this.connect.Inventar.ShowHinweisAN14124();
-                return result;
+                return this.connect.Inventar.ShowHinweisAN14124();
             }
             catch
             {

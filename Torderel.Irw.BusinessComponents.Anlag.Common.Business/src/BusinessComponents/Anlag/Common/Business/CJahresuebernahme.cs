@@ -471,12 +471,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                     }
                 }  
 
-                IKontenUeberleitungInformationService service = this.kontenUebInfoService;
                 // Looks up the previous-year mapping for the collected accounts in the old file's
                 // context; the result's Value list is indexed directly and is not checked for
                 // null.
                 ServiceResultValueBase<IKontenUeberleitungInformationList> serviceResult =
-                    service.GetVorjahresKontenUeberleitungInfos(contextFj, kontoMappingList);
+                    this.kontenUebInfoService.GetVorjahresKontenUeberleitungInfos(contextFj, kontoMappingList);
 
                 long AltKonto = 0;
                 long NeuKonto = 0;

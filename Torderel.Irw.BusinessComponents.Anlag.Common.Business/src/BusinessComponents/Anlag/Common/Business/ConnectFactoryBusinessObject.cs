@@ -955,9 +955,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 				// Joins path and file name with exactly one backslash. Datapath "D:\Data\" with
 				// DatabaseName "X.MDF" gives "D:\Data\X.MDF", and "D:\Data" gives the same result
 				// because the separator is added.
-				string connection = pcontext.Datapath.Substring(pcontext.Datapath.Length - 1);
+				string lastCharacter = pcontext.Datapath.Substring(pcontext.Datapath.Length - 1);
 				string db;
-			    if ((connection == "\\") == true)
+			    if (lastCharacter == "\\")
 				{
 					db = pcontext.Datapath + pcontext.DatabaseInfo.DatabaseName;
 				}
@@ -979,8 +979,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 					// The connection string is derived from the client's database info and passed
 					// to InitDB together with the file path; InitDB runs before ConnectToDb.
 					var info = this.dataAccessService.GetInternalDataAccessInfo(pcontext.DatabaseInfo, true);
-					string mdtName = new InternalInfoReader().GetConnectionstring(info);
-					this.connectLib.TheConnection.InitDB(db, mdtName);
+					string connectionString = new InternalInfoReader().GetConnectionstring(info);
+					this.connectLib.TheConnection.InitDB(db, connectionString);
 					this.connectLib.TheConnection.ConnectToDb();
 				}
                 // Cleared whether or not a new database was opened, which releases any thread

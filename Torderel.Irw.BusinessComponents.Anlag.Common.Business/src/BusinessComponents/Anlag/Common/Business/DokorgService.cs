@@ -21,8 +21,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 // Creating the COM class fails if the component is not registered; the catch below
                 // turns that failure, and any other, into false.
-                DvDMS obj = new DvDMSClass();
-                var dmsType = obj.GetTypeEnum();
+                DvDMS dms = new DvDMSClass();
+                var dmsType = dms.GetTypeEnum();
                 // Only the local and network document-organization types count as available; every
                 // other type gives false.
                 isAvailable = dmsType == EnumDMSType.dmsDokumentenorganisationLocal || dmsType == EnumDMSType.dmsDokumentenorganisationNetzwerk;
@@ -89,12 +89,12 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             DvOrdner dokOrdner = null;
             DvRegister dokRegister = null;
             DvFach dokFach = null;
-            DvDMSDokument dokument2 = dms.CreateDokument(dokument, dokBereich, dokOrdner, dokRegister, dokFach, 0) as DvDMSDokument;
-            dokument2.Vorlagentyp = ".txt";
-            dokument2.Dokumentbeschreibung = "Jordan";
+            DvDMSDokument neuesDokument = dms.CreateDokument(dokument, dokBereich, dokOrdner, dokRegister, dokFach, 0) as DvDMSDokument;
+            neuesDokument.Vorlagentyp = ".txt";
+            neuesDokument.Dokumentbeschreibung = "Jordan";
             dokBereich.Id = 1;
             string file = "";
-            dokument2 = dms.SaveDokument(dokument2, dokBereich, dokOrdner, dokRegister, dokFach, 1, file) as DvDMSDokument;
+            neuesDokument = dms.SaveDokument(neuesDokument, dokBereich, dokOrdner, dokRegister, dokFach, 1, file) as DvDMSDokument;
         }
     }
 }

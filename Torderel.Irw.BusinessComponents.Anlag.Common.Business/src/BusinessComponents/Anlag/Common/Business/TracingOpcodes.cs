@@ -27,7 +27,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 
 		private static OPCode Create(int module)
 		{
-			return new OPCode((OPDomain)5, Product, Component, module, 1, default(OPCodeTags));
+			return new OPCode(OPDomain.Business, Product, Component, module, 1, default(OPCodeTags));
 		}
 	}
 }
