@@ -168,10 +168,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         bool System.Collections.Generic.ICollection<IAnlAUSW_InventarSummenTemp>.Contains(IAnlAUSW_InventarSummenTemp item)
         {
-            IDataObject obj2 = item as IDataObject;
-            if(obj2 != null) 
+            IDataObject dataObject = item as IDataObject;
+            if(dataObject != null) 
             {
-                return ((System.Collections.Generic.List<IDataObject>)this).Contains(obj2);
+                return ((System.Collections.Generic.List<IDataObject>)this).Contains(dataObject);
             }
             return false;
         }
@@ -201,13 +201,13 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         bool System.Collections.Generic.ICollection<IAnlAUSW_InventarSummenTemp>.Remove(IAnlAUSW_InventarSummenTemp item)
         {
-            IDataObject obj2 = item as IDataObject;
-            if(obj2 != null) 
+            IDataObject dataObject = item as IDataObject;
+            if(dataObject != null) 
             {
-                int num = IndexOf(obj2);
-                if(num > -1) 
+                int index = IndexOf(dataObject);
+                if(index > -1) 
                 {
-                    RemoveAt(num);
+                    RemoveAt(index);
                     return true;
                 }
             }

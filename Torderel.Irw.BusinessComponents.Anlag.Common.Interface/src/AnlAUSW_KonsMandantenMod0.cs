@@ -40,11 +40,11 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             if (createFromScratch)
             {
-                DataObject obj2 = DataObject.CreateDataObject(null, "AnlAUSW_KonsMandantenMod0", false);
-                DataContainer = obj2.DataContainer;
-                TypeName = obj2.TypeName;
-                IsNew = obj2.IsNew;
-                IsNewItemAdded = obj2.IsNewItemAdded;
+                DataObject dataObject = DataObject.CreateDataObject(null, "AnlAUSW_KonsMandantenMod0", false);
+                DataContainer = dataObject.DataContainer;
+                TypeName = dataObject.TypeName;
+                IsNew = dataObject.IsNew;
+                IsNewItemAdded = dataObject.IsNewItemAdded;
             }
         }
 

@@ -51,9 +51,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         /// </summary>
         public IAnlFtImportKontenList Clone()
         {
-            var list = new AnlFtImportKontenSmartList();
-
-            return list;
+            return new AnlFtImportKontenSmartList();
         }
 
         /// <summary>

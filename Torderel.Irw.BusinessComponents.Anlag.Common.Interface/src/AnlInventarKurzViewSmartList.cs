@@ -35,8 +35,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		public IAnlInventarKurzViewList Clone()
 		{
-			AnlInventarKurzViewSmartList m_NewList = new AnlInventarKurzViewSmartList();
-			return m_NewList;
+			return new AnlInventarKurzViewSmartList();
 		}
 
 		public IAnlInventarKurzViewList Copy()

@@ -790,8 +790,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		/// </summary>
 		public override object[] ToArray()
 		{
-			var itemArray = new object[] { MdtId, Bereich, WjId, WgId, Status, InventarNr, InventarBez, AhkBetragWjEnd, AhkDatum, GesNd, AfAArt, KstNr, KtrNr, KontoNr, StWertWjEnd, FilialNr };
-			return itemArray;
+			return new object[] { MdtId, Bereich, WjId, WgId, Status, InventarNr, InventarBez, AhkBetragWjEnd, AhkDatum, GesNd, AfAArt, KstNr, KtrNr, KontoNr, StWertWjEnd, FilialNr };
 		}
 
 		/// <summary>

@@ -96,8 +96,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface {
         public int IndexOf(IDataObject value)
         {
             var obj = new ExtendedMappedObject(value);
-            int index = VirtualList.IndexOf(obj);
-            return index;
+            return VirtualList.IndexOf(obj);
         }
 
         /// <summary>

@@ -56,16 +56,16 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
             if (createFromScratch)
             {
                 // A temporary data object with no owning collection is created only to borrow its
-                // container, type name and new flags; obj2 itself is dropped once these four
+                // container, type name and new flags; dataObject itself is dropped once these four
                 // values are copied.
-                DataObject obj2 = DataObject.CreateDataObject((IDataObjectCollection) null, "AnlInventarSummenKonsTemp", false);
-                base.DataContainer = obj2.DataContainer;
-                base.TypeName = obj2.TypeName;
+                DataObject dataObject = DataObject.CreateDataObject((IDataObjectCollection) null, "AnlInventarSummenKonsTemp", false);
+                base.DataContainer = dataObject.DataContainer;
+                base.TypeName = dataObject.TypeName;
                 // IsNew and IsNewItemAdded are copied as well, so this wrapper reports the same
                 // new state as the data object it was built from; copying only the container would
                 // leave them untouched.
-                base.IsNew = obj2.IsNew;
-                base.IsNewItemAdded = obj2.IsNewItemAdded;
+                base.IsNew = dataObject.IsNew;
+                base.IsNewItemAdded = dataObject.IsNewItemAdded;
             }
         }
 

@@ -257,7 +257,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 			}
 		}
         #endregion
-				// Copy and GetComparer merged from AnlInventarSummenKonsTempSmart.8.cs, the overlapping copy left out of the build.
+				// Copy and GetComparer merged from AnlInventarSummenKonsTempSmart.AutoProperties.cs, the overlapping copy left out of the build.
 		#region static method Copy
 		public static void Copy(IAnlInventarSummenKonsTemp dest, IAnlInventarSummenKonsTemp src)
 		{

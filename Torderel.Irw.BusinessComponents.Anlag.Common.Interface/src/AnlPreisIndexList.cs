@@ -204,9 +204,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlPreisIndex>.CopyTo(IAnlPreisIndex[] array, int arrayIndex)
         {
-            IDataObject[] array2 = new IDataObject[array.Length-arrayIndex];
-            CopyTo(array2, 0);
-            Array.Copy(array2, 0, array, arrayIndex, Count);
+            IDataObject[] dataObjectArray = new IDataObject[array.Length-arrayIndex];
+            CopyTo(dataObjectArray, 0);
+            Array.Copy(dataObjectArray, 0, array, arrayIndex, Count);
         }
 
         int System.Collections.Generic.ICollection<IAnlPreisIndex>.Count

@@ -152,7 +152,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
       IDataObject[] dataObjectArray = new IDataObject[array.Length - arrayIndex];
       ((List<IDataObject>) this).CopyTo(dataObjectArray, 0);
-      Array.Copy((Array) dataObjectArray, 0, (Array) array, arrayIndex, base.Count);
+      Array.Copy(dataObjectArray, 0, array, arrayIndex, base.Count);
     }
 
     int ICollection<IAnlPreisIndexTab>.Count
@@ -170,10 +170,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
       IDataObject obj = item as IDataObject;
       if (obj == null)
         return false;
-      int num = this.IndexOf(obj);
-      if (num > -1)
+      int index = this.IndexOf(obj);
+      if (index > -1)
       {
-        this.RemoveAt(num);
+        this.RemoveAt(index);
         return true;
       }
       else

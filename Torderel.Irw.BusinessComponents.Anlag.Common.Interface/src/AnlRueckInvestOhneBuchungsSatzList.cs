@@ -153,7 +153,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
       IDataObject[] dataObjectArray = new IDataObject[Count];
       ((List<IDataObject>) this).CopyTo(dataObjectArray, 0);
-      Array.Copy((Array) dataObjectArray, 0, (Array) array, arrayIndex, dataObjectArray.Length);
+      Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length);
     }
 
     int ICollection<IAnlRueckInvestOhneBuchungsSatz>.Count
@@ -171,10 +171,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
       IDataObject obj = item as IDataObject;
       if (obj == null)
         return false;
-      int num = this.IndexOf(obj);
-      if (num > -1)
+      int index = this.IndexOf(obj);
+      if (index > -1)
       {
-        this.RemoveAt(num);
+        this.RemoveAt(index);
         return true;
       }
       else

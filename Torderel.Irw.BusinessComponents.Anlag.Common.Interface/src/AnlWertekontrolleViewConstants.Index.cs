@@ -1,6 +1,6 @@
 /*
  * The property positions of AnlWertekontrolleView under the name Index, which the smart object's indexer
- * (AnlWertekontrolleViewSmart.2.cs) switches on; the values are those of PropertiesEnum.
+ * (AnlWertekontrolleViewSmart.Indexers.cs) switches on; the values are those of PropertiesEnum.
  */
 namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 {

@@ -142,8 +142,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 		int IList<IAnlZotSchema>.IndexOf(IAnlZotSchema item)
 		{
 			// The cast selects the IDataObject overload of IndexOf.
-			int result = this.IndexOf((IDataObject)item);
-			return result;
+			return this.IndexOf((IDataObject)item);
 		}
 		
 		void IList<IAnlZotSchema>.Insert(int index, IAnlZotSchema item)

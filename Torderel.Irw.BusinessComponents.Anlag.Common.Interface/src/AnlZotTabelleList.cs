@@ -119,27 +119,27 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
 		bool ICollection<IAnlZotTabelle>.Contains(IAnlZotTabelle item)
 		{
-			IDataObject item2 = item as IDataObject; 
-			if (null == item2)
+			IDataObject dataObject = item as IDataObject; 
+			if (null == dataObject)
 			  return false;
 			  
-			return base.Contains(item2);
+			return base.Contains(dataObject);
 		}
 
 		void ICollection<IAnlZotTabelle>.CopyTo(IAnlZotTabelle[] array, int arrayIndex)
 		{
-		  IDataObject[] array2 = new IDataObject[base.Count];		  
-  		  base.CopyTo(array2, 0);
-		  Array.Copy(array2, 0, array, arrayIndex, array2.Length); // das geht nur von Array-Array und nicht direkt von List nach IEnumerable bzw. aus Perf.Gründen Array[] nach Schnittstelle aus Rückwärtskompatibilität
+		  IDataObject[] dataObjectArray = new IDataObject[base.Count];		  
+  		  base.CopyTo(dataObjectArray, 0);
+		  Array.Copy(dataObjectArray, 0, array, arrayIndex, dataObjectArray.Length); // das geht nur von Array-Array und nicht direkt von List nach IEnumerable bzw. aus Perf.Gründen Array[] nach Schnittstelle aus Rückwärtskompatibilität
 		}
 
 		bool ICollection<IAnlZotTabelle>.Remove(IAnlZotTabelle item)
 		{
-			IDataObject item2 = item as IDataObject; 
-			if (null == item2)
+			IDataObject dataObject = item as IDataObject; 
+			if (null == dataObject)
 			  return false;
 			  
-			int index = IndexOf(item2);
+			int index = IndexOf(dataObject);
 			if (-1 < index)
 			{
 				RemoveAt(index);

@@ -123,8 +123,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
         {
             get
             {
-                AnlpEBilanzSmart dataObject = this[index];
-                    return dataObject;
+                return this[index];
             }
             set
             {
@@ -220,9 +219,9 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
         void System.Collections.Generic.ICollection<IAnlpEBilanz>.CopyTo(IAnlpEBilanz[] array, int arrayIndex)
         {
-            AnlpEBilanzSmart[] array2 = new AnlpEBilanzSmart[Count];
-            CopyTo(array2, 0);
-            Array.Copy(array2, 0, array, arrayIndex, array2.Length);
+            AnlpEBilanzSmart[] smartArray = new AnlpEBilanzSmart[Count];
+            CopyTo(smartArray, 0);
+            Array.Copy(smartArray, 0, array, arrayIndex, smartArray.Length);
         }
 
         int System.Collections.Generic.ICollection<IAnlpEBilanz>.Count

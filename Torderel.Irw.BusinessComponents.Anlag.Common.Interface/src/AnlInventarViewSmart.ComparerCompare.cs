@@ -54,7 +54,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
                 for (int i = 0; i < numKeys && result == 0; i++)
                 {
                     // Translates key position i into the column number the switch understands,
-                    // from the array the constructor (AnlInventarViewSmart.7.cs) filled for this
+                    // from the array the constructor (AnlInventarViewSmart.ComparerConstructor.cs) filled for this
                     // comparer.
                     int columnIndex = this.columnIndex[i];
                     // Each case sets result for exactly one column. A number with no case,

@@ -37,7 +37,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
         #region methods IAnlWertekontrolleView
 
-        // Init(IDataReader) merged from AnlWertekontrolleViewSmart.3.cs, the overlapping copy left out of the build.
+        // Init(IDataReader) merged from AnlWertekontrolleViewSmart.AutoProperties.cs, the overlapping copy left out of the build.
 		/// <summary>
 		/// Copies the current row of reader into all properties strictly by ordinal position, so
 		/// the column order of the view's select list is the contract. Moving or inserting a column

@@ -21,7 +21,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     /// </summary>
     public sealed partial class AnlInventarViewSmart : SmartDataObject, IAnlInventarView, IBaseObject
     {
-        // Init(IDataReader) merged from AnlInventarViewSmart.4.cs, the overlapping copy left out of the build.
+        // Init(IDataReader) merged from AnlInventarViewSmart.AutoProperties.cs, the overlapping copy left out of the build.
 		override public void Init( System.Data.IDataReader reader )
 		{
 			MdtId = reader.GetInt32( 0 );
