@@ -37,8 +37,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         public static string ConvertFrom(short vkzNummer)
         {
             int i = vkzNummer+5*36*36;
-            string s = (VkzMatrix[(i / 36 / 36) % 36]) + (VkzMatrix[(i / 36) % 36]) + (VkzMatrix[(i) % 36]);
-            return s;
+            return (VkzMatrix[(i / 36 / 36) % 36]) + (VkzMatrix[(i / 36) % 36]) + (VkzMatrix[(i) % 36]);
         }
         public static bool Compare(object o1, object o2)
         {

@@ -359,7 +359,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static int GetBearbeitungsSperrenStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
 
             // The restriction appends MdtId and WJ conditions, so only rows for this one
             // client-year can come back.
@@ -371,11 +371,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 db.GetResult(strSql, CommandType.Text, dataPath);
 
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
-                        status = 2;
+                        status = StatusSpt.StatusRed;
                     }
                 }
             }
@@ -430,8 +430,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             }
                             // The SQL already keeps only locked years, so every returned row
                             // counts as a hit without further tests.
-                            int status = 2;
-                            StatusSpt.ApplyStatus(item, status, CheckSubject.BearbeitungsSperre, statusTxtBearbeitungsSperre);
+                            StatusSpt.ApplyStatus(item, StatusSpt.StatusRed, CheckSubject.BearbeitungsSperre, statusTxtBearbeitungsSperre);
                         }
                     }
                 }
@@ -449,7 +448,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static int GetJABearbeitungsFormStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
             
             // Create the db factory
             var db = new SqlHelper();
@@ -461,11 +460,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 db.GetResult(strSql, CommandType.Text, dataPath);
 
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
-                        status = 2;
+                        status = StatusSpt.StatusRed;
                     }
                 }
             }
@@ -513,7 +512,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                                 items.Add(item);
                             }
 
-                            StatusSpt.ApplyStatus(item, 2, CheckSubject.JaBearbeitungsform, statusTxtJaBearbeitungsform);
+                            StatusSpt.ApplyStatus(item, StatusSpt.StatusRed, CheckSubject.JaBearbeitungsform, statusTxtJaBearbeitungsform);
                         }
                     }
                 }
@@ -531,7 +530,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static int GetTransferStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
             var db = new SqlHelper();
 
             string strSql = ForSpecific(sqlCmdTransferKz, sqlCmdJaBearbRestr, inventoryItem.MdtId, inventoryItem.Year);
@@ -540,11 +539,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 db.GetResult(strSql, CommandType.Text, dataPath);
             
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
-                        status = 2;
+                        status = StatusSpt.StatusRed;
                     }
                 }
             }
@@ -586,7 +585,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             else {
                                 items.Add(item);
                             }
-                            StatusSpt.ApplyStatus(item, 2, CheckSubject.TransferKz, statusTxtTransferKz);
+                            StatusSpt.ApplyStatus(item, StatusSpt.StatusRed, CheckSubject.TransferKz, statusTxtTransferKz);
                         }
                     }
                 }
@@ -602,7 +601,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// Inactivity check for one client-year, with the same -1, 0, 2 outcome.
         /// </summary>
         private static int GetInaktivStatus(string dataPath, IInventoryItem inventoryItem) {
-            var status = -1;
+            var status = StatusSpt.StatusGray;
             var db = new SqlHelper();
 
             string strSql = ForSpecific(sqlCmdInaktiv, sqlCmdJaBearbRestr, inventoryItem.MdtId, inventoryItem.Year);
@@ -612,11 +611,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
 
          
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
-                        status = 2;
+                        status = StatusSpt.StatusRed;
                     }
                 }
             }
@@ -657,7 +656,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             } else {
                                 items.Add(item);
                             }
-                            StatusSpt.ApplyStatus(item, 2, CheckSubject.Inaktiv, statusTxtInaktiv);
+                            StatusSpt.ApplyStatus(item, StatusSpt.StatusRed, CheckSubject.Inaktiv, statusTxtInaktiv);
                         }
                     }
                 }
@@ -676,7 +675,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         internal static int GetOposNutzenStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
 
             // The restriction requires the period's DatumVon to equal inventoryItem.Year exactly,
             // so a year inside a period that starts on another value finds no row.
@@ -688,7 +687,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
             DataSet result = db.GetResult(strSql, CommandType.Text, dataPath);
 
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null) { // manager id's available
@@ -698,7 +697,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             // decides the loop.
                             short oposNutzen = (short) row[4]; // 0 or 1
                             if (oposNutzen == 1) {
-                                status = 1;
+                                status = StatusSpt.StatusYellow;
                                 break;
                             }
                         }
@@ -766,7 +765,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static int GetKtoNutzenStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
 
             // Create the db factory
             var db = new SqlHelper();
@@ -783,7 +782,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
             // only returns the value.
             short flgKanz=-1;
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 // MdtId, BerNr, MdtNr, DatumVon
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
@@ -791,13 +790,13 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                     // item's own year (f_wj) decides.
                     DataRow[] rowsOfYear = dt1 == null ? new DataRow[0] : dt1.Select("f_wj = " + inventoryItem.Year);
                     if (rowsOfYear.Length > 0) { // manager id's available
-                        status = 1;
+                        status = StatusSpt.StatusYellow;
                         DataRow row = rowsOfYear[0];
                         var bewegung = (int)row[4];
                         var vkz = (short) row[5];
                         flgKanz = (short) row[6];
                         if (bewegung > 0 && vkz > 0) {
-                            status = 2;
+                            status = StatusSpt.StatusRed;
                         }
                     }
                 }
@@ -852,10 +851,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                            }
 
                            // Wenn keine Bewegungen und das vkz 0, dann ist Status nicht erzwungenenermassen 2 sollte
-                           if (item.Status < 2) {
-                               var defstatus = 1;
+                           if (item.Status < StatusSpt.StatusRed) {
+                               var defstatus = StatusSpt.StatusYellow;
                                if (count > 0 && vkz > 0) {
-                                   defstatus = 2;
+                                   defstatus = StatusSpt.StatusRed;
                                }
                                // Any flag other than 1, including 0, is filed under the plain
                                // subject here. The single-item check instead records nothing for
@@ -886,7 +885,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static int GetUschlStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
             short flgKanz = -1;
             // Create the db factory
             var db = new SqlHelper();
@@ -896,19 +895,19 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
             DataSet result = db.GetResult(strSql, CommandType.Text, dataPath);
 
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     // As in the account-function check, the row of the item's own year decides.
                     DataRow[] rowsOfYear = dt1 == null ? new DataRow[0] : dt1.Select("f_wj = " + inventoryItem.Year);
                     if (rowsOfYear.Length > 0) { // manager id's available
-                        status = 1;
+                        status = StatusSpt.StatusYellow;
                         DataRow row = rowsOfYear[0];
                         var bewegung = (int)row[4];
                         var vkz = (short)row[5];
                         flgKanz = (short) row[6];
                         if (bewegung > 0 && vkz > 0) {
-                            status = 2;
+                            status = StatusSpt.StatusRed;
                         }
                     }
                 }
@@ -962,10 +961,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             }
 
                             // Wenn keine Bewegungen und das vkz 0, dann ist Status nicht erzwungenenermassen 2 sollte
-                            if (item.Status < 2) {
-                                var defstatus = 1;
+                            if (item.Status < StatusSpt.StatusRed) {
+                                var defstatus = StatusSpt.StatusYellow;
                                 if (count > 0 && vkz > 0) {
-                                    defstatus = 2;
+                                    defstatus = StatusSpt.StatusRed;
                                 }
                                 if (flgKanz == 1) {
                                     StatusSpt.ApplyStatus(item, defstatus, CheckSubject.UschlKanz, statusTxtUschlKanz);
@@ -992,7 +991,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private int GetUstBesteuerungStatus(string dataPath, IInventoryItem inventoryItem) {
 
-            var status = -1;
+            var status = StatusSpt.StatusGray;
 
             var db = new SqlHelper();
 
@@ -1000,7 +999,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
             
             DataSet result = db.GetResult(strSql, CommandType.Text, dataPath);
             if (result != null) {
-                status = 0;
+                status = StatusSpt.StatusGreen;
                 if (result.Tables.Count > 0) {
                     DataTable dt1 = result.Tables[0];
                     if (dt1 != null && dt1.Rows.Count > 0) { // manager id's available
@@ -1009,10 +1008,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                         // method was found.
                         int anz =(int)row[5];
                         if (anz > 1) {
-                            status = 1;
+                            status = StatusSpt.StatusYellow;
                             var vkz = (short)row[4];
                             if (vkz > 0) {
-                                status = 2;
+                                status = StatusSpt.StatusRed;
                             }
                         }
                     }
@@ -1063,14 +1062,14 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                             
 
                             // Wenn keine Bewegungen und das vkz 0, dann ist Status nicht erzwungenenermassen 2 sollte
-                            if (item.Status < 2) {
+                            if (item.Status < StatusSpt.StatusRed) {
                                 // Starts at 0 rather than 1 because a row here only shows that the
                                 // period has a VAT method, not that it changed.
-                                var defstatus = 0;
+                                var defstatus = StatusSpt.StatusGreen;
                                 if(count > 1) {
-                                    defstatus = 1;
+                                    defstatus = StatusSpt.StatusYellow;
                                     if (vkz > 0) {
-                                        defstatus = 2;
+                                        defstatus = StatusSpt.StatusRed;
                                     }
                                 }
                                 StatusSpt.ApplyStatus(item, defstatus, CheckSubject.UstBesteuerung, statusTxtUstBesteuerung);
@@ -1100,61 +1099,61 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
             // Resets Info, Status and DetailedStati so that a repeated call on the same item does
             // not carry results from an earlier run.
             inventoryItem.Info = "";
-            inventoryItem.Status = -1;
+            inventoryItem.Status = StatusSpt.StatusGray;
             inventoryItem.DetailedStati.Clear();
             // The checks run from lock to VAT method and return true as soon as
             // inventoryItem.Status is 2. These tests read the item's Status, not the local value,
             // so they depend on what ApplyStatus writes into the item.
             var status = GetBearbeitungsSperrenStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetTransferStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetInaktivStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetJABearbeitungsFormStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetOposNutzenStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetKtoNutzenStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
 
             status = GetUschlStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             status = GetUstBesteuerungStatus(dataPath, inventoryItem);
-            if (inventoryItem.Status == 2) {
+            if (inventoryItem.Status == StatusSpt.StatusRed) {
                 return true;
             }
 
             // Status still -1 after all eight checks means no check left a value on the item.
-            if (inventoryItem.Status == -1) {
+            if (inventoryItem.Status == StatusSpt.StatusGray) {
                 inventoryItem.Info = "undefined";
             }
 
             // Reached only when no check raised the item to 2. The result reflects only the last
             // check's local status, so it is true exactly when the VAT-method query returned a
             // DataSet.
-            return status > -1;
+            return status > StatusSpt.StatusGray;
         }
 
         /// <summary>
@@ -1166,7 +1165,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         public override List<IInventoryItem> GetStati(string dataPath, out int defaultStatus) {
 
             // Create the result object
-            defaultStatus = 0;
+            defaultStatus = StatusSpt.StatusGreen;
             // Only client-years reported by at least one batch query enter this list; all others
             // fall under defaultStatus 0.
             var items = new List<IInventoryItem>();

@@ -67,7 +67,6 @@ public class ToolAenderungsListe: QueryStatusBase
         string exportFileName = string.Format(aendStatFileNameTmpl, tmpPath, inventoryItem.MdtId, inventoryItem.Year);
         try
         {
-            new SqlHelper();
             // The batch query supplies the first table and with it the column layout (Bezeichnung,
             // WertAlt, WertNeu, Festschreibenummer, VkzDat, Festschreibedatum, FestschreibeVkz)
             // that all rows added later must fill.
@@ -250,8 +249,7 @@ public class ToolAenderungsListe: QueryStatusBase
         try
         {
             SqlHelper oHelper = new SqlHelper();
-            DataSet result = oHelper.GetResult(cmdAend, CommandType.Text, dataPath);
-            return result;
+            return oHelper.GetResult(cmdAend, CommandType.Text, dataPath);
         }
         catch (Exception ex)
         {
@@ -458,11 +456,8 @@ public class ToolAenderungsListe: QueryStatusBase
             
             int lastDelVer = 0;
 
-           int i = 0;
            foreach (DataRow ktoFuncRow in ktoFuncTab.Rows)
             {
-                i++;
-
                 DataRow tabRow = null;
                 bool isIndiv = false;
                 // The label uses K-Kto when NutzungKtoFktKanz is above 0, otherwise Kto.
@@ -684,11 +679,8 @@ public class ToolAenderungsListe: QueryStatusBase
 
             int lastDelVer = 0;
 
-            int i = 0;
             foreach (DataRow ktoFuncRow in uschlTab.Rows)
             {
-                i++;
-
                 DataRow tabRow = null;
                 // IsIndiv must be a smallint for this cast. For key 50, a value above 0 gives the
                 // label " - Uschl:50", otherwise " - K-Uschl:50".

@@ -172,12 +172,11 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// </summary>
         private static String ToDetString(DataRow row)
         {
-            string val = row[0].ToString()
+            return row[0].ToString()
                 + row["VkzDat"].ToString()
                 + row["Verarbeitungsordnung"]
                 + row["Festschreibenummer"]
                 + row["WertNeu"];
-            return val;
         }
         /// <summary>
         /// A null predecessor counts as different, so the first row is always written; rows with a
@@ -368,8 +367,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 // The formatted SQL text is also the message of the wrapped exception, so a
                 // failure shows the exact query.
                 SqlHelper hlp = new SqlHelper();
-                DataSet ds = hlp.GetResult(sqlStr, CommandType.Text, dataPath);
-                return ds;
+                return hlp.GetResult(sqlStr, CommandType.Text, dataPath);
             }
             catch (Exception exc)
             {
@@ -504,7 +502,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 throw new InventoryCheckModifactionListCreationException("NutzungKtoFktIndiv", exc);
             }
         }
-        string KtFuncRow2String(int __year, string ktoVon, string ktoBis, bool isKanz, DataRow row)
+        string KtFuncRow2String(int year, string ktoVon, string ktoBis, bool isKanz, DataRow row)
         {
             string outVal = "";
             if (null != row)
@@ -568,18 +566,16 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 DataRow bottomAuRow = null;
                 string  prevKtoRange = null;
                 int bottomDelVersion = 0;
-                int rowNo = 0;
                 foreach (DataRow auRow in auDt.Rows)
                 {
-                    rowNo++;
                     DataRow dataRow = null;
-                    var v = auRow["NutzungKtoFktKanz"];
+                    var nutzungKtoFktKanz = auRow["NutzungKtoFktKanz"];
                     bool isKanz = false;
-                    if (null != v)
+                    if (null != nutzungKtoFktKanz)
                     {
                         // The Kanz usage flag chooses the label and the last field of the output
                         // line.
-                        isKanz = (short)v > 0;
+                        isKanz = (short)nutzungKtoFktKanz > 0;
                     }
                     short ktoLen = (short)auRow["LaengeSachKtoNr"];
                     string ktoVon = auRow["ktoVon"].ToString();
@@ -741,7 +737,7 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
         /// Builds the line for DTVF_IndivUschl.csv: the tax key, the function fields and a final K
         /// or I; a null row leaves the fields empty for deletions.
         /// </summary>
-        string UschlRow2String(int __year, string uschl, bool isKanz, DataRow row)
+        string UschlRow2String(int year, string uschl, bool isKanz, DataRow row)
         {
             string outVal = "";
             if (null != row)
@@ -802,13 +798,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 DataRow bottomAuRow = null;
                 string prevUschlRange = null;
                 int bottomDelVersion = 0;
-                int rowNo = 0;
                 foreach (DataRow auRow in auDt.Rows)
                 {
-                    rowNo++;
                     DataRow dataRow = null;
-                    var v = auRow["IsIndiv"];
-                    int isIndiv = (short)v;
+                    int isIndiv = (short)auRow["IsIndiv"];
                     short uschlLen = (short)auRow["LaengeSachKtoNr"];
                     string uschl = auRow["Uschl"].ToString();
                     string uschlRange;

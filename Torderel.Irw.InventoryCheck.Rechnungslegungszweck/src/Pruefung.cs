@@ -73,7 +73,7 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
           // Only the first matching period is used; any further rows are ignored.
           DataRow row = resultSet.Tables[0].Rows[0];
           {
-            inventoryItem.Status = 2;
+            inventoryItem.Status = QueryStatus.StatusAlert;
             inventoryItem.StatusText = inventoryItem.Info = GetRLZInfoText(row);
           }
         }
@@ -85,11 +85,11 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
 
       // Status is set above only when a row was found; otherwise the item keeps its incoming
       // status, and a status of -1 is marked as undefined so the method returns false.
-      if (inventoryItem.Status == -1)
+      if (inventoryItem.Status == QueryStatus.NoStatus)
       {
         inventoryItem.Info = "undefined";
       }
-      return inventoryItem.Status > -1;
+      return inventoryItem.Status > QueryStatus.NoStatus;
     }
 
     /// <summary>
@@ -102,7 +102,7 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
     public override System.Collections.Generic.List<IInventoryItem> GetStati(string dataPath, out int defaultStatus)
     {
       // defaultStatus is always 0 on return.
-      defaultStatus = 0;
+      defaultStatus = QueryStatus.StatusOk;
       // The report folder sits under the user's temp path and is created on first use.
       string errorLogPath = Path.GetTempPath() + @"Torderel\Kanzlei-Rechnungswesen\RLZPruefung";
       if (!Directory.Exists(errorLogPath)) Directory.CreateDirectory(errorLogPath);
@@ -149,7 +149,7 @@ namespace Torderel.Irw.InventoryCheck.Rechnungslegungszweck
               {
                 item.Client = mdtNr;
                 item.Consultant = beNr;
-                item.Status = 2;
+                item.Status = QueryStatus.StatusAlert;
                 item.Info = item.StatusText = GetRLZInfoText(rlz);
               }
               inventoryItems.Add(item);

@@ -395,9 +395,9 @@ namespace Torderel.Irw.InventoryCheck
                     if (listViewCheckResult.ContainsFocus )
                     {
                         string sText = "";
-                        foreach (ListViewItem item1 in listViewCheckResult.SelectedItems)
+                        foreach (ListViewItem lvItem in listViewCheckResult.SelectedItems)
                         {
-                            IInventoryItem iInv = (IInventoryItem)item1.Tag;
+                            IInventoryItem iInv = (IInventoryItem)lvItem.Tag;
                             try
                             {
                                 // A false result adds "-" and the row's StatusText to the status
@@ -408,7 +408,7 @@ namespace Torderel.Irw.InventoryCheck
                                 {
                                     sText += "-" + iInv.StatusText;
                                 }
-                                FillListViewItem(iInv, item1);
+                                FillListViewItem(iInv, lvItem);
                             }
                             catch (InventoryCheckToolStartFailedException eExec)
                             {
@@ -594,7 +594,7 @@ namespace Torderel.Irw.InventoryCheck
             }
 
             DatapathContent dpContent = (DatapathContent)(treeViewInventory.SelectedNode.Tag);
-            int status = -1; 
+            int status = QueryStatus.NoStatus;
             List<IInventoryItem> invItems = null;
             WriteStatusMsg(Resources.StatusMsgGetStatiForPath);
             try

@@ -116,8 +116,7 @@ namespace Torderel.Irw.InventoryCheck.Business
                 // returns null instead of throwing.
                 if (sqlDataAccessService != null)
                 {
-                    SqlConnection sqlConnection = sqlDataAccessService.GetSqlConnection(dbInfo);
-                    return sqlConnection;
+                    return sqlDataAccessService.GetSqlConnection(dbInfo);
                 }
             }
             catch (Exception ex)

@@ -52,32 +52,30 @@ namespace Torderel.Irw.InventoryCheck.Business
                 }
             }
 
-            string retValue = ((object)Subject).ToString() + ": Status=" + Status.ToString();
+            string retValue = Subject.ToString() + ": Status=" + Status.ToString();
 
             if (statusTextes != null)
             {
-                // This local hides the static field, which is why the switch reads the field
-                // through the class name.
-                Dictionary<CheckSubject, string> statusTextes = null;
+                Dictionary<CheckSubject, string> bulbTexts = null;
                 switch (Status)
                 {
                     case (int)StatI.green:
-                        statusTextes = InventoryStatus.statusTextes.StatusTextsGreenBulb;
+                        bulbTexts = statusTextes.StatusTextsGreenBulb;
                         break;
                     case (int)StatI.yellow:
-                        statusTextes = InventoryStatus.statusTextes.StatusTextsYellowBulb;
+                        bulbTexts = statusTextes.StatusTextsYellowBulb;
                         break;
                     case (int)StatI.red:
-                        statusTextes = InventoryStatus.statusTextes.StatusTextsRedBulb;
+                        bulbTexts = statusTextes.StatusTextsRedBulb;
                         break;
                     default:
-                        statusTextes = InventoryStatus.statusTextes.StatusTextsGreyBulb;
+                        bulbTexts = statusTextes.StatusTextsGreyBulb;
                         break;
                 }
                 // The dictionary indexer throws KeyNotFoundException when the table has no text
                 // for this subject.
-                if (statusTextes != null)
-                    retValue = statusTextes[checkSubject];
+                if (bulbTexts != null)
+                    retValue = bulbTexts[checkSubject];
             }
             return retValue;
         }

@@ -168,19 +168,19 @@ namespace Torderel.Irw.InventoryCheck.Business
 
             foreach (CheckSubject item in (CheckSubject[])Enum.GetValues(typeof(CheckSubject)))
             {
-                string text_node = item.ToString();
-                string text_node_lower = text_node.ToLower();
+                string subjectName = item.ToString();
+                string subjectNameLower = subjectName.ToLower();
                 bool found = false;
                 if (subNode != null)
                 {
-                    foreach (XmlElement childNodes in subNode.ChildNodes.OfType<XmlElement>())
+                    foreach (XmlElement childElement in subNode.ChildNodes.OfType<XmlElement>())
                     {
-                        string childName = childNodes.Name.ToLower();
+                        string childName = childElement.Name.ToLower();
                         // Names are compared case-insensitively, so an element differing from the
                         // enum name only in case still matches; the first match wins.
-                        if (childName == text_node_lower)
+                        if (childName == subjectNameLower)
                         {
-                            string childText = childNodes.InnerText;
+                            string childText = childElement.InnerText;
                             if (string.IsNullOrEmpty(childText))
                             {
                                 // An empty matching element stops the search without setting
@@ -220,7 +220,7 @@ namespace Torderel.Irw.InventoryCheck.Business
                                 }
                                 else
                                 {
-                                    dict.Add(item, text_node + ":  \n\r   " + text_inner);
+                                    dict.Add(item, subjectName + ":  \n\r   " + text_inner);
                                 }
 
                                 found = true;
@@ -240,7 +240,7 @@ namespace Torderel.Irw.InventoryCheck.Business
                     }
                     else
                     {
-                        dict.Add(item, text_node + ": \n\r   " + subkey);
+                        dict.Add(item, subjectName + ": \n\r   " + subkey);
                     }
                 }
             }

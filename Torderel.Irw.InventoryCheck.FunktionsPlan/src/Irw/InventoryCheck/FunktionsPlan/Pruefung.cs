@@ -123,7 +123,7 @@ namespace Torderel.Irw.InventoryCheck.FunktionsPlan
                 {
                     // Status starts at 0 and is only raised by failing rows below; the report is
                     // built only if it is no longer 0 after the loop.
-                    StatusSpt.ApplyStatus(inventoryItem, 0);
+                    StatusSpt.ApplyStatus(inventoryItem, StatusSpt.StatusGreen);
 
                     // Erzuegnen der XML-Datei
                     XmlDocument xmlDocFktKtoP = new XmlDocument();
@@ -191,18 +191,18 @@ namespace Torderel.Irw.InventoryCheck.FunktionsPlan
                             // Once status 2 is set it is never lowered: a later soon-invalid row
                             // cannot replace it, but a return of 2 after earlier soon-invalid rows
                             // raises the status.
-                            if (inventoryItem.Status != 2)
+                            if (inventoryItem.Status != StatusSpt.StatusRed)
                             {
                                 // Only a return of 2 counts as invalid; any other nonzero return
                                 // is treated as soon invalid.
                                 if (ret == 2)
                                 {
-                                    StatusSpt.ApplyStatus(inventoryItem, 2);
+                                    StatusSpt.ApplyStatus(inventoryItem, StatusSpt.StatusRed);
                                     inventoryItem.Info = inventoryItem.StatusText = "Ungültige Funktionen vorhanden";
                                 }
                                 else
                                 {
-                                    StatusSpt.ApplyStatus(inventoryItem, 1);
+                                    StatusSpt.ApplyStatus(inventoryItem, StatusSpt.StatusYellow);
                                     inventoryItem.Info = inventoryItem.StatusText = "Demnächst ungültige Funktionen vorhanden";
                                 }
                             }
@@ -224,7 +224,7 @@ namespace Torderel.Irw.InventoryCheck.FunktionsPlan
 
                     // Status 1 or 2 means at least one row failed, so the report is produced and
                     // shown.
-                    if (inventoryItem.Status != 0)
+                    if (inventoryItem.Status != StatusSpt.StatusGreen)
                     {
                         string piti = @"type='text/xsl' href='Torderel.Irw.Funktionspruefung.xsl' xml:lang='de' lang='de'";
                         XmlProcessingInstruction pi = xmlDocFktKtoP.CreateProcessingInstruction("xml-stylesheet", piti);
