@@ -22,6 +22,7 @@ using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.Windows.Forms.ViewBinding;
 
@@ -327,7 +328,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 			ICommandBarControlTemplate menuOpenElektBankbuchen = null;
 			// The extra-data and electronic-posting entries are added only when Derivat is not 50
 			// and the user is not locked; otherwise the menu has just edit and delete.
-			if (context.Derivat != 50 && !this.Controller.IsZusatzangabenRwNukoLocked)
+			if (context.Derivat != DeConst10150Irwderivat.Anlag_Pro && !this.Controller.IsZusatzangabenRwNukoLocked)
 			{
 				menuOpenBankZusatzangabenRw = host.AddNewControlTemplate("Torderel.Irw.Fibu.Stammdaten.Banken.ZusatzangabenRechnungswesen", "Torderel.Irw.Fibu.Stammdaten.Banken.ZusatzangabenRechnungswesen", CommandBarControlTemplateStyle.Text);
 				menuOpenBankZusatzangabenRw.Text = this.GetPresentationText("Torderel.Irw.BusinessComponents.Sdd.Common.BankZATitle", "Irw.ApplicationComponents.Sdd.ResourceData");

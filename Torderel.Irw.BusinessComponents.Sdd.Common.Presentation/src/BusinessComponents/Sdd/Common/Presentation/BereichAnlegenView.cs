@@ -21,6 +21,7 @@ using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Presentation;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
@@ -523,8 +524,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 					// and shows the purpose's display text.
 					switch ( Controller.BereichNewREZweck )
 					{
-						case 11:
-						case 12:
+						case DeConst10010Rechlegzweck.Frei_1:
+						case DeConst10010Rechlegzweck.Frei_2:
 							txtBereichsname.ReadOnly = false;
 							// Emptying the text raises OnSectionCaptionNewTextChanged. The box is
 							// now editable, so this empty name is checked and OK is disabled until

@@ -23,6 +23,7 @@ using Torderel.Framework.StateModel;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 
@@ -119,7 +120,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         {
             // Looks up element 10010 in the project inventory on first access and keeps it, so
             // later reads and GetListOfSections in the derived controller share one instance.
-            get { return rechnungslegungszweckDataelement ?? (rechnungslegungszweckDataelement = DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(10010)); }
+            get { return rechnungslegungszweckDataelement ?? (rechnungslegungszweckDataelement = DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(DeConst10010Rechlegzweck.DeId)); }
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Common.Buchen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Common.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
@@ -326,7 +327,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                     if( austriaProjektInventar != null )
                     {
                         ISingleValueEnumerationDataelement zessionDataelement =
-                            austriaProjektInventar.GetDataelement(20024) as ISingleValueEnumerationDataelement;
+                            austriaProjektInventar.GetDataelement(DeConst20024Zessionsart.DeId) as ISingleValueEnumerationDataelement;
 
                         if( zessionDataelement != null )
                         {

@@ -20,6 +20,7 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Opos.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
 {
@@ -526,7 +527,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                     // ForderungsartUnterstuetzenDeb 1 with the other two false still gives true;
                     // OposMandantendaten must be set whenever the first comparison is false,
                     // because the || chain only reaches it then.
-                    this.showKommunalExtensions = this.InstalledDerivate == 24 // Kommunal
+                    this.showKommunalExtensions = this.InstalledDerivate == DeConst10150Irwderivat.Rechnungswesen_Kommunal_Pro
                                                   || this.OposMandantendaten.AusgleichRnrFaelligkeit == 1
                                                   || this.OposMandantendaten.ForderungsartUnterstuetzenDeb == 1;
                 }

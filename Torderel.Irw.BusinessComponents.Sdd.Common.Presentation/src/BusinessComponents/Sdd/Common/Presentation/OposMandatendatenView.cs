@@ -26,6 +26,7 @@ using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 using Torderel.Irw.BusinessComponents.KontenZuordnungen.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using IDataObject = Torderel.Framework.Data.Daly.DataObjects.IDataObject;
 
 #region Shared Source File
@@ -138,7 +139,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
         {
             // For derivate values 21 and 11 only the general page is added; otherwise dunning and
             // direct-debit pages are shown first and the general page last.
-            if (Controller.InstalledDerivate != 21 && Controller.InstalledDerivate != 11)
+            if (Controller.InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Compact_Pro && Controller.InstalledDerivate != DeConst10150Irwderivat.Kanzlei_Rechnungswesen_Compact_Pro)
             {
                 tabWorkspace.Show(Controller.WorkItem.Items.AddNew<OposPageMahnwesen>());
                 tabWorkspace.Show(Controller.WorkItem.Items.AddNew<OposPageLastschriftenZahlungen>());

@@ -25,6 +25,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
   using Torderel.Framework.Windows.Controls;
   using Torderel.Framework.Windows.Forms;
   using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+  using Torderel.Irw.GlobalShares.DatenelementConstants;
 
   /// <summary>
   /// Besides the bound controls, the page hands out its SmartPart info objects (tab, window and
@@ -119,7 +120,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
     {
       // An installed derivative of 21 or 11 hides the small-difference, zero-balance and
       // payment-condition groups; any other value shows them.
-      bool enableDiff = (base.Controller.InstalledDerivate != 21) && (base.Controller.InstalledDerivate != 11);
+      bool enableDiff = (base.Controller.InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Compact_Pro) && (base.Controller.InstalledDerivate != DeConst10150Irwderivat.Kanzlei_Rechnungswesen_Compact_Pro);
       this.grpKleindifferenzen.Visible = enableDiff;
       this.grpKontenNullsaldo.Visible = enableDiff;
       this.grpZahlungsbedingungen.Visible = enableDiff;

@@ -224,10 +224,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation
                   // Example: view in a panel that is not yet in a form, so FindForm returns null;
                   // the panel becomes the new sender, and once it is added to a form the handler
                   // runs again and sets the buttons.
-                  Control control1 = FindLastParent(control);
-                  if (control1 != null)
+                  Control lastParent = FindLastParent(control);
+                  if (lastParent != null)
                   {
-                     control1.ParentChanged += this.OnParentChanged;
+                     lastParent.ParentChanged += this.OnParentChanged;
                   }
                }
                else

@@ -11,6 +11,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
     using Torderel.Framework.Dataelements;
     using Torderel.Framework.ResourceDataModel;
     using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+    using Torderel.Irw.GlobalShares.DatenelementConstants;
 
     /// <summary>
     /// Shows an <see cref="IBereich"/> in a grid.
@@ -50,7 +51,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
                     return resourceDataManager.Get<string>("Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.BereichNotSpecified_Text", "Irw.ApplicationComponents.Sdd.ResourceData");
                 }
 
-                var context = new DataelementValueTypeDescriptorContext(new DataelementAttribute(10010, "Torderel.Irw.ProjectInventory"), typeof(Nullable<Int16>), dataelementManager);
+                var context = new DataelementValueTypeDescriptorContext(new DataelementAttribute(DeConst10010Rechlegzweck.DeId, "Torderel.Irw.ProjectInventory"), typeof(Nullable<Int16>), dataelementManager);
                 return new DataelementValueTypeConverter().ConvertTo(context, CultureInfo.CurrentCulture, (short)Bereich.Rechnungslegungszweck.Value, typeof(string)) as string;
             }
         }

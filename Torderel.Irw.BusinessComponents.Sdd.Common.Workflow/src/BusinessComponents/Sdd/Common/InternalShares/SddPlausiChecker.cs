@@ -24,6 +24,7 @@ using Torderel.Irw.BusinessComponents.Fibu.Common.Interface;
 using Torderel.Irw.BusinessComponents.Kost.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
@@ -602,7 +603,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
                 if (!containsBelegKategorie14.HasValue)
                 {
                     BuchungsstapelReadParams buchungsstapelReadParams =
-                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Selectable, 14);
+                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Selectable, DeConst10031Stapeltyp.Vorlaeufige_Belege);
                     var tempContext = Context.Clone() as Context;
                     if (tempContext != null)
                     {
@@ -625,7 +626,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
                 if (!containsBelegKategorie41.HasValue)
                 {
                     BuchungsstapelReadParams buchungsstapelReadParams =
-                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Ahk, 41);
+                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Ahk, DeConst10031Stapeltyp.Vorlaeufige_AhkDashWerte);
                     var tempContext = Context.Clone() as Context;
                     if (tempContext != null)
                     {
@@ -646,7 +647,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares
                 if (!containsBelegKategorie46.HasValue)
                 {
                     BuchungsstapelReadParams buchungsstapelReadParams =
-                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Ahk, 46);
+                        CreateBuchungsstapelReadParams(RunningModeAuswConstants.Ahk, DeConst10031Stapeltyp.Vorlaeufige_Naturalbewegungen);
                     var tempContext = Context.Clone() as Context;
                     if (tempContext != null)
                     {

@@ -24,7 +24,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// Holds the handlers of RefreshHistory; NotifyRefreshHistory reads it and OnTerminated
         /// clears it.
         /// </summary>
-        private System.EventHandler bc;
+        private System.EventHandler refreshHistoryHandlers;
         /// <summary>
         /// Published under the topic string in the attribute and raised by NotifyRefreshHistory at
         /// the end of every load of business values.
@@ -36,65 +36,65 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             // and stores it only if the field still holds the value read.
             add
             {
-                System.EventHandler handler2;
-                System.EventHandler handler = this.bc;
+                System.EventHandler expected;
+                System.EventHandler current = this.refreshHistoryHandlers;
                 // If another thread changed the field meanwhile, CompareExchange returns that
                 // newer value and the loop retries the combine on it.
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler handler3 = (System.EventHandler) System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.bc, handler3, handler2);
+                    expected = current;
+                    System.EventHandler updated = (System.EventHandler) System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.refreshHistoryHandlers, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             // Same loop as add, with Delegate.Remove; removing a handler that was never added
             // leaves the delegate unchanged, so the loop ends after one pass.
             remove
             {
-                System.EventHandler handler2;
-                System.EventHandler handler = this.bc;
+                System.EventHandler expected;
+                System.EventHandler current = this.refreshHistoryHandlers;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler handler3 = (System.EventHandler) System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.bc, handler3, handler2);
+                    expected = current;
+                    System.EventHandler updated = (System.EventHandler) System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.refreshHistoryHandlers, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
 
         /// <summary>
         /// Holds the handlers of Rebind; only NotifyRebind invokes it.
         /// </summary>
-        private System.EventHandler bd;
+        private System.EventHandler rebindHandlers;
         [Torderel.Framework.EventModel.EventPublication("topic://Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.EventConstants.RebindAllgemeineMdtDaten")]
         public event System.EventHandler Rebind
         {
-            // Same compare-exchange retry loop as RefreshHistory's accessors, applied to bd.
+            // Same compare-exchange retry loop as RefreshHistory's accessors, applied to rebindHandlers.
             add
             {
-                System.EventHandler handler2;
-                System.EventHandler handler = this.bd;
+                System.EventHandler expected;
+                System.EventHandler current = this.rebindHandlers;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler handler3 = (System.EventHandler) System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.bd, handler3, handler2);
+                    expected = current;
+                    System.EventHandler updated = (System.EventHandler) System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.rebindHandlers, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             remove
             {
-                System.EventHandler handler2;
-                System.EventHandler handler = this.bd;
+                System.EventHandler expected;
+                System.EventHandler current = this.rebindHandlers;
                 do
                 {
-                    handler2 = handler;
-                    System.EventHandler handler3 = (System.EventHandler) System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.bd, handler3, handler2);
+                    expected = current;
+                    System.EventHandler updated = (System.EventHandler) System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.rebindHandlers, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
 
@@ -273,10 +273,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// </summary>
         private void NotifyRebind()
         {
-            System.EventHandler bd = this.bd;
-            if (bd != null)
+            System.EventHandler handlers = this.rebindHandlers;
+            if (handlers != null)
             {
-                bd(this, System.EventArgs.Empty);
+                handlers(this, System.EventArgs.Empty);
             }
         }
 
@@ -363,10 +363,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// </summary>
         private void NotifyRefreshHistory()
         {
-            System.EventHandler bc = this.bc;
-            if (bc != null)
+            System.EventHandler handlers = this.refreshHistoryHandlers;
+            if (handlers != null)
             {
-                bc(this, System.EventArgs.Empty);
+                handlers(this, System.EventArgs.Empty);
             }
         }
 
@@ -382,7 +382,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             {
                 list.SetDisplayName("DatumVon", this.GetPresentationText("Torderel.Irw.BusinessComponents.Sdd.Common.ValidFromCaption", "Irw.ApplicationComponents.Sdd.ResourceData"));
                 list.SetDisplayName("DatumBis", this.GetPresentationText("Torderel.Irw.BusinessComponents.Sdd.Common.ValidToCaption", "Irw.ApplicationComponents.Sdd.ResourceData"));
-                Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JJJJMMTTToDateTimeTypeConverter converter = new Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JJJJMMTTToDateTimeTypeConverter(new System.DateTime(0x76c, 1, 1));
+                Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JJJJMMTTToDateTimeTypeConverter converter = new Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares.JJJJMMTTToDateTimeTypeConverter(new System.DateTime(1900, 1, 1));
                 list.SetConverter("DatumVon", converter);
                 list.SetConverter("DatumBis", converter);
                 list.SetPropertyType("DatumVon", typeof(System.DateTime?));
@@ -486,7 +486,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         protected override void OnTerminated()
         {
             this.AllgemeineMdtDaten = null;
-            this.bc = null;
+            this.refreshHistoryHandlers = null;
             this.allgemeineDatenSmartPart = null;
             this.workspace = null;
             base.OnTerminated();
@@ -620,33 +620,33 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                     // UStBesteuerungsart for Skr "49" and raises Rebind.
                     case "BranchenLoesungsId":
                         {
-                            Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IAllgemeineMdtDaten daten3 = this.AllgemeineMdtDaten;
-                            if (daten3 == null)
+                            Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface.IAllgemeineMdtDaten allgMdtDaten = this.AllgemeineMdtDaten;
+                            if (allgMdtDaten == null)
                             {
                                 return;
                             }
-                            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.ClassOfBusinessExtender extender3 = this.GetClassOfBusinessExtender(daten3);
-                            if (daten3.BranchenLoesungsId.HasValue)
+                            Torderel.Irw.BusinessComponents.Sdd.Common.Interface.ClassOfBusinessExtender extender = this.GetClassOfBusinessExtender(allgMdtDaten);
+                            if (allgMdtDaten.BranchenLoesungsId.HasValue)
                             {
-                                int num = daten3.BranchenLoesungsId.Value;
+                                int branchenLoesungsId = allgMdtDaten.BranchenLoesungsId.Value;
                                 // First throws when no valid class carries this id; the exception
                                 // leaves the handler after the finally has reset the guard.
-                                Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC pc2 = extender3.GetValidClassesOfBusiness(base.Context.WjBegin, daten3.Skr).Where<Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC>(cl => cl != null && cl.BranchenLoesungsId == num).First<Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC>();
-                                string bLName = pc2.BLName;
+                                Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC pc = extender.GetValidClassesOfBusiness(base.Context.WjBegin, allgMdtDaten.Skr).Where<Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC>(cl => cl != null && cl.BranchenLoesungsId == branchenLoesungsId).First<Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface.IBranchenloesungsDatenPC>();
+                                string bLName = pc.BLName;
                                 // These two ids use message 90647 and 4502 or 6001 use 90831; any
                                 // other id uses 90598. Answering No in any of them clears the id.
-                                if ((num == 0x1f41) || (num == 0x1f42))
+                                if ((branchenLoesungsId == 8001) || (branchenLoesungsId == 8002))
                                 {
                                     if (this.ShowMessage("90647", new object[] { bLName }) == Torderel.Framework.Messages.MessageResult.No)
                                     {
-                                        daten3.BranchenLoesungsId = null;
+                                        allgMdtDaten.BranchenLoesungsId = null;
                                     }
                                 }
-                                else if ((num == 4502) || (num == 6001))
+                                else if ((branchenLoesungsId == 4502) || (branchenLoesungsId == 6001))
                                 {
                                     if (this.ShowMessage("90831", new object[] { bLName }) == Torderel.Framework.Messages.MessageResult.No)
                                     {
-                                        daten3.BranchenLoesungsId = null;
+                                        allgMdtDaten.BranchenLoesungsId = null;
                                     }
                                 }
                                 else if (this.ShowMessage("90598", new object[] { bLName }) == Torderel.Framework.Messages.MessageResult.No)
@@ -654,29 +654,29 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
                                     // Only after a No to 90598, and only for Skr 45, 51, 54 or 55,
                                     // is Skr also reset to "-1"; for other Skr values just the id
                                     // is cleared.
-                                    if (((daten3.Skr == "45") || (daten3.Skr == "51")) || ((daten3.Skr == "54") || (daten3.Skr == "55")))
+                                    if (((allgMdtDaten.Skr == "45") || (allgMdtDaten.Skr == "51")) || ((allgMdtDaten.Skr == "54") || (allgMdtDaten.Skr == "55")))
                                     {
-                                        daten3.Skr = "-1";
-                                        daten3.BranchenLoesungsId = null;
+                                        allgMdtDaten.Skr = "-1";
+                                        allgMdtDaten.BranchenLoesungsId = null;
                                     }
                                     else
                                     {
-                                        daten3.BranchenLoesungsId = null;
+                                        allgMdtDaten.BranchenLoesungsId = null;
                                     }
                                 }
                             }
                             // Runs whether the id was kept, cleared or never set. For Skr "49",
                             // UStBesteuerungsart is 'S' exactly when the id is 4901 or 4903 and
                             // null otherwise, so clearing the id above also clears it.
-                            if (daten3.Skr == "49")
+                            if (allgMdtDaten.Skr == "49")
                             {
-                                if (!daten3.BranchenLoesungsId.HasValue || ((daten3.BranchenLoesungsId.Value != 4901) && (daten3.BranchenLoesungsId.Value != 4903)))
+                                if (!allgMdtDaten.BranchenLoesungsId.HasValue || ((allgMdtDaten.BranchenLoesungsId.Value != 4901) && (allgMdtDaten.BranchenLoesungsId.Value != 4903)))
                                 {
-                                    daten3.UStBesteuerungsart = null;
+                                    allgMdtDaten.UStBesteuerungsart = null;
                                 }
                                 else
                                 {
-                                    daten3.UStBesteuerungsart = 'S';
+                                    allgMdtDaten.UStBesteuerungsart = 'S';
                                 }
                             }
                             // Raised for every BranchenLoesungsId change that reaches this point,

@@ -28,6 +28,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
     using Torderel.Framework.PresentationModel;
     using Torderel.Framework.PresentationModel.SmartParts;
     using Torderel.Sdd.UI.PlugInInterfaces;
+    using Torderel.Irw.GlobalShares.DatenelementConstants;
     using Torderel.Irw.Kernel;
     using Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Interface;
     using Torderel.Irw.BusinessComponents.Common.Kontenauswahl.Interface;
@@ -758,7 +759,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// </summary>
         public object GetExtension()
         {
-            if (SddDataManager.Context != null && !this.IsNukoLocked && SddDataManager.Context.Derivat != 50)
+            if (SddDataManager.Context != null && !this.IsNukoLocked && SddDataManager.Context.Derivat != DeConst10150Irwderivat.Anlag_Pro)
             {
                 SddDataManager.ShouldSave = true;
                 Context = SddDataManager.Context;

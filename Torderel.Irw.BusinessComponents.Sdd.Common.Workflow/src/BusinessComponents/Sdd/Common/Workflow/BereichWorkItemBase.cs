@@ -21,6 +21,7 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
@@ -129,7 +130,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 			get
 			{
 				// Looked up once from the project inventory by its number and cached.
-				return rechnungslegungszweckDataelement ?? (rechnungslegungszweckDataelement = DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(10010));
+				return rechnungslegungszweckDataelement ?? (rechnungslegungszweckDataelement = DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(DeConst10010Rechlegzweck.DeId));
 			}
 		}
 

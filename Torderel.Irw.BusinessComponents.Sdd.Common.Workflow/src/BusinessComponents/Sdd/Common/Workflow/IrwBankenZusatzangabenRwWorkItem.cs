@@ -61,26 +61,26 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             }
             // An entry matches only when all five bv fields are equal, so the same bank with a
             // different bvDatumBis counts as new.
-            var extendedBankVerbindungRechnungsw1 =
+            var bankInList =
                 extendedBankVerbindungRechnungsws.FirstOrDefault(item => item.bvAdressatId == extendedBankVerbindungRechnungsw.bvAdressatId && item.bvBankverbId == extendedBankVerbindungRechnungsw.bvBankverbId && item.bvDatumVon == extendedBankVerbindungRechnungsw.bvDatumVon && item.bvDatumBis == extendedBankVerbindungRechnungsw.bvDatumBis && item.bvBankNrRW == extendedBankVerbindungRechnungsw.bvBankNrRW);
-            if (null == extendedBankVerbindungRechnungsw1)
+            if (null == bankInList)
             {
                 // When nothing matches, a new list item is filled from the passed bank. Its plain
                 // ID, date and addressee fields are taken from the bv values, with null nullable
                 // values becoming their defaults, and it is added to the list.
                 var dataObject = (IDataObject)extendedBankVerbindungRechnungsws.NewExtendedBankVerbindungRechnungsw();
                 dataObject.CopyFrom(extendedBankVerbindungRechnungsw as IDataObject);
-                extendedBankVerbindungRechnungsw1 = (IExtendedBankVerbindungRechnungsw) dataObject;
-                extendedBankVerbindungRechnungsw1.BankverbID = (extendedBankVerbindungRechnungsw1.bvBankverbId);
-                extendedBankVerbindungRechnungsw1.SDDBankverbID = (extendedBankVerbindungRechnungsw1.bvBankverbId);
-                extendedBankVerbindungRechnungsw1.AdressatId = (extendedBankVerbindungRechnungsw1.bvAdressatId.GetValueOrDefault());
-                extendedBankVerbindungRechnungsw1.DatumVon = (extendedBankVerbindungRechnungsw1.bvDatumVon.GetValueOrDefault());
-                extendedBankVerbindungRechnungsw1.DatumBis = (extendedBankVerbindungRechnungsw1.bvDatumBis.GetValueOrDefault());
-                extendedBankVerbindungRechnungsws.Add(extendedBankVerbindungRechnungsw1);
+                bankInList = (IExtendedBankVerbindungRechnungsw) dataObject;
+                bankInList.BankverbID = (bankInList.bvBankverbId);
+                bankInList.SDDBankverbID = (bankInList.bvBankverbId);
+                bankInList.AdressatId = (bankInList.bvAdressatId.GetValueOrDefault());
+                bankInList.DatumVon = (bankInList.bvDatumVon.GetValueOrDefault());
+                bankInList.DatumBis = (bankInList.bvDatumBis.GetValueOrDefault());
+                extendedBankVerbindungRechnungsws.Add(bankInList);
             }
             // The nested work item gets the whole list and the chosen entry. Its part is shown
             // only if this host has a workspace under the nested default key.
-            bankenZusatzangabenRwWorkItem.Run(extendedBankVerbindungRechnungsws, extendedBankVerbindungRechnungsw1);
+            bankenZusatzangabenRwWorkItem.Run(extendedBankVerbindungRechnungsws, bankInList);
             var workspace = this.Workspaces[bankenZusatzangabenRwWorkItem.DefaultWorkspaceKey];
             if (null != workspace)
             {

@@ -43,6 +43,7 @@ using Torderel.Irw.BusinessComponents.Sdd.Common.InternalShares;
 using SddObject = Torderel.Irw.BusinessComponents.Sdd.Common.Interface.SddObject;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
@@ -617,11 +618,11 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private void InitializeContext()
     {
-        IBearbeitungsstandList value = BearbeitungsstandService.Get(Context).Value;
+        IBearbeitungsstandList bearbeitungsstandList = BearbeitungsstandService.Get(Context).Value;
         // The || short-circuits, so the checker's balance query runs only when bit 1 is clear. An
         // empty list gives false without querying either.
-        bool flag = value.Count > 0 && ((value[0].MandantBereitsGeoeffnet & 1) == 1 || SddPlausiChecker.ExistAccountBalancesInFiscalYear);
-        if (flag)
+        bool forceHardAllgemeineMdtDaten = bearbeitungsstandList.Count > 0 && ((bearbeitungsstandList[0].MandantBereitsGeoeffnet & 1) == 1 || SddPlausiChecker.ExistAccountBalancesInFiscalYear);
+        if (forceHardAllgemeineMdtDaten)
         {
             ValidationTypeHardAllgemeineMdtDaten = true;
         }
@@ -634,8 +635,8 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             }
         }
 
-        bool flag2 = value.Count > 0 && (value[0].MandantBereitsGeoeffnet & 2) == 2;
-        if (flag2)
+        bool forceHardJahresabschluss = bearbeitungsstandList.Count > 0 && (bearbeitungsstandList[0].MandantBereitsGeoeffnet & 2) == 2;
+        if (forceHardJahresabschluss)
         {
             ValidationTypeHardJahresabschluss = true;
         }
@@ -651,7 +652,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         IVerwaltI iVerwaltI = ContextService.ReadBmj(Context, Context.Consult, Context.Client, Context.WjBegin);
         // National law can change only when neither bit forced hard validation and the record is
         // missing or its Trafostatus is not 1.
-        CanChangeNationalLaw = !flag && !flag2 && (iVerwaltI == null || iVerwaltI.Trafostatus != 1);
+        CanChangeNationalLaw = !forceHardAllgemeineMdtDaten && !forceHardJahresabschluss && (iVerwaltI == null || iVerwaltI.Trafostatus != 1);
     }
 
     /// <summary>
@@ -733,15 +734,15 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         }
         catch (AccessPermitException exception)
         {
-            object[] array = exception.ParseAccessPermitInformation();
+            object[] permitHolder = exception.ParseAccessPermitInformation();
             // Indexes 0, 1 and 2 are compared with the thread principal's name, the OS user name
             // and the machine name. Index 3 is only passed to message 01112.
-            if (array[2].Equals(Environment.MachineName) && array[0].Equals(Thread.CurrentPrincipal.Identity.Name) && array[1].Equals(Environment.UserName))
+            if (permitHolder[AccessPermitExceptionExtensions.Workstation].Equals(Environment.MachineName) && permitHolder[AccessPermitExceptionExtensions.NukoUser].Equals(Thread.CurrentPrincipal.Identity.Name) && permitHolder[AccessPermitExceptionExtensions.User].Equals(Environment.UserName))
             {
                 if (isRetry || MessageManager.Show<MessageResult>("90171") == MessageResult.Yes)
                 {
                     RequestContextClose();
-                    bool flag = false;
+                    bool canceled = false;
                     IWaitDialogInOwnThread waitDialogInOwnThread = null;
                     try
                     {
@@ -755,8 +756,8 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                             if (waitDialogInOwnThread != null)
                             {
                                 waitDialogInOwnThread.CurrentStep = i;
-                                flag = waitDialogInOwnThread.IsCanceled;
-                                if (flag)
+                                canceled = waitDialogInOwnThread.IsCanceled;
+                                if (canceled)
                                 {
                                     break;
                                 }
@@ -796,7 +797,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
 
                             if (waitDialogInOwnThread != null && waitDialogInOwnThread.IsCanceled)
                             {
-                                flag = true;
+                                canceled = true;
                                 break;
                             }
 
@@ -817,7 +818,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     // recurses with isRetry true, which sends the close request and polls again
                     // without asking. A cancel instead broadcasts that the close request was
                     // aborted.
-                    if (!flag)
+                    if (!canceled)
                     {
                         bool aborted = false;
                         bool gotFinalPermit = true;
@@ -844,7 +845,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             }
             else
             {
-                MessageManager.Show(workItem, "01112", Context.Consult + "/" + Context.Client + "/" + Context.CalendarYearOfWjBegin, array[1], array[0], array[2], array[3]);
+                MessageManager.Show(workItem, "01112", Context.Consult + "/" + Context.Client + "/" + Context.CalendarYearOfWjBegin, permitHolder[AccessPermitExceptionExtensions.User], permitHolder[AccessPermitExceptionExtensions.NukoUser], permitHolder[AccessPermitExceptionExtensions.Workstation], permitHolder[AccessPermitExceptionExtensions.Connection]);
             }
         }
 
@@ -973,10 +974,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private void NotifyShowWaitCursor(bool showWaitCursor)
     {
-        var showWaitCursor2 = ShowWaitCursor;
-        if (showWaitCursor2 != null)
+        var showWaitCursorHandler = ShowWaitCursor;
+        if (showWaitCursorHandler != null)
         {
-            showWaitCursor2(this, new DataEventArgs<bool>(showWaitCursor));
+            showWaitCursorHandler(this, new DataEventArgs<bool>(showWaitCursor));
         }
     }
 
@@ -986,10 +987,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private void NotifyDataContextChanged()
     {
-        var sddDataChanged = SddDataChanged;
-        if (sddDataChanged != null)
+        var sddDataChangedHandler = SddDataChanged;
+        if (sddDataChangedHandler != null)
         {
-            sddDataChanged(this, EventArgs.Empty);
+            sddDataChangedHandler(this, EventArgs.Empty);
         }
     }
 
@@ -1039,12 +1040,12 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             try
             {
                 Tracer.Information(TraceCategories.Default, "SddDataStoreWorker: Start creating context");
-                string value = string.Empty;
+                string dataPath = string.Empty;
                 Context context = null;
-                int value2 = 0;
-                int value3 = 0;
-                int? value4 = null;
-                int? value5 = null;
+                int consult = 0;
+                int client = 0;
+                int? year = null;
+                int? wjBegin = null;
                 bool waitWithSyncYear = false;
                 Guid sddId = Guid.Empty;
                 string name = null;
@@ -1077,90 +1078,90 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     traceScope.SetStateBitOn(1);
                     if (customData.ContainsKey(sddId + "DatenpfadGUID") && customData[sddId + "DatenpfadGUID"] != null)
                     {
-                        value = ConfigDbManager.ConfigDB.GetAvailableDirectory(customData[sddId + "DatenpfadGUID"].ToString()).Path;
+                        dataPath = ConfigDbManager.ConfigDB.GetAvailableDirectory(customData[sddId + "DatenpfadGUID"].ToString()).Path;
                     }
                     else if (customData.ContainsKey(sddId + "Datenpfad") && !string.IsNullOrEmpty(customData[sddId + "Datenpfad"] as string))
                     {
-                        value = customData[sddId + "Datenpfad"].ToString();
+                        dataPath = customData[sddId + "Datenpfad"].ToString();
                     }
                     else
                     {
-                        value = ((ISpecificEnvironmentService)EnvironmentService).GetCurrentDataPath();
+                        dataPath = ((ISpecificEnvironmentService)EnvironmentService).GetCurrentDataPath();
                     }
 
                     // Jahr is parsed with int.Parse, so a non-numeric value throws and reaches the
                     // catch below, which rethrows it.
                     if (customData.ContainsKey(sddId + "Jahr") && customData[sddId + "Jahr"] != null && !string.IsNullOrEmpty(customData[sddId + "Jahr"].ToString()))
                     {
-                        value4 = int.Parse(customData[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
-                        traceScope.ExtraTrace("Year: " + value4);
+                        year = int.Parse(customData[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
+                        traceScope.ExtraTrace("Year: " + year);
                     }
 
                     // BeginnWirtschaftsjahr is accepted as an integer or as a date string, which
                     // is converted with ConvertDateTimeToJJJJMMTT. A value matching neither form
-                    // leaves value5 null.
+                    // leaves wjBegin null.
                     if (customData.ContainsKey(sddId + "BeginnWirtschaftsjahr") && customData[sddId + "BeginnWirtschaftsjahr"] != null)
                     {
-                        if (int.TryParse(customData[sddId + "BeginnWirtschaftsjahr"].ToString(), out var result))
+                        if (int.TryParse(customData[sddId + "BeginnWirtschaftsjahr"].ToString(), out var wjBeginNumber))
                         {
-                            value5 = result;
+                            wjBegin = wjBeginNumber;
                         }
-                        else if (DateTime.TryParse(customData[sddId + "BeginnWirtschaftsjahr"].ToString(), out var result2))
+                        else if (DateTime.TryParse(customData[sddId + "BeginnWirtschaftsjahr"].ToString(), out var wjBeginDate))
                         {
-                            value5 = result2.ConvertDateTimeToJJJJMMTT();
+                            wjBegin = wjBeginDate.ConvertDateTimeToJJJJMMTT();
                         }
 
-                        traceScope.ExtraTrace("WJBegin: " + value5);
+                        traceScope.ExtraTrace("WJBegin: " + wjBegin);
                     }
 
-                    if (customData.ContainsKey(sddId + "Berater") && int.TryParse(customData[sddId + "Berater"].ToString(), out value2))
+                    if (customData.ContainsKey(sddId + "Berater") && int.TryParse(customData[sddId + "Berater"].ToString(), out consult))
                     {
-                        traceScope.ExtraTrace("Consultant: " + value2);
+                        traceScope.ExtraTrace("Consultant: " + consult);
                     }
 
-                    if (customData.ContainsKey(sddId + "Mandant") && int.TryParse(customData[sddId + "Mandant"].ToString(), out value3))
+                    if (customData.ContainsKey(sddId + "Mandant") && int.TryParse(customData[sddId + "Mandant"].ToString(), out client))
                     {
-                        traceScope.ExtraTrace("Client: " + value3);
+                        traceScope.ExtraTrace("Client: " + client);
                     }
 
                     // A missing or zero year is derived from WjBegin by integer division, e.g.
                     // 20230701 / 10000 = 2023.
-                    if ((!value4.HasValue || value4.Value == 0) && value5.HasValue)
+                    if ((!year.HasValue || year.Value == 0) && wjBegin.HasValue)
                     {
-                        value4 = value5.Value / 10000;
+                        year = wjBegin.Value / 10000;
                     }
 
                     // With positive Berater and Mandant numbers the record is read for the given
                     // WjBegin, or for the year if there is none. If no record matches, it is read
                     // again without a year, and waitWithSyncYear records that the first lookup
-                    // failed. Whenever a record is found, its WjBeg replaces value5.
-                    if (value2 > 0 && value3 > 0)
+                    // failed. Whenever a record is found, its WjBeg replaces wjBegin.
+                    if (consult > 0 && client > 0)
                     {
                         ContextServiceBmjReadParams bmjParams = new ContextServiceBmjReadParams
                         {
-                            Bnr = value2,
-                            Mnr = value3,
-                            WjVon = (value5 ?? value4),
+                            Bnr = consult,
+                            Mnr = client,
+                            WjVon = (wjBegin ?? year),
                             OnlyFibu = false
                         };
-                        IVerwaltI iVerwaltI = ContextService.ReadBmj(new DatabaseInfo(value, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), bmjParams);
+                        IVerwaltI iVerwaltI = ContextService.ReadBmj(new DatabaseInfo(dataPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), bmjParams);
                         if (iVerwaltI != null)
                         {
-                            value5 = iVerwaltI.WjBeg;
+                            wjBegin = iVerwaltI.WjBeg;
                         }
                         else
                         {
                             bmjParams.WjVon = null;
-                            iVerwaltI = ContextService.ReadBmj(new DatabaseInfo(value, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), bmjParams);
+                            iVerwaltI = ContextService.ReadBmj(new DatabaseInfo(dataPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), bmjParams);
                             if (iVerwaltI != null)
                             {
-                                value5 = iVerwaltI.WjBeg;
+                                wjBegin = iVerwaltI.WjBeg;
                             }
 
                             waitWithSyncYear = true;
                         }
 
-                        context = ContextService.CreateContextBmj(new DatabaseInfo(value, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), value2, value3, value5 ?? value4, contextServiceMdtCreateParams);
+                        context = ContextService.CreateContextBmj(new DatabaseInfo(dataPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), consult, client, wjBegin ?? year, contextServiceMdtCreateParams);
                         context.SddId = sddId;
                         // After a fallback lookup whose record has a non-zero FibuWJ, the service
                         // overview is synced with InitIrwDbWithYear for the Kanzlei services, and
@@ -1180,7 +1181,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     {
                         // Without both numbers the context is keyed by the SDD id alone. It falls
                         // back to year 0 when neither WjBegin nor a year is known.
-                        context = ContextService.CreateContextBmj(new DatabaseInfo(value, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), null, sddId, value5 ?? value4 ?? 0, contextServiceMdtCreateParams);
+                        context = ContextService.CreateContextBmj(new DatabaseInfo(dataPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), null, sddId, wjBegin ?? year ?? 0, contextServiceMdtCreateParams);
                     }
                 }
                 else
@@ -1188,17 +1189,17 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                     traceScope.ExtraTrace("No custom data");
                 }
 
-                if (string.IsNullOrEmpty(value))
+                if (string.IsNullOrEmpty(dataPath))
                 {
-                    value = ((ISpecificEnvironmentService)EnvironmentService).GetCurrentDataPath();
+                    dataPath = ((ISpecificEnvironmentService)EnvironmentService).GetCurrentDataPath();
                 }
 
-                traceScope.ExtraTrace("Datapath: " + value);
+                traceScope.ExtraTrace("Datapath: " + dataPath);
                 // Fallback when the steps above produced no context, for example without custom
                 // data; the year may be null here.
                 if (context == null)
                 {
-                    context = ContextService.CreateContextBmj(new DatabaseInfo(value, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), null, sddId, value4, contextServiceMdtCreateParams);
+                    context = ContextService.CreateContextBmj(new DatabaseInfo(dataPath, "(Irw){87007A7A-8811-4269-8048-2C28CF7B6C3E}"), null, sddId, year, contextServiceMdtCreateParams);
                 }
 
                 if (context == null)
@@ -1238,8 +1239,8 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         IDictionary<string, object> data = null;
         try
         {
-            DateTime minValue = DateTime.MinValue;
-            int num = -1;
+            DateTime wjBeginDate = DateTime.MinValue;
+            int year = -1;
             ShellManagerDigest.GetCurrentObjectSignature(ref sddId, ref name, ref data);
             if (data.ContainsKey("IRW"))
             {
@@ -1250,18 +1251,18 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             {
                 if (data.ContainsKey(sddId + "Jahr") && data[sddId + "Jahr"] != null && !string.IsNullOrEmpty(data[sddId + "Jahr"].ToString()))
                 {
-                    num = int.Parse(data[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
+                    year = int.Parse(data[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
                 }
 
                 if (data.ContainsKey(sddId + "BeginnWirtschaftsjahr") && data[sddId + "BeginnWirtschaftsjahr"] != null)
                 {
-                    DateTime.TryParse(data[sddId + "BeginnWirtschaftsjahr"].ToString(), out minValue);
+                    DateTime.TryParse(data[sddId + "BeginnWirtschaftsjahr"].ToString(), out wjBeginDate);
                 }
             }
 
-            if (num <= -1)
+            if (year <= -1)
             {
-                return minValue > DateTime.MinValue;
+                return wjBeginDate > DateTime.MinValue;
             }
 
             return true;
@@ -1286,8 +1287,8 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         IDictionary<string, object> data = null;
         try
         {
-            DateTime minValue = DateTime.MinValue;
-            int num = -1;
+            DateTime wjBeginDate = DateTime.MinValue;
+            int year = -1;
             ShellManagerDigest.GetCurrentObjectSignature(ref sddId, ref name, ref data);
             if (data.ContainsKey("IRW"))
             {
@@ -1298,25 +1299,25 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             {
                 if (data.ContainsKey(sddId + "Jahr") && data[sddId + "Jahr"] != null && !string.IsNullOrEmpty(data[sddId + "Jahr"].ToString()))
                 {
-                    num = int.Parse(data[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
+                    year = int.Parse(data[sddId + "Jahr"].ToString(), CultureInfo.InvariantCulture);
                 }
 
                 if (data.ContainsKey(sddId + "BeginnWirtschaftsjahr") && data[sddId + "BeginnWirtschaftsjahr"] != null)
                 {
-                    DateTime.TryParse(data[sddId + "BeginnWirtschaftsjahr"].ToString(), out minValue);
+                    DateTime.TryParse(data[sddId + "BeginnWirtschaftsjahr"].ToString(), out wjBeginDate);
                 }
             }
 
-            if (num <= -1 || Context == null || Context.CalendarYearOfWjBegin == num)
+            if (year <= -1 || Context == null || Context.CalendarYearOfWjBegin == year)
             {
                 if (Context != null)
                 {
-                    if (!(minValue > DateTime.MinValue))
+                    if (!(wjBeginDate > DateTime.MinValue))
                     {
                         return false;
                     }
 
-                    return minValue.ConvertDateTimeToJJJJMMTT() != Context.WjBegin;
+                    return wjBeginDate.ConvertDateTimeToJJJJMMTT() != Context.WjBegin;
                 }
             }
 
@@ -1335,10 +1336,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private Context InitIrwDb(Context context)
     {
-        Context obj = (Context)context.Clone();
-        LeistungsUebersichtManager.InitIrwDb(obj, true);
-        CreateLueEntry(obj);
-        return obj;
+        Context clone = (Context)context.Clone();
+        LeistungsUebersichtManager.InitIrwDb(clone, true);
+        CreateLueEntry(clone);
+        return clone;
     }
 
     /// <summary>
@@ -1357,16 +1358,16 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                 if (allgemeineMdtDatenList != null && allgemeineMdtDatenList.Count > 0)
                 {
                     var wjRange = new WjRange(context, allgemeineMdtDatenList![0]);
-                    Context obj = context.Clone() as Context;
-                    obj.WjBegin = wjRange.WJBegin.ConvertDateTimeToJJJJMMTT();
-                    obj.WjEnd = wjRange.WJEnd.ConvertDateTimeToJJJJMMTT();
+                    Context lueContext = context.Clone() as Context;
+                    lueContext.WjBegin = wjRange.WJBegin.ConvertDateTimeToJJJJMMTT();
+                    lueContext.WjEnd = wjRange.WJEnd.ConvertDateTimeToJJJJMMTT();
                     ILeistungsUebersichtParams serviceParams = LeistungsUebersichtService.GetServiceParams();
                     serviceParams.UseCase = UseCase.SDDWizardLUENetzwerk;
                     serviceParams.Leistungen = Leistungen.Alle;
-                    serviceParams.WjBegin = obj.WjBegin;
-                    serviceParams.Client = obj.Client;
-                    serviceParams.Consult = obj.Consult;
-                    LeistungsUebersichtService.Sync(obj, serviceParams);
+                    serviceParams.WjBegin = lueContext.WjBegin;
+                    serviceParams.Client = lueContext.Client;
+                    serviceParams.Consult = lueContext.Consult;
+                    LeistungsUebersichtService.Sync(lueContext, serviceParams);
                     traceScope.Done();
                 }
             }
@@ -1405,24 +1406,23 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             }
 
             IMdtDatenServiceParams serviceParams = MdtDatenServiceAgent.MdtDatenService.GetServiceParams();
-            IMdtDatenImBereichList value = MdtDatenServiceAgent.MdtDatenService.GetData<IMdtDatenImBereichList>(context, serviceParams).Value;
-            if (value.Count <= 0)
+            IMdtDatenImBereichList prevYearList = MdtDatenServiceAgent.MdtDatenService.GetData<IMdtDatenImBereichList>(context, serviceParams).Value;
+            if (prevYearList.Count <= 0)
             {
                 continue;
             }
 
-            IMdtDatenImBereichList mdtDatenImBereichList2 = value;
-            foreach (IMdtDatenImBereich item2 in from prevYearBereich in mdtDatenImBereichList2
+            foreach (IMdtDatenImBereich match in from prevYearBereich in prevYearList
                                                  where prevYearBereich.BereichsID == item.BereichsID && !string.IsNullOrEmpty(prevYearBereich.ZuordnungstabJahresabschl)
                                                  select prevYearBereich)
             {
-                item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, item2);
+                item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, match);
                 break;
             }
 
-            if (string.IsNullOrEmpty(item.ZuordnungstabJahresabschl) && !string.IsNullOrEmpty(value[0].ZuordnungstabJahresabschl))
+            if (string.IsNullOrEmpty(item.ZuordnungstabJahresabschl) && !string.IsNullOrEmpty(prevYearList[0].ZuordnungstabJahresabschl))
             {
-                item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, value[0]);
+                item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, prevYearList[0]);
                 continue;
             }
         }
@@ -1449,20 +1449,20 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         ownerWorkItem.Items.Remove(jahresabschlussZOTExtender);
         jahresabschlussZOTExtender.ShowAllVersions = false;
         IEnumerator<ZotObject> enumerator = jahresabschlussZOTExtender.GetValidZotObjects(bereich).GetEnumerator();
-        List<ZotObject> list = [];
+        List<ZotObject> candidates = [];
         // Enumeration stops at the first null entry as well as at the end of the sequence.
         while (enumerator.MoveNext() && enumerator.Current != null)
         {
             if (bereich.ZuordnungstabJahresabschl.StartsWith(enumerator.Current!.ZotName, StringComparison.Ordinal))
             {
-                list.Add(enumerator.Current);
+                candidates.Add(enumerator.Current);
             }
         }
 
-        if (list.Count > 0)
+        if (candidates.Count > 0)
         {
-            list.Sort((ZotObject x, ZotObject y) => y.Version.CompareTo(x.Version));
-            return list[0].FullName;
+            candidates.Sort((ZotObject x, ZotObject y) => y.Version.CompareTo(x.Version));
+            return candidates[0].FullName;
         }
 
         return bereich.ZuordnungstabJahresabschl;
@@ -1532,7 +1532,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private bool CanChangeFromSeparatedToIntegratedAccountBoking(IAllgemeineMdtDaten mdtDaten)
     {
-        if (mdtDaten is IDataObject dataObject && mdtDaten.JABearbForm == 1 && HasChanged(dataObject, "JABearbForm") && SddPlausiChecker.ExistsGetrennteStapel)
+        if (mdtDaten is IDataObject dataObject && mdtDaten.JABearbForm == DeConst10154Jabearbform.Integriert && HasChanged(dataObject, "JABearbForm") && SddPlausiChecker.ExistsGetrennteStapel)
         {
             supressValidationFailedMessage = true;
             MessageManager.Show(workItem, "90283");
@@ -1621,22 +1621,22 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         string data = ClipboardManager.GetData<string>("Torderel.Sdd.Ui.Editsite.CurrentCompanyId", false);
         if (data != null)
         {
-            // Drops everything up to and including the first comma: ++num moves past the comma
+            // Drops everything up to and including the first comma: ++commaIndex moves past the comma
             // before Substring, so 'x,<guid>' leaves '<guid>'.
-            int num = data.IndexOf(',');
-            if (num > -1)
+            int commaIndex = data.IndexOf(',');
+            if (commaIndex > -1)
             {
-                data = data.Substring(++num);
+                data = data.Substring(++commaIndex);
             }
         }
 
         if (numZus == null)
         {
             IMdtDatenService mdtDatenService = MdtDatenServiceAgent.MdtDatenService;
-            IMdtDatenNumZusList value = mdtDatenService.GetData<IMdtDatenNumZusList>(Context, mdtDatenService.GetServiceParams()).Value;
-            if (value != null && value.Count > 0)
+            IMdtDatenNumZusList numZusList = mdtDatenService.GetData<IMdtDatenNumZusList>(Context, mdtDatenService.GetServiceParams()).Value;
+            if (numZusList != null && numZusList.Count > 0)
             {
-                numZus = value[0];
+                numZus = numZusList[0];
             }
         }
 
@@ -1854,10 +1854,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
         if (ShouldSave && Context != null && IsDirty())
         {
             IDataObjectCollection dataObjectCollection = SddData.DataObjectLists["AllgemeineMdtDaten"];
-            // flag marks a first-time save of the client data, judged by the IsNew state of the
+            // isNew marks a first-time save of the client data, judged by the IsNew state of the
             // first AllgemeineMdtDaten item.
-            bool flag = dataObjectCollection != null && dataObjectCollection.Count > 0 && dataObjectCollection[0].IsNew;
-            if (flag)
+            bool isNew = dataObjectCollection != null && dataObjectCollection.Count > 0 && dataObjectCollection[0].IsNew;
+            if (isNew)
             {
                 // innerContext is assigned directly, bypassing the Context setter, so
                 // OnContextChanged does not clear the unsaved data set.
@@ -1869,7 +1869,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             // new item or when BranchenLoesungsId or DatumVon changed. A false result shows
             // message 90768 with the converted service errors as a modal list and ends the save
             // before any permit is taken.
-            if (dataObjectCollection != null && dataObjectCollection.Count > 0 && ((IAllgemeineMdtDaten)dataObjectCollection[0]).BranchenLoesungsId.GetValueOrDefault() > 0 && (flag || HasChanged(dataObjectCollection[0], "BranchenLoesungsId") || HasChanged(dataObjectCollection[0], "DatumVon")))
+            if (dataObjectCollection != null && dataObjectCollection.Count > 0 && ((IAllgemeineMdtDaten)dataObjectCollection[0]).BranchenLoesungsId.GetValueOrDefault() > 0 && (isNew || HasChanged(dataObjectCollection[0], "BranchenLoesungsId") || HasChanged(dataObjectCollection[0], "DatumVon")))
             {
                 ServiceResultValueErrorContainerBase<bool> serviceResultValueErrorContainerBase = SendBranchenBepreisung((IAllgemeineMdtDaten)dataObjectCollection[0]);
                 if (!serviceResultValueErrorContainerBase.Value)
@@ -1883,18 +1883,18 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             }
 
             CleanupEmptyBanks();
-            // flag2 records whether this call takes the permit, so the finally block releases only
+            // acquiresPermit records whether this call takes the permit, so the finally block releases only
             // a permit acquired here; an existing permit is reused and kept. If acquiring fails,
             // nothing is validated or saved.
-            bool flag2 = AccessPermit == null;
-            if (!flag2 || AcquireAccessPermit(GetAccessKey()))
+            bool acquiresPermit = AccessPermit == null;
+            if (!acquiresPermit || AcquireAccessPermit(GetAccessKey()))
             {
                 try
                 {
                     OnBeforeSaving();
                     if (Validate())
                     {
-                        SaveImpl(flag, param);
+                        SaveImpl(isNew, param);
                     }
                     else
                     {
@@ -1918,7 +1918,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                 }
                 finally
                 {
-                    if (flag2)
+                    if (acquiresPermit)
                     {
                         ReleaseAccessPermit();
                     }
@@ -2005,17 +2005,17 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
 
         if (SddData.DataObjectLists["Adresse"] is IAdresseList { Count: > 0 } adresseList)
         {
-            foreach (IAdresse item in adresseList)
+            foreach (IAdresse adresse in adresseList)
             {
-                item.AdressatId = innerContext.ObId;
+                adresse.AdressatId = innerContext.ObId;
             }
         }
 
         if (SddData.DataObjectLists["BankVerbindungRechnungsw"] is IBankVerbindungRechnungswList { Count: > 0 } bankVerbindungRechnungswList)
         {
-            foreach (IBankVerbindungRechnungsw item2 in bankVerbindungRechnungswList)
+            foreach (IBankVerbindungRechnungsw bankVerbindung in bankVerbindungRechnungswList)
             {
-                item2.AdressatId = innerContext.ObId;
+                bankVerbindung.AdressatId = innerContext.ObId;
             }
         }
 
@@ -2024,9 +2024,9 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             return;
         }
 
-        foreach (IExtendedBankVerbindungRechnungsw item3 in extendedBankVerbindungRechnungswList)
+        foreach (IExtendedBankVerbindungRechnungsw extendedBankVerbindung in extendedBankVerbindungRechnungswList)
         {
-            item3.AdressatId = innerContext.ObId;
+            extendedBankVerbindung.AdressatId = innerContext.ObId;
         }
     }
 
@@ -2038,17 +2038,17 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
     /// </summary>
     private string GetAccessKey()
     {
-        string text = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginLock";
+        string accessKey = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginLock";
         if (HasChanged(SddData.DataObjectLists["AllgemeineMdtDaten"][0], "WjAnf") || HasChanged(SddData.DataObjectLists["AllgemeineMdtDaten"][0], "WjEnd") || HasChanged(SddData.DataObjectLists["AllgemeineMdtDaten"][0], "LaengeSachKtoNr"))
         {
-            text = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginExclusiveLock";
+            accessKey = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginExclusiveLock";
         }
         else if (HasChanged(SddData.DataObjectLists["AllgemeineMdtDaten"][0], "JABearbForm"))
         {
-            text = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginGetrenntEroeffnenLock";
+            accessKey = "Torderel.Irw.BusinessComponents.Sdd.Common.PluginGetrenntEroeffnenLock";
         }
 
-        return text;
+        return accessKey;
     }
 
     /// <summary>
@@ -2233,15 +2233,15 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             list.Add(new TransientDataItemForValidation(numZus, ValidateSubTypes.None.ToString()));
         }
 
-        foreach (IDataObjectCollection list2 in SddData.DataObjectLists)
+        foreach (IDataObjectCollection collection in SddData.DataObjectLists)
         {
             // AllgemeineMdtDaten, ExtendedBankVerbindungRechnungsw and Mahnzins are always
             // validated. MdtDatenImBereich is skipped for derivates 21, 22, 23, 30 and 0 unless
             // the JAOeffentlBilanz component is installed, and OposMandantendaten is skipped for
             // derivate 50.
-            if (list2.TypeName.Equals("AllgemeineMdtDaten") || ((InstalledDerivate != 22 && InstalledDerivate != 21 && InstalledDerivate != 23 && InstalledDerivate != 30 && InstalledDerivate != 0 || EnvironmentService.IsComponentInstalled(EnvironmentConstants.Component.JAOeffentlBilanz)) && list2.TypeName.Equals("MdtDatenImBereich")) || (InstalledDerivate != 50 && list2.TypeName.Equals("OposMandantendaten")) || list2.TypeName.Equals("ExtendedBankVerbindungRechnungsw") || list2.TypeName.Equals("Mahnzins"))
+            if (collection.TypeName.Equals("AllgemeineMdtDaten") || ((InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Pro && InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Compact_Pro && InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Comfort_Pro && InstalledDerivate != DeConst10150Irwderivat.Rechnungswesen_Einzelplatz_Pro && InstalledDerivate != DeConst10150Irwderivat.Unknown || EnvironmentService.IsComponentInstalled(EnvironmentConstants.Component.JAOeffentlBilanz)) && collection.TypeName.Equals("MdtDatenImBereich")) || (InstalledDerivate != DeConst10150Irwderivat.Anlag_Pro && collection.TypeName.Equals("OposMandantendaten")) || collection.TypeName.Equals("ExtendedBankVerbindungRechnungsw") || collection.TypeName.Equals("Mahnzins"))
             {
-                list.AddRange(from DataObject obj in list2
+                list.AddRange(from DataObject obj in collection
                               select new TransientDataItemForValidation(obj, ValidateSubTypes.None.ToString()));
             }
         }
@@ -2267,7 +2267,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             return;
         }
 
-        IMessageCollection? messageCollection2 = null;
+        IMessageCollection? nestedMessages = null;
         bool isTaxConsultingBusiness = IsTaxConsultingBusiness;
         for (int i = 0; i < messageCollection.Count; i++)
         {
@@ -2286,7 +2286,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             if (iMessageObject.MessageId == "10069")
             {
                 iMessageObject.AdditionalData.TryGetValue("Result", out var value);
-                messageCollection2 = value as IMessageCollection;
+                nestedMessages = value as IMessageCollection;
                 messageCollection.Remove(iMessageObject);
                 i--;
                 continue;
@@ -2354,10 +2354,10 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                         case "Torderel.Irw.ProjectInventory.10121.ValidateRange":
                             {
                                 IMdtDatenImBereich mdtDatenImBereich = validatedObject.Data as IMdtDatenImBereich;
-                                IMessageObject messageObject2 = MessageManager.GetMessageObject("10469");
-                                if (messageObject2 != null)
+                                IMessageObject ssfpMessage = MessageManager.GetMessageObject("10469");
+                                if (ssfpMessage != null)
                                 {
-                                    iMessageObject.Text = string.Format(CultureInfo.CurrentCulture, messageObject2.Text, mdtDatenImBereich!.SSFP);
+                                    iMessageObject.Text = string.Format(CultureInfo.CurrentCulture, ssfpMessage.Text, mdtDatenImBereich!.SSFP);
                                 }
 
                                 break;
@@ -2426,12 +2426,12 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             iMessageObject.Text = iMessageObject.Text.Replace('\n', ' ');
         }
 
-        if (messageCollection2 == null)
+        if (nestedMessages == null)
         {
             return;
         }
 
-        foreach (IMessageObject item in messageCollection2)
+        foreach (IMessageObject item in nestedMessages)
         {
             messageCollection.Add(item);
         }
@@ -2526,11 +2526,11 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
                 break;
             case 'I':
             case 'S':
-                allgemeineMdtDatenList[0].LufBuchungsvariantePauschalierung = 2;
+                allgemeineMdtDatenList[0].LufBuchungsvariantePauschalierung = DeConst11016Lufverbuchung.Nettoverbuchung;
                 break;
             case 'K':
                 {
-                    allgemeineMdtDatenList[0].LufBuchungsvariantePauschalierung = 1;
+                    allgemeineMdtDatenList[0].LufBuchungsvariantePauschalierung = DeConst11016Lufverbuchung.Bruttoverbuchung;
                     break;
                 }
         }
@@ -3027,18 +3027,15 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             return;
         }
 
-        List<ExtendedBankVerbindungRechnungsw> list = (from item in extendedBankVerbindungRechnungswList.Where(delegate (IExtendedBankVerbindungRechnungsw item)
+        List<ExtendedBankVerbindungRechnungsw> matchingBanks = (from item in extendedBankVerbindungRechnungswList.Where(delegate (IExtendedBankVerbindungRechnungsw item)
                                                         {
-                                                            Guid? sDDBankverbID = item.SDDBankverbID;
-                                                            Guid data = e.Data;
-                                                            return sDDBankverbID.HasValue && sDDBankverbID.GetValueOrDefault() == data;
+                                                            return item.SDDBankverbID == e.Data;
                                                         })
                                                        select (ExtendedBankVerbindungRechnungsw)item).ToList();
-        foreach (ExtendedBankVerbindungRechnungsw item in list)
+        foreach (ExtendedBankVerbindungRechnungsw item in matchingBanks)
         {
             ShouldSave = true;
-            int? fIBUKonto = item.FIBUKonto;
-            if (fIBUKonto.HasValue && item.FIBUKonto.Value > 0)
+            if (item.FIBUKonto.HasValue && item.FIBUKonto.Value > 0)
             {
                 BankenZusatzangabenRwWorkItem.DeleteKamBank(WorkItemManager, workItem, Context, item);
             }
@@ -3046,7 +3043,7 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             ((DataObject)item).Delete();
         }
 
-        deletedBanks.AddRange(list);
+        deletedBanks.AddRange(matchingBanks);
     }
 
     /// <summary>

@@ -226,10 +226,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
         /// </summary>
         private IMessageCollection Validate()
         {
-            var items1 = this.SddDataManager.GetTransientDataForValidation();
+            var transientItems = this.SddDataManager.GetTransientDataForValidation();
             var dictionary = new Dictionary<string, IList<string>>();
             var messageCollection = this.MessageManager.CreateMessageCollection();
-            var relevantItems = items1
+            var relevantItems = transientItems
                 .Select(transientItem => new
                 {
                     DataItem = transientItem,

@@ -16,6 +16,7 @@ using Torderel.Framework.Messages;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.Interface;
@@ -198,7 +199,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
             IDataObjectCollection listAllegemeineMdtDaten = this.SddDataManager.SddData.DataObjectLists["AllgemeineMdtDaten"];
 
             // Outside tax consulting, Derivat 50 needs confirmation first; answering "No" aborts.
-            if (!this.IsTaxConsultingBusiness && context.Derivat == 50)
+            if (!this.IsTaxConsultingBusiness && context.Derivat == DeConst10150Irwderivat.Anlag_Pro)
             {
                 if ((MessageResult)this.MessageManager.Show(this, "90405")[0] == MessageResult.No)
                 {

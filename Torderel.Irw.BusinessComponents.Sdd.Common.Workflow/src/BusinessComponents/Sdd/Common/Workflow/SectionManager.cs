@@ -30,6 +30,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 	using Torderel.Irw.BusinessComponents.Stammdaten.Common;
 	using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
 	using Torderel.Irw.BusinessComponents.Wipro.FibuUeberwachung.Interface;
+	using Torderel.Irw.GlobalShares.DatenelementConstants;
 	using Torderel.Irw.Kernel;
 	using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 	using Torderel.Irw.SystemComponents.Data.Interface;
@@ -343,7 +344,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 				// GetSectionDisplayText uses the same element id for its text conversion.
 				return rechnungslegungszweckDataelement ??
 					(rechnungslegungszweckDataelement =
-					DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(10010));
+					DataelementManager.GetProjectInventory("Torderel.Irw.ProjectInventory").GetDataelement<ISingleValueEnumerationDataelement>(DeConst10010Rechlegzweck.DeId));
 			}
 		}
 
@@ -1340,7 +1341,7 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 			// in the current culture; a null id, meaning untyped, uses the resource text.
 			if (sectionTypeId.HasValue)
 			{
-				var context = new DataelementValueTypeDescriptorContext(new DataelementAttribute(10010, "Torderel.Irw.ProjectInventory"), typeof(Nullable<Int16>), DataelementManager);
+				var context = new DataelementValueTypeDescriptorContext(new DataelementAttribute(DeConst10010Rechlegzweck.DeId, "Torderel.Irw.ProjectInventory"), typeof(Nullable<Int16>), DataelementManager);
 				return new DataelementValueTypeConverter().ConvertTo(context, System.Globalization.CultureInfo.CurrentCulture, sectionTypeId, typeof(String)) as string;
 			}
 

@@ -113,10 +113,10 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Jahresabschlus
             // Adds without a lock: the combined delegate is stored only if the field still holds
             // the delegate read at the start; if another thread changed it meanwhile,
             // CompareExchange returns the newer value and the loop retries with it.
-            add { EventHandler handler2; EventHandler handler = this._refreshSmartPartInfo; do { handler2 = handler; EventHandler handler3 = (EventHandler)Delegate.Combine(handler2, value); handler = System.Threading.Interlocked.CompareExchange(ref this._refreshSmartPartInfo, handler3, handler2); } while (handler != handler2); }
+            add { EventHandler expected; EventHandler current = this._refreshSmartPartInfo; do { expected = current; EventHandler updated = (EventHandler)Delegate.Combine(expected, value); current = System.Threading.Interlocked.CompareExchange(ref this._refreshSmartPartInfo, updated, expected); } while (current != expected); }
             // Same retry loop for removal; removing a handler that was never added leaves the list
             // unchanged.
-            remove { EventHandler handler2; EventHandler handler = this._refreshSmartPartInfo; do { handler2 = handler; EventHandler handler3 = (EventHandler)Delegate.Remove(handler2, value); handler = System.Threading.Interlocked.CompareExchange(ref this._refreshSmartPartInfo, handler3, handler2); } while (handler != handler2); }
+            remove { EventHandler expected; EventHandler current = this._refreshSmartPartInfo; do { expected = current; EventHandler updated = (EventHandler)Delegate.Remove(expected, value); current = System.Threading.Interlocked.CompareExchange(ref this._refreshSmartPartInfo, updated, expected); } while (current != expected); }
         }
 
         /// <summary>

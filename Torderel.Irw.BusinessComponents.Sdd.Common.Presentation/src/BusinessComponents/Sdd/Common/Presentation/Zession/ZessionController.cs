@@ -12,6 +12,7 @@ using System.Threading;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.StateModel;
 using Torderel.Irw.BusinessComponents.Stammdaten.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 
 namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Zession
@@ -132,13 +133,13 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Presentation.Zession
             if (AllgemeineMdtDaten.Zession > 0)
                 switch (AllgemeineMdtDaten.Zession)
                 {
-                    case 1:
+                    case DeConst20024Zessionsart.Generalzession:
                         Zessionstexte.ZessionHinweis = "Alle Forderungen wurden zediert.";
                         break;
-                    case 2:
+                    case DeConst20024Zessionsart.Kontenzession:
                         Zessionstexte.ZessionHinweis = "Die Forderungen einzelner Debitoren wurden zediert. (siehe Kennzeichen in der OPOS-Liste)";
                         break;
-                    case 3:
+                    case DeConst20024Zessionsart.Postenzession:
                         Zessionstexte.ZessionHinweis = "Einzelne Forderungen von Debitoren wurden zediert. (siehe Kennzeichen in der OPOS-Liste)";
                         break;
                 }
