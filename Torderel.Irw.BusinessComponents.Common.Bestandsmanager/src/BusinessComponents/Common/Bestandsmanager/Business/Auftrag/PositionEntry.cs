@@ -396,23 +396,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
 				}
 				// When this TmpDir is empty and no addSubDir is given, fname stays empty and the
 				// built name is discarded.
-				string text = IsSourceSide ? parentPosition.ParentAuftrag.Source.TmpDir : parentPosition.ParentAuftrag.Destination.TmpDir;
+				string tmpDir = IsSourceSide ? parentPosition.ParentAuftrag.Source.TmpDir : parentPosition.ParentAuftrag.Destination.TmpDir;
 				if (!string.IsNullOrEmpty(addSubDir))
 				{
-					if (string.IsNullOrEmpty(text))
+					if (string.IsNullOrEmpty(tmpDir))
 					{
 						var pe = (IsSourceSide ? parentPosition.ParentAuftrag.Source : parentPosition.ParentAuftrag.Destination) as PositionEntry;
-						text = pe.TmpDirCreated;
+						tmpDir = pe.TmpDirCreated;
 					}
-					text = Path.Combine(text, addSubDir);
+					tmpDir = Path.Combine(tmpDir, addSubDir);
 				}
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(tmpDir))
 				{
 					if (dnstSelection != null)
 					{
-						text = Path.Combine(text, ReplaceKeyPlaceHolder(dnstSelection.SubDir));
+						tmpDir = Path.Combine(tmpDir, ReplaceKeyPlaceHolder(dnstSelection.SubDir));
 					}
-					fname = Path.Combine(text, stringBuilder.ToString());
+					fname = Path.Combine(tmpDir, stringBuilder.ToString());
 				}
 			}
 			else if (!File.Exists(fname))

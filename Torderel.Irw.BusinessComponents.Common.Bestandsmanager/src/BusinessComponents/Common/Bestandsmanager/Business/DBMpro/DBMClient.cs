@@ -123,10 +123,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.DBMpro
             {
                scope.ExtraTrace( result.ToString() );
             }
-            Result result2 = Array.Find<Result>( results, ( Result res ) => !res.Succeeded );
-            if ( result2 != null && srbd != null )
+            Result failedResult = Array.Find<Result>( results, ( Result res ) => !res.Succeeded );
+            if ( failedResult != null && srbd != null )
             {
-               ErrorHelper.AddException( srbd, result2.Excep );
+               ErrorHelper.AddException( srbd, failedResult.Excep );
             }
          }
       }

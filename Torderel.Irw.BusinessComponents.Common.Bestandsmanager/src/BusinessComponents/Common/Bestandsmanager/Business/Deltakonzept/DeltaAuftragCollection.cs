@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using KernelInterface = Torderel.Irw.Kernel;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
@@ -1677,7 +1678,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
                                         // only in resultInner.
                                         if (param != null)
                                         {
-                                            DataAccess.WriteBestandsprotokoll(auftrag.OB.DatabaseInfo, auftrag.OB, 100, param.ActionName,
+                                            DataAccess.WriteBestandsprotokoll(auftrag.OB.DatabaseInfo, auftrag.OB, DeConst10144Bestprottyp.Bestandsmanager, param.ActionName,
                                                 String.Concat("Exception ", auftrag.ObjektName, "/",
                                                 auftrag.SendeNrBm), null);
                                         }

@@ -18,6 +18,7 @@ using Torderel.Framework.Diagnostics.RealTimeTracing;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Data.Interface;
 using Torderel.Irw.SystemComponents.Data.MetaData.Interface;
@@ -650,7 +651,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
 							transactionNr = reader1.GetInt32(0);
 							// Aktion 320 marks the client as inactive. Any other action means the
 							// entry is not an inactivity.
-							isInactiv = reader1.GetInt32(1) == 320;
+							isInactiv = reader1.GetInt32(1) == DeConst10144Bestprottyp.Mandat_Im_Rz_Deaktivieren;
 							isRZI = string.Compare(reader1.GetString(2), "RZI", StringComparison.InvariantCultureIgnoreCase) == 0;
 						}
 					}

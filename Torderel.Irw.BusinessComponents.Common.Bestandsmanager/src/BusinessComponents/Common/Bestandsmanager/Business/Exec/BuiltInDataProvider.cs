@@ -17,6 +17,7 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
@@ -1150,7 +1151,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                     // Bestandsprotokoll entry is written with Aktion 303 and LfdNr
                                     // set to ObjektNr.
                                     var tmpSelection = deltaAuftrag.Action.FindSelection(satzart, null, objektName);
-                                    DataAccess.ExecuteStoredProcedure(contextBmj.DatabaseInfo, "torderel.p_p_IRW_WriteBestandsprotokoll", new object[] { "Aktion", 303, "AktionInfo", "ImportRZ-" + objektName, "bnr", contextBmj.Consult, "mnr", contextBmj.Client, "WJ", contextBmj.WjBegin, "ZmsdNr", null, "Typ", (tmpSelection != null && tmpSelection.VerwaltTyp != 0) ? tmpSelection.VerwaltTyp : deltaAuftrag.OB.Typ, "LfdNr", objektNr, "Username", System.Environment.UserName, "VersionInfo", versionInfo });
+                                    DataAccess.ExecuteStoredProcedure(contextBmj.DatabaseInfo, "torderel.p_p_IRW_WriteBestandsprotokoll", new object[] { "Aktion", DeConst10144Bestprottyp.Daten_Senden_Sendenr, "AktionInfo", "ImportRZ-" + objektName, "bnr", contextBmj.Consult, "mnr", contextBmj.Client, "WJ", contextBmj.WjBegin, "ZmsdNr", null, "Typ", (tmpSelection != null && tmpSelection.VerwaltTyp != 0) ? tmpSelection.VerwaltTyp : deltaAuftrag.OB.Typ, "LfdNr", objektNr, "Username", System.Environment.UserName, "VersionInfo", versionInfo });
                                 }
                             }
                         } while (ostrmLen > 0);

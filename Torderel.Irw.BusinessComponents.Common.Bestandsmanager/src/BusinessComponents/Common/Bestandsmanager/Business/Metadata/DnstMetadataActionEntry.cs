@@ -255,12 +255,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
 		{
 			get
 			{
-				bool? nullable = this.deleteZM;
-				if (!nullable.HasValue)
+				if (!this.deleteZM.HasValue)
 				{
 					return false;
 				}
-				return nullable.GetValueOrDefault();
+				return this.deleteZM.GetValueOrDefault();
 			}
 		}
 
@@ -269,12 +268,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
 		{
 			get
 			{
-				bool? nullable = copy2Recycler;
-				if (!nullable.HasValue)
+				if (!copy2Recycler.HasValue)
 				{
 					return false;
 				}
-				return nullable.GetValueOrDefault();
+				return copy2Recycler.GetValueOrDefault();
 			}
 		}
 
@@ -283,12 +281,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
 		{
 			get
 			{
-				bool? nullable = cleanupDeletedData;
-				if (!nullable.HasValue)
+				if (!cleanupDeletedData.HasValue)
 				{
 					return false;
 				}
-				return nullable.GetValueOrDefault();
+				return cleanupDeletedData.GetValueOrDefault();
 			}
 		}
 

@@ -164,18 +164,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 {
                     importWith = this.importWithSTP;
                 }
-                bool flag = this.importWithTMP != null;
-                if (flag)
+                if (this.importWithTMP != null)
                 {
-                    bool flag2 = !string.IsNullOrEmpty(this.importWithTMP.Key);
-                    if (flag2)
+                    if (!string.IsNullOrEmpty(this.importWithTMP.Key))
                     {
                         // The leading comma is always written, even without a procedure part. For
                         // example, importWithSTP "x.p_Imp" with key "Tmp" and value "A" gives
                         // "x.p_Imp,Tmp:A", and with no importWithSTP it gives ",Tmp:A".
                         importWith = (importWith ?? string.Empty) + "," + this.importWithTMP.Key;
-                        bool flag3 = !string.IsNullOrEmpty(this.importWithTMP.GetString());
-                        if (flag3)
+                        if (!string.IsNullOrEmpty(this.importWithTMP.GetString()))
                         {
                             importWith = importWith + ":" + this.importWithTMP.GetString();
                         }
@@ -185,36 +182,32 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             }
             set
             {
-                bool flag = !string.IsNullOrEmpty(value);
-                if (flag)
+                if (!string.IsNullOrEmpty(value))
                 {
-                    bool flag2 = value.IndexOf(",") >= 0;
-                    if (flag2)
+                    if (value.IndexOf(",") >= 0)
                     {
                         // The split is delegated to DnstMetadataHlp. Only the position of each
                         // entry matters below: index 0 and index 1.
                         KeyValueList keyValueList = DnstMetadataHlp.SplitKeyAliasValueList(value);
-                        int num = 0;
+                        int entryIndex = 0;
                         foreach (KeyValue current in keyValueList.Entries)
                         {
                             // The first entry counts as the procedure name only if its key
                             // contains ".p_", compared case-insensitively. Otherwise it is
                             // skipped, and the second entry still becomes importWithTMP. Entries
                             // after the second are ignored.
-                            bool flag3 = num == 0 && !string.IsNullOrEmpty(current.Key) && current.Key.IndexOf(".p_", StringComparison.CurrentCultureIgnoreCase) >= 0;
-                            if (flag3)
+                            if (entryIndex == 0 && !string.IsNullOrEmpty(current.Key) && current.Key.IndexOf(".p_", StringComparison.CurrentCultureIgnoreCase) >= 0)
                             {
                                 this.importWithSTP = current.Key;
                             }
                             else
                             {
-                                bool flag4 = num == 1;
-                                if (flag4)
+                                if (entryIndex == 1)
                                 {
                                     this.importWithTMP = current;
                                 }
                             }
-                            num++;
+                            entryIndex++;
                         }
                     }
                     else
@@ -355,13 +348,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             get
             {
                 string movedText = null;
-                bool flag = moved != null && moved.Value != null;
-                if (flag)
+                if (moved != null && moved.Value != null)
                 {
                     movedText = moved.GetString();
                 }
-                bool flag2 = moved != null && moved.Value2 != null;
-                if (flag2)
+                if (moved != null && moved.Value2 != null)
                 {
                     // Appends Value2 after a colon. With only Value2 set the text starts with ":",
                     // because movedText is null there.
@@ -371,8 +362,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             }
             set
             {
-                bool flag = !string.IsNullOrEmpty(value);
-                if (flag)
+                if (!string.IsNullOrEmpty(value))
                 {
                     KeyValueList keyValueList = DnstMetadataHlp.SplitKeyAliasValueList(value);
                     // Each entry replaces moved, so with several entries only the last one
@@ -412,16 +402,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             get
             {
                 KeyValueList localWhereClause = this.WhereClauseLocal;
-                bool flag = localWhereClause != null;
                 KeyValueList result;
-                if (flag)
+                if (localWhereClause != null)
                 {
                     result = localWhereClause;
                 }
                 else
                 {
-                    bool flag2 = this.Parent == null;
-                    if (flag2)
+                    if (this.Parent == null)
                     {
                         result = null;
                     }
@@ -443,11 +431,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = this.whereClause == null;
-                if (flag)
+                if (this.whereClause == null)
                 {
-                    bool flag2 = !string.IsNullOrEmpty(this.WhereClauseXml);
-                    if (flag2)
+                    if (!string.IsNullOrEmpty(this.WhereClauseXml))
                     {
                         this.whereClause = DnstMetadataHlp.SplitWhereClause(this.WhereClauseXml);
                     }
@@ -455,8 +441,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                     {
                         // An explicitly empty Where gives an empty list, not null, so it blocks
                         // inheritance from Parent.
-                        bool emptyLocalWhereClause = this.EmptyLocalWhereClause;
-                        if (emptyLocalWhereClause)
+                        if (this.EmptyLocalWhereClause)
                         {
                             this.whereClause = new KeyValueList();
                         }
@@ -487,9 +472,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = string.IsNullOrEmpty(this.VerifyColumnsXml) && this.Parent != null;
                 string result;
-                if (flag)
+                if (string.IsNullOrEmpty(this.VerifyColumnsXml) && this.Parent != null)
                 {
                     result = this.Parent.VerifyColumns;
                 }
@@ -548,12 +532,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = !this.category.HasValue;
                 DataCategory result;
-                if (flag)
+                if (!this.category.HasValue)
                 {
-                    bool flag2 = this.Parent == null;
-                    if (flag2)
+                    if (this.Parent == null)
                     {
                         result = DataCategory.SaveData;
                     }
@@ -627,9 +609,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = !string.IsNullOrEmpty(this.ImportCheckXml) && this.ImportCheckXml.IndexOf(".p_", StringComparison.CurrentCultureIgnoreCase) > 0;
                 string result;
-                if (flag)
+                if (!string.IsNullOrEmpty(this.ImportCheckXml) && this.ImportCheckXml.IndexOf(".p_", StringComparison.CurrentCultureIgnoreCase) > 0)
                 {
                     result = this.ImportCheckXml;
                 }
@@ -662,12 +643,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = !this.useMetaWhereClause.HasValue;
                 bool result;
-                if (flag)
+                if (!this.useMetaWhereClause.HasValue)
                 {
-                    bool flag2 = this.Parent == null;
-                    if (flag2)
+                    if (this.Parent == null)
                     {
                         result = false;
                     }
@@ -725,8 +704,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 bool result;
                 if (this.correctGueltigkeitOnImport.HasValue)
                 {
-                    bool valueOrDefault = this.correctGueltigkeitOnImport.GetValueOrDefault();
-                    result = valueOrDefault;
+                    result = this.correctGueltigkeitOnImport.GetValueOrDefault();
                 }
                 else
                 {
@@ -743,8 +721,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 bool result;
                 if (this.correctRzUebernahme.HasValue)
                 {
-                    bool valueOrDefault = this.correctRzUebernahme.GetValueOrDefault();
-                    result = valueOrDefault;
+                    result = this.correctRzUebernahme.GetValueOrDefault();
                 }
                 else
                 {
@@ -761,8 +738,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 bool result;
                 if (this.correctImport.HasValue)
                 {
-                    bool valueOrDefault = this.correctImport.GetValueOrDefault();
-                    result = valueOrDefault;
+                    result = this.correctImport.GetValueOrDefault();
                 }
                 else
                 {
@@ -781,17 +757,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = null == this.moved;
                 int result;
-                if (flag)
+                if (null == this.moved)
                 {
                     result = -1;
                 }
                 else
                 {
                     int? movedValue = this.moved.GetInt32();
-                    bool flag2 = !movedValue.HasValue;
-                    if (flag2)
+                    if (!movedValue.HasValue)
                     {
                         result = -1;
                     }
@@ -813,9 +787,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = this.moved == null || this.moved.Value2 == null || (int)this.moved.Value2 < 0;
                 int? result;
-                if (flag)
+                if (this.moved == null || this.moved.Value2 == null || (int)this.moved.Value2 < 0)
                 {
                     result = null;
                 }
@@ -837,27 +810,22 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = this.existenceCheck == null;
-                if (flag)
+                if (this.existenceCheck == null)
                 {
-                    string text = (string.IsNullOrEmpty(this.ExistenceXml) && null != this.Parent) ? this.Parent.ExistenceXml : this.ExistenceXml;
-                    bool flag2 = !string.IsNullOrEmpty(text);
-                    if (flag2)
+                    string existenceText = (string.IsNullOrEmpty(this.ExistenceXml) && null != this.Parent) ? this.Parent.ExistenceXml : this.ExistenceXml;
+                    if (!string.IsNullOrEmpty(existenceText))
                     {
-                        KeyValue existenceEntry = DnstMetadataHlp.SplitKeyValue(text, false);
+                        KeyValue existenceEntry = DnstMetadataHlp.SplitKeyValue(existenceText, false);
                         this.existenceCheck = new DnstMetadataExistence((ExistenceCheck)DnstMetadataHlp.EnumParse(typeof(ExistenceCheck), existenceEntry.Key));
-                        bool flag3 = !string.IsNullOrEmpty(existenceEntry.Alias);
-                        if (flag3)
+                        if (!string.IsNullOrEmpty(existenceEntry.Alias))
                         {
                             this.existenceCheck.TableName = existenceEntry.Alias;
                         }
-                        bool flag4 = existenceEntry.Value != null;
-                        if (flag4)
+                        if (existenceEntry.Value != null)
                         {
                             this.existenceCheck.FieldName = existenceEntry.Value.ToString();
                         }
-                        bool flag5 = existenceEntry.Value2 != null;
-                        if (flag5)
+                        if (existenceEntry.Value2 != null)
                         {
                             // int.Parse throws FormatException if the second value is not an
                             // integer.
@@ -896,9 +864,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = this.tableData == null;
                 string result;
-                if (flag)
+                if (this.tableData == null)
                 {
                     result = this.TableName;
                 }
@@ -917,9 +884,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             get
             {
-                bool flag = null == this.tableData;
                 int result;
-                if (flag)
+                if (null == this.tableData)
                 {
                     result = 0;
                 }
@@ -1012,9 +978,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         internal static Compression GetCompression(string compressionName)
         {
             Compression? compression = string.IsNullOrEmpty(compressionName) ? null : (Compression?)DnstMetadataHlp.EnumParse(typeof(Compression), compressionName);
-            bool flag = !compression.HasValue;
             Compression result;
-            if (flag)
+            if (!compression.HasValue)
             {
                 result = Compression.None;
             }
@@ -1040,23 +1005,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         internal static Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm? GetCompressionPrg(Compression currentCompression)
         {
-            bool flag = currentCompression == Compression.RZ;
             Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm? result;
-            if (flag)
+            if (currentCompression == Compression.RZ)
             {
                 result = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm?(Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm.CompressWithRzCompression);
             }
             else
             {
-                bool flag2 = currentCompression == Compression.CC;
-                if (flag2)
+                if (currentCompression == Compression.CC)
                 {
                     result = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm?(Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm.CompressWithCCCompression);
                 }
                 else
                 {
-                    bool flag3 = currentCompression == Compression.GZ;
-                    if (flag3)
+                    if (currentCompression == Compression.GZ)
                     {
                         result = new Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm?(Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compression.DnstCompression.eDnstCompressionProgramm.CompressWithGZip);
                     }
@@ -1085,22 +1047,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         internal bool IsSupportedMethod(string dpName, string dpMethod)
         {
             bool result = true;
-            bool flag = !string.IsNullOrEmpty(dpName) && !string.IsNullOrEmpty(dpMethod) && !string.IsNullOrEmpty(this.Supported);
-            if (flag)
+            if (!string.IsNullOrEmpty(dpName) && !string.IsNullOrEmpty(dpMethod) && !string.IsNullOrEmpty(this.Supported))
             {
                 result = false;
                 KeyValueList keyValueList = DnstMetadataHlp.SplitKeyValueList(this.Supported, false);
                 foreach (KeyValue current in keyValueList.Entries)
                 {
-                    bool flag2 = !result && !string.IsNullOrEmpty(current.Key);
-                    if (flag2)
+                    if (!result && !string.IsNullOrEmpty(current.Key))
                     {
                         // An entry without alias matches the method name alone. An entry with
                         // alias must match the provider in its key and the method in its alias.
                         // For example, an entry with key "A" and alias "Read" allows only provider
                         // "A" with method "Read". Both comparisons ignore case.
-                        bool flag3 = (string.IsNullOrEmpty(current.Alias) && dpMethod.Equals(current.Key, StringComparison.OrdinalIgnoreCase)) || (!string.IsNullOrEmpty(current.Alias) && dpName.Equals(current.Key, StringComparison.OrdinalIgnoreCase) && dpMethod.Equals(current.Alias, StringComparison.OrdinalIgnoreCase));
-                        if (flag3)
+                        if ((string.IsNullOrEmpty(current.Alias) && dpMethod.Equals(current.Key, StringComparison.OrdinalIgnoreCase)) || (!string.IsNullOrEmpty(current.Alias) && dpName.Equals(current.Key, StringComparison.OrdinalIgnoreCase) && dpMethod.Equals(current.Alias, StringComparison.OrdinalIgnoreCase)))
                         {
                             result = true;
                         }
@@ -1115,11 +1074,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         internal bool IsSuppressedColumn(string fldName)
         {
-            bool flag = this.suppressedColumnList == null;
-            if (flag)
+            if (this.suppressedColumnList == null)
             {
-                bool flag2 = !string.IsNullOrEmpty(this.SuppressedColumnsXml);
-                if (flag2)
+                if (!string.IsNullOrEmpty(this.SuppressedColumnsXml))
                 {
                     this.suppressedColumnList = DnstMetadataHlp.SplitKeyAliasValueList(this.SuppressedColumnsXml);
                 }
@@ -1127,8 +1084,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 {
                     // An explicit empty attribute caches an empty list, which suppresses nothing
                     // and also blocks the parent's list.
-                    bool flag3 = this.SuppressedColumnsXml == string.Empty;
-                    if (flag3)
+                    if (this.SuppressedColumnsXml == string.Empty)
                     {
                         this.suppressedColumnList = new KeyValueList();
                     }
@@ -1144,13 +1100,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         internal bool Create(DatabaseAccess dataAccess, DatabaseInfo dbInfo, string selectionName, IExtendedMappedDataObjectList moList, IDataReader curTable)
         {
             bool result = true;
-            bool flag = string.IsNullOrEmpty(this.AliasName);
-            if (flag)
+            if (string.IsNullOrEmpty(this.AliasName))
             {
                 this.AliasName = selectionName;
             }
-            bool flag2 = this.DataType == DataType.Database;
-            if (flag2)
+            if (this.DataType == DataType.Database)
             {
                 // Because AliasName was just defaulted, the name passed on is selectionName when
                 // given, else the existing alias, else TableName. The select is built even when
@@ -1179,50 +1133,43 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         internal void AddToWhere(DatabaseAccess dataAccess, IDataSource dataSource, IConditionCollection whereCondition, KeyValueList whereList, bool onlyBMJ)
         {
             ITable tableSource = DnstMetadataSelection.GetTableSource(dataSource);
-            bool flag = null != this.WhereClause && null != tableSource;
-            if (flag)
+            if (null != this.WhereClause && null != tableSource)
             {
                 foreach (KeyValue current in this.WhereClause.EntriesWithParents)
                 {
-                    string text = null;
+                    string columnName = null;
                     // The entry key is used as the column if it is a known field; otherwise the
                     // alias is tried. Entries matching neither are skipped.
-                    bool flag2 = this.IsValidField(current.Key);
-                    if (flag2)
+                    if (this.IsValidField(current.Key))
                     {
-                        text = current.Key;
+                        columnName = current.Key;
                     }
                     else
                     {
-                        bool flag3 = !string.IsNullOrEmpty(current.Alias) && this.IsValidField(current.Alias);
-                        if (flag3)
+                        if (!string.IsNullOrEmpty(current.Alias) && this.IsValidField(current.Alias))
                         {
-                            text = current.Alias;
+                            columnName = current.Alias;
                         }
                     }
-                    bool flag4 = !string.IsNullOrEmpty(text);
-                    if (flag4)
+                    if (!string.IsNullOrEmpty(columnName))
                     {
                         // With onlyBMJ only the columns MdtId, WJ and WjId (case-insensitive) are
                         // filtered, so a caller can restrict the result to those columns alone.
-                        bool flag5 = !onlyBMJ || text.Equals("MdtId", StringComparison.OrdinalIgnoreCase) || text.Equals("WJ", StringComparison.OrdinalIgnoreCase) || text.Equals("WjId", StringComparison.OrdinalIgnoreCase);
-                        if (flag5)
+                        if (!onlyBMJ || columnName.Equals("MdtId", StringComparison.OrdinalIgnoreCase) || columnName.Equals("WJ", StringComparison.OrdinalIgnoreCase) || columnName.Equals("WjId", StringComparison.OrdinalIgnoreCase))
                         {
                             KeyValue keyValue = null;
-                            bool flag6 = !string.IsNullOrEmpty(current.Alias);
                             // The runtime value is looked up first by the alias alone, then by key
                             // plus alias. keyValue may remain null, in which case only the
                             // configured entry is applied.
-                            if (flag6)
+                            if (!string.IsNullOrEmpty(current.Alias))
                             {
                                 keyValue = whereList.Find(current.Alias, null);
                             }
-                            bool flag7 = null == keyValue;
-                            if (flag7)
+                            if (null == keyValue)
                             {
                                 keyValue = whereList.Find(current.Key, current.Alias);
                             }
-                            this.AddToWhere(dataAccess, whereCondition, tableSource, text, keyValue, current);
+                            this.AddToWhere(dataAccess, whereCondition, tableSource, columnName, keyValue, current);
                         }
                     }
                 }
@@ -1236,15 +1183,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         internal void AddToWhere(DatabaseAccess dataAccess, ISelectStatement sel, KeyValueList whereList)
         {
-            bool flag = null != sel && null != whereList;
-            if (flag)
+            if (null != sel && null != whereList)
             {
                 ITable tableSource = DnstMetadataSelection.GetTableSource(sel.From);
                 foreach (DnstMetadataSelectField current in this.FieldList)
                 {
                     KeyValue keyValue = whereList.Find(current.FieldName, current.FieldAlias);
-                    bool flag2 = null != keyValue;
-                    if (flag2)
+                    if (null != keyValue)
                     {
                         IField fieldByName = sel.SelectFields.GetFieldByName(current.FieldName);
                         this.AddToWhere(dataAccess, sel.Where, tableSource, current.FieldName, keyValue, null);
@@ -1261,11 +1206,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         {
             for (int i = 0; i < this.fieldList.Count; i++)
             {
-                bool isPrimaryKey = this.fieldList[i].IsPrimaryKey;
-                if (isPrimaryKey)
+                if (this.fieldList[i].IsPrimaryKey)
                 {
-                    bool flag = withMdtIdWJ || (this.fieldList[i].FieldType != DnstMetadataSelectField.DnstFieldType.MdtId && this.fieldList[i].FieldType != DnstMetadataSelectField.DnstFieldType.Wj);
-                    if (flag)
+                    if (withMdtIdWJ || (this.fieldList[i].FieldType != DnstMetadataSelectField.DnstFieldType.MdtId && this.fieldList[i].FieldType != DnstMetadataSelectField.DnstFieldType.Wj))
                     {
                         return true;
                     }
@@ -1283,15 +1226,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             bool result;
             for (int i = 0; i < this.fieldList.Count; i++)
             {
-                bool flag = this.fieldList[i].FieldName.Equals(fldName, StringComparison.OrdinalIgnoreCase);
-                if (flag)
+                if (this.fieldList[i].FieldName.Equals(fldName, StringComparison.OrdinalIgnoreCase))
                 {
                     result = true;
                     return result;
                 }
             }
-            bool flag2 = null != this.WhereClause && null != this.WhereClause.Find(fldName);
-            if (flag2)
+            if (null != this.WhereClause && null != this.WhereClause.Find(fldName))
             {
                 result = true;
             }
@@ -1310,8 +1251,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             bool result;
             foreach (DnstMetadataSelectField current in this.fieldList)
             {
-                bool flag = null == filterValueList.Find(current.FieldName, current.FieldAlias);
-                if (flag)
+                if (null == filterValueList.Find(current.FieldName, current.FieldAlias))
                 {
                     result = false;
                     return result;
@@ -1327,9 +1267,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         internal DnstMetadataSelectField GetFieldByOrdinal(int fldNr)
         {
-            bool flag = this.fieldList == null || this.fieldList.Count <= fldNr;
             DnstMetadataSelectField result;
-            if (flag)
+            if (this.fieldList == null || this.fieldList.Count <= fldNr)
             {
                 result = null;
             }
@@ -1349,8 +1288,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             DnstMetadataSelectField result;
             foreach (DnstMetadataSelectField current in this.fieldList)
             {
-                bool flag = (!string.IsNullOrEmpty(fldName) && current.FieldName.Equals(fldName, StringComparison.OrdinalIgnoreCase)) || (!string.IsNullOrEmpty(fldAlias) && current.FieldAlias.Equals(fldAlias, StringComparison.OrdinalIgnoreCase));
-                if (flag)
+                if ((!string.IsNullOrEmpty(fldName) && current.FieldName.Equals(fldName, StringComparison.OrdinalIgnoreCase)) || (!string.IsNullOrEmpty(fldAlias) && current.FieldAlias.Equals(fldAlias, StringComparison.OrdinalIgnoreCase)))
                 {
                     result = current;
                     return result;
@@ -1367,8 +1305,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         internal static ITable GetTableSource(IDataSource dataSource)
         {
             ITable result = dataSource as ITable;
-            bool flag = null == result;
-            if (flag)
+            if (null == result)
             {
                 foreach (IDataSource current in dataSource.InnerSources)
                 {
@@ -1389,19 +1326,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         private void AddToWhere(DatabaseAccess dataAccess, IConditionCollection whereCondition, ITable curTable, string fldName, KeyValue entry1, KeyValue entry2)
         {
-            bool flag = null != whereCondition && null != curTable;
-            if (flag)
+            if (null != whereCondition && null != curTable)
             {
-                bool flag2 = null != entry1 || null != entry2;
-                if (flag2)
+                if (null != entry1 || null != entry2)
                 {
-                    bool flag3 = !string.IsNullOrEmpty(fldName);
-                    if (flag3)
+                    if (!string.IsNullOrEmpty(fldName))
                     {
                         // Where="" adds a condition comparing the field expression "1" with 1,
                         // which holds for every row, and ignores all values.
-                        bool emptyLocalWhereClause = this.EmptyLocalWhereClause;
-                        if (emptyLocalWhereClause)
+                        if (this.EmptyLocalWhereClause)
                         {
                             IField field = curTable.CreateField("1", string.Empty);
                             whereCondition.And.Compare(field, 1, CompareType.Equal);
@@ -1411,29 +1344,25 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                             object value = null;
                             object value2 = null;
                             CompareType compareType = CompareType.Equal;
-                            bool flag4 = false;
-                            bool flag5 = false;
+                            bool addConfiguredEntryAfter = false;
+                            bool useDateRangeOverlap = false;
                             // Runtime values come first. Configured values may replace them below,
                             // or be added as a second condition.
-                            bool flag6 = null != entry1 && null != entry1.Value;
-                            if (flag6)
+                            if (null != entry1 && null != entry1.Value)
                             {
                                 value = entry1.Value;
                                 value2 = entry1.Value2;
                                 compareType = entry1.CompareType;
                             }
-                            bool flag7 = null != entry2;
-                            if (flag7)
+                            if (null != entry2)
                             {
-                                bool flag8 = null != entry2.Value;
-                                if (flag8)
+                                if (null != entry2.Value)
                                 {
                                     // The configured entry replaces the runtime one if it compares
                                     // Equal, if there is no runtime entry, or if UseMetaWhere is
                                     // set. Otherwise the runtime condition is written first and
-                                    // flag4 makes the configured one follow.
-                                    bool flag9 = entry2.CompareType == CompareType.Equal || null == entry1 || this.UseMetaWhereClause;
-                                    if (flag9)
+                                    // addConfiguredEntryAfter makes the configured one follow.
+                                    if (entry2.CompareType == CompareType.Equal || null == entry1 || this.UseMetaWhereClause)
                                     {
                                         value = entry2.Value;
                                         value2 = entry2.Value2;
@@ -1441,16 +1370,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                                     }
                                     else
                                     {
-                                        flag4 = true;
-                                        flag5 = (entry2.CompareType == CompareType.Like);
-                                        bool flag10 = flag5;
-                                        if (flag10)
+                                        addConfiguredEntryAfter = true;
+                                        useDateRangeOverlap = (entry2.CompareType == CompareType.Like);
+                                        if (useDateRangeOverlap)
                                         {
                                             // A configured Like without "%" turns the runtime
                                             // value into a date-range overlap test instead of a
                                             // second condition. entry2.Value is known to be
                                             // non-null here.
-                                            flag5 = (null == entry2.Value || !entry2.Value.ToString().Contains("%"));
+                                            useDateRangeOverlap = (null == entry2.Value || !entry2.Value.ToString().Contains("%"));
                                         }
                                     }
                                 }
@@ -1458,48 +1386,42 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                                 {
                                     // A configured entry without a value only changes the
                                     // comparison operator used with the runtime value.
-                                    bool flag11 = null == entry2.Value && compareType != entry2.CompareType;
-                                    if (flag11)
+                                    if (null == entry2.Value && compareType != entry2.CompareType)
                                     {
                                         compareType = entry2.CompareType;
                                     }
                                 }
                             }
-                            bool flag12 = value != null;
-                            if (flag12)
+                            if (value != null)
                             {
-                                IField field2 = curTable.CreateField(fldName, string.Empty);
-                                bool flag13 = null != field2;
-                                if (flag13)
+                                IField whereField = curTable.CreateField(fldName, string.Empty);
+                                if (null != whereField)
                                 {
                                     // Overlap test: fldName <= (value2 ?? value) and DatumBis >=
                                     // (value ?? value2). For example, a runtime value of 5 with no
-                                    // second value gives fldName <= 5 AND DatumBis >= 5. flag4 is
-                                    // cleared, so the Like entry itself is not added.
-                                    bool flag14 = flag5;
-                                    if (flag14)
+                                    // second value gives fldName <= 5 AND DatumBis >= 5. addConfiguredEntryAfter
+                                    // is cleared, so the Like entry itself is not added.
+                                    if (useDateRangeOverlap)
                                     {
                                         IAndCondition andCondition = dataAccess.SelectionService.CreateAndCondition();
-                                        andCondition.Add(field2.Compare(value2 ?? value, CompareType.SmallerEqual));
-                                        field2 = curTable.CreateField("DatumBis", string.Empty);
-                                        andCondition.Add(field2.Compare(value ?? value2, CompareType.BiggerEqual));
+                                        andCondition.Add(whereField.Compare(value2 ?? value, CompareType.SmallerEqual));
+                                        whereField = curTable.CreateField("DatumBis", string.Empty);
+                                        andCondition.Add(whereField.Compare(value ?? value2, CompareType.BiggerEqual));
                                         whereCondition.And.Add(andCondition);
-                                        flag4 = false;
+                                        addConfiguredEntryAfter = false;
                                     }
                                     else
                                     {
-                                        bool flag15 = null == value2;
-                                        if (flag15)
+                                        if (null == value2)
                                         {
                                             // Null, empty text and Guid.Empty add no condition at
                                             // all.
-                                            bool flag16 = null != value && !string.IsNullOrEmpty(value.ToString()) && (!(value is Guid) || (Guid)value != Guid.Empty);
-                                            if (flag16)
+                                            if (null != value && !string.IsNullOrEmpty(value.ToString()) && (!(value is Guid) || (Guid)value != Guid.Empty))
                                             {
                                                 // Guids are compared as their string form. The
                                                 // literal text '' (two quotes) stands for an
                                                 // empty-string comparison.
-                                                whereCondition.And.Compare(field2, value is Guid ? value.ToString() : (value.Equals("''") ? string.Empty : value), compareType);
+                                                whereCondition.And.Compare(whereField, value is Guid ? value.ToString() : (value.Equals("''") ? string.Empty : value), compareType);
                                             }
                                         }
                                         else
@@ -1507,28 +1429,26 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                                             // With two values, the WJ column is compared for
                                             // equality with the first value only, unless the setup
                                             // asks to export WJ tables with start and end.
-                                            bool flag17 = !dataAccess.DiensteService.Setup.SetupXml.ExportWjTablesWithWjBegEnd && fldName.Equals("WJ", StringComparison.OrdinalIgnoreCase);
-                                            if (flag17)
+                                            if (!dataAccess.DiensteService.Setup.SetupXml.ExportWjTablesWithWjBegEnd && fldName.Equals("WJ", StringComparison.OrdinalIgnoreCase))
                                             {
-                                                whereCondition.And.Compare(field2, value, CompareType.Equal);
+                                                whereCondition.And.Compare(whereField, value, CompareType.Equal);
                                             }
                                             else
                                             {
                                                 // Otherwise both ends are inclusive: value <= field
                                                 // <= value2.
-                                                whereCondition.And.Compare(field2, value, CompareType.BiggerEqual);
-                                                whereCondition.And.Compare(field2, value2, CompareType.SmallerEqual);
+                                                whereCondition.And.Compare(whereField, value, CompareType.BiggerEqual);
+                                                whereCondition.And.Compare(whereField, value2, CompareType.SmallerEqual);
                                             }
                                         }
                                     }
                                 }
                             }
-                            bool flag18 = flag4;
                             // Recursion with entry2 as the only entry applies the configured
                             // condition after the runtime one. entry2 is not null here, and since
                             // entry2 is passed as entry1 with no second entry, the recursion runs
                             // at most one level deep.
-                            if (flag18)
+                            if (addConfiguredEntryAfter)
                             {
                                 this.AddToWhere(dataAccess, whereCondition, curTable, fldName, entry2, null);
                             }
@@ -1550,63 +1470,58 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             // The metadata's full table name wins over selectionName.
             table = dataAccess.SelectionService.CreateTable((null != this.tableData) ? this.tableData.FullTableName : selectionName, string.Empty);
             this.CurrentDbSelection.From = table;
-            List<IField> list = new List<IField>();
-            int num = 0;
+            List<IField> selectedFields = new List<IField>();
+            int fieldCount = 0;
             foreach (DnstMetadataSelectField current in this.FieldList)
             {
                 DnstMetadataSelectField.DnstFieldType fieldType = current.FieldType;
                 this.CurrentDbSelection.SelectFields.AddField(current.FieldName);
                 IField field = null;
-                // list[i] is built in step with fieldList[i]; the sort code below depends on that
-                // index alignment.
+                // selectedFields[i] is built in step with fieldList[i]; the sort code below
+                // depends on that index alignment.
                 field = table.CreateField(current.FieldName, string.Empty);
-                list.Add(field);
-                num++;
+                selectedFields.Add(field);
+                fieldCount++;
             }
-            bool flag = null != this.tableData;
-            if (flag)
+            if (null != this.tableData)
             {
-                IFieldData fieldData = null;
-                IField field2 = null;
-                foreach (IFieldData current2 in this.tableData.PrimaryKeyFields)
+                IFieldData delVersionKeyData = null;
+                IField delVersionField = null;
+                foreach (IFieldData keyField in this.tableData.PrimaryKeyFields)
                 {
                     // Key fields are matched to selected fields by exact, case-sensitive name. Key
                     // fields that are not selected add no sort column.
                     for (int i = 0; i < this.fieldList.Count; i++)
                     {
-                        bool flag2 = null != current2 && this.fieldList[i].FieldName.Equals(current2.Name);
-                        if (flag2)
+                        if (null != keyField && this.fieldList[i].FieldName.Equals(keyField.Name))
                         {
                             // A DelVersion key field is kept back instead of being sorted in
                             // place. If several exist, the last one wins.
-                            bool flag3 = this.fieldList[i].FieldType == DnstMetadataSelectField.DnstFieldType.DelVersion;
-                            if (flag3)
+                            if (this.fieldList[i].FieldType == DnstMetadataSelectField.DnstFieldType.DelVersion)
                             {
-                                fieldData = current2;
-                                field2 = list[i];
+                                delVersionKeyData = keyField;
+                                delVersionField = selectedFields[i];
                                 break;
                             }
-                            this.CurrentDbSelection.SortFields.Add(list[i].AsSortField(current2.Ascending ? SortOrder.Ascending : SortOrder.Descending));
+                            this.CurrentDbSelection.SortFields.Add(selectedFields[i].AsSortField(keyField.Ascending ? SortOrder.Ascending : SortOrder.Descending));
                             break;
                         }
                     }
                 }
-                bool flag4 = null != fieldData && null != field2;
-                if (flag4)
+                if (null != delVersionKeyData && null != delVersionField)
                 {
                     // The DelVersion key gets a computed column "DelVersionRz" built with
                     // DataAccessConstants.MaxDelVersionValue. The rows are sorted ascending by it
                     // and then by DelVersion itself, after all other key columns.
-                    ICaseWhenThen caseWhenThen = dataAccess.SelectionService.CreateCaseWhenThenAggregat(field2, DataAccessConstants.MaxDelVersionValue, 0, 1);
+                    ICaseWhenThen caseWhenThen = dataAccess.SelectionService.CreateCaseWhenThenAggregat(delVersionField, DataAccessConstants.MaxDelVersionValue, 0, 1);
                     IForSelect selectField = caseWhenThen.ForSelect("DelVersionRz");
                     this.CurrentDbSelection.SelectFields.Add(selectField);
                     this.CurrentDbSelection.SortFields.Add(selectField, SortOrder.Ascending);
-                    this.CurrentDbSelection.SortFields.Add(field2.AsSortField(fieldData.Ascending ? SortOrder.Ascending : SortOrder.Descending));
+                    this.CurrentDbSelection.SortFields.Add(delVersionField.AsSortField(delVersionKeyData.Ascending ? SortOrder.Ascending : SortOrder.Descending));
                 }
             }
-            // num counts the configured fields, so an empty field list selects all columns.
-            bool flag6 = num == 0;
-            if (flag6)
+            // fieldCount counts the configured fields, so an empty field list selects all columns.
+            if (fieldCount == 0)
             {
                 this.CurrentDbSelection.SelectFields.AddField("*");
             }
@@ -1621,40 +1536,35 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
         /// </summary>
         private bool ReadMetadata(DatabaseAccess dataAccess, DatabaseInfo dbInfo, string selectionName, IExtendedMappedDataObjectList moList, IDataReader curTable)
         {
-            bool flag = true;
+            bool result = true;
             try
             {
                 // Without a name, the mapped type name of moList is used as the table name for the
                 // lookup.
-                bool flag2 = null != moList && string.IsNullOrEmpty(selectionName);
-                if (flag2)
+                if (null != moList && string.IsNullOrEmpty(selectionName))
                 {
                     selectionName = ((IBaseList)moList).MappedType.Name;
                 }
                 // Table metadata is looked up only for the default database or when no database
                 // info is given.
-                bool flag3 = null == dbInfo || dbInfo.DatabaseName == DatabaseInfo.DefaultDatabaseName;
-                if (flag3)
+                if (null == dbInfo || dbInfo.DatabaseName == DatabaseInfo.DefaultDatabaseName)
                 {
                     this.tableData = dataAccess.MetaDataService.Table(selectionName);
                 }
                 // Metadata fields are added only when no fields exist yet, so a list that is
                 // already filled is kept.
-                bool flag4 = this.FieldList.Count == 0 && null != this.tableData;
-                if (flag4)
+                if (this.FieldList.Count == 0 && null != this.tableData)
                 {
                     foreach (IFieldData current in this.tableData.Fields)
                     {
-                        bool flag5 = true;
-                        bool flag6 = null != moList;
-                        if (flag6)
+                        bool isContainerColumn = true;
+                        if (null != moList)
                         {
                             // With a mapped list, only columns that its DataContainer also holds
                             // are selected.
-                            flag5 = moList.DataContainer.Columns.Contains(current.Name);
+                            isContainerColumn = moList.DataContainer.Columns.Contains(current.Name);
                         }
-                        bool flag7 = flag5;
-                        if (flag7)
+                        if (isContainerColumn)
                         {
                             DnstMetadataSelectField dnstMetadataSelectField = new DnstMetadataSelectField();
                             dnstMetadataSelectField.Init(current, this.WhereClause);
@@ -1666,118 +1576,104 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             catch (MetaDataNotFoundException)
             {
             }
-            bool flag8 = null != curTable;
-            if (flag8)
+            if (null != curTable)
             {
                 // Reader columns are appended when no fields were found or no metadata was loaded.
                 // They carry only name and type name, with length and scale 0.
-                bool flag9 = this.FieldList.Count == 0 || null == this.tableData;
-                if (flag9)
+                if (this.FieldList.Count == 0 || null == this.tableData)
                 {
                     for (int i = 0; i < curTable.FieldCount; i++)
                     {
-                        DnstMetadataSelectField dnstMetadataSelectField2 = new DnstMetadataSelectField(curTable.GetName(i), null, curTable.GetDataTypeName(i), 0, 0);
-                        this.FieldList.Add(dnstMetadataSelectField2);
+                        DnstMetadataSelectField readerField = new DnstMetadataSelectField(curTable.GetName(i), null, curTable.GetDataTypeName(i), 0, 0);
+                        this.FieldList.Add(readerField);
                     }
                 }
             }
-            bool flag10 = !string.IsNullOrEmpty(selectionName) && null != dbInfo;
-            if (flag10)
+            if (!string.IsNullOrEmpty(selectionName) && null != dbInfo)
             {
                 // The schema is read when still no fields exist, or for an IRW database whose
                 // table is missing from metadata.
-                bool flag11 = this.FieldList.Count == 0 || (dbInfo.IsIrwDatabase() && null == this.tableData);
-                if (flag11)
+                if (this.FieldList.Count == 0 || (dbInfo.IsIrwDatabase() && null == this.tableData))
                 {
-                    flag = this.ReadDatabaseSchema(dataAccess, dbInfo, selectionName);
+                    result = this.ReadDatabaseSchema(dataAccess, dbInfo, selectionName);
                 }
             }
-            bool flag12 = null != this.tableData;
-            if (flag12)
+            if (null != this.tableData)
             {
                 // Loaded metadata overrides the configured alias and table names and completes
                 // every field with metadata.
                 this.AliasName = this.tableData.AliasName;
                 this.TableName = this.tableData.TableName;
-                foreach (DnstMetadataSelectField current2 in this.FieldList)
+                foreach (DnstMetadataSelectField selectField in this.FieldList)
                 {
-                    current2.SetMetadata(this.tableData, null);
+                    selectField.SetMetadata(this.tableData, null);
                 }
             }
             else
             {
-                bool flag13 = string.IsNullOrEmpty(this.AliasName);
-                if (flag13)
+                if (string.IsNullOrEmpty(this.AliasName))
                 {
                     this.AliasName = selectionName;
                 }
             }
-            // Counters for the shape flags. num counts the InsVersion/DelVersion fields, num2 the
-            // numeric DatumVon/DatumBis fields, num3 the numeric Wj fields, and num5 the
+            // Counters for the shape flags: the InsVersion/DelVersion fields, the numeric
+            // DatumVon/DatumBis fields, the numeric Wj fields, the Wj/KostSystem balance and the
             // Stapelidentifikator columns.
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-            int num5 = 0;
-            foreach (DnstMetadataSelectField current3 in this.FieldList)
+            int versionFieldCount = 0;
+            int numericGueltigkeitFieldCount = 0;
+            int numericWjFieldCount = 0;
+            int wjMinusKostSystemCount = 0;
+            int stapelidentifikatorFieldCount = 0;
+            foreach (DnstMetadataSelectField selectField in this.FieldList)
             {
-                bool flag14 = current3.FieldType == DnstMetadataSelectField.DnstFieldType.InsVersion || current3.FieldType == DnstMetadataSelectField.DnstFieldType.DelVersion;
-                if (flag14)
+                if (selectField.FieldType == DnstMetadataSelectField.DnstFieldType.InsVersion || selectField.FieldType == DnstMetadataSelectField.DnstFieldType.DelVersion)
                 {
-                    num++;
+                    versionFieldCount++;
                 }
-                bool flag15 = current3.FieldType == DnstMetadataSelectField.DnstFieldType.DatumVon || current3.FieldType == DnstMetadataSelectField.DnstFieldType.DatumBis;
-                if (flag15)
+                if (selectField.FieldType == DnstMetadataSelectField.DnstFieldType.DatumVon || selectField.FieldType == DnstMetadataSelectField.DnstFieldType.DatumBis)
                 {
-                    bool isNumeric = current3.IsNumeric;
-                    if (isNumeric)
+                    if (selectField.IsNumeric)
                     {
-                        num2++;
+                        numericGueltigkeitFieldCount++;
                     }
                 }
-                bool flag16 = current3.FieldType == DnstMetadataSelectField.DnstFieldType.Wj && current3.IsNumeric;
-                if (flag16)
+                if (selectField.FieldType == DnstMetadataSelectField.DnstFieldType.Wj && selectField.IsNumeric)
                 {
-                    num3++;
+                    numericWjFieldCount++;
                 }
-                // num4 adds one per Wj field and subtracts one per KostSystem field. One
-                // KostSystem with no Wj gives -1, so IsDataWithKostSystem is true; one of each
-                // gives 0, which is false.
-                bool flag17 = current3.FieldType == DnstMetadataSelectField.DnstFieldType.Wj;
-                if (flag17)
+                // wjMinusKostSystemCount adds one per Wj field and subtracts one per KostSystem
+                // field. One KostSystem with no Wj gives -1, so IsDataWithKostSystem is true; one
+                // of each gives 0, which is false.
+                if (selectField.FieldType == DnstMetadataSelectField.DnstFieldType.Wj)
                 {
-                    num4++;
+                    wjMinusKostSystemCount++;
                 }
                 else
                 {
-                    bool flag18 = current3.FieldType == DnstMetadataSelectField.DnstFieldType.KostSystem;
-                    if (flag18)
+                    if (selectField.FieldType == DnstMetadataSelectField.DnstFieldType.KostSystem)
                     {
-                        num4--;
+                        wjMinusKostSystemCount--;
                     }
                 }
-                bool flag19 = !string.IsNullOrEmpty(current3.FieldName) && string.Compare(current3.FieldName, "Stapelidentifikator", StringComparison.InvariantCultureIgnoreCase) == 0;
-                if (flag19)
+                if (!string.IsNullOrEmpty(selectField.FieldName) && string.Compare(selectField.FieldName, "Stapelidentifikator", StringComparison.InvariantCultureIgnoreCase) == 0)
                 {
-                    num5++;
+                    stapelidentifikatorFieldCount++;
                 }
             }
             // Exact counts are required: both version fields, both numeric validity fields, and
             // exactly one numeric Wj field. For example, a table with only InsVersion is not
             // treated as versioned.
-            this.IsVersionizedData = (num == 2);
-            this.IsDataWithGueltigkeit = (num2 == 2);
-            this.IsDataWithWJ = (num3 == 1);
+            this.IsVersionizedData = (versionFieldCount == 2);
+            this.IsDataWithGueltigkeit = (numericGueltigkeitFieldCount == 2);
+            this.IsDataWithWJ = (numericWjFieldCount == 1);
             // Table u_wb_8002 is never treated as having validity dates, whatever its fields.
-            bool flag20 = this.IsDataWithGueltigkeit && !string.IsNullOrEmpty(this.TableName) && this.TableName.Equals("u_wb_8002", StringComparison.InvariantCultureIgnoreCase);
-            if (flag20)
+            if (this.IsDataWithGueltigkeit && !string.IsNullOrEmpty(this.TableName) && this.TableName.Equals("u_wb_8002", StringComparison.InvariantCultureIgnoreCase))
             {
                 this.IsDataWithGueltigkeit = false;
             }
-            this.IsDataWithStapelidentifikator = (num5 > 0);
-            this.IsDataWithKostSystem = (num4 < 0);
-            return flag;
+            this.IsDataWithStapelidentifikator = (stapelidentifikatorFieldCount > 0);
+            this.IsDataWithKostSystem = (wjMinusKostSystemCount < 0);
+            return result;
         }
 
         /// <summary>
@@ -1790,7 +1686,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             bool result = false;
             // Captured before the query, so existing fields are never duplicated; the rows then
             // only set the alias and the result.
-            bool flag = this.FieldList.Count == 0;
+            bool addFields = this.FieldList.Count == 0;
             ISelectStatement selectStatement = dataAccess.SelectionService.CreateSelectStatement();
             selectStatement.From = dataAccess.SelectionService.CreateTable("INFORMATION_SCHEMA.COLUMNS", string.Empty);
             selectStatement.SelectFields.AddField("TABLE_SCHEMA");
@@ -1808,26 +1704,24 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             selectStatement.SortFields.Add(field.AsSortField(SortOrder.Ascending));
             // "dbo.T" gives schema "dbo" and table "T", while "T" gives only the table. A name
             // made only of dots gives no parts, and then no filter at all is added.
-            string[] array = selectionName.Split(DnstMetadataSelection.splitTablename, StringSplitOptions.RemoveEmptyEntries);
-            bool flag2 = array.Length > 1;
-            if (flag2)
+            string[] nameParts = selectionName.Split(DnstMetadataSelection.splitTablename, StringSplitOptions.RemoveEmptyEntries);
+            if (nameParts.Length > 1)
             {
                 // SelectFields[0] and [1] are TABLE_SCHEMA and TABLE_NAME, by the order of the
                 // AddField calls above.
-                selectStatement.Where.And.Compare(selectStatement.SelectFields[0], array[0], CompareType.Equal);
+                selectStatement.Where.And.Compare(selectStatement.SelectFields[0], nameParts[0], CompareType.Equal);
             }
-            bool flag3 = array.Length != 0;
-            if (flag3)
+            if (nameParts.Length != 0)
             {
-                selectStatement.Where.And.Compare(selectStatement.SelectFields[1], array[array.Length > 1 ? 1 : 0], CompareType.Equal);
+                selectStatement.Where.And.Compare(selectStatement.SelectFields[1], nameParts[nameParts.Length > 1 ? 1 : 0], CompareType.Equal);
                 // Also accepts tables whose alias in the metadata table-info view equals the name
                 // part, via an Or'ed TABLE_NAME IN (subquery).
-                ISelectStatement selectStatement2 = dataAccess.SelectionService.CreateSelectStatement();
-                selectStatement2.From = dataAccess.SelectionService.CreateTable("TORDEREL.v_irw_Metadata_TableInfo", string.Empty);
-                selectStatement2.SelectFields.AddField("TABLENAME");
-                selectStatement2.Where.And.Compare(((ITable)selectStatement2.From).CreateField("ALIASNAME", string.Empty), array[array.Length > 1 ? 1 : 0], CompareType.Equal);
+                ISelectStatement aliasSelect = dataAccess.SelectionService.CreateSelectStatement();
+                aliasSelect.From = dataAccess.SelectionService.CreateTable("TORDEREL.v_irw_Metadata_TableInfo", string.Empty);
+                aliasSelect.SelectFields.AddField("TABLENAME");
+                aliasSelect.Where.And.Compare(((ITable)aliasSelect.From).CreateField("ALIASNAME", string.Empty), nameParts[nameParts.Length > 1 ? 1 : 0], CompareType.Equal);
                 IField fieldByName = selectStatement.SelectFields.GetFieldByName("TABLE_NAME");
-                IInCondition condition = dataAccess.SelectionService.CreateInCondition(fieldByName, selectStatement2);
+                IInCondition condition = dataAccess.SelectionService.CreateInCondition(fieldByName, aliasSelect);
                 selectStatement.Where.Or.Add(condition);
             }
             using (IDataReader dataReader = dataAccess.ExecuteReader(dbInfo, selectStatement))
@@ -1838,8 +1732,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                     // Only the first row with a schema sets the alias to "schema.table"; once it
                     // contains a dot, later rows leave it unchanged. AliasName must not be null
                     // here.
-                    bool flag4 = this.AliasName.IndexOf('.') < 0 && !dataReader.IsDBNull(0);
-                    if (flag4)
+                    if (this.AliasName.IndexOf('.') < 0 && !dataReader.IsDBNull(0))
                     {
                         this.AliasName = dataReader.GetString(0) + "." + dataReader.GetString(1);
                     }
@@ -1850,8 +1743,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                     // types the provider returns, or they throw InvalidCastException.
                     int fldLen = dataReader.IsDBNull(4) ? (dataReader.IsDBNull(5) ? (dataReader.IsDBNull(6) ? 0 : dataReader.GetInt16(6)) : dataReader.GetByte(5)) : dataReader.GetInt32(4);
                     int fldDec = dataReader.IsDBNull(7) ? 0 : dataReader.GetInt32(7);
-                    bool flag5 = flag;
-                    if (flag5)
+                    if (addFields)
                     {
                         DnstMetadataSelectField dnstMetadataSelectField = new DnstMetadataSelectField(fldName, null, fldTypeName, fldLen, fldDec);
                         this.FieldList.Add(dnstMetadataSelectField);

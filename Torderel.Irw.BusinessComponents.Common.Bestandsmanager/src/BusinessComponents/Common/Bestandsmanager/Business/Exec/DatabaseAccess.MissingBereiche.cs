@@ -59,9 +59,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 				// the previous-year check and the asset-ledger copy.
 				ServiceResultBestandsdienste<bool> existAnlagData = ExistAnlagData(dbInfo, ob);
 				Dictionary<int, ExistingBereiche> dictAbg = new Dictionary<int, ExistingBereiche>();
-				int currTemp = ob.Bnr;
+				int currBnr = ob.Bnr;
 				int currMnr = ob.Mnr;
-				ContextServiceBmjReadParams readParams = new ContextServiceBmjReadParams(currTemp, currMnr, null)
+				ContextServiceBmjReadParams readParams = new ContextServiceBmjReadParams(currBnr, currMnr, null)
 				{
 					OnlyFibu = false,
 					RecyclerNr = IsMdtIdInRecycler(dbInfo, ob.MdtId) ? 1 : 0
@@ -69,12 +69,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 				ContextServiceBmjReadParams paramsBmj0 = DeactivateNuko(readParams);
 				IVerwaltIList bmjListPreFill = DiensteService.ContextService.ReadBmjList(dbInfo, paramsBmj0);
 				int WjAdleftPre = 0;
-				int countTemp = 0;
+				int passCount = 0;
 				int refillStart = 0;
-				// A null list does no work. countTemp counts every pass, including the repeats
+				// A null list does no work. passCount counts every pass, including the repeats
 				// forced by refillStart, so the loop stops after 1000 passes even if a repair
 				// keeps being retried.
-				for (int i = 0; bmjListPreFill != null && i < bmjListPreFill.Count && countTemp < 1000; i++, countTemp++)
+				for (int i = 0; bmjListPreFill != null && i < bmjListPreFill.Count && passCount < 1000; i++, passCount++)
 				{
 					// refillStart starts at 0, so the first pass loads every year. After a write
 					// it holds the changed year's index and only that year and the later ones are
@@ -179,7 +179,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 							if (bereichsId.HasValue)
 							{
 								StringBuilder createSql = new StringBuilder();
-								createSql.AppendFormat("insert torderel.u_irw_bereich ", new object[0]);
+								createSql.AppendFormat("insert torderel.u_irw_bereich ");
 								// The new row copies MdtId, InsVersion and DelVersion from the
 								// first live row of this year that has another purpose and another
 								// ID. It covers WJ up to WjEnd, or to 99991231 when the year has
@@ -252,7 +252,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 							}
 							else
 							{
-								deleteSql.AppendFormat("insert torderel.u_irw_bereich ", new object[0]);
+								deleteSql.AppendFormat("insert torderel.u_irw_bereich ");
 								deleteSql.AppendFormat("select top 1 MdtId, InsVersion, DelVersion, {0} as BereichsId, {3} as DatumBis, {2} as DatumVon, {1} as Rechnungslegungszweck, null as BezBereicheFrei, null as RLZQuelle ", insertBereichSicherung.Value.Key, insertBereichSicherung.Value.Value, bmjListPreFill[i].WJ, bmjListPreFill[i].WjEnd.HasValue ? bmjListPreFill[i].WjEnd.GetValueOrDefault() : 99991231);
 								deleteSql.AppendFormat("from torderel.u_irw_bereich where mdtid={0} and {1} between DatumVon and DatumBis and DelVersion=0x7fffFFFF and Rechnungslegungszweck is not null and Rechnungslegungszweck!={2} and BereichsId!={3} order by bereichsId;", ob.MdtId, bmjListPreFill[i].WJ, insertBereichSicherung.Value.Value, insertBereichSicherung.Value.Key);
 							}
@@ -306,7 +306,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 							if (!foundRlz && !foundBereich)
 							{
 								StringBuilder createSql2 = new StringBuilder();
-								createSql2.AppendFormat("insert torderel.u_irw_bereich ", new object[0]);
+								createSql2.AppendFormat("insert torderel.u_irw_bereich ");
 								createSql2.AppendFormat("select top 1 MdtId, InsVersion, DelVersion, {0} as BereichsId, {3} as DatumBis, {2} as DatumVon, {1} as Rechnungslegungszweck, null as BezBereicheFrei, null as RLZQuelle ", nav2.Key, nav2.Value, bmjListPreFill[i].WJ, bmjListPreFill[i].WjEnd.HasValue ? bmjListPreFill[i].WjEnd.GetValueOrDefault() : 99991231);
 								createSql2.AppendFormat("from torderel.u_irw_bereich where mdtid={0} and {1} between DatumVon and DatumBis and DelVersion=0x7fffFFFF and Rechnungslegungszweck>0 order by bereichsId;", ob.MdtId, bmjListPreFill[i].WJ);
 								ExecuteNonQuery(dbInfo, createSql2.ToString());

@@ -25,6 +25,7 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metadata;
 
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Framework.Diagnostics;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 
 
 #pragma warning disable 0219, 1591
@@ -51,11 +52,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			foreach (KeyValuePair<Ordnungsbegriff, int> item in this.maxMdtIdSendeNrBmjObjekt)
 			{
 				if (item.Key.Bnr == ob.Bnr && item.Key.Mnr == ob.Mnr && item.Key.Wj == ob.Wj && item.Key.Typ == ob.Typ)
-					return (int)item.Value;
+					return item.Value;
 			}
 			System.Text.StringBuilder sb = new StringBuilder();
 
-			sb.AppendFormat("select max(LfdNr) from torderel.u_irw_bestandsprotokoll with(nolock) where Aktion={0} and BerNr={1} and MandNr={2} and WjBeg={3} and Typ={4}", 303, ob.Bnr, ob.Mnr, ob.Wj, ob.Typ);
+			sb.AppendFormat("select max(LfdNr) from torderel.u_irw_bestandsprotokoll with(nolock) where Aktion={0} and BerNr={1} and MandNr={2} and WjBeg={3} and Typ={4}", DeConst10144Bestprottyp.Daten_Senden_Sendenr, ob.Bnr, ob.Mnr, ob.Wj, ob.Typ);
 
 			using (System.Data.IDataReader dr = this.ExecuteReader(dbInfo, sb.ToString()))
 			{
@@ -407,14 +408,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
       Dictionary<Int32, DeltaAuftrag> dictAuftragSKIZeit = new Dictionary<Int32, DeltaAuftrag>();
 
       // set lfdNr from auftrag (nr=NummernkreisObjekt, typ and aktionDetail set during exectuction of process)
-      if (aktion == 100)
+      if (aktion == DeConst10144Bestprottyp.Bestandsmanager)
       {
         // Unlisted aktioninfo values leave aktion at 100.
         switch (aktioninfo)
         {
           case "Export2RZ":
             {
-              aktion = 300;
+              aktion = DeConst10144Bestprottyp.Daten_Senden;
 
               if (auftragCol != null)
               {
@@ -453,23 +454,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
               break;
             }
           case "Export2Path":
-              aktion = 130;
+              aktion = DeConst10144Bestprottyp.Kopieren;
             break;
           case "Copy2NewOB":
-            aktion = 170; 
+            aktion = DeConst10144Bestprottyp.Speichern_Unter; 
             break;
           case "Export2DDM": 
           case "Export4DDM": 
-            aktion = 140; 
+            aktion = DeConst10144Bestprottyp.Sichern; 
             break;
           case "Transfer2Path":
-            aktion = 160;
+            aktion = DeConst10144Bestprottyp.Transfer;
             break;
           case "ImportPC":
-            aktion = 150;
+            aktion = DeConst10144Bestprottyp.Einspielen;
             break;
           case "ImportRZ":
-            aktion = 310;
+            aktion = DeConst10144Bestprottyp.Daten_Holen;
             break;
           case "DeleteData":
             {
@@ -477,20 +478,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
               // deletions as 110.
               if (ob.IsMandant() && ob.Typ == 0)
               {
-                aktion = 115;
+                aktion = DeConst10144Bestprottyp.Loeschen_Mandant;
               }
               else
               {
-                aktion = 110;
+                aktion = DeConst10144Bestprottyp.Loeschen;
               }
               break;
             }
           case "Copy2Recycler":
           case "Move2Recycler":
-            aktion = 180; 
+            aktion = DeConst10144Bestprottyp.Kopiere_In_Den_Papierkorb; 
             break;
-          case "DeleteRecycler": aktion = 181; break;
-          case "ImportRecycler": aktion = 182; break;
+          case "DeleteRecycler": aktion = DeConst10144Bestprottyp.Loeschen_Im_Papierkorb; break;
+          case "ImportRecycler": aktion = DeConst10144Bestprottyp.Kopiere_Aus_Dem_Papierkorb; break;
         }
       }
 
@@ -515,7 +516,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             foreach (KeyValuePair<Int32, DeltaAuftrag> keyValuePairOfTypeAndAuftrag in dictAuftragSKIZeit)
             {
                  this.ExecuteStoredProcedure(dbInfo, "torderel.p_p_IRW_WriteBestandsprotokoll",
-                                              "Aktion", 303, "AktionInfo", aktioninfo + "-"
+                                              "Aktion", DeConst10144Bestprottyp.Daten_Senden_Sendenr, "AktionInfo", aktioninfo + "-"
                                               + keyValuePairOfTypeAndAuftrag.Value.ObjektName,
                                               "bnr", ob.Bnr, "mnr", ob.Mnr, "WJ", ob.Wj,
                                               "ZmsdNr", ob.ZmsdNr <= 0 ? (int?)null : ob.ZmsdNr,
@@ -552,7 +553,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             foreach (KeyValuePair<Int32, DeltaAuftrag> keyValuePairOfTypeAndAuftrag in dictAuftragSKIZeit)
             {
               this.ExecuteStoredProcedure(dbInfo, "torderel.p_p_IRW_WriteBestandsprotokoll",
-                                           "Aktion", 303, "AktionInfo", aktioninfo + "-"
+                                           "Aktion", DeConst10144Bestprottyp.Daten_Senden_Sendenr, "AktionInfo", aktioninfo + "-"
                                            + keyValuePairOfTypeAndAuftrag.Value.ObjektName,
                                            "bnr", ob.Bnr, "mnr", ob.Mnr, "WJ", ob.Wj,
                                            "ZmsdNr", ob.ZmsdNr <= 0 ? (int?)null : ob.ZmsdNr,

@@ -22,6 +22,7 @@ using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Setup;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
 using Torderel.Irw.BusinessComponents.Sdd.Common.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.AppFrame.Interface;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
@@ -167,8 +168,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
 
             ServiceResultBestandsdienste returnResult = new ServiceResultBestandsdienste(ValidationManager);
             if (bnr > 0 && mnr > 0 &&
-                (aktion == 320 ||
-                 aktion == 321))
+                (aktion == DeConst10144Bestprottyp.Mandat_Im_Rz_Deaktivieren ||
+                 aktion == DeConst10144Bestprottyp.Mandat_Im_Rz_Aktivieren))
             {
                 using (DatabaseAccess databaseAccess = new DatabaseAccess(this))
                 {
@@ -179,7 +180,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                                                                         "MdtId",
                                                                         null,
                                                                         "bnr", bnr, "mnr", mnr,
-                                                                        "Aktion", (int) aktion);
+                                                                        "Aktion", aktion);
                     returnResult.Add(result);
                 }
             }

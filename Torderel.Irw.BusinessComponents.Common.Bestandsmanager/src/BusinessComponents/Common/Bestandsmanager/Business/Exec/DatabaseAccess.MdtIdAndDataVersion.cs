@@ -16,6 +16,7 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftrag;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltakonzept;
 using Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Interface;
+using Torderel.Irw.GlobalShares.DatenelementConstants;
 using Torderel.Irw.Kernel;
 using Torderel.Irw.SystemComponents.Common.DataAccessDependent.Interface;
 using Torderel.Irw.SystemComponents.Data.Interface;
@@ -50,102 +51,102 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 				{
 					RecyclerNr = GetRecyclerIdFromMdtId(dbInfo, ob.MdtId)
 				};
-				IVerwaltMdtBereichList value = DiensteService.ContextService.ReadBmjBereiche(dbInfo, parameters).Value;
-				if (value != null && value.Count > 0)
+				IVerwaltMdtBereichList bereichList = DiensteService.ContextService.ReadBmjBereiche(dbInfo, parameters).Value;
+				if (bereichList != null && bereichList.Count > 0)
 				{
 					// The context info list is read once and then scanned for each area. An area
 					// takes RZKonsoTeilnehmer from every entry with the same MdtId and WJ, so the
 					// last match wins.
-					IBusinessContextInfoList value2 = DiensteService.ContextService.ReadBmjBusinessContextInfoList(dbInfo, ob.Bnr, ob.Mnr, null).Value;
-					foreach (IVerwaltMdtBereich item in value)
+					IBusinessContextInfoList contextInfoList = DiensteService.ContextService.ReadBmjBusinessContextInfoList(dbInfo, ob.Bnr, ob.Mnr, null).Value;
+					foreach (IVerwaltMdtBereich bereich in bereichList)
 					{
 						OrdnungsbegriffCollection ordnungsbegriffCollection = new OrdnungsbegriffCollection();
 						// Only an area that maps to at least one record is added. The name and
 						// number fields are shared, so each added area overwrites them and the
 						// last area in the list supplies their final values.
-						if (ordnungsbegriffCollection.AddMappedObject(null, item) > 0)
+						if (ordnungsbegriffCollection.AddMappedObject(null, bereich) > 0)
 						{
 							Ordnungsbegriff ordnungsbegriff = ordnungsbegriffCollection[0];
-							if (value2 != null)
+							if (contextInfoList != null)
 							{
-								foreach (IBusinessContextInfo item2 in value2)
+								foreach (IBusinessContextInfo contextInfo in contextInfoList)
 								{
-									if (item2.MdtId == item.MdtId && item2.WJ == item.WJ)
+									if (contextInfo.MdtId == bereich.MdtId && contextInfo.WJ == bereich.WJ)
 									{
-										ordnungsbegriff.RZKonsoTeilnehmer = item2.RZKonsoTeilnehmer;
+										ordnungsbegriff.RZKonsoTeilnehmer = contextInfo.RZKonsoTeilnehmer;
 									}
 								}
 							}
 							ordnungsbegriffAddInfo.BereichDataCol.Add(ordnungsbegriff);
-							ordnungsbegriffAddInfo.ZmsdNr = item.ZmsdNr;
-							ordnungsbegriffAddInfo.UnternehmensnameKurz = item.Name;
-							ordnungsbegriffAddInfo.Unternehmensbezeichnung = item.Unternehmensbezeichnung;
-							ordnungsbegriffAddInfo.Mandantenname = item.Mandantenname;
-							ordnungsbegriffAddInfo.IsEOMandant = item.IstEOMandant;
+							ordnungsbegriffAddInfo.ZmsdNr = bereich.ZmsdNr;
+							ordnungsbegriffAddInfo.UnternehmensnameKurz = bereich.Name;
+							ordnungsbegriffAddInfo.Unternehmensbezeichnung = bereich.Unternehmensbezeichnung;
+							ordnungsbegriffAddInfo.Mandantenname = bereich.Mandantenname;
+							ordnungsbegriffAddInfo.IsEOMandant = bereich.IstEOMandant;
 						}
 					}
 				}
-				IDeltaVerwaltAktualitaetList value3 = null;
+				IDeltaVerwaltAktualitaetList aktualitaetList = null;
 				DeltaAuftragCollection deltaAuftragCollection = new DeltaAuftragCollection(DiensteService, null);
 				// The finally block disposes the collection even when the read throws.
 				try
 				{
-					value3 = deltaAuftragCollection.ReadDeltaVerwaltRzAktualitaet(dbInfo, ob.MdtId, ob.Bnr, ob.Mnr).Value;
+					aktualitaetList = deltaAuftragCollection.ReadDeltaVerwaltRzAktualitaet(dbInfo, ob.MdtId, ob.Bnr, ob.Mnr).Value;
 				}
 				finally
 				{
 					deltaAuftragCollection?.Dispose();
 				}
-				if (value3 != null && value3.Count > 0)
+				if (aktualitaetList != null && aktualitaetList.Count > 0)
 				{
-					foreach (IDeltaVerwaltAktualitaet item3 in value3)
+					foreach (IDeltaVerwaltAktualitaet aktualitaet in aktualitaetList)
 					{
 						// Each of the three object kinds is added only when both its number and
 						// its id are present. A row with a FIBU number but no FIBU id adds nothing
 						// for FIBU.
-						int? objektNrFibu = item3.ObjektNrFibu0;
-						if (objektNrFibu.HasValue)
+						int? objektNr = aktualitaet.ObjektNrFibu0;
+						if (objektNr.HasValue)
 						{
-							Guid? objektIdFibu = item3.ObjektIdFibu0;
+							Guid? objektIdFibu = aktualitaet.ObjektIdFibu0;
 							if (objektIdFibu.HasValue)
 							{
-								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, item3.WJ)
+								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, aktualitaet.WJ)
 								{
 									ObjektName = "FIBU000",
-									ObjektNr = item3.ObjektNrFibu0.Value,
-									ObjektId = item3.ObjektIdFibu0.Value,
-									LetzteAenderung = item3.LetztesSenden
+									ObjektNr = aktualitaet.ObjektNrFibu0.Value,
+									ObjektId = aktualitaet.ObjektIdFibu0.Value,
+									LetzteAenderung = aktualitaet.LetztesSenden
 								});
 							}
 						}
-						objektNrFibu = item3.ObjektNrAnlag;
-						Guid? objektIdFibu2;
-						if (objektNrFibu.HasValue)
+						objektNr = aktualitaet.ObjektNrAnlag;
+						Guid? objektId;
+						if (objektNr.HasValue)
 						{
-							objektIdFibu2 = item3.ObjektIdAnlag;
-							if (objektIdFibu2.HasValue)
+							objektId = aktualitaet.ObjektIdAnlag;
+							if (objektId.HasValue)
 							{
-								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, item3.WJ)
+								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, aktualitaet.WJ)
 								{
 									ObjektName = "ANL_000",
-									ObjektNr = item3.ObjektNrAnlag.Value,
-									ObjektId = item3.ObjektIdAnlag.Value,
-									LetzteAenderung = item3.LetztesSenden
+									ObjektNr = aktualitaet.ObjektNrAnlag.Value,
+									ObjektId = aktualitaet.ObjektIdAnlag.Value,
+									LetzteAenderung = aktualitaet.LetztesSenden
 								});
 							}
 						}
-						objektNrFibu = item3.ObjektNrKost;
-						if (objektNrFibu.HasValue)
+						objektNr = aktualitaet.ObjektNrKost;
+						if (objektNr.HasValue)
 						{
-							objektIdFibu2 = item3.ObjektIdKost;
-							if (objektIdFibu2.HasValue)
+							objektId = aktualitaet.ObjektIdKost;
+							if (objektId.HasValue)
 							{
-								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, item3.WJ)
+								ordnungsbegriffAddInfo.SendDataCol.Add(new Ordnungsbegriff(ob.Bnr, ob.Mnr, aktualitaet.WJ)
 								{
 									ObjektName = "KOST000",
-									ObjektNr = item3.ObjektNrKost.Value,
-									ObjektId = item3.ObjektIdKost.Value,
-									LetzteAenderung = item3.LetztesSenden
+									ObjektNr = aktualitaet.ObjektNrKost.Value,
+									ObjektId = aktualitaet.ObjektIdKost.Value,
+									LetzteAenderung = aktualitaet.LetztesSenden
 								});
 							}
 						}
@@ -177,20 +178,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			}
 			else if (ob.IsKanzlei() && ob.Typ == 5)
 			{
-				IVerwaltKanzleiList value4 = DiensteService.ContextService.ReadKanzleiList(dbInfo, ob.Bnr, ob.Year).Value;
-				if (value4 != null && value4.Count > 0)
+				IVerwaltKanzleiList kanzleiList = DiensteService.ContextService.ReadKanzleiList(dbInfo, ob.Bnr, ob.Year).Value;
+				if (kanzleiList != null && kanzleiList.Count > 0)
 				{
 					// Only the first firm entry is used. A null LaengePersKtoNr becomes 0.
-					IVerwaltKanzlei verwaltKanzlei = value4[0];
+					IVerwaltKanzlei verwaltKanzlei = kanzleiList[0];
 					ordnungsbegriffAddInfo = new OrdnungsbegriffAddInfo();
-					Ordnungsbegriff item4 = new Ordnungsbegriff
+					Ordnungsbegriff kanzleiBereich = new Ordnungsbegriff
 					{
 						Skr = verwaltKanzlei.BasisSKR,
 						NationalesRecht = verwaltKanzlei.NationalesRecht,
 						LaengeSachKtoNr = verwaltKanzlei.LaengeSachKtoNr,
 						LaengePersKtoNr = (verwaltKanzlei.LaengePersKtoNr ?? 0)
 					};
-					ordnungsbegriffAddInfo.BereichDataCol.Add(item4);
+					ordnungsbegriffAddInfo.BereichDataCol.Add(kanzleiBereich);
 				}
 			}
 			if (ordnungsbegriffAddInfo != null)
@@ -198,9 +199,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 				ob.SetAdditionalBusinessInfo(ordnungsbegriffAddInfo);
 				if (obCol != null)
 				{
-					foreach (Ordnungsbegriff item5 in obCol)
+					foreach (Ordnungsbegriff obEntry in obCol)
 					{
-						item5.SetAdditionalBusinessInfo(ordnungsbegriffAddInfo);
+						obEntry.SetAdditionalBusinessInfo(ordnungsbegriffAddInfo);
 					}
 				}
 			}
@@ -223,16 +224,16 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			{
 				if (obList != null)
 				{
-					foreach (Ordnungsbegriff ob2 in obList)
+					foreach (Ordnungsbegriff listOb in obList)
 					{
-						serviceResultBestandsdienste.Value |= CheckDestinationDataVersion(dbInfo, null, ob2, msgInfo).Value;
+						serviceResultBestandsdienste.Value |= CheckDestinationDataVersion(dbInfo, null, listOb, msgInfo).Value;
 					}
 				}
 				else if (ob != null && ob.IsMandantBmj() && ob.IsFinanzbuchfuehrung())
 				{
 					// MdtId is passed as null, so the procedure identifies the client by bnr, mnr
 					// and WJ.
-					serviceResultBestandsdienste.Value = ExecuteStoredProcedure(dbInfo, "torderel.p_p_IRW_Bestandsdienste_CheckBM_For_Save_V31", "MdtId", null, "bnr", (object)ob.Bnr, "mnr", (object)ob.Mnr, "WJ", (object)ob.Wj);
+					serviceResultBestandsdienste.Value = ExecuteStoredProcedure(dbInfo, "torderel.p_p_IRW_Bestandsdienste_CheckBM_For_Save_V31", "MdtId", null, "bnr", ob.Bnr, "mnr", ob.Mnr, "WJ", ob.Wj);
 					if (msgInfo != null && serviceResultBestandsdienste.Value > 0)
 					{
 						StringBuilder stringBuilder = new StringBuilder();
@@ -257,12 +258,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 				}
 				else if (ob != null && ob.IsMandant() && ob.PositionInfo != null && ob.PositionInfo.Count > 0)
 				{
-					foreach (OrdnungsbegriffPosition item in ob.PositionInfo)
+					foreach (OrdnungsbegriffPosition position in ob.PositionInfo)
 					{
-						if (!string.IsNullOrEmpty(item.RealOrdnungsbegriff))
+						if (!string.IsNullOrEmpty(position.RealOrdnungsbegriff))
 						{
-							Ordnungsbegriff ob3 = new Ordnungsbegriff(item.RealOrdnungsbegriff);
-							serviceResultBestandsdienste.Value |= CheckDestinationDataVersion(dbInfo, null, ob3, msgInfo).Value;
+							Ordnungsbegriff realOb = new Ordnungsbegriff(position.RealOrdnungsbegriff);
+							serviceResultBestandsdienste.Value |= CheckDestinationDataVersion(dbInfo, null, realOb, msgInfo).Value;
 						}
 					}
 				}
@@ -276,7 +277,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			// procedure result and later calls reuse it.
 			if (dbLocalNr < 0)
 			{
-				dbLocalNr = ExecuteStoredProcedure(GetDatabaseInfo(dbInfo, false), "TORDEREL.p_p_DZS_GetDatabaseNr", new object[0]);
+				dbLocalNr = ExecuteStoredProcedure(GetDatabaseInfo(dbInfo, false), "TORDEREL.p_p_DZS_GetDatabaseNr");
 			}
 			return dbLocalNr;
 		}
@@ -284,20 +285,20 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 		public int GetDataVersionIrw(DatabaseInfo dbInfo, DeltaAuftrag dauftrag)
 		{
 			ServiceResultBestandsdienste<int> serviceResultBestandsdienste = null;
-			bool flag = false;
+			bool foundFibuOb = false;
 			DeltaAuftragCollection parentDeltaAuftragCollection = dauftrag.ParentDeltaAuftragCollection;
 			// Prefers the first Fibu record in the parent collection with the same Bnr, Mnr and Wj
 			// as the order's record. Only when none matches is the order's own record checked.
-			foreach (Ordnungsbegriff item in parentDeltaAuftragCollection.DeltaOrdnungsbegriffe())
+			foreach (Ordnungsbegriff parentOb in parentDeltaAuftragCollection.DeltaOrdnungsbegriffe())
 			{
-				if (item.Bnr == dauftrag.OB.Bnr && item.Mnr == dauftrag.OB.Mnr && item.Wj == dauftrag.OB.Wj && item.IsFinanzbuchfuehrung())
+				if (parentOb.Bnr == dauftrag.OB.Bnr && parentOb.Mnr == dauftrag.OB.Mnr && parentOb.Wj == dauftrag.OB.Wj && parentOb.IsFinanzbuchfuehrung())
 				{
-					serviceResultBestandsdienste = CheckDestinationDataVersion(dbInfo, null, item, null);
-					flag = true;
+					serviceResultBestandsdienste = CheckDestinationDataVersion(dbInfo, null, parentOb, null);
+					foundFibuOb = true;
 					break;
 				}
 			}
-			if (!flag)
+			if (!foundFibuOb)
 			{
 				serviceResultBestandsdienste = CheckDestinationDataVersion(dbInfo, null, dauftrag.OB, null);
 			}
@@ -395,11 +396,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			Guard.ArgumentNotNull(dbInfo, "dbInfo");
 			Guard.ArgumentNotNullOrEmptyString(dbInfo.Datapath, "dbInfo.Datapath");
 			Guard.ArgumentMatchesCondition(mdtId > 0, "mdtId");
-			KeyValuePair<int, int> value = new KeyValuePair<int, int>(1, 0);
+			KeyValuePair<int, int> mdtIdVwRcy = new KeyValuePair<int, int>(1, 0);
 			string key = mdtId + dbInfo.Datapath;
-			if (!mdtId2MdtIdVwRcy.TryGetValue(key, out value))
+			if (!mdtId2MdtIdVwRcy.TryGetValue(key, out mdtIdVwRcy))
 			{
-				int key2 = ExecuteStoredProcedure(dbInfo, "torderel.p_p_dzs_GetVerwaltMdtIdFromMdtId", "MdtId", mdtId);
+				int mdtIdVw = ExecuteStoredProcedure(dbInfo, "torderel.p_p_dzs_GetVerwaltMdtIdFromMdtId", "MdtId", mdtId);
 				StringBuilder stringBuilder = new StringBuilder();
 				stringBuilder.AppendFormat("select RecyclerNr from torderel.u_dzs_mdtidtab where mdtid={0}", mdtId);
 				using (IDataReader dataReader = ExecuteReader(dbInfo, stringBuilder.ToString()))
@@ -408,12 +409,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 					// stored and the next call queries again.
 					if (dataReader.Read())
 					{
-						value = new KeyValuePair<int, int>(key2, dataReader.GetInt32(0));
-						mdtId2MdtIdVwRcy.Add(key, value);
+						mdtIdVwRcy = new KeyValuePair<int, int>(mdtIdVw, dataReader.GetInt32(0));
+						mdtId2MdtIdVwRcy.Add(key, mdtIdVwRcy);
 					}
 				}
 			}
-			return value;
+			return mdtIdVwRcy;
 		}
 
 		public int GetMdtIdInRealData(DatabaseInfo dbInfo, Ordnungsbegriff ob)
@@ -459,25 +460,25 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 			bool? result = default(bool?);
 			if (contextBmj != null && contextBmj.MdtId != 0 && contextBmj.IsMandant && positionEntry?.DnstMetadataSelection != null && positionEntry.DnstMetadataSelection.IsDataWithGueltigkeit)
 			{
-				bool flag = false;
-				OrdnungsbegriffCollection value;
+				bool isKnown = false;
+				OrdnungsbegriffCollection importedObs;
 				// The cache is keyed by the moved key when present, otherwise by the record type,
 				// so positions sharing a moved key share one entry.
 				int key = positionEntry.DnstMetadataSelection.MovedKey ?? positionEntry.Satzart;
-				if (importedSA.TryGetValue(key, out value))
+				if (importedSA.TryGetValue(key, out importedObs))
 				{
-					foreach (Ordnungsbegriff item in value)
+					foreach (Ordnungsbegriff importedOb in importedObs)
 					{
 						// A cached entry matches the same consultant and client when either fiscal
 						// year is 0 or both are equal. For example, a cached Wj of 0 covers every
 						// WjBegin.
-						if (item.Bnr == contextBmj.Consult && item.Mnr == contextBmj.Client && (item.Wj == 0 || contextBmj.WjBegin == 0 || item.Wj == contextBmj.WjBegin))
+						if (importedOb.Bnr == contextBmj.Consult && importedOb.Mnr == contextBmj.Client && (importedOb.Wj == 0 || contextBmj.WjBegin == 0 || importedOb.Wj == contextBmj.WjBegin))
 						{
-							flag = true;
+							isKnown = true;
 						}
 					}
 				}
-				if (!flag)
+				if (!isKnown)
 				{
 					StringBuilder stringBuilder = new StringBuilder();
 					stringBuilder.AppendFormat("select top 1 * from {0} where MdtId={1}", positionEntry.TableName, contextBmj.MdtId);
@@ -497,11 +498,11 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 					// After the query, the client is recorded under the key whatever the query
 					// found. Later calls for the same client and key therefore skip the query and
 					// report true.
-					if (value == null)
+					if (importedObs == null)
 					{
 						importedSA[key] = new OrdnungsbegriffCollection();
 					}
-					if (!flag)
+					if (!isKnown)
 					{
 						importedSA[key].Add(new Ordnungsbegriff(contextBmj));
 					}
@@ -541,23 +542,23 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
 		/// </summary>
 		public int GetLastSendeNrBm(DatabaseInfo dbInfo, Ordnungsbegriff ob)
 		{
-			int value = 0;
-			if (!maxMdtIdSendeNrBm.TryGetValue(ob.MdtId, out value))
+			int lastSendeNr = 0;
+			if (!maxMdtIdSendeNrBm.TryGetValue(ob.MdtId, out lastSendeNr))
 			{
 				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.AppendFormat("select max(LfdNr) from torderel.u_irw_bestandsprotokoll with(nolock) where Aktion={0} and BerNr={1} and MandNr={2}", 300, ob.Bnr, ob.Mnr);
+				stringBuilder.AppendFormat("select max(LfdNr) from torderel.u_irw_bestandsprotokoll with(nolock) where Aktion={0} and BerNr={1} and MandNr={2}", DeConst10144Bestprottyp.Daten_Senden, ob.Bnr, ob.Mnr);
 				using (IDataReader dataReader = ExecuteReader(dbInfo, stringBuilder.ToString()))
 				{
 					if (dataReader.Read() && !dataReader.IsDBNull(0))
 					{
-						value = dataReader.GetInt32(0);
+						lastSendeNr = dataReader.GetInt32(0);
 					}
 				}
 				// The value is cached even when it is 0, so repeated calls for the same MdtId do
 				// not query again.
-				maxMdtIdSendeNrBm[ob.MdtId] = value;
+				maxMdtIdSendeNrBm[ob.MdtId] = lastSendeNr;
 			}
-			return value;
+			return lastSendeNr;
 		}
 	}
 }
