@@ -879,8 +879,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
     {
       // The base list fills a temporary IDataObject array from slot 0, and Array.Copy then moves
       // it into the target starting at arrayIndex, converting each element to the interface type.
-      // For example, a target of length 5 with arrayIndex 2 gets a temporary array of length 3.
-      global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] DataObject_array=new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length-arrayIndex];
+      // The temporary array holds exactly the list's items, so the target's slots after them keep their values.
+      global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] DataObject_array=new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
       base.CopyTo(DataObject_array, 0);
       System.Array.Copy(DataObject_array, 0, array, arrayIndex, DataObject_array.Length);
     }
@@ -1362,10 +1362,10 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Interface
 
     void global::System.Collections.Generic.ICollection<IAnlTempKontenMischen>.CopyTo(IAnlTempKontenMischen[] array, global::System.Int32 arrayIndex)
     {
-      // The temporary array is sized to the space left after arrayIndex. The base list fills it
+      // The temporary array is sized to the list's items. The base list fills it
       // from slot 0, and then it is copied into the target at arrayIndex with per-element
       // conversion to the interface type.
-      global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] DataObject_array=new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[array.Length-arrayIndex];
+      global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[] DataObject_array=new global::Torderel.Framework.Data.Daly.DataObjects.IDataObject[base.Count];
       base.CopyTo(DataObject_array, 0);
       System.Array.Copy(DataObject_array, 0, array, arrayIndex, DataObject_array.Length);
     }

@@ -65,5 +65,19 @@ namespace Torderel.Tests.Anlag
             Assert.Equal(1, Tools.CmpDecimal(1.0002m, 1m));
             Assert.Equal(-1, Tools.CmpDecimal(1m, 1.0002m));
         }
+
+        [Fact]
+        public void TypedListCopyTo_IntoALargerArray_KeepsTheSlotsAfterTheItems()
+        {
+            var list = new AnlTempBewegListeList();
+            ((IAnlTempBewegListeList)list).NewAnlTempBewegListe();
+            IAnlTempBewegListe kept = ((IAnlTempBewegListeList)new AnlTempBewegListeList()).NewAnlTempBewegListe();
+            var target = new IAnlTempBewegListe[] { null, null, kept };
+
+            ((System.Collections.Generic.ICollection<IAnlTempBewegListe>)list).CopyTo(target, 0);
+
+            Assert.Same(list[0], target[0]);
+            Assert.Same(kept, target[2]);
+        }
     }
 }

@@ -55,6 +55,8 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 			this.dataAccessService = dataAccessService;
 			this.kontenUebInfoService = kontenUebInfoService;
 			this.inventarDatenService = inventarDatenService;
+			this.mdtIdSkr = mdtIdSkr;
+		    this.mdtIdKanzlei = mdtIdKanzlei;
 
 			if (context != null)
 			{
@@ -68,8 +70,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 				else
 					this.AnlContext = context.Clone() as Context;
 			}
-			this.mdtIdSkr = mdtIdSkr;
-		    this.mdtIdKanzlei = mdtIdKanzlei;
 		}
 
 		#endregion
