@@ -225,9 +225,9 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 Directory.CreateDirectory(expPathBase);
             }
             string name = row[0].ToString();
-            // The three tagged kinds of change rows are appended as one line each, containing the
+            // The four tagged kinds of change rows are appended as one line each, containing the
             // prepared WertNeu text.
-            if (name == identifierFkt || name == identifierUschl || name == identifierBuStStamm)
+            if (name == identifierFkt || name == identifierUschl || name == identifierBuStStamm || name == identifierOPosDataVO1)
             {
                 string outPath = expPathBase + "/DTVF_" + name + ".csv";
                 WriteHeader(outPath, name, bmj);
@@ -964,9 +964,10 @@ namespace Torderel.Irw.InventoryCheck.BestandsaufbauImpl
                 string valueName = "Offene-Posten-Buchführung nutzen";
                 foreach (DataRow auRow in auDt.Rows)
                 {
-                    // The first column is not re-tagged here, so WriteRow handles these rows
-                    // through its exporter branch.
+                    // Tagged for DTVF_OPosDaten.csv of the row's group, so WriteRow writes the
+                    // change there instead of passing it to the exporter as a batch.
                     DataRow dataRow = DataSpt.AddOldNewVal(valueName, "Ja", "", dt);
+                    dataRow[0] = identifierOPosDataVO1;
                     DataSpt.AddNewRowToTable(dt, auRow, dataRow);
                 }
 

@@ -179,6 +179,18 @@ namespace Torderel.Tests.InventoryCheckChecks
         }
 
         [Fact]
+        public void ExportData_OposSwitchedOnInAMarkWindow_GoesToTheGroupsOposFile_NotToTheExporter()
+        {
+            IInventoryItem row = db.Row(D.Changes);
+
+            Assert.True(CheckPlugins.Load("ExportData").GetStatus(row.Datapath, row));
+
+            string dir = ReportDir + "\\1000-40-20230101";
+            Assert.DoesNotContain("Buchungsstapel;Ja", File.ReadAllText(dir + "/2/DTVF_BuStapel.csv"));
+            Assert.EndsWith(Environment.NewLine + "Ja", File.ReadAllText(dir + "/2/DTVF_OPosDaten.csv"));
+        }
+
+        [Fact]
         public void Anfangsbestand_OnARow_ExportsTheOposOpeningBalance_OnlyWhereOposIsUsed()
         {
             IQueryStatus check = CheckPlugins.Load("Anfangsbestand");

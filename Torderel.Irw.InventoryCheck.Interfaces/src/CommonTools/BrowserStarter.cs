@@ -56,8 +56,9 @@ namespace Torderel.Irw.InventoryCheck.CommonTools
             //Browser muß geladen sein
             for (var i = 0; string.IsNullOrEmpty(proc.MainWindowTitle) && i < 20000; i += 500)
             {
-                // this will Sleep for 500 ms before checking the window title again
+                // this will Sleep for 500 ms and drop the cached process info before checking the window title again
                 Thread.Sleep(500);
+                proc.Refresh();
             }
         }
     }
