@@ -41,12 +41,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 
 			// Example: datum 15.03.2023, bounds 01.01.2024 to 31.12.2024, PeriodeBisJahr 2024. The
 			// date is outside, so the year is replaced and 15.03.2024 is used. For 29 February
-			// with a non-leap PeriodeBisJahr, the DateTime constructor throws
-			// ArgumentOutOfRangeException.
+			// with a non-leap PeriodeBisJahr no date is built here; the date stays outside and
+			// goes on to BuildValidDate below.
 			if((schleppDatum < beginn) || (schleppDatum > ende))
 			{
 				Jahr = PeriodeBisJahr;
-				schleppDatum = new DateTime(Jahr, Monat, Tag);
+				if(Tag <= DateTime.DaysInMonth(Jahr, Monat))
+					schleppDatum = new DateTime(Jahr, Monat, Tag);
 			}
 
 
@@ -54,8 +55,9 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Erfassung.Interface
 			// because then the swapped year can still miss the range.
 			if((schleppDatum < beginn) || (schleppDatum > ende))
 			{
-				// If BuildValidDate returns no value, the date built from PeriodeBisJahr is
-				// returned even though it lies outside the bounds.
+				// If BuildValidDate returns no value, the date built from PeriodeBisJahr (for
+				// 29 February with a non-leap PeriodeBisJahr the date as given) is returned even
+				// though it lies outside the bounds.
 				DateTime? schleppDatum2 = Torderel.Irw.BusinessComponents.Common.Buchen.Interface.BelegdatumConverter.BuildValidDate(Tag, Monat, Jahr, beginn, ende);
 
 				if(schleppDatum2.HasValue)
