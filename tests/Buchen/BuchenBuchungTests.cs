@@ -125,6 +125,56 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void WkbCreateBuchungen_HandsOnTheRecurringBookings_AndFailsForABatchWithoutVouchersOrAVoucherWithoutRecurringBooking()
+        {
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var service = WorkItem.CreateRootWorkItem().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchungsmaschineService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101);
+            var parameter = new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.WechselkursBuchung };
+            var converter = new TransferStapelConverter();
+            var output = new TransferStapel();
+
+            ServiceResultErrorContainerRefreshInfoBase result = service.CreateBuchungen(context, parameter, (TransferStapel)converter.ConvertFrom("7|1000/8400/119.00/S/20230115/MON:1:15"), output);
+
+            Assert.Empty(result.ErrorContainer);
+            Assert.Equal("MON", Assert.Single(output.belege).wiederkBuchung.AusfZeitintervallart);
+            BuchenException refused = Assert.Throws<BuchenException>(() => service.CreateBuchungen(context, parameter, new TransferStapel(), new TransferStapel()));
+            Assert.Contains("missing input data", refused.Message);
+            Assert.ThrowsAny<System.Exception>(() => service.CreateBuchungen(context, parameter,
+                (TransferStapel)converter.ConvertFrom("7|1000/8400/119.00/S/20230115/MON:1:15|1200/8400/50.00/H/20230201"), new TransferStapel()));
+        }
+
+        [Fact]
+        public void WkbBuchenData_WithSeveralRecurringBookings_GivesTheOneItsVoucherIsLinkedTo()
+        {
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var data = (Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchenData)WorkItem.CreateRootWorkItem()
+                .Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchenDataService>(true).CreateBuchenData();
+            data.InitForErfassung();
+            data.WiederkehrendeBuchungList.Add(data.WiederkehrendeBuchungList.NewWiederkehrendeBuchung());
+
+            var copy = data.Copy();
+
+            Assert.Same(copy.WiederkehrendeBuchungList[0], copy.WiederkehrendeBuchung);
+            Assert.Same(((IBuchenData)copy).Data.belege[0].wiederkBuchung, copy.WiederkehrendeBuchung);
+        }
+
+        [Fact]
+        public void FibuCreateBuchungen_ReportsTheFailedRefreshInfo_OfAnOutputBatchWhoseFirstEntryHoldsNoVoucher()
+        {
+            QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9311; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9311; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9311;"
+                + " DELETE FROM TORDEREL.u_irw_KontobewegErweiterung WHERE MdtId = 9311; SELECT 1");
+            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
+            var fibu = WorkItem.CreateRootWorkItem().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IFibuBuchungsmaschineService>(true);
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9311, 1001, 200, 20230101);
+            var output = new TransferStapel();
+            output.belege.Add(new TransferBeleg());
+
+            Assert.ThrowsAny<System.Exception>(() => fibu.CreateBuchungen(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.Filial },
+                (TransferStapel)new TransferStapelConverter().ConvertFrom("7|1000/8400/119.00/S/20230115"), output));
+        }
+
+        [Fact]
         public void VorlaeufigeStapelIntegrieren_MakesTheHeldBackBatchesAndTheirVouchersStandard_NumbersThemAfterTheOthers_AndSumsTheAssetValues()
         {
             QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId IN (9154, 9155); DELETE FROM TORDEREL.u_irw_Buchungsstapel WHERE MdtId = 9154; DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9154;"

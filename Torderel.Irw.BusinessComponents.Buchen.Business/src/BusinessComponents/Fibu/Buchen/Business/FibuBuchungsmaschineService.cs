@@ -3,8 +3,7 @@
  * into refresh information, so views reload only the batches, voucher groups, vouchers, months,
  * Primanotazaehler values and accounts that were touched. Each public call builds a fresh engine
  * or generator from the injected services, runs one step, traces it and returns a result
- * container. Exceptions inside the try blocks are traced; CreateBuchungen then returns whatever
- * container was held when the failure happened, and the other calls rethrow. Clearing and writing summary totals use
+ * container. Exceptions inside the try blocks are traced and rethrown. Clearing and writing summary totals use
  * the same engine type, and the IBuchenContainer overloads always throw NotSupportedException.
  */
 using System;
@@ -86,8 +85,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
 
         public ServiceResultErrorContainerRefreshInfoBase CreateBuchungen(Context context, BuchenParameter buchenParameter, TransferStapel transferStapelInp, TransferStapel transferStapelOut)
         {
-            // These checks sit before the try block, so their failures reach the caller instead of
-            // being traced and swallowed.
+            // These checks sit before the try block, so their failures reach the caller without
+            // being traced.
             Guard.ArgumentNotNull(buchenParameter, "buchenParameter");
             Guard.ArgumentNotNull(transferStapelInp, "transferStapelInp");
             ServiceResultErrorContainerRefreshInfoBase serviceResult = new ServiceResultErrorContainerRefreshInfoBase(ValidationManager);
@@ -98,8 +97,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                 ThrowExceptionIf(fibuBuMa == null, "FibuBuchungsmaschine not created");
 
                 // The engine's container replaces the local one, and all refresh entries below are
-                // added to its RefreshInfo. An exception after this point still returns this
-                // container.
+                // added to its RefreshInfo.
                 serviceResult = fibuBuMa.Verarbeiten(context, buchenParameter, transferStapelInp, transferStapelOut);
 
                 // Refresh entries are added only when the output batch holds at least one voucher.
@@ -221,8 +219,9 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception ex)
             {
                 // Any exception from the engine or from building refresh info ends up here. It is
-                // traced, and the method still returns normally.
+                // traced and passed on to the caller.
                 this.ServerTrace(TraceCategories.Default, ex);
+                throw;
             }
 
             return serviceResult;

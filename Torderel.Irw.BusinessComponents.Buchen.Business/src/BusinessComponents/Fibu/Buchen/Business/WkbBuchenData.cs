@@ -3,8 +3,7 @@
  * data it inherits. The recurring entries live in wkbList. The data object set DOS collects the
  * lists that the data layer delivers, and BelegList, BelegsatzList and StandardErweiterungList
  * look them up there by name. The constructors and InitForErfassung point the first voucher's
- * wiederkBuchung at the first list entry, while WiederkehrendeBuchung returns the last one. With a
- * single entry, as after InitForErfassung, both are the same object.
+ * wiederkBuchung at the first list entry, which is the one WiederkehrendeBuchung returns.
  */
 using System.ComponentModel;
 
@@ -155,8 +154,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
         public void AddWkbTypeConverter(WkbTypeConverter wkbTypeConverter)
         {
             // The converter goes onto the property descriptors of the entry that
-            // WiederkehrendeBuchung returns, the last one in the list, so call this only after the
-            // list holds the entry being edited.
+            // WiederkehrendeBuchung returns, the first one in the list, which the first voucher is
+            // linked to.
             PropertyDescriptorCollection pdc = TypeDescriptor.GetProperties(WiederkehrendeBuchung);
 
             // Only AusfZeitintervallart and SerieBeginndatum get the converter; a property that is
@@ -203,10 +202,11 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             {
                 IWiederkehrendeBuchung wkb = null;
 
-                // Returns the last entry, or null when the list is missing or empty.
+                // Returns the first entry, the one the first voucher is linked to, or null when the
+                // list is missing or empty.
                 if (wkbList != null && wkbList.Count > 0)
                 {
-                    wkb = wkbList[wkbList.Count - 1];
+                    wkb = wkbList[0];
                 }
                 return wkb;
             }

@@ -508,15 +508,14 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             TransferStapel transferStapelOut)
         {
             // Only the parameters are guarded up front; the batch checks below throw inside the
-            // try and so end up only in the trace.
+            // try, are traced there and passed on.
             Guard.ArgumentNotNull(buchenParameter, "buchenParameter");
 
             ServiceResultErrorContainerRefreshInfoBase resultErrorContainer = new ServiceResultErrorContainerRefreshInfoBase(
                 this.ValidationManager);
 
             // Any exception from here on, including the BuchenException from the checks, is traced
-            // and not rethrown, so callers must not read an error-free return as a successful
-            // booking.
+            // and rethrown, so a failed booking reaches the caller.
             try
             {
                 // Checks
@@ -573,6 +572,7 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
             catch (Exception exc)
             {
                 this.ServerTrace(TraceCategories.Default, exc);
+                throw;
             }
             return resultErrorContainer;
         }
