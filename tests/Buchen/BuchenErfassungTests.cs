@@ -317,5 +317,12 @@ namespace Torderel.Tests.Buchen
             Assert.Same(picker, manager.GetKontenauswahlWorkItem(caller));
             Assert.Throws<System.ArgumentNullException>(() => manager.GetKontenauswahlWorkItem(null));
         }
+
+        [Fact]
+        public void BuildSchleppDatum_Of29FebruaryOutsideTheYear_GoesOnToTheValidDateWhenTheTargetYearHasNo29February()
+        {
+            // 29.02.2024 lies outside the fiscal year 2023, which has no 29 February: BelegdatumConverter.BuildValidDate chooses the date.
+            Assert.Equal(new System.DateTime(2023, 2, 28), BuchenHelper.BuildSchleppDatum(new System.DateTime(2024, 2, 29), 2023, 20230101, 20231231));
+        }
     }
 }

@@ -6,6 +6,17 @@ namespace Torderel.Irw.BusinessComponents.Common.Buchen.Interface
 {
     public static class BelegdatumConverter
     {
-        public static dynamic BuildValidDate(dynamic a1 = null, dynamic a2 = null, dynamic a3 = null, dynamic a4 = null, dynamic a5 = null) { throw new NotSupportedException("BelegdatumConverter.BuildValidDate: not stood in"); }
+        // The given day and month in the first year of the bounds where they fall inside them; a day past the
+        // month's end becomes its last day (29 February of a year without one: the 28th). None inside: null.
+        public static DateTime? BuildValidDate(int tag, int monat, int jahr, DateTime beginn, DateTime ende)
+        {
+            for (int year = beginn.Year; year <= ende.Year; year++)
+            {
+                DateTime date = new DateTime(year, monat, Math.Min(tag, DateTime.DaysInMonth(year, monat)));
+                if (date >= beginn && date <= ende)
+                    return date;
+            }
+            return null;
+        }
     }
 }
