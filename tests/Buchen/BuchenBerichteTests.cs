@@ -60,6 +60,17 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void KontoumsatzDelete_ThatTheDatabaseRefuses_ReportsTheError()
+        {
+            IKontoumsatzService service = BuchenJobTests.Root().Services.Get<IKontoumsatzService>(true);
+
+            // The date 31 December 999 gives the procedure a date number it cannot read (9991231).
+            var result = service.Delete(Client(9201), new DeleteParams { BankId = 3, DateTo = new DateTime(999, 12, 31) });
+
+            Assert.Equal("88889", Assert.Single(result.ErrorContainer.Cast<Torderel.Framework.Validation.IValidationResult>()).MessageId);
+        }
+
+        [Fact]
         public void Lerndatei_SummarizesABankTemplateToItsFirstPosition_AndRemovesATemplateWithItsPositions()
         {
             // Template 2 is split over two positions; invoice 3 is an outgoing one.

@@ -82,6 +82,19 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void CheckBelege_OfANonFibuMachineType_ReportsTheRefusedCheck_NotAPassedOne()
+        {
+            var batch = (TransferStapel)new TransferStapelConverter().ConvertFrom("7|1000/8400/119.00|1200/8400/50.00/H");
+
+            ServiceResultValueErrorContainerBase<Checkergebnis> result = CheckService().CheckBelege(BuchenJobTests.Context(),
+                new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.BumaAhkWerteStapel }, batch);
+
+            IValidationResult error = Assert.Single(result.ErrorContainer.Cast<IValidationResult>());
+            Assert.Equal("88889", error.MessageId);
+            Assert.Equal(BuchenSeverity.Fatal, error.AdditionalValues[ValidationResultConstants.Severity]);
+        }
+
+        [Fact]
         public void AhkCheck_ChecksTheReadAhkValueVouchers_ReportsTheAccountThatIsNoAssetAccountAndTheVoucherWithoutAmounts()
         {
             // Client 9301: accounts 200-299 are asset accounts (function 40000); voucher 2's second line is on 320, voucher 3 has no amount.
@@ -110,6 +123,30 @@ namespace Torderel.Tests.Buchen
             result = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkCheckService>(true)
                 .Check(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.AhkBuchhalten }, input, root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer());
             Assert.Equal("01503", Assert.Single(result.ErrorContainer.Cast<IValidationResult>()).MessageId);
+        }
+
+        [Fact]
+        public void AhkBuchen_SetsTheEmptyAmountsOfEveryValueVoucherOfTheVoucherToZero()
+        {
+            // Client 9301's voucher 2: two value vouchers with opening and additions only.
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_AhkWertebeleg WHERE MdtId = 9301",
+                "INSERT INTO TORDEREL.u_irw_AhkWertebeleg (MdtId, WJ, Stapelidentifikator, Belegidentifikator, Kontonummer, AHKAnfangsbestand, AHKErhZugaenge) VALUES (9301, 20230101, 60, 2, 210, 0, 250), (9301, 20230101, 60, 2, 220, 800, 0)");
+            WorkItem root = BuchenJobTests.Root();
+            var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9301, 1001, 200, 20230101);
+            IBuchenContainer input = root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer();
+            IBuchenContainer output = root.Services.Get<IBuchenContainerService>(true).CreateBuchenContainer();
+            input.Container.Add("Ahk", root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkBuchenDataService>(true)
+                .GetBuchenData(context, new BuchenDataParams { Stapelidentifikator = 60, Belegidentifikator = 2 }));
+
+            ServiceResultErrorContainerRefreshInfoBase result = root.Services.Get<Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkBuchungsmaschineService>(true)
+                .CreateBuchungen(context, new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.AhkBuchhalten }, input, output);
+
+            Assert.Empty(result.ErrorContainer);
+            var booked = (IAhkWertebelegList)((Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Interface.IAhkBuchenData)output.Container["Ahk"]).DOS.DataObjectLists["AhkWertebeleg"];
+            Assert.Equal(new[] { "210/0/250/0/0/0", "220/800/0/0/0/0" }, booked.Select(w => w.Kontonummer + "/" + (int)w.AHKAnfangsbestand + "/" + (int)w.AHKErhZugaenge
+                + "/" + (w.AHKAbgaenge == null ? "null" : "" + (int)w.AHKAbgaenge) + "/" + (w.AHKUmbuZugaenge == null ? "null" : "" + (int)w.AHKUmbuZugaenge)
+                + "/" + (w.AHKUmbuAbgaenge == null ? "null" : "" + (int)w.AHKUmbuAbgaenge)).ToArray());
         }
 
         [Fact]

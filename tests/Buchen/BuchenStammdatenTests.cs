@@ -74,6 +74,14 @@ namespace Torderel.Tests.Buchen
             Assert.False(service.ExistKtobewegZumKontenbereich(Client(), new BbKontenbereichParam(1100, 1999)).Value);
         }
 
+        [Fact]
+        public void Bewegungsdaten_AFailedQuery_ReachesTheCaller_InsteadOfNothingFound()
+        {
+            IBuchungsbewegungsdatenService service = Service<IBuchungsbewegungsdatenService>();
+
+            Assert.Throws<ArgumentNullException>(() => service.ExistKtobewegZumKontenbereich(Client(), null));
+        }
+
         [Theory]
         [InlineData(1050, KontoTyp.KasseBank)]
         [InlineData(1750, KontoTyp.SammelKonto)]          // the collective account of function 142, cut out of the cancelled range

@@ -8,6 +8,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using Torderel.Framework.Validation;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
 using Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business;
@@ -49,6 +50,16 @@ namespace Torderel.Tests.Buchen
             Assert.Equal("BEDI 4711", verweis.Beleglink);
             IElektrKassenbeleg kassenbeleg = Assert.Single(service.GetElektrKassenbelegList(context, new ElektrBelegParams { BelegVerweisidentifikator = verweis.BelegverweisIdentifikator }).Value);
             Assert.Equal("Tankstelle", (string)kassenbeleg.Buchungstext);
+        }
+
+        [Fact]
+        public void CopyBeleginfo_WithoutParameters_ReportsTheFailedCopy()
+        {
+            IVorschlagsbuchenService service = BuchenJobTests.Root().Services.Get<IVorschlagsbuchenService>(true);
+
+            IValidationResult error = Assert.Single(service.CopyBeleginfo(Mandant(9175), null).ErrorContainer.Cast<IValidationResult>());
+
+            Assert.Equal("88889", error.MessageId);
         }
 
         [Fact]
@@ -174,6 +185,20 @@ namespace Torderel.Tests.Buchen
                 new ElektrBelegParams { BelegVerweisidentifikator = 8501, BelegVerweisidentifikatorList = new System.Collections.Generic.List<int> { 8502 } }).Value;
 
             Assert.Equal(new[] { 50m, 119m }, auszuege.Cast<IElektrKontoauszug>().Select(k => (decimal)k.Umsatz).OrderBy(u => u));
+        }
+
+        [Fact]
+        public void GetElektrKassenbelegList_WithAnIdentifierList_ReadsEveryListedCashVoucher()
+        {
+            BuchenJobTests.ExecuteIrw(
+                "DELETE FROM TORDEREL.u_irw_ElektrKassenbeleg WHERE MdtId = 8505",
+                "INSERT INTO TORDEREL.u_irw_ElektrKassenbeleg (MdtId, WJ, Belegverweisidentifikator, Umsatz) VALUES (8505, 20230101, 8501, 119), (8505, 20230101, 8502, 50), (8505, 20230101, 8503, 7)");
+            IVorschlagsbuchenService service = BuchenJobTests.Root().Services.Get<IVorschlagsbuchenService>(true);
+
+            IElektrKassenbelegList belege = service.GetElektrKassenbelegList(Mandant(8505),
+                new ElektrBelegParams { BelegVerweisidentifikatorList = new System.Collections.Generic.List<int> { 8501, 8502 } }).Value;
+
+            Assert.Equal(new[] { 50m, 119m }, belege.Cast<IElektrKassenbeleg>().Select(k => (decimal)k.Umsatz).OrderBy(u => u));
         }
 
         [Fact]

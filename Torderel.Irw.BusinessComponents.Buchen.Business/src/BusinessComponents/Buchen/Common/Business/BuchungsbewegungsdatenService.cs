@@ -2,7 +2,7 @@
  * Exposes booking-entry queries as a framework service. Every public method follows the same
  * shape: create a result object, check that both arguments are non-null, hand the call to a
  * freshly built business object, and store its answer in the result. Any exception is traced and
- * swallowed, so the caller always gets a result object back and never an exception. The four
+ * rethrown, so a failed query reaches the caller instead of a default result. The four
  * injected services hold no per-call state here; they are only passed on to the business object
  * each time.
  */
@@ -51,14 +51,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         /// <param name="param">BbKontenbereichParam</param>
         public ServiceResultValueBase<bool> ExistKtobewegZumKontenbereich(Context context, BbKontenbereichParam param)
         {
-            // Created before the try block so it can be returned on both paths; if anything fails,
-            // Value is never assigned and keeps whatever the new result held, so a caller cannot
-            // tell a failure from "no entries found".
+            // Created before the try block; it is returned only on success, a failure is rethrown
+            // below, so a caller never takes a failure for "no entries found".
             var result = new ServiceResultValueBase<bool>();
             try
             {
                 // Runs inside the try, so a null argument that makes a guard throw is traced like
-                // any other failure instead of reaching the caller.
+                // any other failure before it reaches the caller.
                 Guard.ArgumentNotNull(context, "context");
                 Guard.ArgumentNotNull(param, "param");
 
@@ -66,9 +65,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             }
             catch (Exception e)
             {
-                // The exception is logged under the default category and then dropped; no error
-                // flag is set on the result here.
+                // The exception is logged under the default category and then rethrown, since
+                // the result has no error container to carry it.
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
 
             return result;
@@ -93,6 +93,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
 
             return result;
@@ -110,13 +111,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
                 Guard.ArgumentNotNull(context, "context");
                 Guard.ArgumentNotNull(param, "param");
 
-                // On failure Value is not assigned, so callers should expect it may be unset
-                // rather than an empty list.
+                // On failure the exception is rethrown, so an unset Value is never handed back.
                 result.Value = CreateBusinessObject().GetKtobewegFwGktoinfoMitAbwWkz(context, param);
             }
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
 
             return result;
@@ -149,6 +150,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
 
             return result;
@@ -178,6 +180,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception e)
             {
                 ServerTrace(TraceCategories.Default, e);
+                throw;
             }
 
             return result;

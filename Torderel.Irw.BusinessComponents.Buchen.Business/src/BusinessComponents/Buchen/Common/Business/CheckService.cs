@@ -1,9 +1,10 @@
 /*
  * Checks booking data for a single container or a whole transfer batch. The public entry points
  * wrap private helpers in try/catch blocks that trace any exception and return whatever result was
- * built up to that point. CheckBelege is the batch path: it prepares the batch, can expand it with
- * report lines, and converts its payment lines. It then runs the check plug-ins listed for the
- * machine type through DoTheCheck. GetCheckService resolves each plug-in once and keeps it in the
+ * built up to that point; CheckBelege also reports the exception as error 88889. CheckBelege is
+ * the batch path: it prepares the batch, can expand it with report lines, and converts its
+ * payment lines. It then runs the check plug-ins listed for the machine type through DoTheCheck.
+ * GetCheckService resolves each plug-in once and keeps it in the
  * checkServices dictionary and in workItem.Items. Every message passes through CopyRelevantErrors
  * before document statuses are set and the Kommunal processing runs on a cloned parameter set.
  */
@@ -310,14 +311,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			Guard.ArgumentNotNull(transferStapel, "transferStapel");
 
 			// Value is assigned before the try block, so even after an exception the caller gets a
-			// non-null Checkergebnis whose batch properties were never set.
+			// non-null Checkergebnis whose batch properties were never set, beside the error 88889.
 			ServiceResultValueErrorContainerBase<Checkergebnis> serviceResultCheckergebnis = new ServiceResultValueErrorContainerBase<Checkergebnis>(this.validationManager);
 			serviceResultCheckergebnis.Value = new Checkergebnis();
 
 			try
 			{
 				// Raises a BuchenException for non-Fibu parameters; the catch at the end turns it
-				// into a trace entry.
+				// into a trace entry and the error 88889.
 				ThrowExceptionIf(!(buchenParameter.IsFibuBuchen()), "Buchungsmaschinetyp not allowed");
 
 				// Only Buchungsmaschine and KVOffenePositionen count as booking-machine runs; this
@@ -526,7 +527,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 					{// Erzeugte TorderelKommunal-Daten zuruecknehmen
 						ServiceResultValueErrorContainerBase<TransferStapel> result4 = this.torderelKommunalManager.DeleteBuchungSystem(context, transferStapel);
 						CopyRelevantErrors(buchenParameterPrf, result4.ErrorContainer, serviceResultCheckergebnisK2.ErrorContainer, false);
-						transferStapel = result1.Value;
+						transferStapel = result4.Value;
 					}
 
 					// The Kommunal messages are filtered a second time, with the clone's settings,
@@ -548,6 +549,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			catch (Exception exc)
 			{
 				this.ServerTrace(TraceCategories.Default, exc);
+				IValidationResult validationResult = serviceResultCheckergebnis.ErrorContainer.CreateNewValidationResult("88889");
+				validationResult.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BusinessComponents.Common.Buchen.Interface.BuchenSeverity.Fatal);
+				validationResult.AdditionalValues.Add("ErrorTokenConstants.Exception", exc.Message);
+				validationResult.AdditionalValues.Add("ErrorTokenConstants.StackTrace", exc.StackTrace);
+				serviceResultCheckergebnis.ErrorContainer.Add(validationResult);
 			}
 
 			return serviceResultCheckergebnis;

@@ -3,8 +3,8 @@
  * statement and validation services set through dependency properties. Each query method builds a
  * fresh KontoumsatzBusinessObject from those services and delegates to it. On any exception it
  * writes a server trace and returns null instead of rethrowing. Delete runs a stored procedure
- * directly and returns its result container even after a failure, with refresh information only
- * when the procedure succeeded.
+ * directly and returns its result container even after a failure, then holding the error 88889,
+ * with refresh information only when the procedure succeeded.
  */
 #region Using Directives
 
@@ -162,9 +162,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Kontoumsatz.Business
             }
             catch (Exception ex)
             {
-                // On failure the trace is written and the result is still returned, but without a
-                // temporal data version, so no refresh is signalled.
+                // On failure the trace is written and the result is still returned with the error
+                // 88889, but without a temporal data version, so no refresh is signalled.
                 this.ServerTrace(TraceCategories.Default, ex);
+                IValidationResult valRes = result.ErrorContainer.CreateNewValidationResult("88889");
+                valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BuchenSeverity.Error);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", ex.Message);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", ex.StackTrace);
+                result.ErrorContainer.Add(valRes);
             }
 
             return result;

@@ -468,9 +468,19 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
             {
                 // Filter anlegen.
                 IFilter filter = this.extendedSqlStatementService.CreateFilter();
-                // The database filter uses only the single reference identifier, so on this path
-                // the identifier list has no effect on the rows read.
-                filter.And.Compare("ElektrKassenbeleg", "Belegverweisidentifikator", param.BelegVerweisidentifikator, CompareType.Equal);
+                // The single reference identifier and each entry of the identifier list are the
+                // alternatives of one OR condition, as in GetElektrKontoauszugList.
+                IField belegverweisField = this.extendedSqlStatementService.CreateExtendedField("ElektrKassenbeleg", "Belegverweisidentifikator");
+                IOrCondition orCond = this.extendedSqlStatementService.CreateOrCondition();
+                orCond.Add(belegverweisField.Compare(param.BelegVerweisidentifikator, CompareType.Equal));
+                if (param.BelegVerweisidentifikatorList != null)
+                {
+                    foreach (int id in param.BelegVerweisidentifikatorList)
+                    {
+                        orCond.Add(belegverweisField.Compare(id, CompareType.Equal));
+                    }
+                }
+                filter.And.Add(orCond);
 
                 Tracer.Information(TraceCategories.Default, "VorschlagsbuchenBusinessObject.GetElektrKassenbelegList: Filter created successfully.");
 

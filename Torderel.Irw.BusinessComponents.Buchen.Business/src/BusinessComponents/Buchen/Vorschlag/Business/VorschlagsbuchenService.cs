@@ -4,8 +4,8 @@
  * validation and cache services, and returns that object's result unchanged. The four dependencies
  * are set through properties marked for injection and are read only when CreateBusinessObject
  * runs, so they must be assigned before the first call. Any exception inside a method is written
- * to the server trace and then dropped. The list methods then return null, while CopyBeleginfo
- * returns an error container built before the call.
+ * to the server trace. The list methods then return null, while CopyBeleginfo returns an error
+ * container built before the call, holding the exception as error 88889.
  */
 namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
 {
@@ -402,8 +402,13 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Vorschlag.Business
             catch (Exception exception)
             {
                 // Unlike the list methods, nothing here returns null. The caller gets the initial
-                // container, to which this method adds nothing about the exception.
+                // container with the exception as error 88889.
                 this.ServerTrace(TraceCategories.Default, exception);
+                IValidationResult valRes = validationResult.ErrorContainer.CreateNewValidationResult("88889");
+                valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BuchenSeverity.Error);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", exception.Message);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", exception.StackTrace);
+                validationResult.ErrorContainer.Add(valRes);
             }
 
             return validationResult;

@@ -175,8 +175,8 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Business
       {
         // AhkBuchenData mit den Eingabedaten holen
         IAhkBuchenData ahkBuchenData = CloneBuchendata(context, buchenParameter.BuchVerarbModus, buchenContainerInp);
-        // Unlike Pruefen, no account or amount checks happen here; only the record exposed by
-        // AhkWertebeleg is zero-filled before the set goes into the output container.
+        // Unlike Pruefen, no account or amount checks happen here; the records are only
+        // zero-filled before the set goes into the output container.
         buchenContainerOut.Container.Add("Ahk", FillEmptyFieldsAhkWertebeleg(ahkBuchenData));  // zurückgeben: kopierte Eingabedaten
 
       }
@@ -339,24 +339,27 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Ahk.AhkBuchen.Business
 		}
 
     /// <summary>
-    /// Belegt die leeren Betragsfelder des AHK-Wertebelegs mit 0.
+    /// Belegt die leeren Betragsfelder der AHK-Wertebelege mit 0.
     /// </summary>
     /// <param name="ahkBuchenData">AhkBuchenData</param>
     /// <returns>AhkBuchenData</returns>
     private static IAhkBuchenData FillEmptyFieldsAhkWertebeleg(IAhkBuchenData ahkBuchenData)
     {
-      // Handles only the one record exposed through the AhkWertebeleg property, whereas Pruefen
-      // zero-fills every record in the list; amounts already set, including 0, are left unchanged.
-      if (((DataObject)(object)ahkBuchenData.AhkWertebeleg)["AHKAnfangsbestand"] == null)
-        ahkBuchenData.AhkWertebeleg.AHKAnfangsbestand = 0.0M;
-      if (((DataObject)(object)ahkBuchenData.AhkWertebeleg)["AHKErhZugaenge"] == null)
-        ahkBuchenData.AhkWertebeleg.AHKErhZugaenge = 0.0M;
-      if (((DataObject)(object)ahkBuchenData.AhkWertebeleg)["AHKAbgaenge"] == null)
-        ahkBuchenData.AhkWertebeleg.AHKAbgaenge = 0.0M;
-      if (((DataObject)(object)ahkBuchenData.AhkWertebeleg)["AHKUmbuAbgaenge"] == null)
-        ahkBuchenData.AhkWertebeleg.AHKUmbuAbgaenge = 0.0M;
-      if (((DataObject)(object)ahkBuchenData.AhkWertebeleg)["AHKUmbuZugaenge"] == null)
-        ahkBuchenData.AhkWertebeleg.AHKUmbuZugaenge = 0.0M;
+      // Zero-fills every record in the list, as Pruefen does; amounts already set, including 0,
+      // are left unchanged.
+      foreach (IAhkWertebeleg ahkWertebeleg in ahkBuchenData.DOS.DataObjectLists["AhkWertebeleg"] as IAhkWertebelegList)
+      {
+        if (((DataObject)(object)ahkWertebeleg)["AHKAnfangsbestand"] == null)
+          ahkWertebeleg.AHKAnfangsbestand = 0.0M;
+        if (((DataObject)(object)ahkWertebeleg)["AHKErhZugaenge"] == null)
+          ahkWertebeleg.AHKErhZugaenge = 0.0M;
+        if (((DataObject)(object)ahkWertebeleg)["AHKAbgaenge"] == null)
+          ahkWertebeleg.AHKAbgaenge = 0.0M;
+        if (((DataObject)(object)ahkWertebeleg)["AHKUmbuAbgaenge"] == null)
+          ahkWertebeleg.AHKUmbuAbgaenge = 0.0M;
+        if (((DataObject)(object)ahkWertebeleg)["AHKUmbuZugaenge"] == null)
+          ahkWertebeleg.AHKUmbuZugaenge = 0.0M;
+      }
 
       return ahkBuchenData;
     }
