@@ -126,6 +126,21 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.Equal(data, unpacked.ToArray());
         }
 
+        [Theory]
+        [InlineData("CompressWithCCCompression")]
+        [InlineData("CompressWithRzCompression")]
+        public void BM19_RecordPackedMoreThanTenfoldIsUnpackedWhole(string programName)
+        {
+            // 131 times "A" in the packed form: one literal "A", then 130 bytes copied from distance 1 (5 bytes in all)
+            byte[] packed = { 0x00, (byte)'A', 0xFF, 0x01, 0x00 };
+            DnstCompression.DictionaryPath = Path.Combine(Path.GetDirectoryName(typeof(DnstCompression).Assembly.Location), "Bestandsverwaltung");
+            DnstCompression compression = DnstCompression.getInstance(
+                (DnstCompression.eDnstCompressionProgramm)Enum.Parse(typeof(DnstCompression.eDnstCompressionProgramm), programName), 2235);
+            var unpacked = new MemoryStream();
+            Assert.Equal(131, compression.Decompress(new MemoryStream(packed), unpacked));
+            Assert.Equal(new string('A', 131), Encoding.ASCII.GetString(unpacked.ToArray()));
+        }
+
         [Fact]
         public void BM20_EbcdicTextAndPackedDecimal()
         {
@@ -185,6 +200,27 @@ namespace Torderel.Tests.Bestandsmanager
             {
                 Environment.CurrentDirectory = old;
             }
+        }
+
+        [Fact]
+        public void BM23_SchemaFieldTakesItsAliasFromTheWhereClause()
+        {
+            using (var dataAccess = new DatabaseAccess(Service()))
+            {
+                Torderel.Irw.SystemComponents.Data.MetaData.Interface.ITableData table = dataAccess.MetaDataService.Table("TORDEREL.u_irw_AllgemeineMdtDaten");
+                var field = new DnstMetadataSelectField();
+                Assert.True(field.Init(table.Fields.First(f => string.Equals((string)f.Name, "MdtId", StringComparison.OrdinalIgnoreCase)), DnstMetadataHlp.SplitWhereClause("MdtId:Mandant")));
+                Assert.Equal("Mandant", field.FieldAlias);
+            }
+        }
+
+        [Fact]
+        public void BM23_WhereClauseBetweenIsARangeAndLkALike()
+        {
+            KeyValue range = DnstMetadataHlp.SplitWhereClause("DatumVon:bt:20230101:20231231").Find("DatumVon");
+            Assert.Equal(Torderel.Framework.Data.StatementManager.CompareType.BT, range.CompareType);
+            Assert.Equal(" between ", DnstMetadataHlp.GetCmpSql(range.CompareType));
+            Assert.Equal(" like ", DnstMetadataHlp.GetCmpSql(DnstMetadataHlp.SplitWhereClause("Name:lk:A%").Find("Name").CompareType));
         }
 
         [Fact]
@@ -353,6 +389,53 @@ namespace Torderel.Tests.Bestandsmanager
             Assert.True(Service().Execute(again).NoError());
             string block = File.ReadAllLines(Path.Combine(slashed, "deltaMappe.txt"))[0].Split('|')[0];
             Assert.True(File.Exists(Path.Combine(slashed, block)), block);
+        }
+
+        [Fact]
+        public void BM1_ContentListAskedBeforeThePackingListsTheBlocks()
+        {
+            TwoClients(9461, 9861);
+            using (var collection = (DeltaAuftragCollection)Service().CreateDeltaMappe())
+            {
+                var parameters = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm1", DestinationPath = EmptyFolder("bm1-lazy") };
+                parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9461, 1));
+                parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9461, 2));
+                Assert.True(collection.Execute(parameters).NoError());
+
+                // another packing of the same jobs, its content list asked for before it has packed
+                var aggregation = new DeltaAggregation(collection.ValidationManager, collection, collection.Action, collection.Action.Destination);
+                string[] lines = aggregation.GetForDeltaMappe().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(2, lines.Length);
+                Assert.All(lines, line => Assert.Contains("|BL=", line));
+            }
+        }
+
+        [Fact]
+        public void BM1_PackingThatFailsIsNotHandedOutAsPacked()
+        {
+            TwoClients(9462, 9871);
+            string destination = EmptyFolder("bm1-packfail");
+            using (var collection = (DeltaAuftragCollection)Service().CreateDeltaMappe())
+            {
+                var parameters = new BestandsdiensteParams("Export") { SourcePath = "/tmp/bm1", DestinationPath = destination };
+                parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9462, 1));
+                parameters.Ordnungsbegriffe.Add(new Ordnungsbegriff(9462, 2));
+                Assert.True(collection.Execute(parameters).NoError());
+                // a file now holds the package folder's name: another packing cannot write its blocks
+                Directory.Delete(destination, true);
+                File.WriteAllText(destination, string.Empty);
+                try
+                {
+                    var aggregation = new DeltaAggregation(collection.ValidationManager, collection, collection.Action, collection.Action.Destination);
+                    Assert.Throws<InvalidOperationException>(() => aggregation.DeltaAuftraege().ToList());
+                    aggregation = new DeltaAggregation(collection.ValidationManager, collection, collection.Action, collection.Action.Destination);
+                    Assert.Throws<InvalidOperationException>(() => aggregation.GetForDeltaMappe());
+                }
+                finally
+                {
+                    File.Delete(destination);
+                }
+            }
         }
 
         [Fact]
@@ -533,6 +616,71 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM10_ObjectsOfAClientAreReadAgainAfterAFailedRead()
+        {
+            // client 8330/1 (MdtId 8331) with a cost-accounting system whose folders are not yet filled in: the read fails
+            Irw("DELETE FROM TORDEREL.u_irw_VerwaltMdtKostWJ WHERE MdtId = 8331", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 8331",
+                "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8331",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (8331, 8330, 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name) VALUES (8331, 8330, 1, 20240101, 'Muster GmbH')",
+                "INSERT INTO TORDEREL.u_irw_VerwaltMdtKostWJ (MdtId, WJ, KostSystemNr) VALUES (8331, 20240101, 7)");
+            try
+            {
+                var ob = new Ordnungsbegriff(8330, 1) { MdtId = 8331 };
+                var dbInfo = new DatabaseInfo("/tmp/bm10", null);
+                using (var dataAccess = new DatabaseAccess(Service()))
+                {
+                    Assert.ThrowsAny<Exception>(() => dataAccess.GetAllValues(dbInfo, ob, false).ToList());
+
+                    Irw("UPDATE TORDEREL.u_irw_VerwaltMdtKostWJ SET FMDir = 'KOST07', FNDir = 'KOST07N' WHERE MdtId = 8331");
+                    Assert.Contains(dataAccess.GetAllValues(dbInfo, ob, false), o => o.Typ == 380 && o.Nr == 7);
+                }
+            }
+            finally
+            {
+                Irw("DELETE FROM TORDEREL.u_irw_VerwaltMdtKostWJ WHERE MdtId = 8331", "DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 8331",
+                    "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8331");
+            }
+        }
+
+        [Fact]
+        public void BM10_AFailedSendMarkIsReported()
+        {
+            // the stand-in database has no TORDEREL.p_p_IRW_Bestandsdienste_Save_ForNextSenden: marking 8330/1's books fails
+            var ob = new Ordnungsbegriff(8330, 1) { MdtId = 8331 };
+            var marks = new OrdnungsbegriffCollection { new Ordnungsbegriff(8330, 1, 20240101, 340) { ObjektName = "FIBU000" } };
+            using (var dataAccess = new DatabaseAccess(Service()))
+                Assert.False(dataAccess.SaveOrdnungsbegriffeForSend(new DatabaseInfo("/tmp/bm10", null), ob, marks).NoError());
+        }
+
+        [Fact]
+        public void AssetAreasRebuiltForAClientWithoutAssetDataReportAFailure()
+        {
+            // client 8340/1 (MdtId 8341), books of 2024, no asset data; its data path's client has area 2 without a purpose (Rechnungslegungszweck),
+            // and the stand-in database has no torderel.p_anl_MandantNeuIRW: the rebuild of the asset areas fails
+            string path = EmptyFolder("bm-anlag-rebuild");
+            Directory.CreateDirectory(path);
+            File.WriteAllText(Path.Combine(path, "SddClient.xml"), "<SddClient><VerwaltI><BerNr>8340</BerNr><MandNr>1</MandNr><WjBeg>20240101</WjBeg><FibuWJ>1</FibuWJ></VerwaltI>"
+                + "<Bereich><BereichsID>2</BereichsID><DatumVon>20240101</DatumVon><DatumBis>99991231</DatumBis></Bereich></SddClient>");
+            Irw("DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 8341", "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8341",
+                "INSERT INTO TORDEREL.u_dzs_MdtIdTab (MdtId, BerNr, MdtNr) VALUES (8341, 8340, 1)",
+                "INSERT INTO TORDEREL.v_irw_VerwaltI (MdtId, BerNr, MandNr, WJ, Name, FibuWJ) VALUES (8341, 8340, 1, 20240101, 'Muster GmbH', 1)");
+            // the stand-in kernel leaves the type number of the report data, which the rebuild deletes first, unset
+            OrdnungsbegriffSmiEnum.MELDUNGSBEREICH = 9999;
+            try
+            {
+                using (var dataAccess = new DatabaseAccess(Service()))
+                    Assert.False(dataAccess.CompleteOrReCreateAnlagTables(new DatabaseInfo(path, null), new Ordnungsbegriff(8340, 1) { MdtId = 8341 }, null).NoError());
+            }
+            finally
+            {
+                OrdnungsbegriffSmiEnum.MELDUNGSBEREICH = null;
+                Irw("DELETE FROM TORDEREL.v_irw_VerwaltI WHERE MdtId = 8341", "DELETE FROM TORDEREL.u_dzs_MdtIdTab WHERE MdtId = 8341");
+                Directory.Delete(path, true);
+            }
+        }
+
+        [Fact]
         public void BM7_ColumnsOfFixedWidthAreFilledToTheirWidth()
         {
             TwoClients(8310, 8311);
@@ -552,6 +700,35 @@ namespace Torderel.Tests.Bestandsmanager
 
             Assert.True(service.Execute(collection).NoError());
             Assert.Equal(new[] { "008311020230101020231231", "008311020240101020241231" }, File.ReadAllLines(file).Select(l => l.Substring(0, 24)));
+        }
+
+        /// <summary>A job's own data provider that cannot be built.</summary>
+        public class UnavailableDataProvider : IBusinessDataProvider
+        {
+            public UnavailableDataProvider()
+            {
+                throw new InvalidOperationException("provider not available");
+            }
+        }
+
+        [Fact]
+        public void BM7_ProviderThatCannotBeBuiltFailsTheJob()
+        {
+            TwoClients(9463, 9881);
+            var service = Service();
+            var collection = (AuftragCollection)service.CreateAuftragCollection();
+            Auftrag job = collection.AddAuftrag(collection.NewAuftrag());
+            job.Action.Source.DataProviderXml = BmDataProviderNames.Database;
+            job.Action.Destination.DataProviderXml = typeof(UnavailableDataProvider).FullName;
+            IPosition position = job.AddPosition();
+            position.Source.DatabaseInfo = new DatabaseInfo("/tmp/bm7", null);
+            position.Source.TableName = "TORDEREL.u_irw_AllgemeineMdtDaten";
+            position.Source.FilterValueList.Add("MdtId", "MdtId", 9881);
+
+            ServiceResultBestandsdienste result = service.Execute(collection);
+
+            Assert.False(result.NoError());
+            Assert.Contains("provider not available", result.ToString());
         }
 
         [Fact]

@@ -45,6 +45,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
             Guard.ArgumentNotNull(dbInfo, "dbInfo");
             Guard.ArgumentNotNull(obCol, "obCol");
 
+            ServiceResultBestandsdienste result = new ServiceResultBestandsdienste(ValidationManager);
             // Done is reached only after every group has been saved, so the trace marks completion
             // only for a run that got through.
             using (var tscope = new TraceScope(TracingOpcodes.RZSaveOBForSend, dbInfo.Datapath))
@@ -118,15 +119,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business
                             // the first OB before the save uses it.
                             firstOb.MdtId = databaseAccess.GetMdtId(dbInfo, firstOb.Bnr, firstOb.Mnr);
                         }
-                        databaseAccess.SaveOrdnungsbegriffeForSend(dbInfo, firstOb, obColQuery);
+                        result.Add(databaseAccess.SaveOrdnungsbegriffeForSend(dbInfo, firstOb, obColQuery));
                     }
                 }
                 // done
                 tscope.Done();
             }
-            // No data is returned; the caller reads the outcome from the messages collected in
-            // ValidationManager.
-            return new ServiceResultBestandsdienste(ValidationManager);
+            // No data is returned; the result carries the error of every send mark that could not
+            // be saved.
+            return result;
         }
 
         // This method reads all Ordnungsbegriffe for which a send is necessary as result of an OB save action.

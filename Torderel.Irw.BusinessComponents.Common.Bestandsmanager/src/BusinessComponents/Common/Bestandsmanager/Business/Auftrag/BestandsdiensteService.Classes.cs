@@ -418,12 +418,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
         /// alternate entry's name is taken only if it is one of the six known names, and Database
         /// is the final default. Database returns the shared dataAccess, which is not put on the
         /// dispose list. The five other known names create a fresh provider that the caller must
-        /// dispose through dpDisposeList. Any other name is looked up in the type catalog;
-        /// exceptions there, or an object that is no IBusinessDataProvider, leave dpSource null and
-        /// return false. A null entry returns false and leaves dpName untouched.
+        /// dispose through dpDisposeList. Any other name is looked up in the type catalog; an
+        /// exception there is added to result, and it or an object that is no IBusinessDataProvider
+        /// leaves dpSource null and returns false. A null entry returns false and leaves dpName
+        /// untouched.
         /// </summary>
         private bool GetDataProvider(IAuftragActionEntry entry, IAuftragActionEntry altEntry, 
-            ref String dpName, ref IBusinessDataProvider dpSource, List<Object> dpDisposeList)
+            ref String dpName, ref IBusinessDataProvider dpSource, List<Object> dpDisposeList, ServiceResultBestandsdienste result)
         {
             dpSource = null;
             if (entry != null)
@@ -486,8 +487,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
                         Object obj = this.DataAccess.TypeCatalogService.GetObjectAndInjectDependencies(dpName);
                         dpSource = obj as IBusinessDataProvider;
                     }
-                    catch (Exception)
+                    catch (Exception e)
                     {
+                        ErrorHelper.AddException(result, e);
                     }
                 }
             }
@@ -518,8 +520,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
             String dataProviderName = null;
             String dataProviderSourceName = null;
 
-            if (GetDataProvider(defEntry, positionEntry, ref dataProviderName, ref dpSrc, dpDisposeList)
-                && GetDataProvider(positionEntry, defEntry, ref dataProviderSourceName, ref dpDst, dpDisposeList)
+            if (GetDataProvider(defEntry, positionEntry, ref dataProviderName, ref dpSrc, dpDisposeList, result)
+                && GetDataProvider(positionEntry, defEntry, ref dataProviderSourceName, ref dpDst, dpDisposeList, result)
                 )
             {
                 found = true;
@@ -576,8 +578,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Auftra
                 }
             }
 
-            // False when no provider was found or the selection does not support the method, even
-            // though no error message is then added.
+            // False when no provider was found or the selection does not support the method; an
+            // error message is then added only for a failed type-catalog lookup.
             result.Value = (found && dpExecuted);
 
             return result;

@@ -1,8 +1,8 @@
 /*
  * Compresses or decompresses whole records through the native CC library, for every record type
  * and without dictionary files. In both directions the full input stream is read into an array and
- * the native function writes into a buffer ten times the input size. The reported number of bytes
- * is then written to the output stream.
+ * the native function writes into a buffer ten times the input size, which unpacking doubles while
+ * the output does not fit. The reported number of bytes is then written to the output stream.
  */
 using System;
 using System.IO;
@@ -42,12 +42,30 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compre
         {
             // Capacity is ten times the input, so 200 input bytes give a 2000-byte buffer. The
             // native call replaces szOutPut with the length it produced, and that length is both
-            // written and returned.
-            Int32 szOutPut = 10 * inpData.Length;
-            byte[] OutData = new byte[szOutPut];
+            // written and returned. Data packed tighter than tenfold, such as repetitive text, does
+            // not fit on unpacking: the native call then fails, and the capacity is doubled until
+            // the output fits (invalid data fails at any size and is rethrown before an overflow).
+            Int32 capacity = 10 * inpData.Length;
+            Int32 szOutPut;
+            byte[] OutData;
 
             // Compress
-            UnmanagedCCCompressionApi.Compression(bCompress, inpData.Length, inpData, ref szOutPut, OutData);
+            while (true)
+            {
+                szOutPut = capacity;
+                OutData = new byte[szOutPut];
+                try
+                {
+                    UnmanagedCCCompressionApi.Compression(bCompress, inpData.Length, inpData, ref szOutPut, OutData);
+                    break;
+                }
+                catch (Interface.CompressionBestandsdiensteIrwException)
+                {
+                    if (bCompress || capacity == 0 || capacity > Int32.MaxValue / 2)
+                        throw;
+                    capacity *= 2;
+                }
+            }
 
             outDataStream.Write(OutData, 0, szOutPut);
 

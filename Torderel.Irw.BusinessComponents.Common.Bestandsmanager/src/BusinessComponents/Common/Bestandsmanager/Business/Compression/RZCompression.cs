@@ -136,16 +136,33 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Compre
         private int CompressOrDecompress(byte[] inpData, Stream outDataStream, bool bCompress)
         {
             // Capacity is ten times the input, as in the CC variant, so 50 bytes give a 500-byte
-            // buffer; the native call replaces szOutPut with the produced length.
-            Int32 szOutPut = 10 * inpData.Length;
-            byte[] OutData = new byte[szOutPut];
+            // buffer; the native call replaces szOutPut with the produced length. As there, an
+            // unpacked record that does not fit doubles the capacity until it does.
+            Int32 capacity = 10 * inpData.Length;
+            Int32 szOutPut;
+            byte[] OutData;
             // Compression uses the cdict file and decompression the edict file, each passed as a
             // full path.
             string dictFile = bCompress
                             ? this.CompressionDictionaryWithPath
                             : this.DeCompressionDictionaryWithPath;
 
-            UnmanagedIBMCompressionApi.Compression(bCompress, inpData.Length, inpData, ref szOutPut, OutData, dictFile);
+            while (true)
+            {
+                szOutPut = capacity;
+                OutData = new byte[szOutPut];
+                try
+                {
+                    UnmanagedIBMCompressionApi.Compression(bCompress, inpData.Length, inpData, ref szOutPut, OutData, dictFile);
+                    break;
+                }
+                catch (CompressionBestandsdiensteIrwException)
+                {
+                    if (bCompress || capacity == 0 || capacity > Int32.MaxValue / 2)
+                        throw;
+                    capacity *= 2;
+                }
+            }
 
             outDataStream.Write(OutData, 0, szOutPut);
 

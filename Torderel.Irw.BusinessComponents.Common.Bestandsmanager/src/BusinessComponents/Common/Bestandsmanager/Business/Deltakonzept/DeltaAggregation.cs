@@ -272,8 +272,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
     }
 
     /// <summary>
-    /// After aggregation this returns the shared obCol. Otherwise it builds a new, unshared
-    /// collection from the keys of DeltaAuftraege().
+    /// Returns the shared obCol; before aggregation the enumeration of DeltaAuftraege() runs it
+    /// first. Only when nothing is packed does it build a new, unshared collection from the keys
+    /// of DeltaAuftraege().
     /// </summary>
     public OrdnungsbegriffCollection Ordnungsbegriffe() {
       if (this.obCol != null) {
@@ -283,7 +284,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
       foreach (IDeltaAuftrag auftrag in this.DeltaAuftraege()) {
         obCol.Add(auftrag.OB);
       }
-      return obCol;
+      return this.obCol ?? obCol;
     }
     public string GetForDeltaMappe() {
       return Ordnungsbegriffe().GetForDeltaMappe(true);
@@ -456,10 +457,13 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Deltak
     #region Properties
     /// <summary>
     /// Iterator, so Aggregate runs on first enumeration rather than at the call. It yields the
-    /// packed orders after aggregation, otherwise the original orders of dmappe.
+    /// packed orders after aggregation, otherwise the original orders of dmappe. An error of the
+    /// aggregation run here ends the enumeration with an InvalidOperationException.
     /// </summary>
     public IEnumerable<IDeltaAuftrag> DeltaAuftraege() {
-      Aggregate();
+      ServiceResultBestandsdienste result = Aggregate();
+      if (!result.NoError())
+        throw new InvalidOperationException(result.ToString());
       if (this.auftragList!=null) {
         foreach (IDeltaAuftrag auftrag in this.auftragList) {
           yield return auftrag;

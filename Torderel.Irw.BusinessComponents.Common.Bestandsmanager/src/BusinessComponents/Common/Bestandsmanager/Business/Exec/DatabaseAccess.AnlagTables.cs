@@ -95,9 +95,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         IVerwaltMdtBereichList bmdBereichListe = this.DiensteService.ContextService.ReadBmjBereiche(dbInfo, bmjParams).Value;
                         if (bmdBereichListe != null && bmdBereichListe.Count > 0)
                         {
-                            // Any exception inside the rebuild ends it at the empty catch below.
-                            // Procedures already executed are not undone here, and the status
-                            // check after the catch still runs.
+                            // Any exception inside the rebuild, a failing stored procedure
+                            // included, ends it at the catch below, which records it on the
+                            // result. Procedures already executed are not undone here, and the
+                            // status check after the catch still runs.
                             try
                             {
                                 int firstFibuWj = 0;
@@ -266,7 +267,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                         zielbereichListe.Add(1, 50);
 
                                     // - erzeuge default gruppenkey 'Einheitsgruppe'
-                                    ExecuteStoredProcedure(dbInfo,
+                                    ExecuteStoredProcedure3(dbInfo,
                                         "torderel.p_anl_MandantNeuIRW",
                                         "Berater",
                                         ob.Bnr,
@@ -314,7 +315,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                                     // Passes this WJ as WjVon and maxWjEnd as WjBis, so
                                                     // the copy spans from this year to the latest year
                                                     // end found above.
-                                                    ExecuteStoredProcedure(dbInfo,
+                                                    ExecuteStoredProcedure3(dbInfo,
                                                         "torderel.p_anl_TrafoCopyBereich",
                                                         "MdtId",
                                                         ob.MdtId,
@@ -353,7 +354,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                                         if (bmdBereich.WJ == list.Key && bmdBereich.WjId != null && bmdBereich.WjId > 0)
                                                         {
                                                             // move all the analysis-wjids in IST-Bereich
-                                                            ExecuteStoredProcedure(dbInfo,
+                                                            ExecuteStoredProcedure3(dbInfo,
                                                                 "torderel.p_anl_MdtDeleteBereichAbWj",
                                                                 "MdtId",
                                                                 ob.MdtId,
@@ -381,13 +382,15 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                     }
                                 }
                             }
-                            catch (Exception )
+                            catch (Exception ex)
                             {
+                                ErrorHelper.AddException(result, ex);
                             }
                         }
                     }
                     // A pending follow-up status of NACHARBEITEN_ANLAGE_WIEDERHERSTELLEN is
-                    // cleared by writing 0, whether or not any area was rebuilt.
+                    // cleared by writing 0, whether or not any area was rebuilt, unless the
+                    // rebuild recorded an error.
                     if (result.NoError() && NbstatusBM == (int)Nb_Status_BM.NACHARBEITEN_ANLAGE_WIEDERHERSTELLEN)
                     {
                         this.WriteMdtDaten(dbInfo, ob, Guid.Empty, null, null, null, null, null, 0);

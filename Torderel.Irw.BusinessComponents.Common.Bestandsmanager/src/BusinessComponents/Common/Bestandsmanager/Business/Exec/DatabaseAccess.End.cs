@@ -407,7 +407,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 if (commitMode != CommitMode.PartialOBCommit)
                 {
                   // The delta synchronization context is passed on when present, otherwise null.
-                  CompleteOrReCreateAnlagTables(currentDbInfo, ob, deltaAuftragCollection == null ? null : deltaAuftragCollection.SynchronizationContext);
+                  result.Add(CompleteOrReCreateAnlagTables(currentDbInfo, ob, deltaAuftragCollection == null ? null : deltaAuftragCollection.SynchronizationContext));
                 }
 
                 if (commitMode != CommitMode.PartialOBCommit && DiensteService.Setup.SetupXml.ExtendTablesWithGueltigkeit)
@@ -419,7 +419,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                 {
                   // The entries to save for sending come from the delta collection; without one,
                   // null is passed.
-                  SaveOrdnungsbegriffeForSend(currentDbInfo, ob, deltaAuftragCollection != null ? deltaAuftragCollection.Ordnungsbegriffe2SaveForSend : null);
+                  result.Add(SaveOrdnungsbegriffeForSend(currentDbInfo, ob, deltaAuftragCollection != null ? deltaAuftragCollection.Ordnungsbegriffe2SaveForSend : null));
                 }
               }
             }

@@ -199,9 +199,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             if(!this.cachedValues.TryGetValue(sql.ToString(), out records))
             {
                 records = new OrdnungsbegriffCollection();
-                // The empty collection is registered before reading and then filled in place, so
-                // the cached entry and the one iterated below are the same object.
-                this.cachedValues[sql.ToString()] = records;
 
                 using(IDataReader reader = this.ExecuteReader(dbInfo, sql.ToString()))
                 {
@@ -251,6 +248,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                         records.Add(tmp);
                     }
                 }
+                // The collection is registered only once every row is read, so a read that throws
+                // leaves no empty or partial entry and the next call for the key queries again.
+                this.cachedValues[sql.ToString()] = records;
             }
             if(records != null)
             {

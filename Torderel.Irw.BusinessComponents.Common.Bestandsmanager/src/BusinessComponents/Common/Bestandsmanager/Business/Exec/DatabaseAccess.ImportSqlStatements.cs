@@ -188,7 +188,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                             // Werte der Where-Klausel auch beim Vorgänger beinhalten? Dann können wir auf Metadaten aufbauende Operatoren verwenden
                             if (useMetaWhereClause && needsFullWhereClause && kv != null && kv.Value != null)
                             {
-                                sbWhereSafe.AppendFormat(" {0} [{1}]{2}{3}", spIndexPk == 1 ? "where" : "and", metaField.FieldName, DnstMetadataHlp.GetCmpSql(kv.CompareType), kv.Value);
+                                sbWhereSafe.AppendFormat(" {0} [{1}]{2}{3}", spIndexPk == 1 ? "where" : "and", metaField.FieldName, DnstMetadataHlp.GetCmpSql(kv.CompareType),
+                                    kv.CompareType == Torderel.Framework.Data.StatementManager.CompareType.BT ? kv.Value + " and " + kv.Value2 : kv.Value);
                             }
                             else
                             {

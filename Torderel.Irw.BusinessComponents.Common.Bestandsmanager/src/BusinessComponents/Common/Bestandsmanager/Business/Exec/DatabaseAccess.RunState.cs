@@ -284,13 +284,14 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         /// Runs only for a client with a non-zero MdtId and a non-empty collection. Each entry with
         /// the same Bnr and Mnr is passed to the stored procedure that marks it for the next
         /// transfer. The result is always built from the ValidationManager, whether or not any
-        /// entry was handled.
+        /// entry was handled, and carries the error of every entry that failed.
         /// </summary>
         public ServiceResultBestandsdienste SaveOrdnungsbegriffeForSend(DatabaseInfo dbInfo, Ordnungsbegriff ob, OrdnungsbegriffCollection obColSendDiffData)
         {
             Guard.ArgumentNotNull(dbInfo, "dbInfo");
             Guard.ArgumentNotNull(ob, "ob");
 
+            ServiceResultBestandsdienste result = new ServiceResultBestandsdienste(ValidationManager);
             if (ob.IsMandant() && ob.MdtId !=0 && obColSendDiffData != null && obColSendDiffData.Count > 0)
             {
                 using (var scope = new TraceScope(TracingOpcodes.RZSaveOBForSend, dbInfo.Datapath))
@@ -299,8 +300,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                     {
                         if (ob2.Bnr == ob.Bnr && ob2.Mnr == ob.Mnr)
                         {
-                            // An exception for one entry is caught here, so the loop still handles
-                            // the remaining entries.
+                            // An exception for one entry, a failing stored procedure included, is
+                            // caught and recorded here, so the loop still handles the remaining
+                            // entries.
                             try
                             {
                                 scope.ExtraTrace(ob2.ToString() + " - " + (ob2.ObjektName ?? string.Empty));
@@ -313,18 +315,19 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                                 string objektName = ob2.ObjektName ?? string.Empty;
                                 string like = objektName.Substring(0, Math.Min(4, objektName.Length)) + "%";
 
-                                ExecuteStoredProcedure(dbInfo, "TORDEREL.p_p_IRW_Bestandsdienste_Save_ForNextSenden",
+                                ExecuteStoredProcedure3(dbInfo, "TORDEREL.p_p_IRW_Bestandsdienste_Save_ForNextSenden",
                                     new object[] { "MdtId", ob.MdtId, "bnr", ob2.Bnr, "mnr", ob2.Mnr, "WJ", wj, "ObjektName", like, "errCode", 0 }); 
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                ErrorHelper.AddException(result, ex);
                             }
                         }
                     }
                     scope.Done();
                 }
             }
-            return new ServiceResultBestandsdienste(ValidationManager);
+            return result;
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
             if (fldStr.Equals("bt", StringComparison.OrdinalIgnoreCase))
                 return CompareType.BT;
             if (fldStr.Equals("lk", StringComparison.OrdinalIgnoreCase))
-                return CompareType.BT;
+                return CompareType.Like;
             return null;
         }
 
@@ -170,9 +170,12 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                 return "<";
             if (cmpType == CompareType.LE)
                 return "<=";
-            // The spaces around like let the operator be concatenated directly between a column
-            // name and a value. Compare types not listed return null.
+            // The spaces around between and like let the operator be concatenated directly between
+            // a column name and a value; a between range is then closed with " and " and Value2.
+            // Compare types not listed return null.
             if (cmpType == CompareType.BT)
+                return " between ";
+            if (cmpType == CompareType.Like)
                 return " like ";
             if (cmpType == CompareType.NE)
                 return "<>";

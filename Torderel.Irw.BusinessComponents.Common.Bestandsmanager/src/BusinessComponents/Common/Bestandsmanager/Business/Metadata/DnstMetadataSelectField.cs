@@ -196,8 +196,10 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
 
         public virtual bool Init(IFieldData curFieldData, KeyValueList aliasList)
         {
+            this.SetMetadata(null, curFieldData);
+
             // The alias list is consulted only when no alias was given, looking up the entry keyed
-            // by the field name.
+            // by the field name, which SetMetadata may have supplied from the schema.
             if (string.IsNullOrEmpty(this.aliasName) && aliasList != null)
             {
                 KeyValue aliasKv = aliasList.Find(this.fieldName);
@@ -205,9 +207,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Metada
                     this.aliasName = aliasKv.Alias;
             }
 
-            this.SetMetadata(null, curFieldData);
-            // Returns true when a field name is known afterwards; SetMetadata may have supplied it
-            // from the schema.
+            // Returns true when a field name is known afterwards.
             return !string.IsNullOrEmpty(this.fieldName);
         }
 
