@@ -127,8 +127,7 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void WkbCreateBuchungen_HandsOnTheRecurringBookings_AndFailsForABatchWithoutVouchersOrAVoucherWithoutRecurringBooking()
         {
-            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
-            var service = WorkItem.CreateRootWorkItem().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchungsmaschineService>(true);
+            var service = BuchenJobTests.Root().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchungsmaschineService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9153, 1001, 200, 20230101);
             var parameter = new BuchenParameter { BuchMaschineTyp = BuchungsmaschineTyp.WechselkursBuchung };
             var converter = new TransferStapelConverter();
@@ -147,8 +146,7 @@ namespace Torderel.Tests.Buchen
         [Fact]
         public void WkbBuchenData_WithSeveralRecurringBookings_GivesTheOneItsVoucherIsLinkedTo()
         {
-            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
-            var data = (Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchenData)WorkItem.CreateRootWorkItem()
+            var data = (Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchenData)BuchenJobTests.Root()
                 .Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IWkbBuchenDataService>(true).CreateBuchenData();
             data.InitForErfassung();
             data.WiederkehrendeBuchungList.Add(data.WiederkehrendeBuchungList.NewWiederkehrendeBuchung());
@@ -164,8 +162,7 @@ namespace Torderel.Tests.Buchen
         {
             QueryIrw("DELETE FROM TORDEREL.u_irw_Beleg WHERE MdtId = 9311; DELETE FROM TORDEREL.u_irw_Belegsatz WHERE MdtId = 9311; DELETE FROM TORDEREL.u_irw_Kontobewegung WHERE MdtId = 9311;"
                 + " DELETE FROM TORDEREL.u_irw_KontobewegErweiterung WHERE MdtId = 9311; SELECT 1");
-            Program.LoadParts(Path.GetDirectoryName(typeof(BuchenBuchungTests).Assembly.Location));
-            var fibu = WorkItem.CreateRootWorkItem().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IFibuBuchungsmaschineService>(true);
+            var fibu = BuchenJobTests.Root().Services.Get<Torderel.Irw.BusinessComponents.Fibu.Buchen.Interface.IFibuBuchungsmaschineService>(true);
             var context = new Context(new DatabaseInfo(Path.GetTempPath(), null), 9311, 1001, 200, 20230101);
             var output = new TransferStapel();
             output.belege.Add(new TransferBeleg());
