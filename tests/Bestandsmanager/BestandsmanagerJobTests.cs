@@ -732,6 +732,20 @@ namespace Torderel.Tests.Bestandsmanager
         }
 
         [Fact]
+        public void BM9_FileStreamWithAMalformedHeaderIsReported()
+        {
+            var service = Service();
+            var position = new DeltaPosition();
+            ((PositionEntry)position.Destination).DnstMetadataSelection = new DnstMetadataSelection { Satzart = 9902 };
+            // a header and record count of blanks: its database id is no Guid
+            ((PositionEntry)position.Source).DataStream = new MemoryStream(Encoding.ASCII.GetBytes(new string(' ', 271)));
+
+            var result = new BuiltInDataProvider(service, new DatabaseAccess(service)).Import(new Context(new DatabaseInfo("/tmp/bm9", null), 9171, 4711, 1, 20230101), position);
+
+            Assert.False(result.NoError());
+        }
+
+        [Fact]
         public void ContentListOfAPackageIsReadBackIntoTheParameters()
         {
             var ob = new Ordnungsbegriff(4711, 1, 20240101, 20241231, 360, 7, "ANL007");

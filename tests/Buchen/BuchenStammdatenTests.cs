@@ -186,5 +186,14 @@ namespace Torderel.Tests.Buchen
             Assert.All(result, r => Assert.Equal("00220", r.MessageId));
         }
 
+        [Fact]
+        public void Tabellenmischer_AMergeThatFails_ReportsTheError_InsteadOfAnEmptyContainer()
+        {
+            var service = Service<ITabellenmischerService>();
+
+            Assert.Equal("88889", Assert.Single(service.MischeBuchungstabellenPro(Client(), null).ErrorContainer).MessageId);
+            Assert.Equal("88889", Assert.Single(service.MischeKanzleitabellenPro(Client(), null).ErrorContainer).MessageId);
+        }
+
     }
 }

@@ -145,6 +145,17 @@ namespace Torderel.Tests.Buchen
         }
 
         [Fact]
+        public void AFailedReadOfThePaymentTerms_ReachesTheCaller_InsteadOfNothingFoundOrAPassedCheck()
+        {
+            // RE1's entry is kept at the personal account, but its movement is missing
+            BuchenJobTests.ExecuteIrw(Rows, "DELETE FROM TORDEREL.u_irw_OposBewegung WHERE MdtId = 9171");
+            ISkontopruefungService service = BuchenJobTests.Root().Services.Get<ISkontopruefungService>(true);
+
+            Assert.Throws<BuchenException>(() => service.GetZahlungsbedingungsinfo(Client(), new ZahlbedInfoParams { Stapelidentifikator = 60, Belegidentifikator = 1, Splittsatzzaehler = 1 }));
+            Assert.Equal("88889", Assert.Single(service.BerechneSkonto(Client(), null).ErrorContainer.Cast<IValidationResult>()).MessageId);
+        }
+
+        [Fact]
         public void BerechneSkonto_RefusesAPaymentAboveTheInvoicesBalance()
         {
             var result = Pay(100000001, "RE2", 600, 0, new DateTime(2023, 1, 15));

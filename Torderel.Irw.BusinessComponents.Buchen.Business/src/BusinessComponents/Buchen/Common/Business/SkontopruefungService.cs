@@ -3,8 +3,9 @@
  * fresh Skontopruefung business object from the injected dependencies and forwards the call to it.
  * The dependencies arrive through the properties marked ServiceDependency and are read only when a
  * business object is built, so they must be set before any operation runs. Exceptions raised
- * inside an operation are written to the server trace and not rethrown. The caller then gets
- * whatever result object existed at the moment of failure.
+ * inside an operation are written to the server trace. BerechneSkonto then reports them as error
+ * 88889 and GetZahlungsbedingungsinfo rethrows them; the other operations do not rethrow, so their
+ * caller gets whatever result object existed at the moment of failure.
  */
 using System;
 using BComBuchenCommonInterface = Torderel.Irw.BusinessComponents.Buchen.Common.Interface;
@@ -135,7 +136,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 		public Torderel.Irw.Kernel.ServiceResultValueErrorContainerBase<BComCommonBuchenInterface.ISiSkontopruefungList> BerechneSkonto(Context context, BComBuchenCommonInterface.SkontopruefungParams param)
 		{
 			// The container is created up front with the validation manager. If anything below
-			// throws, the caller still receives this fresh container instead of null.
+			// throws, the caller receives this fresh container with the error 88889 instead of null.
 			Kernel.ServiceResultValueErrorContainerBase<BComCommonBuchenInterface.ISiSkontopruefungList> returnvalue = new Torderel.Irw.Kernel.ServiceResultValueErrorContainerBase<BComCommonBuchenInterface.ISiSkontopruefungList>(this.ValidationManager);
 
 			try
@@ -151,6 +152,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			catch (Exception e)
 			{
 				ServerTrace(TraceCategories.Default, e);
+				IValidationResult valRes = returnvalue.ErrorContainer.CreateNewValidationResult("88889");
+				valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BComCommonBuchenInterface.BuchenSeverity.Error);
+				valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", e.Message);
+				valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", e.StackTrace);
+				returnvalue.ErrorContainer.Add(valRes);
 			}
 
 			return returnvalue;
@@ -207,7 +213,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			}
 			catch (Exception e)
 			{
+				// The result holds no error container, so a failed read reaches the caller as the
+				// exception.
 				ServerTrace(TraceCategories.Default, e);
+				throw;
 			}
 
 			return returnvalue;

@@ -5,7 +5,8 @@
  * arrives separately through property injection and is only used to create result containers. The
  * plain variants return an empty ServiceResultRefreshInfoBase and turn a non-empty error container
  * into a BuchenException. The Pro variants hand the filled container back to the caller. In every
- * method an exception is caught and written to the server trace; the plain variants then rethrow it.
+ * method an exception is caught and written to the server trace; the plain variants then rethrow it,
+ * and the Pro variants add it to the container as error 88889.
  */
 using System;
 using System.Globalization;
@@ -161,9 +162,14 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             }
             catch (Exception ex)
             {
-                // An exception leaves in the container whatever messages were added before it; the
-                // exception itself is only traced and is not added as a message.
+                // An exception leaves in the container whatever messages were added before it, and
+                // the exception itself is added after them as error 88889.
                 ServerTrace(TraceCategories.Default, ex);
+                IValidationResult valRes = result.ErrorContainer.CreateNewValidationResult("88889");
+                valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BuchenSeverity.Error);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", ex.Message);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", ex.StackTrace);
+                result.ErrorContainer.Add(valRes);
             }
 
             return result;
@@ -213,7 +219,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         public ServiceResultErrorContainerRefreshInfoBase MischeKanzleitabellenPro(Torderel.Irw.Kernel.Context kanzleicontext, TabellenmischerParams param)
         {
             // The business object fills this container directly and it is returned as is,
-            // including a partly filled container when an exception stops the merge midway.
+            // including a partly filled container, with the error 88889, when an exception stops
+            // the merge midway.
             var result = new ServiceResultErrorContainerRefreshInfoBase(validationManager);
             try
             {
@@ -226,6 +233,11 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
             catch (Exception ex)
             {
                 ServerTrace(TraceCategories.Default, ex);
+                IValidationResult valRes = result.ErrorContainer.CreateNewValidationResult("88889");
+                valRes.AdditionalValues.Add("Torderel.Irw.BusinessComponents.Common.Buchen.Interface.ValidationResultConstants.Severity", BuchenSeverity.Error);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.Exception", ex.Message);
+                valRes.AdditionalValues.Add("ErrorTokenConstants.StackTrace", ex.StackTrace);
+                result.ErrorContainer.Add(valRes);
             }
 
             return result;

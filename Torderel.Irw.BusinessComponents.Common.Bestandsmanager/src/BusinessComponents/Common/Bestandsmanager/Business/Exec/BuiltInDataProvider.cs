@@ -1037,8 +1037,8 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                     {
 
                         // 9902 parses the Source stream itself and leaves dataProcessed false, so
-                        // the general import never runs for it. Any exception ends parsing without
-                        // a report, and rows already written stay in the database.
+                        // the general import never runs for it. Any exception ends parsing and is
+                        // recorded with the position.
                         RzEncoding rzEncoding = DataReader2StreamRz.InitRzEncoding("01", null);
 
 
@@ -1156,8 +1156,9 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                             }
                         } while (ostrmLen > 0);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        ErrorHandling.AddException(services, ex, position);
                     }
                 }
 
