@@ -19,7 +19,7 @@ namespace Torderel.Tests.InventoryCheck
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static MainForm Start()
+        internal static MainForm Start()
         {
             var form = new MainForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                 "Torderel.Irw.InventoryCheck.QueryStatusConfiguration.xml"), true, null);
@@ -27,7 +27,7 @@ namespace Torderel.Tests.InventoryCheck
             return form;
         }
 
-        private static T Get<T>(MainForm form, string field)
+        internal static T Get<T>(MainForm form, string field)
         {
             return (T)typeof(MainForm).GetField(field, Private).GetValue(form);
         }

@@ -7,7 +7,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Torderel.Irw.InventoryCheck;
@@ -245,11 +244,9 @@ namespace Torderel.Tests.InventoryCheckChecks
         [Fact]
         public void MainWindow_SelectingThePathScrolledToTheTopOfTheTree_ListsItsClientYears()
         {
-            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-            using (var form = new MainForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Torderel.Irw.InventoryCheck.QueryStatusConfiguration.xml"), true, null))
+            using (var form = Torderel.Tests.InventoryCheck.MainWindowTests.Start())
             {
-                form.Show();
-                var tree = (TreeView)typeof(MainForm).GetField("treeViewInventory", Private).GetValue(form);
+                var tree = Torderel.Tests.InventoryCheck.MainWindowTests.Get<TreeView>(form, "treeViewInventory");
                 TreeNode path = tree.Nodes[0].Nodes.Insert(0, db.DataPath, db.DataPath);
                 path.Tag = new DatapathContent(db.DataPath, "IRW", "D_A_IRW", false);
                 // A low window: the tree scrolls, and the path becomes its first visible node.
@@ -259,7 +256,7 @@ namespace Torderel.Tests.InventoryCheckChecks
 
                 tree.SelectedNode = path;
 
-                var list = (ListView)typeof(MainForm).GetField("listViewCheckResult", Private).GetValue(form);
+                var list = Torderel.Tests.InventoryCheck.MainWindowTests.Get<ListView>(form, "listViewCheckResult");
                 Assert.Contains(D.Locked, list.Items.Cast<ListViewItem>().Select(r => ((IInventoryItem)r.Tag).MdtId));
             }
         }

@@ -108,12 +108,16 @@ namespace Torderel.Tests.Sdd
             return root.Controls.Find(name, true).OfType<T>().First();
         }
 
-        /// <summary>The first control of the type below the root (for controls without a name).</summary>
-        public static T First<T>(Control root) where T : Control
+        /// <summary>The first control of the type below the root (for controls without a name) that the match, if given, accepts.</summary>
+        public static T First<T>(Control root, Func<T, bool> match = null) where T : Control
         {
             foreach (Control child in root.Controls)
             {
-                T found = child as T ?? First<T>(child);
+                T found = child as T;
+                if (found == null || (match != null && !match(found)))
+                {
+                    found = First(child, match);
+                }
                 if (found != null)
                 {
                     return found;

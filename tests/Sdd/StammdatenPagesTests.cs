@@ -62,8 +62,8 @@ namespace Torderel.Tests.Sdd
             bool held = true;
             SddHost.RunWorkItem(client, "IrwAllgemeineMdtDatenWorkItem", null, dialog =>
             {
-                var page = (Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem)Views(dialog)
-                    .Select(view => view.WorkItem).First(workItem => workItem is Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem);
+                var page = (Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem)SddHost.First<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase>(
+                    dialog, view => view.WorkItem is Torderel.Irw.BusinessComponents.Sdd.Common.Workflow.SddPlugInWorkItem).WorkItem;
                 ((Torderel.Framework.Messages.MessageManager)page.Services.Get<Torderel.Framework.Messages.IMessageManager>(true)).Answer = message =>
                 {
                     asked.Add(message.MessageId);
@@ -97,22 +97,6 @@ namespace Torderel.Tests.Sdd
 
             Assert.Equal(0, exit);
             Assert.Equal(2, tabCount);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase> Views(Control root)
-        {
-            foreach (Control child in root.Controls)
-            {
-                var view = child as Torderel.Irw.Windows.Forms.ViewBinding.UserControlBase;
-                if (view != null && view.WorkItem != null)
-                {
-                    yield return view;
-                }
-                foreach (var inner in Views(child))
-                {
-                    yield return inner;
-                }
-            }
         }
 
         [Fact]

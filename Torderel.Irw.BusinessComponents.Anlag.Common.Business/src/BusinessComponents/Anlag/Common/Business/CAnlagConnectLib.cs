@@ -958,8 +958,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                 // flag stays false, and a later Dispose continues from the field that was not yet
                 // set to null.
                 _isDisposed = true;
-                // After a full explicit dispose, the finalizer no longer needs to run for this
-                // object.
                 GC.SuppressFinalize(this);
             }
         }
@@ -974,15 +972,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
             {
                 Marshal.ReleaseComObject(engineObject);
             }
-        }
-
-        /// <summary>
-        /// Runs when the holder is collected without an explicit Dispose. It only marks the holder
-        /// disposed and leaves any COM wrappers still held to the runtime, which cleans them up itself.
-        /// </summary>
-        ~CAnlagConnectLib()
-        {
-            _isDisposed = true;
         }
 
     }

@@ -39,12 +39,5 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
                 GC.SuppressFinalize(this);
             }
         }
-
-        ~CBase()
-        {
-            // Only marks the object disposed: the COM wrappers of connect are not released on the
-            // finalizer thread but left to the runtime, as in CAnlagConnectLib's finalizer.
-            _isDisposed = true;
-        }
 	}
 }

@@ -135,16 +135,6 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 		/// </summary>
 		private string userName = string.Empty;
 
-		/// <summary>
-		/// Finalisiert die Factory.
-		/// </summary>
-		~ConnectFactoryBusinessObject()
-		{
-			// Only marks the factory disposed: the COM wrappers it holds are not released on the
-			// finalizer thread but left to the runtime, as in CAnlagConnectLib's finalizer.
-			this._isDisposed = true;
-		}
-
 		#region Fields
 
 		/// <summary>
@@ -1141,8 +1131,7 @@ namespace Torderel.Irw.BusinessComponents.Anlag.Common.Business
 					this.afaTabellen = null;
 				}
 
-				// From here on the guarded properties throw ObjectDisposedException, and
-				// SuppressFinalize tells the garbage collector the finalizer is no longer needed.
+				// From here on the guarded properties throw ObjectDisposedException.
 				this._isDisposed = true;
 
 				System.GC.SuppressFinalize(this);

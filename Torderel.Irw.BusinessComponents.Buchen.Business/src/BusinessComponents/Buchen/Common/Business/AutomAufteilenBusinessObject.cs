@@ -862,8 +862,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
         private bool IsAnlagenkonto(Context context, int kontonr)
         {
             IFilter filter = statementService.CreateFilter();
-            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, KrwTmpKtoFktConstants.KtoVon, kontonr + 1, CompareType.Lower);
-            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, KrwTmpKtoFktConstants.KtoBis, kontonr - 1, CompareType.Greater);
+            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, KrwTmpKtoFktConstants.KtoVon, kontonr, CompareType.LessThanOrEqualTo);
+            filter.And.Compare(KrwTmpKtoFktConstants.DataObject, KrwTmpKtoFktConstants.KtoBis, kontonr, CompareType.GreaterThanOrEqualTo);
             filter.And.Compare(KrwTmpKtoFktConstants.DataObject, KrwTmpKtoFktConstants.AnspFkt, 40000, CompareType.Equal);
             IKrwTmpKtoFktList result = dataAccessService.Read<IKrwTmpKtoFktList>(context, filter);
             if ((null == result) || (result.Count <= 0))

@@ -82,6 +82,10 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 		/// </summary>
 		private List<IBelegVerweis> belegverweisList = new List<IBelegVerweis>();
 		/// <summary>
+		/// The BelegVerweise already in belegverweisList, so each is cached once
+		/// </summary>
+		private HashSet<IBelegVerweis> cachedBelegverweise = new HashSet<IBelegVerweis>();
+		/// <summary>
 		/// Zusatzinformations to export
 		/// </summary>
 		private IEnumerable<IZusatzattributOhneTyp> zusatzInfoList;
@@ -1451,7 +1455,7 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Business
 			// cached, so each is cached once.
 			foreach (IBelegVerweis bv in belegVerweisEnumeratorList.Get(belegsatz.Stapelidentifikator, belegsatz.Belegidentifikator))
 			{
-				if (!belegverweisList.Contains(bv))
+				if (cachedBelegverweise.Add(bv))
 				{
 					belegverweisList.Add(bv);
 				}

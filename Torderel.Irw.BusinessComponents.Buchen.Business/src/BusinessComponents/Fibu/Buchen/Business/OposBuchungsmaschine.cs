@@ -598,18 +598,13 @@ namespace Torderel.Irw.BusinessComponents.Fibu.Buchen.Business
                     // is null and this whole block is skipped.
                     if (comopossatz != null && optbrw.GktBeweg == null)
                     {
+                        // An entry without a counter movement is skipped, and the continue
+                        // also skips building its records in processing.
                         continue;
                     }
                     if (comopossatz != null && optbrw.KtoBewegNr != old_oktnr)
                     {
                         old_oktnr = optbrw.KtoBewegNr;
-
-                        if (optbrw.GktBeweg == null)
-                        {
-                            // An entry without a counter movement is skipped, and the continue
-                            // also skips building its records in processing.
-                            continue;
-                        }
 
                         // Loads document, entry, movement, counter movement and flags into the
                         // reused posting record. SetKontoInfos then reads AktKontonummer from the

@@ -309,6 +309,8 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface.TorderelKommun
 
 			if (!string.IsNullOrEmpty(irwBelegSatz.BruttoNettoKennzeichen) && irwBelegSatz.BruttoNettoKennzeichen.Length == 1)
 				belegsatz.BruttoNettoKennz = irwBelegSatz.BruttoNettoKennzeichen[0];
+			else
+				belegsatz.BruttoNettoKennz = 'B';
 
 			// Nullable inputs are copied only when they have a value; otherwise the field keeps
 			// whatever data already holds.
@@ -354,8 +356,6 @@ namespace Torderel.Irw.BusinessComponents.Buchen.Common.Interface.TorderelKommun
 			belegsatz.Text = irwBelegSatz.Text;
 			belegsatz.Umsatz = irwBelegSatz.Umsatz;
 			belegsatz.Umsatzsteuerschluesselnummer = irwBelegSatz.Umsatzsteuerschluesselnummer;
-			if (string.IsNullOrEmpty(irwBelegSatz.BruttoNettoKennzeichen) || irwBelegSatz.BruttoNettoKennzeichen.Length != 1)
-				belegsatz.BruttoNettoKennz = 'B';
 			belegsatz.Waehrung = "EUR";
 			belegsatz.LuLSachverhalt = irwBelegSatz.LuLSachverhalt;
 			belegsatz.LuLFunktionsergaenzung = irwBelegSatz.LuLFunktionsergaenzung;

@@ -1423,7 +1423,6 @@ public class SddDataManager : ISddDataManager, ISddCommunicationManager, IDataCh
             if (string.IsNullOrEmpty(item.ZuordnungstabJahresabschl) && !string.IsNullOrEmpty(prevYearList[0].ZuordnungstabJahresabschl))
             {
                 item.ZuordnungstabJahresabschl = FindHighestZotVersion(workItem as WorkItem, Context, prevYearList[0]);
-                continue;
             }
         }
     }

@@ -110,15 +110,8 @@ namespace Torderel.Irw.BusinessComponents.Sdd.Common.Workflow
 
         private WorkItemBase GetWorkItem(string workItemKey)
         {
-            try
-            {
-                // The as-cast yields null when the item found is not a WorkItemBase.
-                return WorkItemManager.GetWorkItem(RootWorkItem, workItemKey) as WorkItemBase;
-            }
-            catch
-            {
-                throw;
-            }
+            // The as-cast yields null when the item found is not a WorkItemBase.
+            return WorkItemManager.GetWorkItem(RootWorkItem, workItemKey) as WorkItemBase;
         }
 
         protected override void OnRunStarted()

@@ -1185,9 +1185,6 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
                     {
                         DataAccess.ExecuteStoredProcedure(contextBmj.DatabaseInfo, "torderel.p_p_IRW_Bestandsdienste_Oeffne_Table_DatumVonBis", new object[] { "MdtId", contextBmj.MdtId, "tabname", tableName, "lastDatumBis", deltaAuftrag.OB.WjVon/10000 * 10000 + 1231 });
                     }
-                    // Puts the saved OB back on the order, undoing the widening done before
-                    // import.
-                    deltaAuftrag.OB = currentOrdnungsbegriff;
                 }
             }
             catch (Exception ex)
@@ -1198,6 +1195,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
             }
             finally
             {
+                // Puts the saved OB back on the order, undoing the widening done before import.
                 if (currentOrdnungsbegriff != null)
                     deltaAuftrag.OB = currentOrdnungsbegriff;
             }

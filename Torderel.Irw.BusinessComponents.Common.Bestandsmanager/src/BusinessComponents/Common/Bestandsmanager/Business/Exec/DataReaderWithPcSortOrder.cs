@@ -743,8 +743,7 @@ namespace Torderel.Irw.BusinessComponents.Common.Bestandsmanager.Business.Exec
         public bool IsDBNull(int i)
         {
             // For cached rows, a null or DBNull stored value counts as DB null.
-            return this.returnCachedRow ? (this.cachedRow[this.dataReader.GetName(i)].Value == null
-                    || this.cachedRow[this.dataReader.GetName(i)].Value is DBNull)
+            return this.returnCachedRow ? (this.cachedRow[this.dataReader.GetName(i)].Value ?? DBNull.Value) is DBNull
                 : this.dataReader.IsDBNull(i);
         }
 
